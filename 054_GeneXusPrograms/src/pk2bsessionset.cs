@@ -1,0 +1,96 @@
+namespace GeneXus.Programs {
+	using System;
+	using System.Data.SqlTypes;
+	using System.Threading;
+	using GeneXus.Application;
+	using GeneXus.Data.NTier;
+	using GeneXus.Http;
+	using GeneXus.Metadata;
+	using GeneXus.Utils;
+	using GeneXus.Web;
+	using GeneXus.Procedure;
+	public class pk2bsessionset : GXProcedure
+	{
+		public pk2bsessionset( )
+		{
+			context = new GxContext( ) ;
+			DataStoreUtil.LoadDataStores( context);
+			IsMain = true;
+		}
+
+		public pk2bsessionset( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+		}
+
+		public void release( )
+		{
+		}
+
+		public void execute( string aP0_SessionItem ,
+                           string aP1_SessionData )
+		{
+			this.AV8Session = aP0_SessionItem;
+			this.AV9Session = aP1_SessionData;
+			initialize();
+			executePrivate();
+		}
+
+		public void executeSubmit( string aP0_SessionItem ,
+                                 string aP1_SessionData )
+		{
+			pk2bsessionset objpk2bsessionset;
+			objpk2bsessionset = new pk2bsessionset();
+			objpk2bsessionset.AV8Session = aP0_SessionItem;
+			objpk2bsessionset.AV9Session = aP1_SessionData;
+			objpk2bsessionset.initialize();
+			ThreadPool.QueueUserWorkItem( new WaitCallback(objpk2bsessionset.executePrivateCatch));
+		}
+
+		private void executePrivateCatch( object stateInfo )
+		{
+			try
+			{
+				this.executePrivate();
+			}
+			catch ( Exception e )
+			{
+				GXUtil.SaveToEventLog( "Catastro", e);
+				throw e;
+			}
+		}
+
+		void executePrivate( )
+		{
+			AV10Sessio.Set(AV8Session, AV9Session);
+			cleanup();
+		}
+
+		protected void cleanup( )
+		{
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			exitApplication();
+		}
+
+		protected void CloseOpenCursors( )
+		{
+		}
+
+		public override void initialize( )
+		{
+			AV10Sessio = new GxWebSession( context);
+			/* GeneXus formulas. */
+			context.Gx_err = 0;
+		}
+
+		private string AV8Session ;
+		private string AV9Session ;
+		private GxWebSession AV10Sessio ;
+	}
+
+}

@@ -1,0 +1,252 @@
+using System;
+using System.Threading;
+using GeneXus.Application;
+using GeneXus.Http.Server;
+using GeneXus.Utils;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
+using GeneXus.Http;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Works out the URL for a "back" action from the navigation stack. An entry for the current
+	/// page is dropped so the page never sends the user back to itself.
+	/// </summary>
+	public class pk2bstackgoback : GXProcedure
+	{
+		/// <summary>
+		/// A standalone instance owns its context, so cleanup closes its connections.
+		/// </summary>
+		public pk2bstackgoback( )
+		{
+			context = new GxContext( ) ;
+			DataStoreUtil.LoadDataStores( context);
+			IsMain = true;
+		}
+
+		/// <summary>
+		/// Shares the caller's context, so the connections stay open for the caller.
+		/// </summary>
+		public pk2bstackgoback( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+		}
+
+		public void release( )
+		{
+		}
+		public void execute( out string aP0_Url )
+		{
+			this.AV8Url = "" ;
+			initialize();
+			executePrivate();
+			aP0_Url=this.AV8Url;
+		}
+
+		public void executeSubmit( out string aP0_Url )
+		{
+			pk2bstackgoback objpk2bstackgoback;
+			objpk2bstackgoback = new pk2bstackgoback();
+			objpk2bstackgoback.AV8Url = "" ;
+			objpk2bstackgoback.initialize();
+			ThreadPool.QueueUserWorkItem( new WaitCallback( objpk2bstackgoback.executePrivateCatch ));
+			aP0_Url=this.AV8Url;
+		}
+
+		private void executePrivateCatch( object stateInfo )
+		{
+			try
+			{
+				executePrivate();
+			}
+			catch ( Exception e )
+			{
+				// The failure is written to the event log before being rethrown.
+				GXUtil.SaveToEventLog( "Catastro" , e);
+				throw e;
+			}
+		}
+
+		private void executePrivate( )
+		{
+		   new pk2bgetstack(context ).execute(  out  AV10Stack) ;
+		   new pk2bgetcontext(context ).execute(  out  AV17Contex) ;
+		   GXt_char1 = AV17Contex.gxTpr_Cveftemt ;
+		   GXt_int2 = AV17Contex.gxTpr_Cveejemt ;
+		   GXt_char3 = "COATL" ;
+		   GXt_char4 = "UTILTLANIA" ;
+		   // Looks up the UTILTLANIA preference for the context's fund and fiscal year. The call
+		   // may change both values, and they are written back into the context.
+		   new plocpreferencia(context ).execute(  ref GXt_char1, ref GXt_int2, ref GXt_char3, ref GXt_char4, ref  AV19ValTex, ref  AV20ValNum, ref  AV21ValOpc, ref  AV22Existe) ;
+		   AV17Contex.gxTpr_Cveftemt = GXt_char1 ;
+		   AV17Contex.gxTpr_Cveejemt = GXt_int2 ;
+		   GXt_char5 = "TELSALIA" ;
+		   GXt_int6 = 0 ;
+		   GXt_char7 = "COATL" ;
+		   GXt_char8 = "DIRETLANIA" ;
+		   // The second lookup, with fixed "TELSALIA" and year 0, puts the directory in AV19ValTex.
+		   // It also overwrites AV21ValOpc, and that value is what the branch below tests.
+		   new plocpreferencia(context ).execute(  ref GXt_char5, ref GXt_int6, ref GXt_char7, ref GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  AV21ValOpc, ref  AV22Existe) ;
+		   AV18Direct = AV19ValTex ;
+		   // A blank directory falls back to "Tlania".
+		   if ( StringUtil.StrCmp(StringUtil.RTrim( ""), StringUtil.RTrim( AV18Direct)) == 0 )
+		   {
+		      AV18Direct = "Tlania" ;
+		   }
+		   // With option "N" no fallback URL is built. An empty stack leaves the result as "", and
+		   // the top entry is always popped.
+		   if ( StringUtil.StrCmp(StringUtil.RTrim( AV21ValOpc), StringUtil.RTrim( "N")) == 0 )
+		   {
+		      if ( AV10Stack.Count > 0 )
+		      {
+		         new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+		         GXt_char8 = AV12Progra ;
+		         new pk2burlgetprogramname(context ).execute(  AV11StackI.gxTpr_Url, out  GXt_char8) ;
+		         AV12Progra = GXt_char8 ;
+		         // Trailing blanks and case are ignored on both sides, and ScriptName is also
+		         // trimmed at the front. If the top entry is this page, it is dropped and the
+		         // entry beneath it is used.
+		         if ( StringUtil.StrCmp(StringUtil.RTrim( StringUtil.Upper( AV12Progra)), StringUtil.RTrim( StringUtil.Upper( StringUtil.Trim( AV9Request.ScriptName)))) == 0 )
+		         {
+		            new pk2bstackpop(context ).execute(  AV10Stack) ;
+		            new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+		            AV8Url = AV11StackI.gxTpr_Url ;
+		         }
+		         else
+		         {
+		            // The top entry is a different page. It is popped but still returned, so the
+		            // next back call starts below it.
+		            new pk2bstackpop(context ).execute(  AV10Stack) ;
+		            AV8Url = AV11StackI.gxTpr_Url ;
+		         }
+		      }
+		   }
+		   else
+		   {
+		      if ( AV10Stack.Count > 0 )
+		      {
+		         new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+		         GXt_char8 = AV12Progra ;
+		         new pk2burlgetprogramname(context ).execute(  AV11StackI.gxTpr_Url, out  GXt_char8) ;
+		         AV12Progra = GXt_char8 ;
+		         if ( StringUtil.StrCmp(StringUtil.RTrim( StringUtil.Upper( AV12Progra)), StringUtil.RTrim( StringUtil.Upper( StringUtil.Trim( AV9Request.ScriptName)))) == 0 )
+		         {
+		            // The entry beneath is used only if one remains. Otherwise the stack ends up
+		            // empty and the message page is returned.
+		            if ( AV10Stack.Count > 1 )
+		            {
+		               new pk2bstackpop(context ).execute(  AV10Stack) ;
+		               new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+		               AV8Url = AV11StackI.gxTpr_Url ;
+		            }
+		            else
+		            {
+		               new pk2bstackpop(context ).execute(  AV10Stack) ;
+		               AV15Nombre = StringUtil.Trim( AV14Server.ServerHost) ;
+		               AV16Puerto = StringUtil.Trim( StringUtil.Str( (decimal)(AV14Server.ServerPort), 10, 0)) ;
+		               if ( StringUtil.StrCmp(StringUtil.RTrim( AV16Puerto), StringUtil.RTrim( "80")) == 0 )
+		               {
+		                  AV16Puerto = "" ;
+		               }
+		               else
+		               {
+		                  AV16Puerto = ":"+AV16Puerto ;
+		               }
+		               AV8Url = "http://"+StringUtil.Trim( AV15Nombre)+AV16Puerto+"/"+StringUtil.Trim( AV18Direct)+"/hwwmensaje.aspx" ;
+		            }
+		         }
+		         else
+		         {
+		            AV8Url = AV11StackI.gxTpr_Url ;
+		         }
+		      }
+		      else
+		      {
+		         // An empty history also lands on the message page.
+		         AV15Nombre = StringUtil.Trim( AV14Server.ServerHost) ;
+		         AV16Puerto = StringUtil.Trim( StringUtil.Str( (decimal)(AV14Server.ServerPort), 10, 0)) ;
+		         if ( StringUtil.StrCmp(StringUtil.RTrim( AV16Puerto), StringUtil.RTrim( "80")) == 0 )
+		         {
+		            AV16Puerto = "" ;
+		         }
+		         else
+		         {
+		            AV16Puerto = ":"+AV16Puerto ;
+		         }
+		         AV8Url = "http://"+StringUtil.Trim( AV15Nombre)+AV16Puerto+"/"+StringUtil.Trim( AV18Direct)+"/hwwmensaje.aspx" ;
+		      }
+		   }
+		   cleanup();
+		}
+
+		protected void cleanup( )
+		{
+			aP0_Url=this.AV8Url;
+			CloseOpenCursors();
+			// Closes only the connections this instance opened through its own context.
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			exitApplication();
+		}
+
+		protected void CloseOpenCursors( )
+		{
+		}
+
+		public override void initialize( )
+		{
+			AV10Stack = new GxObjectCollection( context, "K2BStack.K2BStackItem", "Catastro", "SdtK2BStack_K2BStackItem", "GeneXus.Programs");
+			AV17Contex = new SdtContext( context);
+			GXt_char1 = "" ;
+			GXt_int2 = 0 ;
+			GXt_char3 = "" ;
+			GXt_char4 = "" ;
+			AV19ValTex = "" ;
+			AV20ValNum = 0 ;
+			AV21ValOpc = "" ;
+			AV22Existe = "" ;
+			GXt_char5 = "" ;
+			GXt_int6 = 0 ;
+			GXt_char7 = "" ;
+			AV18Direct = "" ;
+			AV11StackI = new SdtK2BStack_K2BStackItem(context);
+			AV12Progra = "" ;
+			// AV9Request and AV14Server both wrap the current HTTP request. AV9Request supplies
+			// the script name, and AV14Server supplies the host and port.
+			AV9Request = new GxHttpRequest( context.HttpContext.Request) ;
+			GXt_char8 = "" ;
+			AV15Nombre = "" ;
+			AV14Server = new GxHttpRequest( context.HttpContext.Request) ;
+			AV16Puerto = "" ;
+			context.Gx_err = 0 ;
+		}
+
+		private short GXt_int2 ;
+		private short GXt_int6 ;
+		private decimal AV20ValNum ;
+		private string GXt_char1 ;
+		private string GXt_char3 ;
+		private string GXt_char4 ;
+		private string AV19ValTex ;
+		private string AV21ValOpc ;
+		private string AV22Existe ;
+		private string GXt_char5 ;
+		private string GXt_char7 ;
+		private string AV12Progra ;
+		private string GXt_char8 ;
+		private string AV15Nombre ;
+		private string AV16Puerto ;
+		private string AV8Url ;
+		private string AV18Direct ;
+		private string aP0_Url ;
+		private GxHttpRequest AV9Request ;
+		private GxHttpRequest AV14Server ;
+		private GxObjectCollection AV10Stack ;
+		private SdtK2BStack_K2BStackItem AV11StackI ;
+		private SdtContext AV17Contex ;
+	}
+
+}

@@ -1,0 +1,265 @@
+using GeneXus.Procedure;
+using System;
+using GeneXus.Application;
+using GeneXus.Metadata;
+using GeneXus.Utils;
+using GeneXus.Data.ADO;
+using GeneXus.Data.ADO.Special;
+using GeneXus.Services;
+using GeneXus.Expressions;
+using GeneXus.Data.SDT;
+using GeneXus.Http.Server;
+using GeneXus.Data.Access;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Works out where "back" should lead, using the navigation stack, and returns that URL. Entries
+   /// may be popped along the way. The result stays empty when the option is "N" and the stack is
+   /// empty.
+   /// </summary>
+   public class pk2bstackgoback : GXProcedure
+   {
+      /// <summary>
+      /// Standalone use. This instance owns its context, so cleanup closes the connections.
+      /// </summary>
+      public pk2bstackgoback( )
+      {
+         context = new GxContext( );
+         GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+         IsMain = true;
+      }
+
+      /// <summary>
+      /// Called from another program. It shares the caller's context and leaves that context's
+      /// connections open.
+      /// </summary>
+      public pk2bstackgoback( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      public void release( )
+      {
+      }
+
+      public void execute( out string aP0_Url )
+      {
+         this.AV8Url = "" ;
+         initialize();
+         executePrivate();
+         aP0_Url=this.AV8Url;
+      }
+
+      /// <summary>
+      /// Runs the work on a thread-pool thread, over a fresh instance with its own context, and
+      /// returns without waiting for it.
+      /// </summary>
+      public void executeSubmit( out string aP0_Url )
+      {
+         pk2bstackgoback objpk2bstackgoback;
+         objpk2bstackgoback = new pk2bstackgoback();
+         objpk2bstackgoback.AV8Url = "" ;
+         objpk2bstackgoback.initialize();
+         System.Threading.ThreadPool.QueueUserWorkItem( new System.Threading.WaitCallback(objpk2bstackgoback.executePrivateCatch));
+         aP0_Url=this.AV8Url;
+      }
+
+      /// <summary>
+      /// Logs under "Catastro" before rethrowing, so a failure on a pool thread is still recorded.
+      /// </summary>
+      void executePrivateCatch( object stateInfo )
+      {
+         try
+         {
+            this.executePrivate();
+         }
+         catch ( Exception e )
+         {
+            GXUtil.SaveToEventLog("Catastro", e);
+            throw e ;
+         }
+      }
+
+      void executePrivate( )
+      {
+         new pk2bgetstack(context ).execute( out  AV10Stack) ;
+         new pk2bgetcontext(context ).execute( out  AV17Contex) ;
+         GXt_char1 = AV17Contex.gxTpr_Cveftemt;
+         GXt_int2 = AV17Contex.gxTpr_Cveejemt;
+         GXt_char3 = "COATL";
+         GXt_char4 = "UTILTLANIA";
+         // This lookup may change the source and exercise keys, which are passed by ref, so both
+         // are copied back into the context.
+         new plocpreferencia(context ).execute( ref  GXt_char1, ref  GXt_int2, ref  GXt_char3, ref  GXt_char4, ref  AV19ValTex, ref  AV20ValNum, ref  AV21ValOpc, ref  AV22Existe) ;
+         AV17Contex.gxTpr_Cveftemt = GXt_char1;
+         AV17Contex.gxTpr_Cveejemt = GXt_int2;
+         GXt_char5 = "TELSALIA";
+         GXt_int6 = (short)(0);
+         GXt_char7 = "COATL";
+         GXt_char8 = "DIRETLANIA";
+         // Both lookups share the same ref variables. The option tested below is therefore the one
+         // this second call leaves, and its text value becomes the directory.
+         new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  AV21ValOpc, ref  AV22Existe) ;
+         AV18Direct = AV19ValTex;
+         // A blank or all-space directory falls back to "Tlania".
+         if ( StringUtil.StrCmp(StringUtil.RTrim( ""), StringUtil.RTrim( StringUtil.RTrim( AV18Direct))) == 0 )
+         {
+            AV18Direct = "Tlania";
+         }
+         // With "N", the top item is always popped. If it is the current page, the item beneath it
+         // is used instead.
+         if ( StringUtil.StrCmp(StringUtil.RTrim( AV21ValOpc), StringUtil.RTrim( "N")) == 0 )
+         {
+            if ( AV10Stack.Count > 0 )
+            {
+               new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+               GXt_char8 = AV12Progra;
+               new pk2burlgetprogramname(context ).execute(  AV11StackI.gxTpr_Url, out  GXt_char8) ;
+               AV12Progra = GXt_char8;
+               // The comparison ignores case and surrounding blanks.
+               if ( StringUtil.StrCmp(StringUtil.Upper( StringUtil.RTrim( StringUtil.RTrim( AV12Progra))), StringUtil.RTrim( StringUtil.RTrim( StringUtil.Upper( StringUtil.Trim( AV9Request.ScriptName))))) == 0 )
+               {
+                  new pk2bstackpop(context ).execute(  AV10Stack) ;
+                  new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+                  AV8Url = AV11StackI.gxTpr_Url;
+               }
+               else
+               {
+                  new pk2bstackpop(context ).execute(  AV10Stack) ;
+                  AV8Url = AV11StackI.gxTpr_Url;
+               }
+            }
+         }
+         else
+         {
+            // Otherwise the stack is popped only when its top is the current page. Any other top
+            // is returned without popping.
+            if ( AV10Stack.Count > 0 )
+            {
+               new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+               GXt_char8 = AV12Progra;
+               new pk2burlgetprogramname(context ).execute(  AV11StackI.gxTpr_Url, out  GXt_char8) ;
+               AV12Progra = GXt_char8;
+               if ( StringUtil.StrCmp(StringUtil.Upper( StringUtil.RTrim( StringUtil.RTrim( AV12Progra))), StringUtil.RTrim( StringUtil.RTrim( StringUtil.Upper( StringUtil.Trim( AV9Request.ScriptName))))) == 0 )
+               {
+                  // When the current page is the only entry, there is nothing to go back to, so
+                  // the fallback message page is used.
+                  if ( AV10Stack.Count > 1 )
+                  {
+                     new pk2bstackpop(context ).execute(  AV10Stack) ;
+                     new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+                     AV8Url = AV11StackI.gxTpr_Url;
+                  }
+                  else
+                  {
+                     new pk2bstackpop(context ).execute(  AV10Stack) ;
+                     AV15Nombre = StringUtil.Trim( AV14Server.ServerHost);
+                     AV16Puerto = StringUtil.Trim( StringUtil.Str( (decimal)(AV14Server.ServerPort), 10, 0));
+                     if ( StringUtil.StrCmp(StringUtil.RTrim( AV16Puerto), StringUtil.RTrim( "80")) == 0 )
+                     {
+                        AV16Puerto = "";
+                     }
+                     else
+                     {
+                        AV16Puerto = ":" + AV16Puerto;
+                     }
+                     AV8Url = "http://" + AV15Nombre + AV16Puerto + "/" + StringUtil.Trim( AV18Direct) + "/hwwmensaje.aspx";
+                  }
+               }
+               else
+               {
+                  AV8Url = AV11StackI.gxTpr_Url;
+               }
+            }
+            else
+            {
+               // With an empty stack, the result is the fallback message page on the same host and
+               // port.
+               AV15Nombre = StringUtil.Trim( AV14Server.ServerHost);
+               AV16Puerto = StringUtil.Trim( StringUtil.Str( (decimal)(AV14Server.ServerPort), 10, 0));
+               if ( StringUtil.StrCmp(StringUtil.RTrim( AV16Puerto), StringUtil.RTrim( "80")) == 0 )
+               {
+                  AV16Puerto = "";
+               }
+               else
+               {
+                  AV16Puerto = ":" + AV16Puerto;
+               }
+               AV8Url = "http://" + AV15Nombre + AV16Puerto + "/" + StringUtil.Trim( AV18Direct) + "/hwwmensaje.aspx";
+            }
+         }
+         cleanup();
+      }
+
+      protected void cleanup( )
+      {
+         this.aP0_Url = this.AV8Url;;
+         CloseOpenCursors();
+         // Only an instance that created its own context closes the connections.
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         exitApplication();
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         AV10Stack = new GxObjectCollection( context, "K2BStack.K2BStackItem", "Catastro", "SdtK2BStack_K2BStackItem", "GeneXus.Programs");
+         AV17Contex = new SdtContext(context);
+         GXt_char1 = "";
+         GXt_int2 = 0;
+         GXt_char3 = "";
+         GXt_char4 = "";
+         AV19ValTex = "";
+         AV20ValNum = 0;
+         AV21ValOpc = "";
+         AV22Existe = "";
+         GXt_char5 = "";
+         GXt_int6 = 0;
+         GXt_char7 = "";
+         AV18Direct = "";
+         AV11StackI = new SdtK2BStack_K2BStackItem(context);
+         AV12Progra = "";
+         // Both request wrappers, the one for ScriptName and the one for host and port, wrap the
+         // current HTTP request, so this procedure needs an HTTP context.
+         AV9Request = new GeneXus.Http.Server.GxHttpRequest( (System.Web.HttpRequest)context.HttpContext.Request);
+         GXt_char8 = "";
+         AV15Nombre = "";
+         AV14Server = new GeneXus.Http.Server.GxHttpRequest( (System.Web.HttpRequest)context.HttpContext.Request);
+         AV16Puerto = "";
+         context.Gx_err = 0;
+      }
+
+      private string AV8Url ;
+      private short GXt_int2 ;
+      private short GXt_int6 ;
+      private decimal AV20ValNum ;
+      private string GXt_char1 ;
+      private string GXt_char3 ;
+      private string GXt_char4 ;
+      private string AV19ValTex ;
+      private string AV21ValOpc ;
+      private string AV22Existe ;
+      private string GXt_char5 ;
+      private string GXt_char7 ;
+      private string AV12Progra ;
+      private string GXt_char8 ;
+      private string AV15Nombre ;
+      private string AV16Puerto ;
+      private string AV18Direct ;
+      private string aP0_Url ;
+      private GeneXus.Http.Server.GxHttpRequest AV9Request ;
+      private GeneXus.Http.Server.GxHttpRequest AV14Server ;
+      private GxObjectCollection AV10Stack ;
+      private SdtK2BStack_K2BStackItem AV11StackI ;
+      private SdtContext AV17Contex ;
+   }
+
+}

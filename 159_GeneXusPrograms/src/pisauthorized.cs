@@ -1,0 +1,115 @@
+using System;
+using GeneXus.Utils;
+using GeneXus.Data.NTier;
+namespace GeneXus.Programs {
+	public class pisauthorized : GeneXus.Procedure.GXProcedure {
+      private short GxSubObjec ;
+      private short AV10Author ;
+      private string GxObject ;
+      private string GxSubObj ;
+      private short aP3_Authorized ;
+      private SdtContext AV12Contex ;
+      public pisauthorized( )
+      {
+         context = new GeneXus.Application.GxContext();
+         GeneXus.Data.NTier.DataStoreUtil.LoadDataStores( context);
+         IsMain = true;
+      }
+
+      public pisauthorized( GeneXus.Application.IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      public void release( )
+      {
+      }
+
+      public void execute( string aP0_GxObject ,
+                           short aP1_GxSubObjectType ,
+                           string aP2_GxSubObj ,
+                           out short aP3_Authorized )
+      {
+         this.GxObject = aP0_GxObject;
+         this.GxSubObjec = aP1_GxSubObjectType;
+         this.GxSubObj = aP2_GxSubObj;
+         this.AV10Author = 0 ;
+         initialize();
+         executePrivate();
+         aP3_Authorized=this.AV10Author;
+      }
+
+      public void executeSubmit( string aP0_GxObject ,
+                                 short aP1_GxSubObjectType ,
+                                 string aP2_GxSubObj ,
+                                 out short aP3_Authorized )
+      {
+         pisauthorized objpisauthorized;
+         objpisauthorized = new pisauthorized();
+         objpisauthorized.GxObject = aP0_GxObject;
+         objpisauthorized.GxSubObjec = aP1_GxSubObjectType;
+         objpisauthorized.GxSubObj = aP2_GxSubObj;
+         objpisauthorized.AV10Author = 0 ;
+         objpisauthorized.initialize();
+         System.Threading.ThreadPool.QueueUserWorkItem( new System.Threading.WaitCallback(objpisauthorized.executePrivateCatch));
+         aP3_Authorized=this.AV10Author;
+      }
+
+      private void executePrivateCatch( object stateInfo )
+      {
+         try
+         {
+            this.executePrivate();
+         }
+         catch ( Exception e )
+         {
+		    GXUtil.SaveToEventLog("Catastro", e);
+            throw;
+         }
+      }
+
+      private void executePrivate( )
+      {
+         new pk2bgetcontext(context ).execute( out  AV12Contex) ;
+         if ( GxSubObjec == 0 )
+         {
+            if ( StringUtil.StrCmp("", StringUtil.RTrim( AV12Contex.gxTpr_Usuario)) == 0 )
+            {
+               AV10Author = 0;
+            }
+            else
+            {
+               AV10Author = 1;
+            }
+         }
+         else
+         {
+            AV10Author = 1;
+         }
+         this.cleanup();
+      }
+
+      protected void cleanup( )
+      {
+         this.CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         exitApplication();
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         AV12Contex = new SdtContext( context);
+         context.Gx_err = 0;
+      }
+
+   }
+
+}

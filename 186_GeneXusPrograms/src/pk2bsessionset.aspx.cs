@@ -1,0 +1,100 @@
+using System;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+using GeneXus.Application;
+using GeneXus.XML;
+using GeneXus.Utils;
+using GeneXus.Reports;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Http;
+using GeneXus.Procedure;
+
+namespace GeneXus.Programs {
+   public class pk2bsessionset : GXProcedure
+   {
+      public pk2bsessionset( )
+      {
+         context = new GeneXus.Application.GxContext();
+         DataStoreUtil.LoadDataStores( context);
+         IsMain = true ;
+      }
+
+      public pk2bsessionset( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      public void release( )
+      {
+      }
+
+      public void execute( string aP0_SessionItem ,
+                           string aP1_SessionData )
+      {
+         this.AV8Session = aP0_SessionItem;
+         this.AV9Session = aP1_SessionData;
+         initialize();
+         executePrivate();
+      }
+
+      public void executeSubmit( string aP0_SessionItem ,
+                                 string aP1_SessionData )
+      {
+         pk2bsessionset objpk2bsessionset;
+         objpk2bsessionset = new pk2bsessionset();
+         objpk2bsessionset.AV8Session = aP0_SessionItem;
+         objpk2bsessionset.AV9Session = aP1_SessionData;
+         objpk2bsessionset.initialize();
+         System.Threading.ThreadPool.QueueUserWorkItem(objpk2bsessionset.executePrivateCatch);
+      }
+
+      void executePrivateCatch( object stateInfo )
+      {
+         try
+         {
+            this.executePrivate();
+         }
+         catch ( Exception e )
+         {
+            GXUtil.SaveToEventLog("Catastro",e);
+            throw;
+         }
+      }
+
+      void executePrivate( )
+      {
+         AV10Sessio.Set(AV8Session, AV9Session);
+         cleanup();
+      }
+
+      protected void cleanup( )
+      {
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         exitApplication();
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         /* Execution Variables */
+         AV10Sessio = new GeneXus.Http.GxWebSession( context);
+         /* GeneXus formulas. */
+         context.Gx_err = 0;
+      }
+
+      private string AV8Session ;
+      private string AV9Session ;
+      private GeneXus.Http.GxWebSession AV10Sessio ;
+   }
+
+}

@@ -1,0 +1,106 @@
+using System ;
+using System.ComponentModel.Design ;
+using System.Web.Security ;
+using System.Xml.Serialization ;
+using GeneXus.Application ;
+using GeneXus.Cryptography ;
+using GeneXus.Data;
+using GeneXus.Data.NTier ;
+using GeneXus.Data.NTier.ADO ;
+using GeneXus.Http ;
+using GeneXus.Http.Client ;
+using GeneXus.Mail ;
+using GeneXus.Printer ;
+using GeneXus.Procedure ;
+using GeneXus.Resources ;
+using GeneXus.Security ;
+using GeneXus.Services ;
+using GeneXus.Storage ;
+using GeneXus.Utils ;
+using GeneXus.WebControls ;
+using GeneXus.WebServices ;
+using System.Web ;
+namespace GeneXus.Programs
+{
+	public class pk2bsetcontext : GXProcedure
+	{
+		public pk2bsetcontext( )
+		{
+				context = new GxContext( );
+
+				DataStoreUtil.LoadDataStores(context);
+			IsMain = true;
+		}
+
+		public pk2bsetcontext( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+		}
+
+		public void release( )
+		{
+		}
+
+		public void execute( SdtContext aP0_Context )
+		{
+			this.AV8Context = aP0_Context;
+			initialize();
+			executePrivate();
+		}
+
+		public void executeSubmit( SdtContext aP0_Context )
+		{
+			pk2bsetcontext objpk2bsetcontext;
+			objpk2bsetcontext = new pk2bsetcontext();
+			objpk2bsetcontext.AV8Context = aP0_Context;
+			objpk2bsetcontext.initialize();
+			System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(objpk2bsetcontext.executePrivateCatch));
+		}
+
+		private void executePrivateCatch( Object stateInfo )
+		{
+			try
+			{
+				executePrivate();
+			}
+			catch ( Exception e)
+			{
+				GXUtil.SaveToEventLog("Catastro", e);
+                throw;
+			}
+		}
+
+		private void executePrivate( )
+		{
+			AV10Data = AV8Context.ToXml("Context", "Visitas");
+			new pk2bsessionset(context ).execute(  "Context",  AV10Data) ;
+			this.cleanup();
+		}
+
+		protected void cleanup( )
+		{
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			exitApplication();
+		}
+
+		protected void CloseOpenCursors( )
+		{
+
+		}
+
+		public override void initialize( )
+		{
+			AV10Data = "";
+			context.Gx_err = 0;
+		}
+
+		private string AV10Data ;
+		private SdtContext AV8Context ;
+	}
+
+}

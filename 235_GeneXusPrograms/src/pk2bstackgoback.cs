@@ -1,0 +1,245 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Http.Server;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Works out the URL a "go back" action should open, from the page stack and stored
+	/// preferences.
+	/// </summary>
+	public class pk2bstackgoback : GXProcedure
+	{
+		public pk2bstackgoback( )
+		{
+			context = new GxContext( ) ;
+			DataStoreUtil.LoadDataStores(context);
+			IsMain = true;
+		}
+
+		public pk2bstackgoback( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+		}
+
+		public void release( )
+		{
+		}
+
+		public void execute( out String aP0_Url )
+		{
+			this.AV8Url = "" ;
+			initialize();
+			executePrivate();
+			aP0_Url=this.AV8Url;
+		}
+
+		public void executeSubmit( out String aP0_Url )
+		{
+			pk2bstackgoback objpk2bstackgoback;
+			objpk2bstackgoback = new pk2bstackgoback();
+			objpk2bstackgoback.AV8Url = "" ;
+			objpk2bstackgoback.initialize();
+			// Runs a separate instance on the thread pool and returns without waiting for it.
+			System.Threading.ThreadPool.QueueUserWorkItem( new System.Threading.WaitCallback(objpk2bstackgoback.executePrivateCatch));
+			aP0_Url=this.AV8Url;
+		}
+
+		private void executePrivateCatch( object stateInfo )
+		{
+			try
+			{
+				executePrivate();
+			}
+			catch ( Exception e )
+			{
+				// Logs the exception under "Catastro" before passing it on.
+				GXUtil.SaveToEventLog("Catastro", e);
+				throw e;
+			}
+		}
+
+		private void executePrivate( )
+		{
+			new pk2bgetstack(context ).execute( out  AV10Stack) ;
+			new pk2bgetcontext(context ).execute( out  AV17Contex) ;
+			GXt_char1 = AV17Contex.gxTpr_Cveftemt ;
+			GXt_int2 = AV17Contex.gxTpr_Cveejemt ;
+			GXt_char3 = "COATL" ;
+			GXt_char4 = "UTILTLANIA" ;
+			// The context source and year are passed by ref, so they are copied back in case the
+			// lookup changes them.
+			new plocpreferencia(context ).execute( ref  GXt_char1, ref  GXt_int2, ref  GXt_char3, ref  GXt_char4, ref  AV19ValTex, ref  AV20ValNum, ref  AV21ValOpc, ref  AV22Existe) ;
+			AV17Contex.gxTpr_Cveftemt = GXt_char1 ;
+			AV17Contex.gxTpr_Cveejemt = GXt_int2 ;
+			GXt_char5 = "TELSALIA" ;
+			GXt_int6 = 0 ;
+			GXt_char7 = "COATL" ;
+			GXt_char8 = "DIRETLANIA" ;
+			// This lookup writes into the same output variables as the one above, so the values
+			// tested below come from this second lookup.
+			new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  AV21ValOpc, ref  AV22Existe) ;
+			AV18Direct = AV19ValTex ;
+			if ( StringUtil.StrCmp("", StringUtil.RTrim( AV18Direct)) == 0 )
+			{
+				// A blank directory falls back to "Tlania".
+				AV18Direct = "Tlania" ;
+			}
+			// With option "N" the top entry is always popped. If it is the current page (names
+			// compared ignoring case), the entry beneath it is returned. Otherwise the popped
+			// entry itself is returned. An empty stack leaves the URL empty.
+			if ( StringUtil.StrCmp(StringUtil.RTrim( AV21ValOpc), "N") == 0 )
+			{
+				if ( AV10Stack.Count > 0 )
+				{
+					new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+					GXt_char8 = AV12Progra ;
+					new pk2burlgetprogramname(context ).execute(  AV11StackI.gxTpr_Url, out  GXt_char8) ;
+					AV12Progra = GXt_char8 ;
+					if ( StringUtil.StrCmp(StringUtil.Upper( AV12Progra), StringUtil.Upper( StringUtil.Trim( AV9Request.ScriptName))) == 0 )
+					{
+						new pk2bstackpop(context ).execute(  AV10Stack) ;
+						new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+						AV8Url = AV11StackI.gxTpr_Url ;
+					}
+					else
+					{
+						new pk2bstackpop(context ).execute(  AV10Stack) ;
+						AV8Url = AV11StackI.gxTpr_Url ;
+					}
+				}
+			}
+			else
+			{
+				// Here the top entry stays on the stack unless it is the current page. The message
+				// page is the fallback when nothing else is left.
+				if ( AV10Stack.Count > 0 )
+				{
+					new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+					GXt_char8 = AV12Progra ;
+					new pk2burlgetprogramname(context ).execute(  AV11StackI.gxTpr_Url, out  GXt_char8) ;
+					AV12Progra = GXt_char8 ;
+					if ( StringUtil.StrCmp(StringUtil.Upper( AV12Progra), StringUtil.Upper( StringUtil.Trim( AV9Request.ScriptName))) == 0 )
+					{
+						// Pop only when another entry remains beneath the current page. With just
+						// one entry, the stack is emptied and the message page is used.
+						if ( AV10Stack.Count > 1 )
+						{
+							new pk2bstackpop(context ).execute(  AV10Stack) ;
+							new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+							AV8Url = AV11StackI.gxTpr_Url ;
+						}
+						else
+						{
+							new pk2bstackpop(context ).execute(  AV10Stack) ;
+							AV15Nombre = StringUtil.Trim( AV14Server.ServerHost) ;
+							AV16Puerto = StringUtil.Trim( StringUtil.Str( (decimal)(AV14Server.ServerPort), 10, 0)) ;
+							if ( StringUtil.StrCmp(StringUtil.RTrim( AV16Puerto), "80") == 0 )
+							{
+								AV16Puerto = "" ;
+							}
+							else
+							{
+								AV16Puerto = ":"+AV16Puerto ;
+							}
+							AV8Url = "http://"+AV15Nombre+AV16Puerto+"/"+StringUtil.Trim( AV18Direct)+"/hwwmensaje.aspx" ;
+						}
+					}
+					else
+					{
+						AV8Url = AV11StackI.gxTpr_Url ;
+					}
+				}
+				else
+				{
+					AV15Nombre = StringUtil.Trim( AV14Server.ServerHost) ;
+					AV16Puerto = StringUtil.Trim( StringUtil.Str( (decimal)(AV14Server.ServerPort), 10, 0)) ;
+					if ( StringUtil.StrCmp(StringUtil.RTrim( AV16Puerto), "80") == 0 )
+					{
+						AV16Puerto = "" ;
+					}
+					else
+					{
+						AV16Puerto = ":"+AV16Puerto ;
+					}
+					AV8Url = "http://"+AV15Nombre+AV16Puerto+"/"+StringUtil.Trim( AV18Direct)+"/hwwmensaje.aspx" ;
+				}
+			}
+			cleanup();
+		}
+
+		protected void cleanup( )
+		{
+			this.AV8Url = AV8Url;
+			CloseOpenCursors();
+			// Connections are closed only when this instance created its own context.
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			exitApplication();
+		}
+
+		protected void CloseOpenCursors( )
+		{
+		}
+
+		public override void initialize( )
+		{
+			AV10Stack = new GxObjectCollection( context, "K2BStack.K2BStackItem", "Catastro", "SdtK2BStack_K2BStackItem", "GeneXus.Programs");
+			AV17Contex = new SdtContext(context);
+			GXt_char1 = "" ;
+			GXt_int2 = 0 ;
+			GXt_char3 = "" ;
+			GXt_char4 = "" ;
+			AV19ValTex = "" ;
+			AV20ValNum = 0 ;
+			AV21ValOpc = "" ;
+			AV22Existe = "" ;
+			GXt_char5 = "" ;
+			GXt_int6 = 0 ;
+			GXt_char7 = "" ;
+			AV18Direct = "" ;
+			AV11StackI = new SdtK2BStack_K2BStackItem(context);
+			AV12Progra = "" ;
+			// Both request wrappers read the current HttpContext request, so this procedure has to
+			// run inside a web request.
+			AV9Request = new GxHttpRequest( (System.Web.HttpRequest)(context.HttpContext.Request));
+			GXt_char8 = "" ;
+			AV15Nombre = "" ;
+			AV14Server = new GxHttpRequest( (System.Web.HttpRequest)(context.HttpContext.Request));
+			AV16Puerto = "" ;
+			/* GeneXus formulas. */
+			context.Gx_err = 0;
+		}
+
+		private short GXt_int2 ;
+		private short GXt_int6 ;
+		private decimal AV20ValNum ;
+		private String GXt_char1 ;
+		private String GXt_char3 ;
+		private String GXt_char4 ;
+		private String AV19ValTex ;
+		private String AV21ValOpc ;
+		private String AV22Existe ;
+		private String GXt_char5 ;
+		private String GXt_char7 ;
+		private String AV12Progra ;
+		private String GXt_char8 ;
+		private String AV15Nombre ;
+		private String AV16Puerto ;
+		private String AV8Url ;
+		private String AV18Direct ;
+		private String aP0_Url ;
+		private GxHttpRequest AV9Request ;
+		private GxHttpRequest AV14Server ;
+		private GxObjectCollection AV10Stack ;
+		private SdtK2BStack_K2BStackItem AV11StackI ;
+		private SdtContext AV17Contex ;
+	}
+
+}

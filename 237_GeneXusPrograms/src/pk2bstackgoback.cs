@@ -1,0 +1,248 @@
+using System;
+using System.Threading;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Http.Server;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+   /// <summary>
+   /// Works out which URL to go back to from the navigation stack. It may pop entries along the
+   /// way.
+   /// </summary>
+   public class pk2bstackgoback : GXProcedure
+   {
+      public pk2bstackgoback( )
+      {
+         context = new GxContext( ) ;
+         DataStoreUtil.LoadDataStores( context);
+         IsMain = true;
+      }
+
+      public pk2bstackgoback( IGxContext context )
+      {
+         this.context = context ;
+         IsMain = false ;
+      }
+
+      public void release( )
+      {
+      }
+
+      public void execute( out String aP0_Url )
+      {
+         AV8Url = "" ;
+         initialize();
+         executePrivate();
+         aP0_Url=this.AV8Url;
+      }
+
+      public void executeSubmit( out String aP0_Url )
+      {
+         pk2bstackgoback objpk2bstackgoback;
+         objpk2bstackgoback = new pk2bstackgoback();
+         objpk2bstackgoback.AV8Url = "" ;
+         objpk2bstackgoback.initialize();
+         ThreadPool.QueueUserWorkItem(new WaitCallback(objpk2bstackgoback.executePrivateCatch),null);
+         aP0_Url=this.AV8Url;
+      }
+
+      private void executePrivateCatch( Object stateInfo )
+      {
+         try
+         {
+            executePrivate();
+         }
+         catch ( Exception e )
+         {
+            GXUtil.SaveToEventLog("Catastro", e);
+            throw ;
+         }
+      }
+
+      private void executePrivate( )
+      {
+         // The context supplies the source and exercise keys for the first preference lookup.
+         new pk2bgetstack(context ).execute( out  AV10Stack) ;
+         new pk2bgetcontext(context ).execute( out  AV17Contex) ;
+         GXt_char1 = AV17Contex.gxTpr_Cveftemt;
+         GXt_int2 = AV17Contex.gxTpr_Cveejemt;
+         GXt_char3 = "COATL";
+         GXt_char4 = "UTILTLANIA";
+         new plocpreferencia(context ).execute( ref  GXt_char1, ref  GXt_int2, ref  GXt_char3, ref  GXt_char4, ref  AV19ValTex, ref  AV20ValNum, ref  AV21ValOpc, ref  AV22Existe) ;
+         AV17Contex.gxTpr_Cveftemt = GXt_char1;
+         // The lookup takes its keys by reference, so any rewritten keys are copied back into the
+         // context.
+         AV17Contex.gxTpr_Cveejemt = GXt_int2;
+         GXt_char5 = "TELSALIA";
+         GXt_int6 = (short)(0);
+         GXt_char7 = "COATL";
+         GXt_char8 = "DIRETLANIA";
+         // Both lookups write into the same output variables. The directory and the option tested
+         // below therefore come from this second lookup.
+         new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  AV21ValOpc, ref  AV22Existe) ;
+         AV18Direct = AV19ValTex;
+         // An empty directory falls back to "Tlania".
+         if ( "" == StringUtil.RTrim( AV18Direct) )
+         {
+            AV18Direct = "Tlania";
+         }
+         // With option "N", the top entry is always popped and no fallback page is built. An empty
+         // stack leaves the URL as "".
+         if ( StringUtil.StrCmp(StringUtil.RTrim( AV21ValOpc), "N") == 0 )
+         {
+            if ( AV10Stack.Count > 0 )
+            {
+               new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+               GXt_char8 = AV12Progra;
+               new pk2burlgetprogramname(context ).execute(  AV11StackI.gxTpr_Url, out  GXt_char8) ;
+               AV12Progra = GXt_char8;
+               // The comparison ignores case and trailing blanks. It checks whether the top entry
+               // is the page being served now.
+               if ( StringUtil.StrCmp(StringUtil.RTrim( StringUtil.Upper( AV12Progra)), StringUtil.RTrim( StringUtil.Upper( StringUtil.Trim( AV9Request.ScriptName)))) == 0 )
+               {
+                  new pk2bstackpop(context ).execute(  AV10Stack) ;
+                  new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+                  // If the top entry is the current page, the caller is sent to the entry below
+                  // it.
+                  AV8Url = AV11StackI.gxTpr_Url;
+               }
+               else
+               {
+                  new pk2bstackpop(context ).execute(  AV10Stack) ;
+                  // Otherwise the caller is sent to the entry just popped.
+                  AV8Url = AV11StackI.gxTpr_Url;
+               }
+            }
+         }
+         else
+         {
+            if ( AV10Stack.Count > 0 )
+            {
+               new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+               GXt_char8 = AV12Progra;
+               new pk2burlgetprogramname(context ).execute(  AV11StackI.gxTpr_Url, out  GXt_char8) ;
+               AV12Progra = GXt_char8;
+               if ( StringUtil.StrCmp(StringUtil.RTrim( StringUtil.Upper( AV12Progra)), StringUtil.RTrim( StringUtil.Upper( StringUtil.Trim( AV9Request.ScriptName)))) == 0 )
+               {
+                  // If the current page is the only entry, it is popped and the caller is sent to
+                  // the message page.
+                  if ( AV10Stack.Count > 1 )
+                  {
+                     new pk2bstackpop(context ).execute(  AV10Stack) ;
+                     new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+                     AV8Url = AV11StackI.gxTpr_Url;
+                  }
+                  else
+                  {
+                     new pk2bstackpop(context ).execute(  AV10Stack) ;
+                     AV15Nombre = StringUtil.Trim( AV14Server.ServerHost);
+                     AV16Puerto = StringUtil.Trim( StringUtil.Str( (decimal)(AV14Server.ServerPort), 10, 0));
+                     if ( StringUtil.StrCmp(StringUtil.RTrim( AV16Puerto), "80") == 0 )
+                     {
+                        AV16Puerto = "";
+                     }
+                     else
+                     {
+                        AV16Puerto = ":"+AV16Puerto;
+                     }
+                     AV8Url = "http://"+StringUtil.Trim( AV15Nombre)+AV16Puerto+"/"+StringUtil.Trim( AV18Direct)+"/hwwmensaje.aspx";
+                  }
+               }
+               else
+               {
+                  // In this branch, a top entry that is not the current page is returned without
+                  // being popped.
+                  AV8Url = AV11StackI.gxTpr_Url;
+               }
+            }
+            else
+            {
+               // An empty stack always leads to the message page.
+               AV15Nombre = StringUtil.Trim( AV14Server.ServerHost);
+               AV16Puerto = StringUtil.Trim( StringUtil.Str( (decimal)(AV14Server.ServerPort), 10, 0));
+               if ( StringUtil.StrCmp(StringUtil.RTrim( AV16Puerto), "80") == 0 )
+               {
+                  AV16Puerto = "";
+               }
+               else
+               {
+                  AV16Puerto = ":"+AV16Puerto;
+               }
+               AV8Url = "http://"+StringUtil.Trim( AV15Nombre)+AV16Puerto+"/"+StringUtil.Trim( AV18Direct)+"/hwwmensaje.aspx";
+            }
+         }
+         cleanup();
+      }
+
+      protected void cleanup( )
+      {
+         this.AV8Url=this.AV8Url;
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         exitApplication();
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         AV10Stack = new GxObjectCollection( context, "K2BStack.K2BStackItem", "Catastro", "SdtK2BStack_K2BStackItem", "GeneXus.Programs");
+         AV17Contex = new SdtContext(context);
+         GXt_char1 = "";
+         GXt_int2 = 0;
+         GXt_char3 = "";
+         GXt_char4 = "";
+         AV19ValTex = "";
+         AV20ValNum = 0;
+         AV21ValOpc = "";
+         AV22Existe = "";
+         GXt_char5 = "";
+         GXt_int6 = 0;
+         GXt_char7 = "";
+         AV18Direct = "";
+         AV11StackI = new SdtK2BStack_K2BStackItem(context);
+         AV12Progra = "";
+         // Both request wrappers read context.HttpContext.Request, so this procedure needs a live
+         // HTTP request.
+         AV9Request = new GxHttpRequest( context.HttpContext.Request);
+         GXt_char8 = "";
+         AV15Nombre = "";
+         AV16Puerto = "";
+         AV14Server = new GxHttpRequest( context.HttpContext.Request);
+         context.Gx_err = 0;
+      }
+
+      private short GXt_int2 ;
+      private short GXt_int6 ;
+      private decimal AV20ValNum ;
+      private String aP0_Url ;
+      private String AV8Url ;
+      private String GXt_char1 ;
+      private String GXt_char3 ;
+      private String GXt_char4 ;
+      private String AV19ValTex ;
+      private String AV21ValOpc ;
+      private String AV22Existe ;
+      private String GXt_char5 ;
+      private String GXt_char7 ;
+      private String AV12Progra ;
+      private String GXt_char8 ;
+      private String AV15Nombre ;
+      private String AV16Puerto ;
+      private String AV18Direct ;
+      private GxHttpRequest AV9Request ;
+      private GxHttpRequest AV14Server ;
+      private GxObjectCollection AV10Stack ;
+      private SdtK2BStack_K2BStackItem AV11StackI ;
+      private SdtContext AV17Contex ;
+   }
+
+}

@@ -1,0 +1,248 @@
+using System;
+			namespace GeneXus.Programs {
+				using System.Threading;
+			using GeneXus.Application;
+			using GeneXus.Data.NTier;
+			using GeneXus.Http.Server;
+			using GeneXus.Procedure;
+			using GeneXus.Utils;
+			/// <summary>
+			/// Works out the URL to go back to from the K2B navigation stack. It pops entries as it
+			/// goes, and it can fall back to the message page under the configured virtual
+			/// directory.
+			/// </summary>
+			public class pk2bstackgoback : GXProcedure
+			{
+			public pk2bstackgoback( )
+			{
+				context = new GxContext( );
+				DataStoreUtil.LoadDataStores( context);
+				IsMain = true;
+			}
+
+			/// <summary>
+			/// When the context is passed in, IsMain stays false, so cleanup leaves the caller's
+			/// connections open.
+			/// </summary>
+			public pk2bstackgoback( IGxContext context )
+			{
+				this.context = context;
+				IsMain = false;
+			}
+
+			public void release( )
+			{
+
+			}
+
+			public   void execute( out string aP0_Url )
+			{
+				this.AV8Url = "" ;
+				initialize();
+				executePrivate();
+				aP0_Url=this.AV8Url;
+			}
+
+			public void executeSubmit( out string aP0_Url )
+			{
+				pk2bstackgoback objpk2bstackgoback;
+				objpk2bstackgoback = new pk2bstackgoback();
+				objpk2bstackgoback.AV8Url = "" ;
+				objpk2bstackgoback.initialize();
+				System.Threading.ThreadPool.QueueUserWorkItem(new WaitCallback(objpk2bstackgoback.executePrivateCatch));
+				aP0_Url=this.AV8Url;
+			}
+
+			private void executePrivateCatch(object stateInfo)
+			{
+				try
+				{
+					executePrivate();
+				}
+				catch (Exception e)
+				{
+					GXUtil.SaveToEventLog("Catastro", e);
+					// The failure is written to the "Catastro" event log before it is rethrown on
+					// the pool thread.
+					throw e;
+				}
+			}
+
+			void executePrivate( )
+			{
+				new GeneXus.Programs.pk2bgetstack(context ).execute( out  AV10Stack) ;
+				new GeneXus.Programs.pk2bgetcontext(context ).execute( out  AV17Contex) ;
+				GXt_char1 = AV17Contex.gxTpr_Cveftemt;
+				GXt_int2 = (short)(AV17Contex.gxTpr_Cveejemt);
+				GXt_char3 = "COATL";
+				GXt_char4 = "UTILTLANIA";
+				// Both keys are passed by ref, and whatever the lookup leaves in them is written
+				// back into the context object.
+				new GeneXus.Programs.plocpreferencia(context ).execute( ref  GXt_char1, ref  GXt_int2, ref  GXt_char3, ref  GXt_char4, ref  AV19ValTex, ref  AV20ValNum, ref  AV21ValOpc, ref  AV22Existe) ;
+				AV17Contex.gxTpr_Cveftemt = GXt_char1;
+				AV17Contex.gxTpr_Cveejemt = GXt_int2;
+				GXt_char5 = "TELSALIA";
+				GXt_int6 = 0;
+				GXt_char7 = "COATL";
+				GXt_char8 = "DIRETLANIA";
+				// This second lookup overwrites AV19ValTex and AV21ValOpc, so the directory and
+				// the branch at the "N" test both come from it, not from the first lookup.
+				new GeneXus.Programs.plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  AV21ValOpc, ref  AV22Existe) ;
+				AV18Direct = AV19ValTex;
+				// An empty directory preference falls back to "Tlania".
+				if ( StringUtil.StrCmp("", StringUtil.RTrim( AV18Direct))==0 )
+				{
+					AV18Direct = "Tlania";
+				}
+				// With option "N", the result is never the message page, and an empty stack leaves
+				// the URL empty.
+				if ( StringUtil.StrCmp(StringUtil.RTrim( AV21ValOpc), "N") == 0 )
+				{
+					if ( AV10Stack.Count > 0 )
+					{
+						new GeneXus.Programs.pk2bstackgetlastitem(context ).execute( AV10Stack, out  AV11StackI) ;
+						GXt_char8 = AV12Progra;
+						new GeneXus.Programs.pk2burlgetprogramname(context ).execute( AV11StackI.gxTpr_Url, out  GXt_char8) ;
+						AV12Progra = GXt_char8;
+						// The comparison ignores case and trims the script name, but not the
+						// program name taken from the stored URL.
+						if ( StringUtil.StrCmp(StringUtil.Upper( AV12Progra), StringUtil.Upper( StringUtil.Trim( AV9Request.ScriptName))) == 0 )
+						{
+							new GeneXus.Programs.pk2bstackpop(context ).execute( AV10Stack) ;
+							new GeneXus.Programs.pk2bstackgetlastitem(context ).execute( AV10Stack, out  AV11StackI) ;
+							AV8Url = AV11StackI.gxTpr_Url;
+						}
+						else
+						{
+							// The top entry is popped even though its own URL is the one returned.
+							new GeneXus.Programs.pk2bstackpop(context ).execute( AV10Stack) ;
+							AV8Url = AV11StackI.gxTpr_Url;
+						}
+					}
+				}
+				else
+				{
+					// With any option other than "N", the stack is popped only when its top entry
+					// is the current page.
+					if ( AV10Stack.Count > 0 )
+					{
+						new GeneXus.Programs.pk2bstackgetlastitem(context ).execute( AV10Stack, out  AV11StackI) ;
+						GXt_char8 = AV12Progra;
+						new GeneXus.Programs.pk2burlgetprogramname(context ).execute( AV11StackI.gxTpr_Url, out  GXt_char8) ;
+						AV12Progra = GXt_char8;
+						if ( StringUtil.StrCmp(StringUtil.Upper( AV12Progra), StringUtil.Upper( StringUtil.Trim( AV9Request.ScriptName))) == 0 )
+						{
+							// It returns the entry underneath only if one exists. Otherwise it
+							// empties the stack and uses the message page.
+							if ( AV10Stack.Count > 1 )
+							{
+								new GeneXus.Programs.pk2bstackpop(context ).execute( AV10Stack) ;
+								new GeneXus.Programs.pk2bstackgetlastitem(context ).execute( AV10Stack, out  AV11StackI) ;
+								AV8Url = AV11StackI.gxTpr_Url;
+							}
+							else
+							{
+								new GeneXus.Programs.pk2bstackpop(context ).execute( AV10Stack) ;
+								AV15Nombre = StringUtil.Trim( AV14Server.ServerHost);
+								AV16Puerto = StringUtil.Trim( StringUtil.Str( (decimal)(AV14Server.ServerPort), 10, 0));
+								if ( StringUtil.StrCmp(StringUtil.RTrim( AV16Puerto), "80") == 0 )
+								{
+									AV16Puerto = "";
+								}
+								else
+								{
+									AV16Puerto = ":" + AV16Puerto;
+								}
+								AV8Url = "http://" + AV15Nombre+AV16Puerto+"/" +StringUtil.Trim( AV18Direct)+"/hwwmensaje.aspx";
+							}
+						}
+						else
+						{
+							AV8Url = AV11StackI.gxTpr_Url;
+						}
+					}
+					else
+					{
+						AV15Nombre = StringUtil.Trim( AV14Server.ServerHost);
+						AV16Puerto = StringUtil.Trim( StringUtil.Str( (decimal)(AV14Server.ServerPort), 10, 0));
+						if ( StringUtil.StrCmp(StringUtil.RTrim( AV16Puerto), "80") == 0 )
+						{
+							AV16Puerto = "";
+						}
+						else
+						{
+							AV16Puerto = ":" + AV16Puerto;
+						}
+						AV8Url = "http://" + AV15Nombre+AV16Puerto+"/" +StringUtil.Trim( AV18Direct)+"/hwwmensaje.aspx";
+					}
+				}
+				cleanup();
+			}
+
+			protected void cleanup( )
+			{
+				this.aP0_Url=this.AV8Url;
+				CloseOpenCursors();
+				if ( IsMain )
+				{
+					context.CloseConnections();
+				}
+				exitApplication();
+			}
+
+			protected void CloseOpenCursors( )
+			{
+			}
+
+			public override void initialize( )
+			{
+				AV10Stack = new GxObjectCollection( context, "K2BStack.K2BStackItem", "Catastro", "SdtK2BStack_K2BStackItem", "GeneXus.Programs");
+				AV17Contex = new SdtContext(context);
+				GXt_char1 = "";
+				GXt_int2 = 0;
+				GXt_char3 = "";
+				GXt_char4 = "";
+				AV19ValTex = "";
+				AV20ValNum = 0;
+				AV21ValOpc = "";
+				AV22Existe = "";
+				GXt_char5 = "";
+				GXt_int6 = 0;
+				GXt_char7 = "";
+				AV18Direct = "";
+				AV11StackI = new SdtK2BStack_K2BStackItem(context);
+				AV12Progra = "";
+				AV9Request = new GxHttpRequest( context.HttpContext.Request);
+				GXt_char8 = "";
+				AV15Nombre = "";
+				AV14Server = new GxHttpRequest( context.HttpContext.Request);
+				AV16Puerto = "";
+				context.Gx_err = 0;
+			}
+
+			private short GXt_int2 ;
+			private short GXt_int6 ;
+			private decimal AV20ValNum ;
+			private string GXt_char1 ;
+			private string GXt_char3 ;
+			private string GXt_char4 ;
+			private string AV19ValTex ;
+			private string AV21ValOpc ;
+			private string AV22Existe ;
+			private string GXt_char5 ;
+			private string GXt_char7 ;
+			private string AV12Progra ;
+			private string GXt_char8 ;
+			private string AV15Nombre ;
+			private string AV16Puerto ;
+			private string AV8Url ;
+			private string AV18Direct ;
+			private string aP0_Url ;
+			private GxHttpRequest AV9Request ;
+			private GxHttpRequest AV14Server ;
+			private GxObjectCollection AV10Stack ;
+			private SdtK2BStack_K2BStackItem AV11StackI ;
+			private SdtContext AV17Contex ;
+		}
+
+}

@@ -1,0 +1,104 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Procedure;
+using GeneXus.Data.NTier;
+using GeneXus.Utils;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Reads one value from the user's web session by key and returns it through the out parameter.
+   /// </summary>
+   public class pk2bsessionget : GXProcedure
+   {
+      public pk2bsessionget( )
+      {
+         context = new GxContext( );
+         DataStoreUtil.LoadDataStores( context);
+         IsMain = true;
+      }
+
+      /// <summary>
+      /// Uses the caller's context. IsMain stays false, so cleanup leaves the caller's connections
+      /// open.
+      /// </summary>
+      public pk2bsessionget( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      public void release( )
+      {
+      }
+
+      public void execute( string aP0_SessionItem ,
+                           out string aP1_SessionData )
+      {
+         this.AV10Sessio = aP0_SessionItem;
+         this.AV8Session = "" ;
+         initialize();
+         executePrivate();
+         aP1_SessionData=this.AV8Session;
+      }
+
+      public void executeSubmit( string aP0_SessionItem ,
+                                 out string aP1_SessionData )
+      {
+         pk2bsessionget objpk2bsessionget;
+         objpk2bsessionget = new pk2bsessionget();
+         objpk2bsessionget.AV10Sessio = aP0_SessionItem;
+         objpk2bsessionget.AV8Session = "" ;
+         objpk2bsessionget.initialize();
+         // The worker is a new instance with its own new context, and it runs on a thread-pool
+         // thread.
+         System.Threading.ThreadPool.QueueUserWorkItem( new System.Threading.WaitCallback( objpk2bsessionget.executePrivateCatch ));
+         aP1_SessionData=this.AV8Session;
+      }
+
+      private void executePrivateCatch( object stateInfo )
+      {
+         try
+         {
+            executePrivate();
+         }
+         catch ( Exception e )
+         {
+            GXUtil.SaveToEventLog("Catastro", e);
+            throw e;
+         }
+      }
+
+      private void executePrivate( )
+      {
+         // The session object is created in initialize, so initialize must run before this read.
+         AV8Session = AV9Session.Get(AV10Sessio);
+         cleanup();
+      }
+
+      protected void cleanup( )
+      {
+         this.AV8Session = ((string)(AV8Session)) ;
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         exitApplication();
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         AV9Session = new GeneXus.Http.GxWebSession( context);
+         context.Gx_err = 0;
+      }
+
+      private string AV10Sessio ;
+      private string AV8Session ;
+      private string aP1_SessionData ;
+      private GeneXus.Http.GxWebSession AV9Session ;
+   }
+
+}

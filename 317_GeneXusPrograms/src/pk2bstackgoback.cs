@@ -1,0 +1,223 @@
+using System;
+using System.Threading;
+using System.Xml.Serialization;
+using GeneXus;
+using GeneXus.Application;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using GeneXus.Graphics;
+namespace GeneXus.Programs {
+   public class pk2bstackgoback : GXProcedure
+   {
+      private short GXt_int2 ;
+      private short GXt_int6 ;
+      private decimal AV20ValNum ;
+      private String GXt_char1 ;
+      private String GXt_char3 ;
+      private String GXt_char4 ;
+      private String AV19ValTex ;
+      private String AV21ValOpc ;
+      private String AV22Existe ;
+      private String GXt_char5 ;
+      private String GXt_char7 ;
+      private String AV12Progra ;
+      private String GXt_char8 ;
+      private String AV15Nombre ;
+      private String AV16Puerto ;
+      private String AV8Url ;
+      private String AV18Direct ;
+      private String aP0_Url ;
+      private GeneXus.Http.Server.GxHttpRequest AV9Request ;
+      private GeneXus.Http.Server.GxHttpRequest AV14Server ;
+      private GxObjectCollection AV10Stack ;
+      private SdtK2BStack_K2BStackItem AV11StackI ;
+      private SdtContext AV17Contex ;
+      public pk2bstackgoback( )
+      {
+         context = new GxContext( ) ;
+         DataStoreUtil.LoadDataStores( context);
+         IsMain = true;
+      }
+
+      public pk2bstackgoback( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      public new void release( )
+      {
+      }
+
+      public void execute( out String aP0_Url )
+      {
+         this.AV8Url = "" ;
+         initialize();
+         executePrivate();
+         aP0_Url=this.AV8Url;
+      }
+
+      public void executeSubmit( out String aP0_Url )
+      {
+         pk2bstackgoback objpk2bstackgoback;
+         objpk2bstackgoback = new pk2bstackgoback();
+         objpk2bstackgoback.AV8Url = "" ;
+         objpk2bstackgoback.initialize();
+         ThreadPool.QueueUserWorkItem((WaitCallback) (objpk2bstackgoback.executePrivateCatch));
+         aP0_Url=this.AV8Url;
+      }
+
+      private void executePrivateCatch( object stateInfo )
+      {
+         try
+         {
+            executePrivate();
+         }
+         catch ( Exception e )
+         {
+            GXUtil.SaveToEventLog("Catastro", e);
+            throw e;
+         }
+      }
+
+      private void executePrivate( )
+      {
+         new pk2bgetstack(context ).execute( out  AV10Stack) ;
+         new pk2bgetcontext(context ).execute( out  AV17Contex) ;
+         GXt_char1 = AV17Contex.gxTpr_Cveftemt ;
+         GXt_int2 = AV17Contex.gxTpr_Cveejemt ;
+         GXt_char3 = "COATL" ;
+         GXt_char4 = "UTILTLANIA" ;
+         new plocpreferencia(context ).execute( ref  GXt_char1, ref  GXt_int2, ref  GXt_char3, ref  GXt_char4, ref  AV19ValTex, ref  AV20ValNum, ref  AV21ValOpc, ref  AV22Existe) ;
+         AV17Contex.gxTpr_Cveftemt = GXt_char1 ;
+         AV17Contex.gxTpr_Cveejemt = GXt_int2 ;
+         GXt_char5 = "TELSALIA" ;
+         GXt_int6 = 0 ;
+         GXt_char7 = "COATL" ;
+         GXt_char8 = "DIRETLANIA" ;
+         new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  AV21ValOpc, ref  AV22Existe) ;
+         AV18Direct = AV19ValTex ;
+         if ( (0==NumberUtil.StrCmp("", StringUtil.RTrim( AV18Direct))) )
+         {
+            AV18Direct = "Tlania" ;
+         }
+         if ( (0==NumberUtil.StrCmp(StringUtil.RTrim( AV21ValOpc), "N")) )
+         {
+            if ( AV10Stack.Count > 0 )
+            {
+               new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+               GXt_char8 = AV12Progra ;
+               new pk2burlgetprogramname(context ).execute(  AV11StackI.gxTpr_Url, out  GXt_char8) ;
+               AV12Progra = GXt_char8 ;
+               if ( (0==NumberUtil.StrCmp(StringUtil.RTrim( StringUtil.Upper( AV12Progra)), StringUtil.RTrim( StringUtil.Upper( StringUtil.Trim( AV9Request.ScriptName))))) )
+               {
+                  new pk2bstackpop(context ).execute(  AV10Stack) ;
+                  new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+                  AV8Url = AV11StackI.gxTpr_Url ;
+               }
+               else
+               {
+                  new pk2bstackpop(context ).execute(  AV10Stack) ;
+                  AV8Url = AV11StackI.gxTpr_Url ;
+               }
+            }
+         }
+         else
+         {
+            if ( AV10Stack.Count > 0 )
+            {
+               new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+               GXt_char8 = AV12Progra ;
+               new pk2burlgetprogramname(context ).execute(  AV11StackI.gxTpr_Url, out  GXt_char8) ;
+               AV12Progra = GXt_char8 ;
+               if ( (0==NumberUtil.StrCmp(StringUtil.RTrim( StringUtil.Upper( AV12Progra)), StringUtil.RTrim( StringUtil.Upper( StringUtil.Trim( AV9Request.ScriptName))))) )
+               {
+                  if ( AV10Stack.Count > 1 )
+                  {
+                     new pk2bstackpop(context ).execute(  AV10Stack) ;
+                     new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+                     AV8Url = AV11StackI.gxTpr_Url ;
+                  }
+                  else
+                  {
+                     new pk2bstackpop(context ).execute(  AV10Stack) ;
+                     AV15Nombre = StringUtil.Trim( AV14Server.ServerHost) ;
+                     AV16Puerto = StringUtil.Trim( StringUtil.Str( AV14Server.ServerPort, 10, 0)) ;
+                     if ( (0==NumberUtil.StrCmp(StringUtil.RTrim( AV16Puerto), StringUtil.RTrim( "80"))) )
+                     {
+                        AV16Puerto = "" ;
+                     }
+                     else
+                     {
+                        AV16Puerto = ":" + AV16Puerto ;
+                     }
+                     AV8Url = "http://" + AV15Nombre + AV16Puerto + "/" + StringUtil.Trim( AV18Direct) + "/hwwmensaje.aspx" ;
+                  }
+               }
+               else
+               {
+                  AV8Url = AV11StackI.gxTpr_Url ;
+               }
+            }
+            else
+            {
+               AV15Nombre = StringUtil.Trim( AV14Server.ServerHost) ;
+               AV16Puerto = StringUtil.Trim( StringUtil.Str( AV14Server.ServerPort, 10, 0)) ;
+               if ( (0==NumberUtil.StrCmp(StringUtil.RTrim( AV16Puerto), StringUtil.RTrim( "80"))) )
+               {
+                  AV16Puerto = "" ;
+               }
+               else
+               {
+                  AV16Puerto = ":" + AV16Puerto ;
+               }
+               AV8Url = "http://" + AV15Nombre + AV16Puerto + "/" + StringUtil.Trim( AV18Direct) + "/hwwmensaje.aspx" ;
+            }
+         }
+         cleanup();
+      }
+
+      protected void cleanup( )
+      {
+         this.AV8Url = AV8Url;
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         exitApplication();
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         AV10Stack = new GxObjectCollection( context, "K2BStack.K2BStackItem", "Catastro", "SdtK2BStack_K2BStackItem", "GeneXus.Programs");
+         AV17Contex = new SdtContext( context);
+         GXt_char1 = "" ;
+         GXt_int2 = 0 ;
+         GXt_char3 = "" ;
+         GXt_char4 = "" ;
+         AV19ValTex = "" ;
+         AV20ValNum = (decimal)(0) ;
+         AV21ValOpc = "" ;
+         AV22Existe = "" ;
+         GXt_char5 = "" ;
+         GXt_int6 = 0 ;
+         GXt_char7 = "" ;
+         AV18Direct = "" ;
+         AV11StackI = new SdtK2BStack_K2BStackItem(context);
+         AV12Progra = "" ;
+         AV9Request = new GeneXus.Http.Server.GxHttpRequest( context.HttpContext.Request);
+         GXt_char8 = "" ;
+         AV15Nombre = "" ;
+         AV14Server = new GeneXus.Http.Server.GxHttpRequest( context.HttpContext.Request);
+         AV16Puerto = "" ;
+         context.Gx_err = 0 ;
+      }
+
+   }
+
+}

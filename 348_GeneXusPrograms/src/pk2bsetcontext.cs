@@ -1,0 +1,98 @@
+using System;
+using GeneXus;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+
+namespace GeneXus.Programs
+{
+   /// <summary>
+   /// Saves a Context object in the web session as XML under the item name "Context".
+   /// </summary>
+   public class pk2bsetcontext : GXProcedure
+   {
+      public pk2bsetcontext( )
+      {
+         context = new GxContext( );
+         DataStoreUtil.LoadDataStores( context);
+         IsMain = true;
+      }
+
+      public pk2bsetcontext( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      public void release( )
+      {
+      }
+
+      public void execute( SdtContext aP0_Context )
+      {
+         this.AV8Context = aP0_Context;
+         initialize();
+         executePrivate();
+      }
+
+      public void executeSubmit( SdtContext aP0_Context )
+      {
+         pk2bsetcontext objpk2bsetcontext;
+         objpk2bsetcontext = new pk2bsetcontext();
+         objpk2bsetcontext.AV8Context = aP0_Context;
+         objpk2bsetcontext.initialize();
+         System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback( objpk2bsetcontext.executePrivateCatch ));
+      }
+
+      private void executePrivateCatch( object stateInfo )
+      {
+         try
+         {
+            executePrivate();
+         }
+         catch ( Exception e )
+         {
+            GXUtil.SaveToEventLog("Catastro", e);
+            throw e;
+         }
+         finally
+         {
+         }
+      }
+
+      private void executePrivate( )
+      {
+         /* Using cursors, execute statements or business rules not related to the Primary Business Components */
+         AV10Data = AV8Context.ToXml("Context", "");
+         // Passes this procedure's context along, so the value is written to the same session.
+         new pk2bsessionset(context ).execute( "Context", AV10Data) ;
+         cleanup();
+      }
+
+      protected void cleanup( )
+      {
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         exitApplication();
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         AV10Data = "";
+         /* GeneXus formulas. */
+         context.Gx_err = 0;
+      }
+
+      private String AV10Data ;
+      private SdtContext AV8Context ;
+   }
+
+}

@@ -1,0 +1,240 @@
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Http.Server;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using System;
+namespace GeneXus.Programs
+{
+	/// <summary>
+	/// Works out the URL to go back to from the navigation stack. If there is none, it builds the
+	/// URL of the message page.
+	/// </summary>
+	public class pk2bstackgoback : GXProcedure
+	{
+		private short GXt_int2 ;
+		private short GXt_int6 ;
+		private decimal AV20ValNum ;
+		private string GXt_char1 ;
+		private string GXt_char3 ;
+		private string GXt_char4 ;
+		private string AV19ValTex ;
+		private string AV21ValOpc ;
+		private string AV22Existe ;
+		private string GXt_char5 ;
+		private string GXt_char7 ;
+		private string AV12Progra ;
+		private string GXt_char8 ;
+		private string AV15Nombre ;
+		private string AV16Puerto ;
+		private string AV8Url ;
+		private string AV18Direct ;
+		private string aP0_Url ;
+		private GxHttpRequest AV9Request ;
+		private GxHttpRequest AV14Server ;
+		private GxObjectCollection AV10Stack ;
+		private SdtK2BStack_K2BStackItem AV11StackI ;
+		private SdtContext AV17Contex ;
+		public pk2bstackgoback( )
+		{
+			context = new GxContext( ) ;
+			DataStoreUtil.LoadDataStores( context);
+			IsMain = true;
+		}
+
+		public pk2bstackgoback( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+		}
+
+		public void release( )
+		{
+		}
+
+		public void execute( out string aP0_Url )
+		{
+			this.AV8Url = "" ;
+			initialize();
+			executePrivate();
+			aP0_Url=this.AV8Url;
+		}
+
+		public void executeSubmit( out string aP0_Url )
+		{
+			pk2bstackgoback objpk2bstackgoback;
+			objpk2bstackgoback = new pk2bstackgoback();
+			objpk2bstackgoback.AV8Url = "" ;
+			objpk2bstackgoback.initialize();
+			System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(objpk2bstackgoback.executePrivateCatch));
+			aP0_Url=this.AV8Url;
+		}
+
+		private void executePrivateCatch( Object stateInfo )
+		{
+			try
+			{
+				this.executePrivate();
+			}
+			catch ( Exception e )
+			{
+				GXUtil.SaveToEventLog("Catastro", e);
+				throw;
+			}
+		}
+
+		private void executePrivate( )
+		{
+			// Loads the navigation stack and the session context before any decision is made.
+			new pk2bgetstack(context ).execute( out  AV10Stack) ;
+			new pk2bgetcontext(context ).execute( out  AV17Contex) ;
+			GXt_char1 = AV17Contex.gxTpr_Cveftemt;
+			GXt_int2 = AV17Contex.gxTpr_Cveejemt;
+			GXt_char3 = "COATL";
+			GXt_char4 = "UTILTLANIA";
+			// The context's two values go in by ref and are written back to the context
+			// afterwards.
+			new plocpreferencia(context ).execute( ref  GXt_char1, ref  GXt_int2, ref  GXt_char3, ref  GXt_char4, ref  AV19ValTex, ref  AV20ValNum, ref  AV21ValOpc, ref  AV22Existe) ;
+			AV17Contex.gxTpr_Cveftemt = GXt_char1;
+			AV17Contex.gxTpr_Cveejemt = GXt_int2;
+			GXt_char5 = "TELSALIA";
+			GXt_int6 = 0;
+			GXt_char7 = "COATL";
+			GXt_char8 = "DIRETLANIA";
+			// The four result variables are passed by ref to both lookups, so the tests below see
+			// whatever this second call left in them.
+			new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  AV21ValOpc, ref  AV22Existe) ;
+			AV18Direct = AV19ValTex;
+			// A blank directory falls back to "Tlania".
+			if ( StringUtil.StrCmp(StringUtil.Trim( AV18Direct), "")==0 )
+			{
+				AV18Direct = "Tlania";
+			}
+			// With "N", the top entry is always popped. If it names the current script, the entry
+			// below it is used instead.
+			if ( StringUtil.StrCmp(AV21ValOpc, "N")==0 )
+			{
+				if ( AV10Stack.Count > 0 )
+				{
+					new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+					GXt_char8 = AV12Progra;
+					new pk2burlgetprogramname(context ).execute(  AV11StackI.gxTpr_Url, out  GXt_char8) ;
+					AV12Progra = GXt_char8;
+					// Program names are compared without regard to case, against the trimmed
+					// script name.
+					if ( StringUtil.StrCmp(StringUtil.Upper( AV12Progra), StringUtil.Upper( StringUtil.Trim( AV9Request.ScriptName)))==0 )
+					{
+						new pk2bstackpop(context ).execute(  AV10Stack) ;
+						new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+						AV8Url = AV11StackI.gxTpr_Url;
+					}
+					else
+					{
+						new pk2bstackpop(context ).execute(  AV10Stack) ;
+						AV8Url = AV11StackI.gxTpr_Url;
+					}
+				}
+			}
+			else if ( AV10Stack.Count > 0 )
+			{
+				new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+				GXt_char8 = AV12Progra;
+				new pk2burlgetprogramname(context ).execute(  AV11StackI.gxTpr_Url, out  GXt_char8) ;
+				AV12Progra = GXt_char8;
+				if ( StringUtil.StrCmp(StringUtil.Upper( AV12Progra), StringUtil.Upper( StringUtil.Trim( AV9Request.ScriptName)))==0 )
+				{
+					// Only when another entry sits below the current page is the previous page
+					// taken from the stack.
+					if ( AV10Stack.Count > 1 )
+					{
+						new pk2bstackpop(context ).execute(  AV10Stack) ;
+						new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+						AV8Url = AV11StackI.gxTpr_Url;
+					}
+					else
+					{
+						new pk2bstackpop(context ).execute(  AV10Stack) ;
+						AV15Nombre = StringUtil.Trim( AV14Server.ServerHost);
+						AV16Puerto = StringUtil.Trim( StringUtil.Str( (decimal)(AV14Server.ServerPort), 10, 0));
+						if ( StringUtil.StrCmp(StringUtil.Trim( AV16Puerto), "80")==0 )
+						{
+							AV16Puerto = "";
+						}
+						else
+						{
+							AV16Puerto = ":"+AV16Puerto;
+						}
+						AV8Url = "http://"+AV15Nombre+AV16Puerto+"/"+StringUtil.Trim( AV18Direct)+"/hwwmensaje.aspx";
+					}
+				}
+				else
+				{
+					// The top entry is not the current page, so its URL is used and the stack is
+					// left as it is.
+					AV8Url = AV11StackI.gxTpr_Url;
+				}
+			}
+			else
+			{
+				// An empty stack always leads to the message page.
+				AV15Nombre = StringUtil.Trim( AV14Server.ServerHost);
+				AV16Puerto = StringUtil.Trim( StringUtil.Str( (decimal)(AV14Server.ServerPort), 10, 0));
+				if ( StringUtil.StrCmp(StringUtil.Trim( AV16Puerto), "80")==0 )
+				{
+					AV16Puerto = "";
+				}
+				else
+				{
+					AV16Puerto = ":"+AV16Puerto;
+				}
+				AV8Url = "http://"+AV15Nombre+AV16Puerto+"/"+StringUtil.Trim( AV18Direct)+"/hwwmensaje.aspx";
+			}
+			this.cleanup();
+		}
+
+		protected void cleanup( )
+		{
+			this.aP0_Url = this.AV8Url;
+			this.CloseOpenCursors();
+			if(IsMain)
+			{
+				context.CloseConnections();
+			}
+			// Runs on every call, after any owned connections have been closed.
+			exitApplication();
+		}
+
+		protected void CloseOpenCursors( )
+		{
+		}
+
+		public override void initialize( )
+		{
+			AV10Stack = new GxObjectCollection( context, "K2BStack.K2BStackItem", "Catastro", "SdtK2BStack_K2BStackItem", "GeneXus.Programs");
+			AV17Contex = new SdtContext( context);
+			GXt_char1 = "";
+			GXt_int2 = 0;
+			GXt_char3 = "";
+			GXt_char4 = "";
+			AV19ValTex = "";
+			AV20ValNum = 0;
+			AV21ValOpc = "";
+			AV22Existe = "";
+			GXt_char5 = "";
+			GXt_int6 = 0;
+			GXt_char7 = "";
+			AV18Direct = "";
+			AV11StackI = new SdtK2BStack_K2BStackItem(context);
+			AV12Progra = "";
+			// Both request objects wrap the same current HTTP request. One supplies the script
+			// name and the other the host and port.
+			AV9Request = new GxHttpRequest( context.HttpContext.Request);
+			GXt_char8 = "";
+			AV15Nombre = "";
+			AV14Server = new GxHttpRequest( context.HttpContext.Request);
+			AV16Puerto = "";
+			context.Gx_err = 0;
+		}
+
+	}
+}

@@ -1,0 +1,138 @@
+using System;
+using System.Threading;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+
+namespace GeneXus.Programs{
+   /// <summary>
+   /// Decides whether the current session may run a program. The out value is 1 when allowed and 0
+   /// when denied.
+   /// </summary>
+   public class pisauthorized : GXProcedure
+   {
+      private short GxSubObjec ;
+
+      private short AV10Author ;
+
+      private String GxObject ;
+
+      private String GxSubObj ;
+
+      private short aP3_Authorized ;
+
+      private SdtContext AV12Contex ;
+
+      public pisauthorized( )
+      {
+         context = new GxContext( );
+         DataStoreUtil.LoadDataStores( context);
+         IsMain = true;
+      }
+
+      public pisauthorized( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      public void release( )
+      {
+      }
+
+      /// <summary>
+      /// aP3_Authorized is the only result. GxObject and GxSubObj are stored but do not affect the
+      /// decision.
+      /// </summary>
+      public void execute( String aP0_GxObject ,
+                           short aP1_GxSubObjectType ,
+                           String aP2_GxSubObj ,
+                           out short aP3_Authorized )
+      {
+         this.GxObject = aP0_GxObject;
+         this.GxSubObjec = aP1_GxSubObjectType;
+         this.GxSubObj = aP2_GxSubObj;
+         this.AV10Author = 0 ;
+         initialize();
+         executePrivate();
+         aP3_Authorized=this.AV10Author;
+      }
+
+      public void executeSubmit( String aP0_GxObject ,
+                                 short aP1_GxSubObjectType ,
+                                 String aP2_GxSubObj ,
+                                 out short aP3_Authorized )
+      {
+         pisauthorized objpisauthorized;
+         objpisauthorized = new pisauthorized();
+         objpisauthorized.GxObject = aP0_GxObject;
+         objpisauthorized.GxSubObjec = aP1_GxSubObjectType;
+         objpisauthorized.GxSubObj = aP2_GxSubObj;
+         objpisauthorized.AV10Author = 0 ;
+         objpisauthorized.initialize();
+         ThreadPool.QueueUserWorkItem( new WaitCallback( objpisauthorized.executePrivateCatch ));
+         aP3_Authorized=this.AV10Author;
+      }
+
+      void executePrivateCatch( object stateInfo )
+      {
+         try
+         {
+            executePrivate();
+         }
+         catch ( Exception e )
+         {
+            GXUtil.SaveToEventLog("Catastro", e);
+            throw;
+         }
+      }
+
+      void executePrivate( )
+      {
+         // The user comes from the session context loaded on every call, so the answer follows the
+         // current session.
+         new pk2bgetcontext(context ).execute( out  AV12Contex) ;
+         // Only subobject type 0 is checked: a blank user name after trimming denies access. Any
+         // other type is always allowed.
+         if ( GxSubObjec == 0 )
+         {
+            if ( StringUtil.StrCmp("", StringUtil.RTrim( AV12Contex.gxTpr_Usuario)) == 0 )
+            {
+               AV10Author = 0;
+            }
+            else
+            {
+               AV10Author = 1;
+            }
+         }
+         else
+         {
+            AV10Author = 1;
+         }
+         cleanup();
+      }
+
+      protected void cleanup( )
+      {
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         exitApplication();
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         AV12Contex = new SdtContext(context);
+         context.Gx_err = 0;
+      }
+
+   }
+
+}
