@@ -1,0 +1,331 @@
+// Stand-in for the generated code's runtime (no registry serves it): the data layer. Each cursor's
+// given SQL Server SQL runs on PostgreSQL through Npgsql, adapted by SqlDialect as it runs; rows are
+// read whole on execute, so cursors may nest on one connection. Written from the built parts' calls.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using Npgsql;
+using GeneXus.Application;
+
+namespace GeneXus.Data
+{
+   public interface IGxDataStore
+   {
+      GxDataStore Db { get; }
+      NpgsqlConnection Connection { get; }
+   }
+
+   // One connection a data store, opened on first use, in autocommit.
+   public class GxDataStore : IGxDataStore
+   {
+      NpgsqlConnection connection;
+
+      // The connection setting: GX_CONNECTION, else the local database that README's start makes.
+      public static string ConnectionString =>
+         Environment.GetEnvironmentVariable( "GX_CONNECTION") ?? "Host=127.0.0.1;Username=gx;Password=gx;Database=gxprograms";
+
+      public GxDataStore Db => this;
+
+      public NpgsqlConnection Connection
+      {
+         get
+         {
+            if ( connection == null)
+            {
+               connection = new NpgsqlConnection( ConnectionString);
+               connection.Open();
+            }
+            return connection;
+         }
+      }
+
+      public void Close( )
+      {
+         connection?.Dispose();
+         connection = null;
+      }
+   }
+
+   public class DataStores
+   {
+      readonly Dictionary<string, GxDataStore> stores = new Dictionary<string, GxDataStore>( StringComparer.OrdinalIgnoreCase);
+
+      public IGxDataStore Get( string name)
+      {
+         GxDataStore ds;
+         if ( !stores.TryGetValue( name, out ds))
+            stores[name] = ds = new GxDataStore();
+         return ds;
+      }
+
+      public void CommitAll( )
+      {
+      }
+
+      public void CloseAll( )
+      {
+         foreach ( var ds in stores.Values)
+            ds.Close();
+      }
+   }
+}
+
+namespace GeneXus.Data.ADO
+{
+   // A statement that the code builds as text and runs directly.
+   public class GxCommand
+   {
+      readonly IGxDataStore ds;
+      readonly string stmt;
+
+      public GxCommand( GxDataStore db, string stmt, IGxDataStore ds, int timeout, bool hold, bool generic, object parms)
+      {
+         this.ds = ds;
+         this.stmt = stmt;
+      }
+
+      public GeneXus.Data.NTier.GxErrorMask ErrorMask { get; set; }
+
+      public void ExecuteStmt( )
+      {
+         using ( var cmd = new NpgsqlCommand( SqlDialect.ToPostgres( stmt), ds.Connection))
+            cmd.ExecuteNonQuery();
+      }
+
+      public void Drop( )
+      {
+      }
+   }
+}
+
+namespace GeneXus.Data.NTier
+{
+   using GeneXus.Data;
+
+   [Flags]
+   public enum GxErrorMask
+   {
+      GX_NOMASK = 0,
+      GX_MASKNOTFOUND = 1,
+      GX_MASKDUPKEY = 2,
+      GX_MASKLOOPLOCK = 4,
+      GX_MASKOBJEXIST = 8,
+      GX_MASKFOREIGNKEY = 16,
+      GX_ROLLBACKSAVEPOINT = 32
+   }
+
+   public static class DataStoreUtil
+   {
+      public static void LoadDataStores( IGxContext context)
+      {
+      }
+   }
+
+   // A cursor's definition: its name, its SQL and its parameters ({name, SqlDbType, size, scale}).
+   public class CursorDef
+   {
+      public CursorDef( string name, string stmt, bool generic, GxErrorMask errMask, bool hold, IDataStoreHelper helper, object[] parms, int blockSize, int timeout, bool hasNested, bool isForFirst)
+      {
+         Name = name;
+         Stmt = stmt;
+         Parms = parms ?? new object[0];
+      }
+
+      public string Name { get; }
+      public string Stmt { get; }
+      public object[] Parms { get; }
+   }
+
+   public interface ICursor
+   {
+      CursorDef Def { get; }
+   }
+
+   public class Cursor : ICursor
+   {
+      public Cursor( CursorDef def)
+      {
+         Def = def;
+      }
+
+      public CursorDef Def { get; }
+   }
+
+   // A SELECT whose rows the code reads one by one.
+   public class ForEachCursor : Cursor
+   {
+      public ForEachCursor( CursorDef def) : base( def)
+      {
+      }
+   }
+
+   // An INSERT, UPDATE or DELETE.
+   public class UpdateCursor : Cursor
+   {
+      public UpdateCursor( CursorDef def) : base( def)
+      {
+      }
+   }
+
+   public interface IFieldGetter
+   {
+      string getString( int i, int len);
+      string getVarchar( int i);
+      string getLongVarchar( int i);
+      short getShort( int i);
+      int getInt( int i);
+      long getLong( int i);
+      decimal getDecimal( int i);
+      DateTime getGXDate( int i);
+      DateTime getGXDateTime( int i);
+      bool wasNull( int i);
+   }
+
+   public interface IFieldSetter
+   {
+      void SetParameter( int i, object value);
+      void SetParameterDatetime( int i, DateTime value);
+      void setNull( int i, SqlDbType type);
+   }
+
+   public interface IDataStoreHelper
+   {
+      ICursor[] getCursors( );
+      void getResults( int cursor, IFieldGetter rslt, object[] buf);
+      void setParameters( int cursor, IFieldSetter stmt, object[] parms);
+   }
+
+   public class DataStoreHelperBase
+   {
+   }
+
+   public interface IDataStoreProvider
+   {
+      void execute( int cursor);
+      void execute( int cursor, object[] parms);
+      void readNext( int cursor);
+      short getStatus( int cursor);
+      void close( int cursor);
+   }
+
+   public class DataStoreProvider : IDataStoreProvider
+   {
+      const short EndOfRows = 101;
+      readonly IGxContext context;
+      readonly IDataStoreHelper helper;
+      readonly object[][] buffers;
+      readonly ICursor[] cursors;
+      readonly List<object[]>[] rows;
+      readonly int[] position;
+      readonly short[] status;
+
+      public DataStoreProvider( IGxContext context, IDataStoreHelper helper, object[][] buffers)
+      {
+         this.context = context;
+         this.helper = helper;
+         this.buffers = buffers;
+         cursors = helper.getCursors();
+         rows = new List<object[]>[cursors.Length];
+         position = new int[cursors.Length];
+         status = new short[cursors.Length];
+      }
+
+      public void execute( int cursor) => execute( cursor, new object[0]);
+
+      public void execute( int cursor, object[] parms)
+      {
+         var def = cursors[cursor].Def;
+         var ds = context.GetDataStore( "Default");
+         using ( var cmd = new NpgsqlCommand( SqlDialect.ToPostgres( def.Stmt), ds.Connection))
+         {
+            helper.setParameters( cursor, new FieldSetter( cmd, def), parms);
+            if ( cursors[cursor] is ForEachCursor)
+            {
+               var list = new List<object[]>();
+               using ( var reader = cmd.ExecuteReader())
+                  while ( reader.Read())
+                  {
+                     var row = new object[reader.FieldCount];
+                     reader.GetValues( row);
+                     list.Add( row);
+                  }
+               rows[cursor] = list;
+               position[cursor] = -1;
+               readNext( cursor);
+            }
+            else
+            {
+               cmd.ExecuteNonQuery();
+               status[cursor] = 0;
+            }
+         }
+      }
+
+      public void readNext( int cursor)
+      {
+         var list = rows[cursor];
+         if ( list == null || ++position[cursor] >= list.Count)
+         {
+            status[cursor] = EndOfRows;
+            return;
+         }
+         status[cursor] = 0;
+         helper.getResults( cursor, new FieldGetter( list[position[cursor]]), buffers[cursor]);
+      }
+
+      public short getStatus( int cursor) => status[cursor];
+
+      public void close( int cursor)
+      {
+         rows[cursor] = null;
+      }
+
+      class FieldSetter : IFieldSetter
+      {
+         readonly NpgsqlCommand cmd;
+         readonly CursorDef def;
+
+         public FieldSetter( NpgsqlCommand cmd, CursorDef def)
+         {
+            this.cmd = cmd;
+            this.def = def;
+         }
+
+         string Name( int i) => (string)((object[])def.Parms[i - 1])[0];
+
+         public void SetParameter( int i, object value)
+         {
+            if ( value is string)
+               value = ((string)value).TrimEnd( ' ');
+            if ( value is DateTime && (DateTime)value == DateTime.MinValue)
+               value = DBNull.Value;
+            cmd.Parameters.AddWithValue( Name( i), value ?? DBNull.Value);
+         }
+
+         public void SetParameterDatetime( int i, DateTime value) => SetParameter( i, value);
+         public void setNull( int i, SqlDbType type) => cmd.Parameters.AddWithValue( Name( i), DBNull.Value);
+      }
+
+      class FieldGetter : IFieldGetter
+      {
+         readonly object[] row;
+
+         public FieldGetter( object[] row)
+         {
+            this.row = row;
+         }
+
+         object Value( int i) => row[i - 1] is DBNull ? null : row[i - 1];
+         public bool wasNull( int i) => row[i - 1] is DBNull;
+         public string getString( int i, int len) => (Convert.ToString( Value( i)) ?? "").PadRight( len);
+         public string getVarchar( int i) => Convert.ToString( Value( i)) ?? "";
+         public string getLongVarchar( int i) => getVarchar( i);
+         public short getShort( int i) => Convert.ToInt16( Value( i) ?? 0);
+         public int getInt( int i) => Convert.ToInt32( Value( i) ?? 0);
+         public long getLong( int i) => Convert.ToInt64( Value( i) ?? 0);
+         public decimal getDecimal( int i) => Convert.ToDecimal( Value( i) ?? 0m);
+         public DateTime getGXDate( int i) => Value( i) == null ? DateTime.MinValue : Convert.ToDateTime( Value( i)).Date;
+         public DateTime getGXDateTime( int i) => Value( i) == null ? DateTime.MinValue : Convert.ToDateTime( Value( i));
+      }
+   }
+}
