@@ -39,7 +39,7 @@ namespace GeneXus.Application
       string BuildHTMLColor( int color);
    }
 
-   public class GxContext : IGxContext
+   public partial class GxContext : IGxContext
    {
       HttpContext httpContext;
 
@@ -111,7 +111,7 @@ namespace GeneXus.Application
    }
 
    // The messages an object shows the user; items count from 1.
-   public class msglist
+   public partial class msglist
    {
       readonly List<KeyValuePair<string, int>> items = new List<KeyValuePair<string, int>>();
       public int DisplayMode { get; set; }

@@ -16,7 +16,7 @@ namespace GeneXus.Data
    }
 
    // One connection a data store, opened on first use, in autocommit.
-   public class GxDataStore : IGxDataStore
+   public partial class GxDataStore : IGxDataStore
    {
       NpgsqlConnection connection;
 
@@ -46,7 +46,7 @@ namespace GeneXus.Data
       }
    }
 
-   public class DataStores
+   public partial class DataStores
    {
       readonly Dictionary<string, GxDataStore> stores = new Dictionary<string, GxDataStore>( StringComparer.OrdinalIgnoreCase);
 
@@ -73,7 +73,7 @@ namespace GeneXus.Data
 namespace GeneXus.Data.ADO
 {
    // A statement that the code builds as text and runs directly.
-   public class GxCommand
+   public partial class GxCommand
    {
       readonly IGxDataStore ds;
       readonly string stmt;
@@ -114,7 +114,7 @@ namespace GeneXus.Data.NTier
       GX_ROLLBACKSAVEPOINT = 32
    }
 
-   public static class DataStoreUtil
+   public static partial class DataStoreUtil
    {
       public static void LoadDataStores( IGxContext context)
       {
@@ -122,7 +122,7 @@ namespace GeneXus.Data.NTier
    }
 
    // A cursor's definition: its name, its SQL and its parameters ({name, SqlDbType, size, scale}).
-   public class CursorDef
+   public partial class CursorDef
    {
       public CursorDef( string name, string stmt, bool generic, GxErrorMask errMask, bool hold, IDataStoreHelper helper, object[] parms, int blockSize, int timeout, bool hasNested, bool isForFirst)
       {
@@ -141,7 +141,7 @@ namespace GeneXus.Data.NTier
       CursorDef Def { get; }
    }
 
-   public class Cursor : ICursor
+   public partial class Cursor : ICursor
    {
       public Cursor( CursorDef def)
       {
@@ -152,7 +152,7 @@ namespace GeneXus.Data.NTier
    }
 
    // A SELECT whose rows the code reads one by one.
-   public class ForEachCursor : Cursor
+   public partial class ForEachCursor : Cursor
    {
       public ForEachCursor( CursorDef def) : base( def)
       {
@@ -160,7 +160,7 @@ namespace GeneXus.Data.NTier
    }
 
    // An INSERT, UPDATE or DELETE.
-   public class UpdateCursor : Cursor
+   public partial class UpdateCursor : Cursor
    {
       public UpdateCursor( CursorDef def) : base( def)
       {
@@ -195,7 +195,7 @@ namespace GeneXus.Data.NTier
       void setParameters( int cursor, IFieldSetter stmt, object[] parms);
    }
 
-   public class DataStoreHelperBase
+   public partial class DataStoreHelperBase
    {
    }
 
@@ -208,7 +208,7 @@ namespace GeneXus.Data.NTier
       void close( int cursor);
    }
 
-   public class DataStoreProvider : IDataStoreProvider
+   public partial class DataStoreProvider : IDataStoreProvider
    {
       const short EndOfRows = 101;
       readonly IGxContext context;

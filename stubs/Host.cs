@@ -10,7 +10,7 @@ namespace GeneXus.Http
 {
    // signin.axd: a form for the user and its working values; posting it sets the cookies MT_User,
    // MT_Fuente, MT_Ejercicio, MT_Entidad and MT_Fecha and goes on to the page named in "to".
-   public class SignInStandIn : IHttpHandler
+   public partial class SignInStandIn : IHttpHandler
    {
       static readonly string[] Fields = { "MT_User", "MT_Fuente", "MT_Ejercicio", "MT_Entidad", "MT_Fecha" };
 
@@ -41,7 +41,7 @@ namespace GeneXus.Http
 
    // A script, style or image that the site holds is served as it is; a missing script gets the
    // client stand-in gxstandin.js, a missing style an empty one, a missing image a blank one.
-   public class StaticFallback : IHttpHandler
+   public partial class StaticFallback : IHttpHandler
    {
       static readonly byte[] BlankGif = Convert.FromBase64String( "R0lGODlhAQABAIAAAAAAAP///yH5BAEAAAAALAAAAAABAAEAAAIBRAA7");
 
@@ -76,7 +76,7 @@ namespace GeneXus.Http
    // The host: Debian's xsp4 does not start on this Mono (its TLS classes are gone from
    // Mono.Security), so this small server runs the site folder in ASP.NET instead, one request at a
    // time through HttpRuntime. Start: mono site/bin/GeneXus.Stubs.dll --root site --port 8080
-   public class GxHost : MarshalByRefObject
+   public partial class GxHost : MarshalByRefObject
    {
       public static void Main( string[] args)
       {
@@ -105,7 +105,7 @@ namespace GeneXus.Http
       }
    }
 
-   class ListenerWorkerRequest : HttpWorkerRequest
+   partial class ListenerWorkerRequest : HttpWorkerRequest
    {
       readonly HttpListenerContext context;
       readonly string root;

@@ -11,7 +11,7 @@ using GeneXus.Utils;
 
 namespace GeneXus.Metadata
 {
-   public static class ClassLoader
+   public static partial class ClassLoader
    {
       public static Type FindType( string nameSpace, string className)
       {
@@ -37,7 +37,7 @@ namespace GeneXus.Metadata
 namespace GeneXus.Resources
 {
    // The runtime's own messages, by key.
-   public static class GXResourceManager
+   public static partial class GXResourceManager
    {
       public static string GetMessage( string key, object[] args)
       {
@@ -54,7 +54,7 @@ namespace GeneXus.Resources
 
 namespace GeneXus.Http.Server
 {
-   public class GxHttpRequest
+   public partial class GxHttpRequest
    {
       readonly HttpRequest request;
 
@@ -69,7 +69,7 @@ namespace GeneXus.Http.Server
       public int ServerPort => request.Url.Port;
    }
 
-   public class GxHttpResponse
+   public partial class GxHttpResponse
    {
       readonly HttpResponse response;
 
@@ -95,7 +95,7 @@ namespace GeneXus.Http
 {
    // The user's session; where the host gives none (a request made in process), the values live
    // as long as the request.
-   public class GxWebSession
+   public partial class GxWebSession
    {
       readonly HttpContext http;
 
@@ -124,7 +124,7 @@ namespace GeneXus.Http
    }
 
    // Makes GeneXus.Programs.<name> for /<name>.aspx.
-   public class GxHandlerFactory : IHttpHandlerFactory
+   public partial class GxHandlerFactory : IHttpHandlerFactory
    {
       public IHttpHandler GetHandler( HttpContext context, string requestType, string url, string pathTranslated)
       {
@@ -140,7 +140,7 @@ namespace GeneXus.Http
       }
    }
 
-   public class GXHttpHandler : IHttpHandler, IRequiresSessionState
+   public partial class GXHttpHandler : IHttpHandler, IRequiresSessionState
    {
       public IGxContext context;
       protected bool IsMain;
@@ -229,7 +229,7 @@ namespace GeneXus.Http
       }
    }
 
-   public class GXDataArea : GXHttpHandler
+   public partial class GXDataArea : GXHttpHandler
    {
       protected GXMasterPage MasterPageObj;
 
@@ -246,7 +246,7 @@ namespace GeneXus.Http
       public virtual void initialize_properties( ) { }
    }
 
-   public class GXMasterPage : GXHttpHandler
+   public partial class GXMasterPage : GXHttpHandler
    {
       GXDataArea dataArea;
       public void setDataArea( GXDataArea dataArea) => this.dataArea = dataArea;
@@ -254,7 +254,7 @@ namespace GeneXus.Http
    }
 
    // The page that a master page holds, as the master page sees it.
-   public class GXDataAreaControl
+   public partial class GXDataAreaControl
    {
       GXDataArea dataArea;
       public void setDataArea( GXDataArea dataArea) => this.dataArea = dataArea;
@@ -262,7 +262,7 @@ namespace GeneXus.Http
       public string Pgmdesc => dataArea.GetPgmdesc();
    }
 
-   public class GXWebComponent : GXHttpHandler
+   public partial class GXWebComponent : GXHttpHandler
    {
       public string Name { get; set; } = "";
       public virtual void ComponentInit( ) { }
@@ -275,7 +275,7 @@ namespace GeneXus.Http
    }
 
    // A list of name/text items, counted from 1.
-   public class GXProperties
+   public partial class GXProperties
    {
       readonly System.Collections.Generic.List<string[]> items = new System.Collections.Generic.List<string[]>();
       public int ItemCount => items.Count;
@@ -284,7 +284,7 @@ namespace GeneXus.Http
       public string getItemText( int i) => items[i - 1][1];
    }
 
-   public class GXWebForm
+   public partial class GXWebForm
    {
       public string Caption { get; set; } = "";
       public string Internalname { get; set; } = "";
@@ -301,7 +301,7 @@ namespace GeneXus.Procedure
 {
    using GeneXus.Http;
 
-   public class GXProcedure
+   public partial class GXProcedure
    {
       public IGxContext context;
       protected bool IsMain;
@@ -316,7 +316,7 @@ namespace GeneXus.Procedure
    }
 
    // A report or download written on the request: the URL's parameters in, the response out.
-   public class GXWebProcedure : GXHttpHandler
+   public partial class GXWebProcedure : GXHttpHandler
    {
    }
 }

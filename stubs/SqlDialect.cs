@@ -4,7 +4,7 @@ using System.Text.RegularExpressions;
 
 namespace GeneXus.Data
 {
-   public static class SqlDialect
+   public static partial class SqlDialect
    {
       static readonly Regex Brackets = new Regex( @"\[([^\]]+)\]");
       static readonly Regex Hints = new Regex( @"\s+WITH\s*\(\s*(NOLOCK|UPDLOCK|ROWLOCK|READPAST|HOLDLOCK)(\s*,\s*\w+)*\s*\)", RegexOptions.IgnoreCase);

@@ -8,7 +8,7 @@ using GeneXus.Application;
 
 namespace GeneXus.Utils
 {
-   public static class StringUtil
+   public static partial class StringUtil
    {
       public static int StrCmp( string a, string b) => string.CompareOrdinal( a ?? "", b ?? "");
       public static string RTrim( string s) => (s ?? "").TrimEnd( ' ');
@@ -117,7 +117,7 @@ namespace GeneXus.Utils
       public static string FormatLong( long value) => value.ToString( CultureInfo.InvariantCulture);
    }
 
-   public static class NumberUtil
+   public static partial class NumberUtil
    {
       // The leading number of s, with "." as decimal point; 0 where there is none.
       public static decimal Val( string s, string decimalPoint)
@@ -134,7 +134,7 @@ namespace GeneXus.Utils
       public static decimal Val( string s) => Val( s, ".");
    }
 
-   public static class DateTimeUtil
+   public static partial class DateTimeUtil
    {
       public static int Year( DateTime d) => d == DateTime.MinValue ? 0 : d.Year;
       public static int Month( DateTime d) => d == DateTime.MinValue ? 0 : d.Month;
@@ -205,13 +205,13 @@ namespace GeneXus.Utils
       }
    }
 
-   public class LocalUtil
+   public partial class LocalUtil
    {
       public string Format( DateTime value, string picture) => StringUtil.Format( value, picture);
       public string Format( decimal value, string picture) => StringUtil.Format( value, picture);
    }
 
-   public static class GXUtil
+   public static partial class GXUtil
    {
       public static void SaveToEventLog( string source, Exception e) => Console.Error.WriteLine( source + ": " + e);
       public static string ValueDecode( string s) => s ?? "";
@@ -237,7 +237,7 @@ namespace GeneXus.Utils
    }
 
    // 1-based collection of strings.
-   public class GxStringCollection : ArrayList
+   public partial class GxStringCollection : ArrayList
    {
       public string Item( int i) => (string)this[i - 1];
    }

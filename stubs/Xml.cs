@@ -15,7 +15,7 @@ namespace GeneXus.XML
 {
    // Writes elements as text; an element "name" may carry its attributes ("td colspan=\"3\""), and
    // its end tag takes the first word.
-   public class GXXMLWriter
+   public partial class GXXMLWriter
    {
       TextWriter output;
       readonly Stack<string> open = new Stack<string>();
@@ -85,7 +85,7 @@ namespace GeneXus.XML
    // Reads a document as a flat list of nodes: an element with text only is one node (NodeType 1)
    // that holds its text as Value; an element with child elements is a start node (1) and, after
    // its children, an end node (2).
-   public class GXXMLReader
+   public partial class GXXMLReader
    {
       class Node
       {
@@ -138,7 +138,7 @@ namespace GeneXus.Utils
    using GeneXus.XML;
 
    [Serializable]
-   public abstract class GxUserType
+   public abstract partial class GxUserType
    {
       public abstract short readxml( GXXMLReader oReader, string sName);
       public abstract void writexml( GXXMLWriter oWriter, string sName, string sNameSpace);
@@ -161,7 +161,7 @@ namespace GeneXus.Utils
    }
 
    // A collection of structured types, counted from 1, written as <itemName> elements.
-   public class GxObjectCollection : CollectionBase
+   public partial class GxObjectCollection : CollectionBase
    {
       readonly IGxContext context;
       readonly string itemName, nameSpace, typeName, assemblyNamespace;

@@ -1,8 +1,5 @@
 using System;
-using System.IO;
 using System.Net;
-using System.Text;
-using Npgsql;
 using Xunit;
 
 // The collection report page (part 003) and the spreadsheet report (part 001), run through the
@@ -11,7 +8,7 @@ public class ReportData
 {
    public ReportData( )
    {
-      Exec( "DELETE FROM alpredio; DELETE FROM xipersonas; DELETE FROM alspagopredial; DELETE FROM coqrecibos; DELETE FROM coqrecibodetalle;" +
+      Site.Exec( "DELETE FROM alpredio; DELETE FROM xipersonas; DELETE FROM alspagopredial; DELETE FROM coqrecibos; DELETE FROM coqrecibodetalle;" +
             "DELETE FROM alfteingresopredial; DELETE FROM alpredialdescuentos; DELETE FROM xi000005; DELETE FROM tlsolicitud; DELETE FROM alconcentradocobropredial;" +
             "INSERT INTO alpredio (CveFteMT, PredioId, CvePersona, PredioCveCatastral, PredioAltaFecha, PredioTipo, EstadoFisicoId, PredioStatus) VALUES ('EVMEVAN', 7, 5, 'CAT-0007', '2020-01-02', 'U', 1, 'A');" +
             "INSERT INTO xipersonas VALUES ('EVMEVAN', 5, 'F');" +
@@ -23,66 +20,11 @@ public class ReportData
             "INSERT INTO xi000005 VALUES ('EVMEVAN', 2026, 'EVMEVAN', 'TIT1REPORT', 'Municipio de Prueba', 0, ''), ('EVMEVAN', 2026, 'COATL', 'TIT1REPORT', 'Municipio de Prueba', 0, '');" +
             "INSERT INTO tlsolicitud VALUES ('EVMEVAN', 1, 2, 900, 7, 'PRE', 'P');");
    }
-
-   public static void Exec( string sql)
-   {
-      using ( var connection = new NpgsqlConnection( GeneXus.Data.GxDataStore.ConnectionString))
-      {
-         connection.Open();
-         using ( var cmd = new NpgsqlCommand( sql, connection))
-            cmd.ExecuteNonQuery();
-      }
-   }
-
-   public static object Scalar( string sql)
-   {
-      using ( var connection = new NpgsqlConnection( GeneXus.Data.GxDataStore.ConnectionString))
-      {
-         connection.Open();
-         using ( var cmd = new NpgsqlCommand( sql, connection))
-            return cmd.ExecuteScalar();
-      }
-   }
 }
 
 public class ReportTests : IClassFixture<ReportData>
 {
-   const string SignedIn = "MT_User=admin; MT_Fuente=EVMEVAN; MT_Ejercicio=2026; MT_Entidad=23; MT_Fecha=13/12/2026";
    const string Page = "hreporterecaudacionpredialv2.aspx";
-
-   class Answer
-   {
-      public HttpStatusCode Status;
-      public string Location, ContentType, Body;
-   }
-
-   static Answer Send( string path, string cookies, string form = null)
-   {
-      var request = (HttpWebRequest)WebRequest.Create( "http://127.0.0.1:8080/" + path);
-      request.AllowAutoRedirect = false;
-      if ( cookies != null)
-         request.Headers.Add( "Cookie", cookies);
-      if ( form != null)
-      {
-         request.Method = "POST";
-         request.ContentType = "application/x-www-form-urlencoded";
-         var body = Encoding.UTF8.GetBytes( form);
-         using ( var stream = request.GetRequestStream())
-            stream.Write( body, 0, body.Length);
-      }
-      HttpWebResponse response;
-      try
-      {
-         response = (HttpWebResponse)request.GetResponse();
-      }
-      catch ( WebException e) when ( e.Response != null)
-      {
-         response = (HttpWebResponse)e.Response;
-      }
-      using ( response)
-      using ( var reader = new StreamReader( response.GetResponseStream()))
-         return new Answer { Status = response.StatusCode, Location = response.Headers["Location"], ContentType = response.ContentType, Body = reader.ReadToEnd() };
-   }
 
    static string Post( string evt, string from, string to) =>
       "_EventName=" + Uri.EscapeDataString( evt) + "&_INICIALFECHA=" + Uri.EscapeDataString( from) + "&_FINALFECHA=" + Uri.EscapeDataString( to);
@@ -90,7 +32,7 @@ public class ReportTests : IClassFixture<ReportData>
    [Fact]
    public void PageOpensInItsMasterPageWithTheLastThirtyDays( )
    {
-      var response = Send( Page, SignedIn);
+      var response = Site.Send( Page, Site.SignedIn);
       string html = response.Body;
       Assert.Equal( HttpStatusCode.OK, response.Status);
       Assert.Contains( "id=\"TBL3_MPAGE\"", html);
@@ -102,7 +44,7 @@ public class ReportTests : IClassFixture<ReportData>
    [Fact]
    public void PageWithoutSignInGoesToNotAuthorized( )
    {
-      var response = Send( Page, null);
+      var response = Site.Send( Page, null);
       Assert.Equal( HttpStatusCode.Found, response.Status);
       Assert.StartsWith( "/hnotauthorized.aspx?HReporteRecaudacionPredialV2,0,", response.Location);
    }
@@ -110,17 +52,17 @@ public class ReportTests : IClassFixture<ReportData>
    [Fact]
    public void ExcelFillsTheConcentradoForTheRangeAndGoesToTheSpreadsheet( )
    {
-      var response = Send( Page, SignedIn, Post( "E'EXCEL'.", "01/11/2026", "30/11/2026"));
+      var response = Site.Send( Page, Site.SignedIn, Post( "E'EXCEL'.", "01/11/2026", "30/11/2026"));
       Assert.Equal( HttpStatusCode.Found, response.Status);
       Assert.Equal( "/hreportepdf.aspx?" + Uri.EscapeDataString( "aexcelpagorealizadosauditoria.aspx?EVMEVAN,20261101,20261130").ToLowerInvariant(), response.Location.ToLowerInvariant());
-      Assert.Equal( 3L, ReportData.Scalar( "SELECT count(*) FROM alconcentradocobropredial"));
-      Assert.Equal( 1234.50m, ReportData.Scalar( "SELECT ConcentradoCobroPredialImporte FROM alconcentradocobropredial WHERE CveFteIng = 300 AND ConcentradoCobroSolicitudId = 900 AND ConcentradoCobroPredialTipo = 'U'"));
+      Assert.Equal( 3L, Site.Scalar( "SELECT count(*) FROM alconcentradocobropredial"));
+      Assert.Equal( 1234.50m, Site.Scalar( "SELECT ConcentradoCobroPredialImporte FROM alconcentradocobropredial WHERE CveFteIng = 300 AND ConcentradoCobroSolicitudId = 900 AND ConcentradoCobroPredialTipo = 'U'"));
    }
 
    [Fact]
    public void ExcelWithTheStartAfterTheEndShowsThePageMessage( )
    {
-      string html = Send( Page, SignedIn, Post( "E'EXCEL'.", "30/11/2026", "01/11/2026")).Body;
+      string html = Site.Send( Page, Site.SignedIn, Post( "E'EXCEL'.", "30/11/2026", "01/11/2026")).Body;
       Assert.Contains( "Favor de seleccionar un rango de fechas valido", html);
       Assert.Contains( "value=\"30/11/2026\"", html);
    }
@@ -128,22 +70,22 @@ public class ReportTests : IClassFixture<ReportData>
    [Fact]
    public void AnInvalidDateShowsItsMessage( )
    {
-      string html = Send( Page, SignedIn, Post( "E'EXCEL'.", "31/02/2026", "01/11/2026")).Body;
+      string html = Site.Send( Page, Site.SignedIn, Post( "E'EXCEL'.", "31/02/2026", "01/11/2026")).Body;
       Assert.Contains( "Inicial Fecha no es una fecha válida", html);
    }
 
    [Fact]
    public void CancelGoesBackToTheMessagePageWhenTheStackIsEmpty( )
    {
-      var response = Send( Page, SignedIn, Post( "E'CANCELAR'.", "01/11/2026", "30/11/2026"));
+      var response = Site.Send( Page, Site.SignedIn, Post( "E'CANCELAR'.", "01/11/2026", "30/11/2026"));
       Assert.Equal( HttpStatusCode.Found, response.Status);
-      Assert.Equal( "http://127.0.0.1:8080/Zallenia/hwwmensaje.aspx", response.Location);
+      Assert.Equal( Site.Url + "Zallenia/hwwmensaje.aspx", response.Location);
    }
 
    [Fact]
    public void SpreadsheetShowsEachParcelPaidInTheRange( )
    {
-      var response = Send( "areporterecaudacionpredialcan.aspx?20261101,20261130", SignedIn);
+      var response = Site.Send( "areporterecaudacionpredialcan.aspx?20261101,20261130", Site.SignedIn);
       string xls = response.Body;
       Assert.Equal( "application/vnd.ms-excel", response.ContentType.Split( ';')[0]);
       Assert.Contains( "<td BorderColor=\"A7A7A7\">'CAT-0007</td>", xls);
@@ -152,13 +94,13 @@ public class ReportTests : IClassFixture<ReportData>
       Assert.Contains( "-20.00", xls);
       Assert.Contains( "<td BorderColor=\"A7A7A7\">15/11/2026</td>", xls);
       Assert.Contains( "Municipio de Prueba", xls);
-      Assert.DoesNotContain( "'CAT-0007", Send( "areporterecaudacionpredialcan.aspx?20261201,20261231", SignedIn).Body);
+      Assert.DoesNotContain( "'CAT-0007", Site.Send( "areporterecaudacionpredialcan.aspx?20261201,20261231", Site.SignedIn).Body);
    }
 
    [Fact]
    public void SpreadsheetWithoutSignInAnswersNotAuthorized( )
    {
-      string xls = Send( "areporterecaudacionpredialcan.aspx?20261101,20261130", null).Body;
+      string xls = Site.Send( "areporterecaudacionpredialcan.aspx?20261101,20261130", null).Body;
       Assert.Contains( "You are not authorized to view this report", xls);
       Assert.DoesNotContain( "CAT-0007", xls);
    }

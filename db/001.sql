@@ -7,16 +7,6 @@
 -- Text columns read with getString(i, n) are char(n); those read with getVarchar are varchar(n).
 -- SQL Server DATETIME columns are timestamp here.
 
-DROP TABLE IF EXISTS alpredio;
-DROP TABLE IF EXISTS xipersonas;
-DROP TABLE IF EXISTS alspagopredial;
-DROP TABLE IF EXISTS coqrecibos;
-DROP TABLE IF EXISTS coqrecibodetalle;
-DROP TABLE IF EXISTS alfteingresopredial;
-DROP TABLE IF EXISTS alpredialdescuentos;
-DROP TABLE IF EXISTS xi000005;
-DROP TABLE IF EXISTS tlsolicitud;
-DROP TABLE IF EXISTS alconcentradocobropredial;
 
 -- Parcels (P012T2; joined by pcalculaconcentradocobro001).
 CREATE TABLE alpredio (

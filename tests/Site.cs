@@ -1,0 +1,71 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Text;
+using Npgsql;
+using Xunit;
+
+// The tests share one database and one host, so they run one at a time; each test class puts its
+// own rows in with its fixture.
+[assembly: CollectionBehavior( DisableTestParallelization = true)]
+
+// The running program as the tests reach it: the host that .ci/test starts, and the database.
+public static class Site
+{
+   public static readonly string Url = "http://127.0.0.1:" + (Environment.GetEnvironmentVariable( "GX_PORT") ?? "8080") + "/";
+   public const string SignedIn = "MT_User=admin; MT_Fuente=EVMEVAN; MT_Ejercicio=2026; MT_Entidad=23; MT_Fecha=13/12/2026";
+
+   public class Answer
+   {
+      public HttpStatusCode Status;
+      public string Location, ContentType, Body;
+   }
+
+   public static Answer Send( string path, string cookies, string form = null)
+   {
+      var request = (HttpWebRequest)WebRequest.Create( Url + path);
+      request.AllowAutoRedirect = false;
+      if ( cookies != null)
+         request.Headers.Add( "Cookie", cookies);
+      if ( form != null)
+      {
+         request.Method = "POST";
+         request.ContentType = "application/x-www-form-urlencoded";
+         var body = Encoding.UTF8.GetBytes( form);
+         using ( var stream = request.GetRequestStream())
+            stream.Write( body, 0, body.Length);
+      }
+      HttpWebResponse response;
+      try
+      {
+         response = (HttpWebResponse)request.GetResponse();
+      }
+      catch ( WebException e) when ( e.Response != null)
+      {
+         response = (HttpWebResponse)e.Response;
+      }
+      using ( response)
+      using ( var reader = new StreamReader( response.GetResponseStream()))
+         return new Answer { Status = response.StatusCode, Location = response.Headers["Location"], ContentType = response.ContentType, Body = reader.ReadToEnd() };
+   }
+
+   public static void Exec( string sql)
+   {
+      using ( var connection = new NpgsqlConnection( GeneXus.Data.GxDataStore.ConnectionString))
+      {
+         connection.Open();
+         using ( var cmd = new NpgsqlCommand( sql, connection))
+            cmd.ExecuteNonQuery();
+      }
+   }
+
+   public static object Scalar( string sql)
+   {
+      using ( var connection = new NpgsqlConnection( GeneXus.Data.GxDataStore.ConnectionString))
+      {
+         connection.Open();
+         using ( var cmd = new NpgsqlCommand( sql, connection))
+            return cmd.ExecuteScalar();
+      }
+   }
+}
