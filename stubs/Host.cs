@@ -158,10 +158,7 @@ namespace GeneXus.Http
          else if ( name == "Location")
             response.RedirectLocation = value;
          else if ( name == "Set-Cookie")
-         {
-            var pair = value.Split( ';')[0].Split( new[] { '=' }, 2);
-            response.AppendCookie( new Cookie( pair[0].Trim(), pair.Length > 1 ? pair[1] : "", "/"));
-         }
+            response.Headers.Add( name, value);
          else if ( name != "Content-Length" && name != "Transfer-Encoding" && name != "Connection" && name != "Keep-Alive")
             response.AppendHeader( name, value);
       }
