@@ -199,7 +199,7 @@ namespace GeneXus.Data.NTier
    {
    }
 
-   public interface IDataStoreProvider
+   public partial interface IDataStoreProvider
    {
       void execute( int cursor);
       void execute( int cursor, object[] parms);
@@ -291,7 +291,7 @@ namespace GeneXus.Data.NTier
             this.def = def;
          }
 
-         string Name( int i) => (string)((object[])def.Parms[i - 1])[0];
+         string Name( int i) => def.Parms[i - 1] is ParDef ? ((ParDef)def.Parms[i - 1]).Name : (string)((object[])def.Parms[i - 1])[0];
 
          public void SetParameter( int i, object value)
          {

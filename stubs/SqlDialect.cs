@@ -13,6 +13,8 @@ namespace GeneXus.Data
       static readonly Regex GetDate = new Regex( @"\bGETDATE\s*\(\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex IsNull = new Regex( @"\bISNULL\s*\(", RegexOptions.IgnoreCase);
       static readonly Regex Len = new Regex( @"\bLEN\s*\(", RegexOptions.IgnoreCase);
+      static readonly Regex OptimizeFor = new Regex( @"\s*OPTION\s*\(\s*OPTIMIZE\s+FOR\s*\([^()]*\)\s*\)", RegexOptions.IgnoreCase);
+      static readonly Regex Year = new Regex( @"\bYEAR\s*\(([^()]*)\)", RegexOptions.IgnoreCase);
 
       public static string ToPostgres( string sql)
       {
@@ -22,6 +24,8 @@ namespace GeneXus.Data
          sql = GetDate.Replace( sql, "LOCALTIMESTAMP");
          sql = IsNull.Replace( sql, "COALESCE(");
          sql = Len.Replace( sql, "LENGTH(");
+         sql = OptimizeFor.Replace( sql, "");
+         sql = Year.Replace( sql, "EXTRACT(YEAR FROM $1)");
          var top = Top.Match( sql);
          if ( top.Success)
             sql = top.Groups[1].Value + sql.Substring( top.Length).TrimEnd() + " LIMIT " + top.Groups[3].Value;

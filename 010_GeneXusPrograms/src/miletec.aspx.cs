@@ -23,7 +23,6 @@ using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using GeneXus.Programs;
-using System.Web.Script.Serialization;
 namespace GeneXus.Programs {
    public partial class miletec : GXDataArea
    {
@@ -285,7 +284,7 @@ namespace GeneXus.Programs {
       private int lblK2bdarkbluemessage_Visible ;
       private int imgNewcontrol_Visible ;
       private int edtavCurrentpage_Visible ;
-      private int Grid1_nCurrentRecord ;
+      private long Grid1_nCurrentRecord ;
       private int imgImagefilter_Visible ;
       private int imgLast_Visible ;
       private int imgFirst_Enabled ;

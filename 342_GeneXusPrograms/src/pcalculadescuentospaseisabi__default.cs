@@ -9,7 +9,7 @@ namespace GeneXus.Programs {
    /// </summary>
    public class pcalculadescuentospaseisabi__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
-      private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+      private static GeneXus.Data.NTier.CursorDef[] def;
       public  GeneXus.Data.NTier.ICursor[] getCursors( )
       {
          cursorDefinitions();
@@ -30,8 +30,8 @@ namespace GeneXus.Programs {
             new Object[] {"@AV23pTrami",SqlDbType.Int,6,0} ,
             new Object[] {"@AV24pSTras",SqlDbType.Decimal,16,0}
             } ;
-            def = new GeneXus.Data.NTier.ADO.CursorDef[] {
-                new GeneXus.Data.NTier.ADO.CursorDef("P00W42", "SELECT SUM([SolicitudDetalleImporteFijo]) FROM [TLSOLICITUDFUENTESINGRESO] WITH (NOLOCK) WHERE ([CveFteMT] = @AV15pCveFt and [GrupoTramiteId] = @AV22pGrupo and [TramiteId] = @AV23pTrami and [SolicitudId] = @AV24pSTras) AND ([SolicitudDetalleImporteFijo] < 0) ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00W42, 1,0, true,false )
+            def = new GeneXus.Data.NTier.CursorDef[] {
+                new GeneXus.Data.NTier.CursorDef("P00W42", "SELECT SUM([SolicitudDetalleImporteFijo]) FROM [TLSOLICITUDFUENTESINGRESO] WITH (NOLOCK) WHERE ([CveFteMT] = @AV15pCveFt and [GrupoTramiteId] = @AV22pGrupo and [TramiteId] = @AV23pTrami and [SolicitudId] = @AV24pSTras) AND ([SolicitudDetalleImporteFijo] < 0) ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00W42, 1,0, true,false )
             };
          }
       }
