@@ -46,7 +46,7 @@ namespace GeneXus.Resources
             case "faildate":
                return string.Format( "{0} no es una fecha válida", args);
             default:
-               return key;
+               return string.Format( GetMessage( key), args ?? new object[0]);
          }
       }
    }

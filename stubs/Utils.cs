@@ -10,7 +10,8 @@ namespace GeneXus.Utils
 {
    public static partial class StringUtil
    {
-      public static int StrCmp( string a, string b) => string.CompareOrdinal( a ?? "", b ?? "");
+      // Trailing blanks do not count: a char(n) value read padded equals the same text trimmed.
+      public static int StrCmp( string a, string b) => string.CompareOrdinal( RTrim( a), RTrim( b));
       public static string RTrim( string s) => (s ?? "").TrimEnd( ' ');
       public static string LTrim( string s) => (s ?? "").TrimStart( ' ');
       public static string Trim( string s) => (s ?? "").Trim( ' ');

@@ -1,0 +1,114 @@
+// Stand-in for the generated code's runtime (no registry serves it): the members that part 009 (the
+// transaction ttemporaladeudopredialsolidaridad) calls and that the stand-in lacked, written from
+// that part's callers and doing the real work.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using GeneXus.Application;
+
+namespace GeneXus.Utils
+{
+   public static partial class StringUtil
+   {
+      // The number in a field of width len with dec decimals, as Str writes it, with decimalPoint
+      // for the point and thousandSep between each group of three digits ("" for none).
+      public static string NToC( decimal value, int len, int dec, string decimalPoint, string thousandSep)
+      {
+         string s = Math.Round( value, dec, MidpointRounding.AwayFromZero).ToString( "F" + dec, CultureInfo.InvariantCulture);
+         string sign = s.StartsWith( "-") ? "-" : "";
+         s = s.Substring( sign.Length);
+         int dot = s.IndexOf( '.');
+         string intPart = dot < 0 ? s : s.Substring( 0, dot);
+         string decPart = dot < 0 ? "" : s.Substring( dot + 1);
+         if ( !string.IsNullOrEmpty( thousandSep))
+            for ( int i = intPart.Length - 3; i > 0; i -= 3)
+               intPart = intPart.Insert( i, thousandSep);
+         s = sign + intPart + (dec > 0 ? (string.IsNullOrEmpty( decimalPoint) ? "." : decimalPoint) + decPart : "");
+         return s.Length > len ? new string( '*', len) : s.PadLeft( len);
+      }
+   }
+
+   public static partial class NumberUtil
+   {
+      // The number that a field's text holds, written with decimalPoint and thousandSep ("" for
+      // the default point and no grouping); 0 where there is none.
+      public static decimal CToN( string s, string decimalPoint, string thousandSep)
+      {
+         s = s ?? "";
+         if ( !string.IsNullOrEmpty( thousandSep))
+            s = s.Replace( thousandSep, "");
+         if ( !string.IsNullOrEmpty( decimalPoint) && decimalPoint != ".")
+            s = s.Replace( decimalPoint, ".");
+         return Val( s, ".");
+      }
+   }
+}
+
+namespace GeneXus.Data
+{
+   public partial class DataStores
+   {
+      // Every statement commits as it runs (see CommitAll), so no change is left pending to undo.
+      public void RollbackAll( )
+      {
+      }
+   }
+}
+
+namespace GeneXus.Application
+{
+   public static partial class GxContextTransactions
+   {
+      public static void RollbackDataStores( this IGxContext context, string caller) => context.DataStores.RollbackAll();
+   }
+
+   public partial class msglist
+   {
+      // A message with the identifier that the caller gives it; the list shows its text.
+      public void addItem( string text, string id, int type) => addItem( text, type);
+   }
+}
+
+namespace GeneXus.Data.NTier
+{
+   public partial class CursorDef
+   {
+      // An INSERT, UPDATE or DELETE: a name, its SQL and its parameters.
+      public CursorDef( string name, string stmt, GxErrorMask errMask, object[] parms)
+         : this( name, stmt, false, errMask, false, null, parms, 1, 0, false, false)
+      {
+      }
+   }
+}
+
+namespace GeneXus.Resources
+{
+   public static partial class GXResourceManager
+   {
+      // The messages that a transaction shows while it finds, checks and saves a record.
+      static readonly Dictionary<string, string> TransactionMessages = new Dictionary<string, string>
+      {
+         { "badnum", "El valor no representa un número correcto." },
+         { "mustconfirm", "Confirme los datos." },
+         { "confdelete", "Confirme la eliminación de los datos." },
+         { "noupdate", "El registro ya existe." },
+         { "getbeforeupd", "Recupere el registro antes de modificarlo." },
+         { "getbeforedlt", "Recupere el registro antes de eliminarlo." },
+         { "recdeleted", "El registro fue eliminado." },
+         { "keynfound", "No existe un registro con esa clave." },
+         { "norectobrow", "No hay más registros." },
+         { "lock", "{0} está bloqueado por otro usuario." },
+         { "waschg", "{0} fue modificado por otro usuario." },
+         { "sucadded", "Los datos fueron agregados." },
+         { "sucupdated", "Los datos fueron modificados." },
+         { "sucdeleted", "Los datos fueron eliminados." },
+         { "unexp", "Error inesperado." },
+      };
+
+      public static string GetMessage( string key)
+      {
+         string text;
+         return TransactionMessages.TryGetValue( key, out text) ? text : key;
+      }
+   }
+}
