@@ -8,26 +8,6 @@ using GeneXus.Application;
 
 namespace GeneXus.Utils
 {
-   public static partial class StringUtil
-   {
-      // The number in a field of width len with dec decimals, as Str writes it, with decimalPoint
-      // for the point and thousandSep between each group of three digits ("" for none).
-      public static string NToC( decimal value, int len, int dec, string decimalPoint, string thousandSep)
-      {
-         string s = Math.Round( value, dec, MidpointRounding.AwayFromZero).ToString( "F" + dec, CultureInfo.InvariantCulture);
-         string sign = s.StartsWith( "-") ? "-" : "";
-         s = s.Substring( sign.Length);
-         int dot = s.IndexOf( '.');
-         string intPart = dot < 0 ? s : s.Substring( 0, dot);
-         string decPart = dot < 0 ? "" : s.Substring( dot + 1);
-         if ( !string.IsNullOrEmpty( thousandSep))
-            for ( int i = intPart.Length - 3; i > 0; i -= 3)
-               intPart = intPart.Insert( i, thousandSep);
-         s = sign + intPart + (dec > 0 ? (string.IsNullOrEmpty( decimalPoint) ? "." : decimalPoint) + decPart : "");
-         return s.Length > len ? new string( '*', len) : s.PadLeft( len);
-      }
-   }
-
    public static partial class NumberUtil
    {
       // The number that a field's text holds, written with decimalPoint and thousandSep ("" for

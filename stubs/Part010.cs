@@ -224,15 +224,6 @@ namespace GeneXus.Http.Server
    }
 }
 
-namespace GeneXus.Resources
-{
-   public static partial class GXResourceManager
-   {
-      // "badnum" is the text the pages themselves give the browser for it (GXBadNumMsg).
-      public static string GetMessage( string key) => key == "badnum" ? "El valor no representa un número correcto." : GetMessage( key, new object[0]);
-   }
-}
-
 namespace GeneXus.Utils
 {
    using System;
@@ -269,18 +260,6 @@ namespace GeneXus.Utils
    {
       // The number that s writes, with decSep as decimal point and thousandsSep grouping
       // ("." and "," when empty); 0 when s is no number.
-      public static decimal CToN( string s, string decSep, string thousandsSep)
-      {
-         s = (s ?? "").Trim();
-         if ( string.IsNullOrEmpty( decSep))
-            decSep = ".";
-         if ( string.IsNullOrEmpty( thousandsSep))
-            thousandsSep = ",";
-         s = s.Replace( thousandsSep, "").Replace( decSep, ".");
-         decimal v;
-         return decimal.TryParse( s, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out v) ? v : 0;
-      }
-
       public static decimal Round( decimal value, int dec) => Math.Round( value, dec, MidpointRounding.AwayFromZero);
       public static decimal Int( decimal value) => Math.Truncate( value);
    }
