@@ -46,7 +46,8 @@ namespace GeneXus.Resources
             case "faildate":
                return string.Format( "{0} no es una fecha válida", args);
             default:
-               return key;
+               string text;
+               return StandardMessages.TryGetValue( key, out text) ? string.Format( text, args ?? new object[0]) : key;
          }
       }
    }

@@ -10,7 +10,8 @@ namespace GeneXus.Utils
 {
    public static partial class StringUtil
    {
-      public static int StrCmp( string a, string b) => string.CompareOrdinal( a ?? "", b ?? "");
+      // Text compares without its trailing blanks: "A" and "A   " are equal.
+      public static int StrCmp( string a, string b) => string.CompareOrdinal( (a ?? "").TrimEnd( ' '), (b ?? "").TrimEnd( ' '));
       public static string RTrim( string s) => (s ?? "").TrimEnd( ' ');
       public static string LTrim( string s) => (s ?? "").TrimStart( ' ');
       public static string Trim( string s) => (s ?? "").Trim( ' ');
