@@ -153,11 +153,11 @@ namespace GeneXus.Utils
          return TryCToD( s, format, out d) ? d : DateTime.MinValue;
       }
 
-      // 1 for a valid date or an empty one, 0 otherwise.
+      // 1 for a valid date or an empty one ("", "  /  /    "), 0 otherwise.
       public static int VCDate( string s, int format)
       {
          DateTime d;
-         return string.IsNullOrWhiteSpace( s) || TryCToD( s, format, out d) ? 1 : 0;
+         return (s ?? "").Trim( ' ', '/', '-', '.').Length == 0 || TryCToD( s, format, out d) ? 1 : 0;
       }
 
       static bool TryCToD( string s, int format, out DateTime d)
