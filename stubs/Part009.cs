@@ -37,11 +37,6 @@ namespace GeneXus.Data
 
 namespace GeneXus.Application
 {
-   public static partial class GxContextTransactions
-   {
-      public static void RollbackDataStores( this IGxContext context, string caller) => context.DataStores.RollbackAll();
-   }
-
    public partial class msglist
    {
       // A message with the identifier that the caller gives it; the list shows its text.

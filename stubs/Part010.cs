@@ -39,8 +39,8 @@ namespace GeneXus.WebControls
       public string WebTags { get; set; } = "";
       public int ItemCount => items.Count;
       public void addItem( string value, string text, int index) => items.Add( new[] { value ?? "", text ?? "" });
-      public string getItemValue( short i) => items[i - 1][0];
-      public string getItemText( short i) => items[i - 1][1];
+      public string getItemValue( int i) => items[i - 1][0];
+      public string getItemText( int i) => items[i - 1][1];
 
       // The text of the item whose value is the current one, blanks at either end ignored.
       public string Description
