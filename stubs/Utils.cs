@@ -110,7 +110,10 @@ namespace GeneXus.Utils
       {
          if ( value == DateTime.MinValue)
             return picture.Replace( '9', ' ');
-         return value.ToString( "dd/MM/yyyy", CultureInfo.InvariantCulture);
+         string date = value.ToString( "dd/MM/yyyy", CultureInfo.InvariantCulture);
+         int time = picture.IndexOf( ' ');
+         // "99/99/9999 99:99:99" (or "… 99:99") writes the time after the date.
+         return time < 0 ? date : date + " " + value.ToString( picture.Length - time - 1 >= 8 ? "HH:mm:ss" : "HH:mm", CultureInfo.InvariantCulture);
       }
 
       public static string Format( string value, string picture) => value ?? "";
