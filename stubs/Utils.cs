@@ -10,7 +10,8 @@ namespace GeneXus.Utils
 {
    public static partial class StringUtil
    {
-      public static int StrCmp( string a, string b) => string.CompareOrdinal( a ?? "", b ?? "");
+      // Trailing blanks do not count: a char(n) column read padded equals the same text trimmed.
+      public static int StrCmp( string a, string b) => string.CompareOrdinal( (a ?? "").TrimEnd( ' '), (b ?? "").TrimEnd( ' '));
       public static string RTrim( string s) => (s ?? "").TrimEnd( ' ');
       public static string LTrim( string s) => (s ?? "").TrimStart( ' ');
       public static string Trim( string s) => (s ?? "").Trim( ' ');
@@ -156,8 +157,11 @@ namespace GeneXus.Utils
       public static int VCDate( string s, int format)
       {
          DateTime d;
-         return string.IsNullOrWhiteSpace( s) || TryCToD( s, format, out d) ? 1 : 0;
+         return IsEmptyDate( s) || TryCToD( s, format, out d) ? 1 : 0;
       }
+
+      // A date field with nothing typed in it: blanks and separators only ("  /  /    ").
+      static bool IsEmptyDate( string s) => (s ?? "").Trim( ' ', '/', '-', '.').Length == 0;
 
       static bool TryCToD( string s, int format, out DateTime d)
       {

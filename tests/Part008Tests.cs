@@ -117,7 +117,7 @@ public class EmployeeTests : IClassFixture<EmployeeData>
       var second = Site.Send( "templeado.aspx", Site.SignedIn, Post( first, "EENTER."));
       Assert.Equal( HttpStatusCode.OK, second.Status);
       Assert.Contains( "<li>waschg</li>", second.Body);
-      Assert.Equal( "ANABEL|", Site.Scalar( "SELECT trim(PersonaNombre) || '|' || trim(PersonaIMSS) FROM cunopersona WHERE PersonaId = 7"));
+      Assert.Equal( "ANABEL|", Site.Scalar( "SELECT trim(PersonaNombre) || '|' || coalesce(trim(PersonaIMSS), '') FROM cunopersona WHERE PersonaId = 7"));
    }
 
    [Fact]
@@ -133,7 +133,7 @@ public class EmployeeTests : IClassFixture<EmployeeData>
    {
       string html = Submit( "INS,EVMEVAN,0", "EENTER.", "PERSONAID", "16", "PERSONANOMBRE", "x", "PERSONACVEPAISNACIMIENTO", "MX", "PERSONACVEENTIDADNACIMIENTO", "ZZZ", "PERSONAGENERO", "").Body;
       Assert.Contains( "Campo Genero fuera de rango", html);
-      Assert.Contains( "No existe 'Persona Entidad Nacimiento'.", html);
+      Assert.Contains( "No existe &#39;Persona Entidad Nacimiento&#39;.", html);
       Assert.Contains( "name=\"IsConfirmed\" id=\"IsConfirmed\" value=\"0\"", html);
       html = Submit( "INS,EVMEVAN,0", "EENTER.", "PERSONAID", "7").Body;
       Assert.Contains( "<li>noupdate</li>", html);
