@@ -46,7 +46,7 @@ namespace GeneXus.Resources
             case "faildate":
                return string.Format( "{0} no es una fecha válida", args);
             default:
-               return key;
+               return TransactionMessage( key, args ?? new object[0]) ?? key;
          }
       }
    }
@@ -198,7 +198,7 @@ namespace GeneXus.Http
          return parIndex < pars.Length ? HttpUtility.UrlDecode( pars[parIndex++]) : "";
       }
 
-      protected string cgiGet( string name) => context.HttpContext?.Request.Form[name] ?? "";
+      protected string cgiGet( string name) => postValues != null && postValues.ContainsKey( name) ? postValues[name] : context.HttpContext?.Request.Form[name] ?? "";
 
       public void WriteHtmlText( string s) => Output.Write( s);
       public void WriteHtmlTextNl( string s) => Output.WriteLine( s);

@@ -556,36 +556,5 @@ namespace GeneXus.Programs {
          }
       }
 
-      private short IsConfirmed ;
-      private int edtPredioEvtevelDireccion_Enabled ;
-      private int edtPredioContribuyenteNombre_Enabled ;
-      private string sStyleString ;
-      private string TempTags ;
-      private string ClassString ;
-      private string StyleString ;
-      private string tbltbl37_Internalname ;
-      private string lblTextblocktrasladodominiofusion4_Internalname ;
-      private string lblTextblocktrasladodominiofusion4_Jsonclick ;
-      private string edtPredioEvtevelDireccion_Internalname ;
-      private string edtPredioEvtevelDireccion_Jsonclick ;
-      private string tbltbl33_Internalname ;
-      private string lblTextblocktrasladodominiofusion3_Internalname ;
-      private string lblTextblocktrasladodominiofusion3_Jsonclick ;
-      private string edtPredioContribuyenteNombre_Internalname ;
-      private string A2080Predi ;
-      private string edtPredioContribuyenteNombre_Jsonclick ;
-      private string tblK2btabletrndataseparatortop_Internalname ;
-      private string tblK2btabletrnborderseparator_Internalname ;
-      private string tblK2berrorviewercontainer_Internalname ;
-      private string this_Class ;
-      private string tblK2btabledimensionstopleft_Internalname ;
-      private string tblK2btabletrnbordertop_Internalname ;
-      private string tblK2btablewwseparatorminheight_Internalname ;
-      private string tblK2btableformheader_Internalname ;
-      private string lblK2bpgmdesc_Internalname ;
-      private string lblK2bpgmdesc_Caption ;
-      private string lblK2bpgmdesc_Jsonclick ;
-      private string tblK2btablepageborderbottom_Internalname ;
-      private string A2093Predi ;
    }
 }

@@ -1,0 +1,146 @@
+using System;
+using System.Data;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Records one history row of a merger request after it is saved: the source, the request,
+   /// the next history number, the mode ("INS" or "UPD"), the user and the server's date and time.
+   /// </summary>
+   public class pllenahistoricofuspredhgo : GXProcedure
+   {
+      public pllenahistoricofuspredhgo( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      public void execute( ref String aP0_CveFteMT ,
+                           ref String aP1_Modo ,
+                           ref int aP2_TrasladoDominioFusionPredialTordazaId ,
+                           ref String aP3_Usuario )
+      {
+         this.AV8CveFteMT = aP0_CveFteMT;
+         this.AV9Modo = aP1_Modo;
+         this.AV10Trasla = aP2_TrasladoDominioFusionPredialTordazaId;
+         this.AV11Usuario = aP3_Usuario;
+         initialize();
+         executePrivate();
+         aP0_CveFteMT=this.AV8CveFteMT;
+         aP1_Modo=this.AV9Modo;
+         aP2_TrasladoDominioFusionPredialTordazaId=this.AV10Trasla;
+         aP3_Usuario=this.AV11Usuario;
+      }
+
+      private void executePrivate( )
+      {
+         AV12Histo = 1;
+         /* Using cursor P00FI2 */
+         pr_default.execute(0, new Object[] {AV8CveFteMT, AV10Trasla});
+         if ( (pr_default.getStatus(0) != 101) )
+         {
+            AV12Histo = (int)(P00FI2_A2656Histo[0]+1);
+         }
+         pr_default.close(0);
+         /* Using cursor P00FI3 */
+         pr_default.execute(1, new Object[] {AV8CveFteMT, AV10Trasla, AV12Histo, AV9Modo, AV11Usuario, DateTime.Now});
+         pr_default.close(1);
+      }
+
+      public override void initialize( )
+      {
+         P00FI2_A2656Histo = new int[] {0} ;
+         pr_default = new DataStoreProvider(context, new GeneXus.Programs.pllenahistoricofuspredhgo__default(),
+            new Object[][] {
+                new Object[] {
+               P00FI2_A2656Histo
+               }
+               , new Object[] {
+               }
+            }
+         );
+      }
+
+      private String AV8CveFteMT ;
+      private String AV9Modo ;
+      private int AV10Trasla ;
+      private String AV11Usuario ;
+      private int AV12Histo ;
+      private int[] P00FI2_A2656Histo ;
+      private IDataStoreProvider pr_default ;
+   }
+
+   public class pllenahistoricofuspredhgo__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      public ICursor[] getCursors( )
+      {
+         cursorDefinitions();
+         return new Cursor[] {
+             new ForEachCursor(def[0])
+            ,new UpdateCursor(def[1])
+         };
+      }
+
+      private static CursorDef[] def;
+      private void cursorDefinitions( )
+      {
+         if ( def == null )
+         {
+            Object[] prmP00FI2;
+            prmP00FI2 = new Object[] {
+            new Object[] {"@AV8CveFteMT",SqlDbType.Char,10,0} ,
+            new Object[] {"@AV10Trasla",SqlDbType.Int,6,0}
+            };
+            Object[] prmP00FI3;
+            prmP00FI3 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+            new Object[] {"@TrasladoDominioFusionPredialTordazaId",SqlDbType.Int,6,0} ,
+            new Object[] {"@HistoricoFusPredId",SqlDbType.Int,6,0} ,
+            new Object[] {"@HistoricoFusPredModo",SqlDbType.Char,3,0} ,
+            new Object[] {"@HistoricoFusPredUsuario",SqlDbType.Char,20,0} ,
+            new Object[] {"@HistoricoFusPredFecha",SqlDbType.DateTime,8,5}
+            };
+            def= new CursorDef[] {
+                new CursorDef("P00FI2", "SELECT TOP 1 [HistoricoFusPredId] FROM [ALHISTORICOFUSPREDHGO] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [TrasladoDominioFusionPredialTordazaId] = @AV10Trasla ORDER BY [HistoricoFusPredId] DESC ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00FI2,1, 0,false,true )
+               ,new CursorDef("P00FI3", "INSERT INTO [ALHISTORICOFUSPREDHGO] ([CveFteMT], [TrasladoDominioFusionPredialTordazaId], [HistoricoFusPredId], [HistoricoFusPredModo], [HistoricoFusPredUsuario], [HistoricoFusPredFecha]) VALUES (@CveFteMT, @TrasladoDominioFusionPredialTordazaId, @HistoricoFusPredId, @HistoricoFusPredModo, @HistoricoFusPredUsuario, @HistoricoFusPredFecha)",true, GxErrorMask.GX_NOMASK, false, this,prmP00FI3,0, 0,false,false )
+            };
+         }
+      }
+
+      public void getResults( int cursor ,
+                              IFieldGetter rslt ,
+                              Object[] buf )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1) ;
+                  return;
+         }
+      }
+
+      public void setParameters( int cursor ,
+                                 IFieldSetter stmt ,
+                                 Object[] parms )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+                  stmt.SetParameter(1, (String)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  return;
+               case 1 :
+                  stmt.SetParameter(1, (String)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  stmt.SetParameter(3, (int)parms[2]);
+                  stmt.SetParameter(4, (String)parms[3]);
+                  stmt.SetParameter(5, (String)parms[4]);
+                  stmt.SetParameterDatetime(6, (DateTime)parms[5]);
+                  return;
+         }
+      }
+   }
+}
