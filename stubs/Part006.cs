@@ -129,6 +129,8 @@ namespace GeneXus.Resources
             case "getbeforedlt": return "Debe recuperar el registro antes de eliminarlo";
             case "recdeleted": return "El registro fue eliminado";
             case "keynfound": return "No existe el registro";
+            case "mustconfirm": return "Confirme los datos";
+            case "confdelete": return "Confirme la eliminación de los datos";
             default: return null;
          }
       }
