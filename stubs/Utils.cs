@@ -10,7 +10,9 @@ namespace GeneXus.Utils
 {
    public static partial class StringUtil
    {
-      public static int StrCmp( string a, string b) => string.CompareOrdinal( a ?? "", b ?? "");
+      // Trailing blanks do not count: a char(n) value read from a column (padded to n) equals the
+      // same value posted back from the page (trimmed).
+      public static int StrCmp( string a, string b) => string.CompareOrdinal( (a ?? "").TrimEnd( ' '), (b ?? "").TrimEnd( ' '));
       public static string RTrim( string s) => (s ?? "").TrimEnd( ' ');
       public static string LTrim( string s) => (s ?? "").TrimStart( ' ');
       public static string Trim( string s) => (s ?? "").Trim( ' ');
