@@ -38,12 +38,9 @@ CREATE TABLE IF NOT EXISTS alstrasladodominio (
 );
 
 -- States (T2 of H00HT2).
-CREATE TABLE IF NOT EXISTS xientidadesfederativas (
-   CvePais                  varchar(3)  NOT NULL,
-   CveEntidadFederativa     varchar(3)  NOT NULL,
-   NombreEntidadFederativa  char(40),
-   PRIMARY KEY (CvePais, CveEntidadFederativa)
-);
+ALTER TABLE xientidadesfederativas ADD COLUMN IF NOT EXISTS CvePais varchar(3);
+ALTER TABLE xientidadesfederativas ADD COLUMN IF NOT EXISTS CveEntidadFederativa varchar(3);
+ALTER TABLE xientidadesfederativas ADD COLUMN IF NOT EXISTS NombreEntidadFederativa char(40);
 
 -- Operation types (T4 of H00HT2).
 CREATE TABLE IF NOT EXISTS coqtipooperaciontrasdom (
@@ -142,13 +139,10 @@ CREATE TABLE IF NOT EXISTS coqtasaimpuestotrasladodominio (
 
 -- Fixed amounts of a request by income source (pobtieneimpuestopaseisabi,
 -- pobtienerecargopaseisabi, pcalculadescuentospaseisabi).
-CREATE TABLE IF NOT EXISTS tlsolicitudfuentesingreso (
-   CveFteMT                     char(10)      NOT NULL,
-   GrupoTramiteId               integer       NOT NULL,
-   TramiteId                    integer       NOT NULL,
-   SolicitudId                  bigint        NOT NULL,
-   SolicitudDetalleId           integer       NOT NULL,
-   SolicitudDetalleFteIngId     bigint        NOT NULL DEFAULT 0,
-   SolicitudDetalleImporteFijo  numeric(18,2) NOT NULL DEFAULT 0,
-   PRIMARY KEY (CveFteMT, GrupoTramiteId, TramiteId, SolicitudId, SolicitudDetalleId)
-);
+ALTER TABLE tlsolicitudfuentesingreso ADD COLUMN IF NOT EXISTS CveFteMT char(10);
+ALTER TABLE tlsolicitudfuentesingreso ADD COLUMN IF NOT EXISTS GrupoTramiteId integer;
+ALTER TABLE tlsolicitudfuentesingreso ADD COLUMN IF NOT EXISTS TramiteId integer;
+ALTER TABLE tlsolicitudfuentesingreso ADD COLUMN IF NOT EXISTS SolicitudId bigint;
+ALTER TABLE tlsolicitudfuentesingreso ADD COLUMN IF NOT EXISTS SolicitudDetalleId integer;
+ALTER TABLE tlsolicitudfuentesingreso ADD COLUMN IF NOT EXISTS SolicitudDetalleFteIngId bigint DEFAULT 0;
+ALTER TABLE tlsolicitudfuentesingreso ADD COLUMN IF NOT EXISTS SolicitudDetalleImporteFijo numeric(18,2) DEFAULT 0;

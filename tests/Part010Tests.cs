@@ -13,7 +13,7 @@ public class TransferListData
             "DELETE FROM alnotario; DELETE FROM alnotaria; DELETE FROM coqpredio; DELETE FROM coqsolicitudavaluocatastral; DELETE FROM coqtasaimpuestotrasladodominio;" +
             "DELETE FROM alfteingresopredial; DELETE FROM tlsolicitudfuentesingreso; DELETE FROM altipooperaciontrasdomconfiguracion; DELETE FROM xi000005;" +
             "INSERT INTO alpredio (CveFteMT, PredioId, CvePersona, PredioCveCatastral, PredioTipo, EstadoFisicoId, PredioStatus) VALUES ('EVMEVAN', 7, 5, 'CAT-0007', 'U', 1, 'A');" +
-            "INSERT INTO xipersonas VALUES ('EVMEVAN', 5, 'F', 'Calle 1', 'ANA VENDEDORA'), ('EVMEVAN', 6, 'F', 'Calle 2', 'JUAN COMPRADOR'), ('EVMEVAN', 8, 'F', 'Calle 3', 'OTRO COMPRADOR');" +
+            "INSERT INTO xipersonas (CveFteMT, CvePersona, TipoPersona, DireccionPersona, NombreCompletoPersona) VALUES ('EVMEVAN', 5, 'F', 'Calle 1', 'ANA VENDEDORA'), ('EVMEVAN', 6, 'F', 'Calle 2', 'JUAN COMPRADOR'), ('EVMEVAN', 8, 'F', 'Calle 3', 'OTRO COMPRADOR');" +
             "INSERT INTO xientidadesfederativas VALUES ('MEX', 'QR', 'Quintana Roo');" +
             "INSERT INTO coqtipooperaciontrasdom VALUES ('EVMEVAN', 1, 'Compraventa');" +
             "INSERT INTO alnotario VALUES ('EVMEVAN', 'MEX', 'QR', '005', '01', '02', 12, 3, 'LIC. NOTARIO');" +
@@ -26,7 +26,7 @@ public class TransferListData
             "INSERT INTO coqpredio VALUES ('EVMEVAN', 7, 500000);" +
             "INSERT INTO coqtasaimpuestotrasladodominio VALUES ('EVMEVAN', 2026, 2);" +
             "INSERT INTO alfteingresopredial (CveFteMT, CveEjeMT, FteIngresoPredialPredioTipo, FteIngresoPredialTipoId, EstadoFisicoId, FteIngresoPredialImpuestoId, FteIngresoPredialRecargosActualId) VALUES ('EVMEVAN', 2026, 'U', 'TD', 1, 700, 701);" +
-            "INSERT INTO tlsolicitudfuentesingreso VALUES ('EVMEVAN', 2, 3, 41, 1, 700, 1250.00), ('EVMEVAN', 2, 3, 41, 2, 701, 100.00), ('EVMEVAN', 2, 3, 41, 3, 702, -50.00);");
+            "INSERT INTO tlsolicitudfuentesingreso (CveFteMT, GrupoTramiteId, TramiteId, SolicitudId, SolicitudDetalleId, SolicitudDetalleFteIngId, SolicitudDetalleImporteFijo) VALUES ('EVMEVAN', 2, 3, 41, 1, 700, 1250.00), ('EVMEVAN', 2, 3, 41, 2, 701, 100.00), ('EVMEVAN', 2, 3, 41, 3, 702, -50.00);");
    }
 }
 
