@@ -4,7 +4,6 @@ using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Search;
-using GeneXus.File.Api;
 namespace GeneXus.Programs
 {
    /// <summary>

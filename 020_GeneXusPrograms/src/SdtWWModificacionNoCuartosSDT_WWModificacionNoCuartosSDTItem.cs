@@ -46,7 +46,7 @@ namespace GeneXus.Programs
 			nOutParmCount = 0;
 			// Keep looping while not at this item's own end tag, or while positioned on a nested
 			// element. Stop as soon as the reader reports no more input.
-			while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == XmlNodeType.Element ) ) && (GXSoapError > 0) )
+			while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == (short)XmlNodeType.Element ) ) && (GXSoapError > 0) )
 			{
 				// Cleared on every node, so a node matching none of the names below counts as an
 				// error.

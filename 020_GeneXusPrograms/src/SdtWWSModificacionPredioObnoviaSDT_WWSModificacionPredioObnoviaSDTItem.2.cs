@@ -6,7 +6,6 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
 namespace GeneXus.Programs {
-   [Serializable]
    public partial class SdtWWSModificacionPredioObnoviaSDT_WWSModificacionPredioObnoviaSDTItem : GxUserType
    {
       /// <summary>
