@@ -6,11 +6,14 @@ using GeneXus.XML;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// The item's writexml, which none of its files holds (GxUserType declares it abstract). Written
-	/// from the item's readxml: the same child elements, in the order readxml tests them, in the
-	/// "Catastro" namespace, as the other structured types of the part write theirs. Dates go out as
-	/// yyyy-mm-dd (0000-00-00 when empty), which is what readxml reads back. No caller names the
-	/// numbers' lengths; they are the widths of their types.
+	/// Two members that none of the item's files holds, written from their callers.
+	/// gxTpr_Cveftemt: its field, readxml and SetNull stand in the other files, and the page
+	/// hwwsmodificacionprediogto (part 359) reads and sets it.
+	/// writexml (GxUserType declares it abstract): written from the item's readxml, the same child
+	/// elements in the order readxml tests them, in the "Catastro" namespace, as the other
+	/// structured types of the part write theirs. Dates go out as yyyy-mm-dd (0000-00-00 when
+	/// empty), which is what readxml reads back. No caller names the numbers' lengths; they are the
+	/// widths of their types. The default element name is the item name of the page's collection.
 	/// </summary>
 	public partial class SdtWWSModificacionPredioObnoviaSDT_WWSModificacionPredioObnoviaSDTItem : GxUserType
 	{
@@ -191,6 +194,18 @@ namespace GeneXus.Programs
 			oWriter.WriteElement("SModificacionPredioObnoviaTpoMod", StringUtil.RTrim( gxTv_SdtWWSModificacionPredioObnoviaSDT_WWSModificacionPredioObnoviaSDTItem_Smodificacionprediogtotpomod));
 			oWriter.WriteEndElement();
 			return  ;
+		}
+
+		public string gxTpr_Cveftemt
+		{
+			get {
+				return gxTv_SdtWWSModificacionPredioObnoviaSDT_WWSModificacionPredioObnoviaSDTItem_Cveftemt ;
+			}
+
+			set {
+				gxTv_SdtWWSModificacionPredioObnoviaSDT_WWSModificacionPredioObnoviaSDTItem_Cveftemt = (string)(value);
+			}
+
 		}
 
 	}
