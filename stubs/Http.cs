@@ -198,7 +198,7 @@ namespace GeneXus.Http
          return parIndex < pars.Length ? HttpUtility.UrlDecode( pars[parIndex++]) : "";
       }
 
-      protected string cgiGet( string name) => context.HttpContext?.Request.Form[name] ?? "";
+      protected string cgiGet( string name) => postValues != null && postValues.ContainsKey( name) ? postValues[name] : context.HttpContext?.Request.Form[name] ?? "";
 
       public void WriteHtmlText( string s) => Output.Write( s);
       public void WriteHtmlTextNl( string s) => Output.WriteLine( s);

@@ -78,6 +78,7 @@ namespace GeneXus.Resources
          { "sucupdated", "Los datos fueron modificados." },
          { "sucdeleted", "Los datos fueron eliminados." },
          { "unexp", "Error inesperado." },
+         { "del", "No se puede eliminar: hay {0} que lo usan." },
       };
 
       public static string GetMessage( string key)
