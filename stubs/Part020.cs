@@ -7,7 +7,6 @@ namespace GeneXus.Secure { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.SpecificImplementation { internal class NamespaceMarker { } }
 namespace GeneXus.Mime { internal class NamespaceMarker { } }
 namespace GeneXus.Rest { internal class NamespaceMarker { } }
-namespace GeneXus.WebServices { internal class NamespaceMarker { } }
 namespace GeneXus.WebServices.Microsoft.Web.Services3.Messaging { internal class NamespaceMarker { } }
 namespace GeneXus.Transactions { internal class NamespaceMarker { } }
 namespace GeneXus.Core { internal class NamespaceMarker { } }
@@ -22,12 +21,10 @@ namespace GeneXus.XMLContracts { internal class NamespaceMarker { } }
 namespace GeneXus.XMLContracts.WebServices { internal class NamespaceMarker { } }
 namespace GeneXus.Json { internal class NamespaceMarker { } }
 namespace GeneXus.Expressions { internal class NamespaceMarker { } }
-namespace GxWebStd { internal class NamespaceMarker { } }
 namespace GxNetCoreStartup { internal class NamespaceMarker { } }
 // Framework namespaces (System.Web.Services.dll) that the usings name; the build does not
 // reference that assembly and the types use nothing from it.
 namespace System.Web.Services { internal class NamespaceMarker { } }
-namespace System.Web.Services.Protocols { internal class NamespaceMarker { } }
 
 namespace GeneXus.Utils
 {

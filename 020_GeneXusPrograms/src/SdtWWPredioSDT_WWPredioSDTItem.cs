@@ -10,7 +10,6 @@ using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Data;
-using GxWebStd;
 namespace GeneXus.Programs {
 	[Serializable]
 	public class SdtWWPredioSDT_WWPredioSDTItem : GxUserType
