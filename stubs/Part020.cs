@@ -1,11 +1,6 @@
-// Stand-in for the generated code's runtime (no registry serves it): what part 020 (the structured
-// types) uses from the runtime and the stand-in lacked, written from that part's callers. The
-// namespaces first are ones their usings name and from which they use nothing.
-namespace GeneXus.Messages { internal class NamespaceMarker { } }
 namespace GeneXus.Reorganization { internal class NamespaceMarker { } }
 namespace GeneXus.Secure { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.SpecificImplementation { internal class NamespaceMarker { } }
-namespace GeneXus.Mime { internal class NamespaceMarker { } }
 namespace GeneXus.Rest { internal class NamespaceMarker { } }
 namespace GeneXus.WebServices.Microsoft.Web.Services3.Messaging { internal class NamespaceMarker { } }
 namespace GeneXus.Transactions { internal class NamespaceMarker { } }
@@ -115,38 +110,5 @@ namespace GeneXus.XML
       // For each node, whether it is an element that holds elements (it has an end node later);
       // worked out once, from the end nodes: each closes the latest open element of its name.
       bool[] holdsElements;
-
-      // 1 when the element the reader stands on holds text only (or nothing), 0 when it holds
-      // elements.
-      public short IsSimple
-      {
-         get
-         {
-            if ( holdsElements == null)
-            {
-               holdsElements = new bool[nodes.Count];
-               var open = new List<int>();
-               for ( int i = 0; i < nodes.Count; i++)
-               {
-                  if ( nodes[i].NodeType == 1)
-                  {
-                     open.Add( i);
-                     continue;
-                  }
-                  while ( open.Count > 0)
-                  {
-                     int top = open[open.Count - 1];
-                     open.RemoveAt( open.Count - 1);
-                     if ( nodes[top].Name == nodes[i].Name)
-                     {
-                        holdsElements[top] = true;
-                        break;
-                     }
-                  }
-               }
-            }
-            return (short)(index < nodes.Count && holdsElements[index] ? 0 : 1);
-         }
-      }
    }
 }
