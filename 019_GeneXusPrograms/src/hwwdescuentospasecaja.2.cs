@@ -11,7 +11,7 @@ namespace GeneXus.Programs
 			// Events are read only from POST requests.
 			if ( StringUtil.StrCmp(context.GetRequestMethod(), "POST") == 0 )
 			{
-				if ( ( StringUtil.StrCmp(StringUtil.RTrim( context.wjLoc), "") != 0 ) || ( context.nUserReturn == 1 ) )
+				if ( ( StringUtil.StrCmp(StringUtil.RTrim( context.wjLoc), "") == 0 ) && ( context.nUserReturn != 1 ) )
 				{
 					if ( ! wbErr )
 					{

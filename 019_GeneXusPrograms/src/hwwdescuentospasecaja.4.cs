@@ -13,7 +13,6 @@ using GeneXus.Webservice;
 using GeneXus.Utils;
 using GeneXus.Http.Client;
 using System.Xml.Serialization;
-using log4net;
 namespace GeneXus.Programs {
 	public partial class hwwdescuentospasecaja : GXDataArea {
 		protected void wb_table32_13_KE2( bool wbgen )

@@ -14,7 +14,6 @@ using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Encryption;
 using GeneXus.Search;
-using GeneXus.File;
 using GeneXus.Security;
 using GeneXus.Procedure;
 using GeneXus.WebControls;

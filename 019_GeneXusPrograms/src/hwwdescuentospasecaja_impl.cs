@@ -490,7 +490,7 @@ using GeneXus.Http.Client;
       {
          if ( ( nRC_Grid1 >= subGrid1_Recordsperpage( ) ) && ( Grid1_nEOF == 0 ) )
          {
-            Grid1_nFirstRecordOnPage = (long)(Grid1_nFirstRecordOnPage+subGrid1_Recordsperpage( ));
+            Grid1_nFirstRecordOnPage = (int)(Grid1_nFirstRecordOnPage+subGrid1_Recordsperpage( ));
          }
          else
          {
@@ -507,7 +507,7 @@ using GeneXus.Http.Client;
       {
          if ( Grid1_nFirstRecordOnPage >= subGrid1_Recordsperpage( ) )
          {
-            Grid1_nFirstRecordOnPage = (long)(Grid1_nFirstRecordOnPage-subGrid1_Recordsperpage( ));
+            Grid1_nFirstRecordOnPage = (int)(Grid1_nFirstRecordOnPage-subGrid1_Recordsperpage( ));
          }
          else
          {
