@@ -8,22 +8,6 @@ using GeneXus.Utils;
 
 namespace GeneXus.Profile { internal class NamespaceMarker { } }
 
-namespace GeneXus.WebControls
-{
-   // A list of value/text items, counted from 1: the meta lists of a form, the items of a combo.
-   public partial class GXWebListControl
-   {
-      // A form's meta list, read as a list control.
-      public static explicit operator GXWebListControl( GeneXus.Http.GXProperties properties)
-      {
-         var list = new GXWebListControl();
-         for ( int i = 1; i <= properties.ItemCount; i++)
-            list.addItem( properties.getItemValue( i), properties.getItemText( i), 0);
-         return list;
-      }
-   }
-}
-
 namespace GeneXus.Application
 {
    using GeneXus.Http.Server;
