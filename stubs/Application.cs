@@ -9,7 +9,7 @@ using GeneXus.Utils;
 
 namespace GeneXus.Application
 {
-   public interface IGxContext
+   public partial interface IGxContext
    {
       HttpContext HttpContext { get; }
       int handle { get; }
