@@ -255,8 +255,16 @@ namespace GeneXus.Data.NTier
             }
             else
             {
-               cmd.ExecuteNonQuery();
-               status[cursor] = 0;
+               // A row whose key is already there answers status 1, which the code checks for.
+               try
+               {
+                  cmd.ExecuteNonQuery();
+                  status[cursor] = 0;
+               }
+               catch ( PostgresException e) when ( e.SqlState == "23505")
+               {
+                  status[cursor] = 1;
+               }
             }
          }
       }

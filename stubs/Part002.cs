@@ -116,7 +116,26 @@ namespace GeneXus.Resources
 {
    public static partial class GXResourceManager
    {
-      public static string GetMessage( string key) => GetMessage( key, new object[0]);
+      // The messages a transaction gives without arguments, in the site's language.
+      static readonly Dictionary<string, string> Texts = new Dictionary<string, string>
+      {
+         { "mustconfirm", "Confirme los datos" },
+         { "confdelete", "Confirme la eliminación de los datos" },
+         { "sucadded", "Los datos han sido agregados" },
+         { "noupdate", "El registro ya existe" },
+         { "noinsert", "El registro no existe" },
+         { "recdeleted", "El registro fue eliminado" },
+         { "getbeforeupd", "Recupere el registro antes de modificarlo" },
+         { "getbeforedlt", "Recupere el registro antes de eliminarlo" },
+         { "badnum", "El valor no representa un número correcto" },
+         { "unexp", "Error inesperado" },
+      };
+
+      public static string GetMessage( string key)
+      {
+         string text;
+         return Texts.TryGetValue( key, out text) ? text : GetMessage( key, new object[0]);
+      }
    }
 }
 

@@ -114,8 +114,8 @@ namespace GeneXus.Programs
 			{
 				/* Using cursor T00542 */
 				pr_default.execute(0, new Object[] {A42CveFteM, A859SPagoP});
-				// Any status other than 103 is reported as a locked record.
-				if ( (pr_default.getStatus(0) != 103) )
+				// Status 103 is reported as a locked record.
+				if ( (pr_default.getStatus(0) == 103) )
 				{
 					GX_msglist.addItem(GeneXus.Resources.GXResourceManager.GetMessage("lock", new   object[]  {"ALSPAGOPREDIAL"}), "RecordIsLocked", 1);
 					AnyError = 1;
