@@ -7,27 +7,24 @@ SET client_min_messages = warning;
 
 -- A request's income-source lines, key CveFteMT, TramiteId, GrupoTramiteId, SolicitudId,
 -- SolicitudDetalleId. SolicitudDetalleImporteAux is written by other parts' INSERT only.
-CREATE TABLE IF NOT EXISTS tlsolicitudfuentesingreso (
-   CveFteMT                          char(10)      NOT NULL,
-   TramiteId                         integer       NOT NULL,
-   GrupoTramiteId                    integer       NOT NULL,
-   SolicitudId                       bigint        NOT NULL,
-   SolicitudDetalleId                integer       NOT NULL,
-   SolicitudDetalleFteIngId          bigint        NOT NULL DEFAULT 0,
-   SolicitudDetalleImporteFijo       numeric(18,2) NOT NULL DEFAULT 0,
-   SolicitudDetalleProtege           char(1)       NOT NULL DEFAULT '',
-   SolicitudDetalleDescuento         char(1)       NOT NULL DEFAULT '',
-   SolicitudDetallePermiteEliminar   char(1)       NOT NULL DEFAULT '',
-   SolicitudDetalleFteIngDescuento   char(1)       NOT NULL DEFAULT '',
-   SolicitudDetalleCantidad          numeric(18,2) NOT NULL DEFAULT 0,
-   SolicitudDetallePrincipal         bigint        NOT NULL DEFAULT 0,
-   SolicitudDetalleEjericicio        smallint      NOT NULL DEFAULT 0,
-   SolicitudDetallePeriodo           smallint      NOT NULL DEFAULT 0,
-   SolicitudDetalleImporteUnitario   numeric(18,2) NOT NULL DEFAULT 0,
-   SolicitudDetallePrincipalClave    integer       NOT NULL DEFAULT 0,
-   SolicitudDetalleImporteAux        numeric(18,2) NOT NULL DEFAULT 0,
-   PRIMARY KEY (CveFteMT, TramiteId, GrupoTramiteId, SolicitudId, SolicitudDetalleId)
-);
+ALTER TABLE tlsolicitudfuentesingreso ADD COLUMN IF NOT EXISTS CveFteMT char(10);
+ALTER TABLE tlsolicitudfuentesingreso ADD COLUMN IF NOT EXISTS TramiteId integer;
+ALTER TABLE tlsolicitudfuentesingreso ADD COLUMN IF NOT EXISTS GrupoTramiteId integer;
+ALTER TABLE tlsolicitudfuentesingreso ADD COLUMN IF NOT EXISTS SolicitudId bigint;
+ALTER TABLE tlsolicitudfuentesingreso ADD COLUMN IF NOT EXISTS SolicitudDetalleId integer;
+ALTER TABLE tlsolicitudfuentesingreso ADD COLUMN IF NOT EXISTS SolicitudDetalleFteIngId bigint DEFAULT 0;
+ALTER TABLE tlsolicitudfuentesingreso ADD COLUMN IF NOT EXISTS SolicitudDetalleImporteFijo numeric(18,2) DEFAULT 0;
+ALTER TABLE tlsolicitudfuentesingreso ADD COLUMN IF NOT EXISTS SolicitudDetalleProtege char(1) DEFAULT '';
+ALTER TABLE tlsolicitudfuentesingreso ADD COLUMN IF NOT EXISTS SolicitudDetalleDescuento char(1) DEFAULT '';
+ALTER TABLE tlsolicitudfuentesingreso ADD COLUMN IF NOT EXISTS SolicitudDetallePermiteEliminar char(1) DEFAULT '';
+ALTER TABLE tlsolicitudfuentesingreso ADD COLUMN IF NOT EXISTS SolicitudDetalleFteIngDescuento char(1) DEFAULT '';
+ALTER TABLE tlsolicitudfuentesingreso ADD COLUMN IF NOT EXISTS SolicitudDetalleCantidad numeric(18,2) DEFAULT 0;
+ALTER TABLE tlsolicitudfuentesingreso ADD COLUMN IF NOT EXISTS SolicitudDetallePrincipal bigint DEFAULT 0;
+ALTER TABLE tlsolicitudfuentesingreso ADD COLUMN IF NOT EXISTS SolicitudDetalleEjericicio smallint DEFAULT 0;
+ALTER TABLE tlsolicitudfuentesingreso ADD COLUMN IF NOT EXISTS SolicitudDetallePeriodo smallint DEFAULT 0;
+ALTER TABLE tlsolicitudfuentesingreso ADD COLUMN IF NOT EXISTS SolicitudDetalleImporteUnitario numeric(18,2) DEFAULT 0;
+ALTER TABLE tlsolicitudfuentesingreso ADD COLUMN IF NOT EXISTS SolicitudDetallePrincipalClave integer DEFAULT 0;
+ALTER TABLE tlsolicitudfuentesingreso ADD COLUMN IF NOT EXISTS SolicitudDetalleImporteAux numeric(18,2) DEFAULT 0;
 ALTER TABLE tlsolicitudfuentesingreso ADD COLUMN IF NOT EXISTS SolicitudDetalleImporteAux numeric(18,2) NOT NULL DEFAULT 0;
 
 -- Procedure groups (T00304).

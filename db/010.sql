@@ -101,13 +101,10 @@ CREATE TABLE IF NOT EXISTS occalendariosfechas (
 );
 
 -- Monthly surcharge rates (rtarifarecargos).
-CREATE TABLE IF NOT EXISTS coqtasas1 (
-   CveFteMT    char(10)      NOT NULL,
-   CveMesTasa  smallint      NOT NULL,
-   CveEjeTasa  smallint      NOT NULL,
-   TasaRecMes  numeric(10,4) NOT NULL DEFAULT 0,
-   PRIMARY KEY (CveFteMT, CveEjeTasa, CveMesTasa)
-);
+ALTER TABLE coqtasas1 ADD COLUMN IF NOT EXISTS CveFteMT char(10);
+ALTER TABLE coqtasas1 ADD COLUMN IF NOT EXISTS CveMesTasa smallint;
+ALTER TABLE coqtasas1 ADD COLUMN IF NOT EXISTS CveEjeTasa smallint;
+ALTER TABLE coqtasas1 ADD COLUMN IF NOT EXISTS TasaRecMes numeric(10,4) DEFAULT 0;
 
 -- Cadastral values (pobtieneavuocatastralsolavaluo).
 CREATE TABLE IF NOT EXISTS coqpredio (

@@ -22,9 +22,6 @@ CREATE TABLE IF NOT EXISTS alestadofisico (
 );
 
 -- Owner qualifiers, by source.
-CREATE TABLE IF NOT EXISTS alcalificativopropietario (
-   CveFteMT                       char(10)  NOT NULL,
-   CalificativoPropietarioId      char(10)  NOT NULL,
-   CalificativoPropietarioNombre  char(40)  NOT NULL DEFAULT '',
-   PRIMARY KEY (CveFteMT, CalificativoPropietarioId)
-);
+ALTER TABLE alcalificativopropietario ADD COLUMN IF NOT EXISTS CveFteMT char(10);
+ALTER TABLE alcalificativopropietario ADD COLUMN IF NOT EXISTS CalificativoPropietarioId char(10);
+ALTER TABLE alcalificativopropietario ADD COLUMN IF NOT EXISTS CalificativoPropietarioNombre char(40) DEFAULT '';

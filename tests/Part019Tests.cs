@@ -11,7 +11,7 @@ public class DiscountPropertyData
    {
       Site.Exec( "DELETE FROM alpredio; DELETE FROM alestadofisico; DELETE FROM alcalificativopropietario;" +
             "INSERT INTO alestadofisico VALUES ('EVMEVAN', 1, 'BUENO'), ('EVMEVAN', 2, 'MALO');" +
-            "INSERT INTO alcalificativopropietario VALUES ('EVMEVAN', 'SUC', 'SUCESION'), ('EVMEVAN', 'CON', 'COPROP \"A\"');" +
+            "INSERT INTO alcalificativopropietario (CveFteMT, CalificativoPropietarioId, CalificativoPropietarioNombre) VALUES ('EVMEVAN', 'SUC', 'SUCESION'), ('EVMEVAN', 'CON', 'COPROP \"A\"');" +
             "INSERT INTO alpredio (CveFteMT, PredioId, PredioCveCatastral, PredioContribuyenteNombre, EstadoFisicoId, PredioStatus, PredioUltimoPeriodoPagado," +
             " PredioUltimoEjericicioPagado, CalificativoPropietarioId, PredioCatastralImporte, PredioLetra, PredioNumInt, PredioNumExt, PredioCalle, PredioEvtevelColoniaNombre)" +
             " SELECT 'EVMEVAN', id, 'CAT-' || id, 'DUENO ' || id, 1 + id % 2, 'A', 6, 2025, CASE WHEN id % 3 = 0 THEN 'SUC' END, 1234567.5, 'B', '2', '10', 'CALLE ' || id, 'CENTRO'" +
