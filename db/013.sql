@@ -15,10 +15,8 @@ ALTER TABLE xientidadesfederativas ADD COLUMN IF NOT EXISTS ReferenciaEntidadFed
 ALTER TABLE xientidadesfederativas ADD COLUMN IF NOT EXISTS ReferenciaEntidadFederativa03 char(10);
 
 -- Countries (T002D4, T002D5, T002D6, T002D13).
-CREATE TABLE IF NOT EXISTS xipaises (
-   CvePais     varchar(3)  NOT NULL PRIMARY KEY,
-   NombrePais  char(40)
-);
+ALTER TABLE xipaises ADD COLUMN IF NOT EXISTS CvePais varchar(3) PRIMARY KEY;
+ALTER TABLE xipaises ADD COLUMN IF NOT EXISTS NombrePais char(40);
 
 -- Regions of a state (T002D33).
 CREATE TABLE IF NOT EXISTS xiregiones (
@@ -33,13 +31,10 @@ ALTER TABLE alpredio ADD COLUMN IF NOT EXISTS PredioPaisId varchar(3);
 ALTER TABLE alpredio ADD COLUMN IF NOT EXISTS PredioEntidadFederativaId varchar(3);
 
 -- Employees' persons, by state of birth (T002D14).
-CREATE TABLE IF NOT EXISTS cunopersona (
-   CveFteMT                     char(10)    NOT NULL,
-   PersonaId                    integer     NOT NULL,
-   PersonaCvePaisNacimiento     varchar(3),
-   PersonaCveEntidadNacimiento  varchar(3),
-   PRIMARY KEY (CveFteMT, PersonaId)
-);
+ALTER TABLE cunopersona ADD COLUMN IF NOT EXISTS CveFteMT char(10);
+ALTER TABLE cunopersona ADD COLUMN IF NOT EXISTS PersonaId integer;
+ALTER TABLE cunopersona ADD COLUMN IF NOT EXISTS PersonaCvePaisNacimiento varchar(3);
+ALTER TABLE cunopersona ADD COLUMN IF NOT EXISTS PersonaCveEntidadNacimiento varchar(3);
 
 -- Parcel modification requests, by the state of each address (T002D15 .. T002D21).
 CREATE TABLE IF NOT EXISTS alsmodificacionprediogto (

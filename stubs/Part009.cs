@@ -74,7 +74,6 @@ namespace GeneXus.Resources
          { "norectobrow", "No hay más registros." },
          { "lock", "{0} está bloqueado por otro usuario." },
          { "waschg", "{0} fue modificado por otro usuario." },
-         { "del", "No se puede eliminar: hay registros de {0} que lo usan." },
          { "sucadded", "Los datos fueron agregados." },
          { "sucupdated", "Los datos fueron modificados." },
          { "sucdeleted", "Los datos fueron eliminados." },

@@ -141,7 +141,7 @@ public class Part013Tests : IClassFixture<Part013Data>
    public void AStateThatAParcelNamesIsNotDeleted( )
    {
       var page = new Trn().Do( "EGET.", "CVEPAIS", "MEX", "CVEENTIDADFEDERATIVA", "31").Do( "EDELETE.");
-      Assert.Contains( "No se puede eliminar: hay registros de AlPredio que lo usan.", page.Messages);
+      Assert.Contains( "No se puede eliminar: hay AlPredio que lo usan.", page.Messages);
       Assert.Equal( "UPD", page["Mode"]);
       Assert.Equal( 1, Count( "MEX", "31"));
    }
