@@ -147,8 +147,9 @@ namespace GeneXus.Utils
       public static DateTime ServerDate( IGxContext context, string dataStore) => DateTime.Today;
       public static string ServerTime( IGxContext context, string dataStore) => DateTime.Now.ToString( "HH:mm:ss", CultureInfo.InvariantCulture);
 
-      // Date formats: 0 month/day/year, 1 year/month/day, 2 and 3 day/month/year.
-      static readonly string[][] Orders = { new[] { "M", "d", "yyyy" }, new[] { "yyyy", "M", "d" }, new[] { "d", "M", "yyyy" }, new[] { "d", "M", "yyyy" } };
+      // Date formats: 0 year/month/day (what the SQL's convert style 102 reads), 1 month/day/year,
+      // 2 day/month/year written with two digits for the year (the RFC takes them), 3 day/month/year.
+      static readonly string[][] Orders = { new[] { "yyyy", "M", "d" }, new[] { "M", "d", "yyyy" }, new[] { "d", "M", "yy" }, new[] { "d", "M", "yyyy" } };
 
       public static DateTime CToD( string s, int format)
       {
@@ -176,9 +177,10 @@ namespace GeneXus.Utils
             int v;
             if ( !int.TryParse( parts[i], out v))
                return false;
-            if ( order[i] == "yyyy") y = v; else if ( order[i] == "M") m = v; else day = v;
+            if ( order[i].StartsWith( "y")) y = v; else if ( order[i] == "M") m = v; else day = v;
          }
-         if ( y < 100) y += 2000;
+         if ( y < 100)
+            y += y > DateTime.Today.Year % 100 + 20 ? 1900 : 2000;
          if ( y < 1 || m < 1 || m > 12 || day < 1 || day > DateTime.DaysInMonth( y, m))
             return false;
          d = new DateTime( y, m, day);
@@ -187,12 +189,10 @@ namespace GeneXus.Utils
 
       public static string DToC( DateTime d, int format, string sep)
       {
-         if ( d == DateTime.MinValue)
-            return "  " + sep + "  " + sep + "    ";
          var order = Orders[Math.Max( 0, Math.Min( format, 3))];
          var parts = new string[3];
          for ( int i = 0; i < 3; i++)
-            parts[i] = order[i] == "yyyy" ? d.Year.ToString( "0000") : order[i] == "M" ? d.Month.ToString( "00") : d.Day.ToString( "00");
+            parts[i] = d == DateTime.MinValue ? new string( ' ', Math.Max( 2, order[i].Length)) : order[i] == "yyyy" ? d.Year.ToString( "0000") : order[i] == "yy" ? (d.Year % 100).ToString( "00") : order[i] == "M" ? d.Month.ToString( "00") : d.Day.ToString( "00");
          return string.Join( sep, parts);
       }
 

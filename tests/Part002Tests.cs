@@ -76,7 +76,7 @@ public class Part002Tests : IClassFixture<PaymentPageData>
    public void UpdateOfAPaymentIsKeptAndAStaleOneIsRefused( )
    {
       const string Page = "nornemexrtcaja.aspx?UPD,EVMEVAN,1,2,1";
-      const string Z = "Z42CveFteM=EVMEVAN&Z859SPagoP=1&Z1000SPago=03/15/2026&Z1179SPago=&Z951SPagoP=2026&Z952SPagoP=2026&Z953SPagoP=1&Z954SPagoP=6&Z2164SPago=0.00&Z1109SPago=0.00&Z1909SPago=NVO&Z3PredioId=7";
+      const string Z = "Z42CveFteM=EVMEVAN&Z859SPagoP=1&Z1000SPago=2026/03/15&Z1179SPago=&Z951SPagoP=2026&Z952SPagoP=2026&Z953SPagoP=1&Z954SPagoP=6&Z2164SPago=0.00&Z1109SPago=0.00&Z1909SPago=NVO&Z3PredioId=7";
       var response = Site.Send( Page, Site.SignedIn, Form( "EENTER.", "UPD", 1, 7, "CAT-0007", "2027", Z, 1));
       Assert.Equal( HttpStatusCode.Found, response.Status);
       Assert.Equal( (short)2027, Site.Scalar( "SELECT SPagoPredialFinalEjercicio FROM alspagopredial WHERE SPagoPredialId = 1"));

@@ -73,7 +73,7 @@ public class Part006Tests : IClassFixture<FusionData>
    [Fact]
    public void DeleteOfARequestWithHistoryIsRefused( )
    {
-      string html = Site.Send( Page + "?DLT,EVMEVAN,3", Site.SignedIn, Enter( 1, "DLT", 3, 1007, 0) + "&Z2654FusPr=N&Z2655FusPr=12/01/2026&Z3PredioId=1007").Body;
+      string html = Site.Send( Page + "?DLT,EVMEVAN,3", Site.SignedIn, Enter( 1, "DLT", 3, 1007, 0) + "&Z2654FusPr=N&Z2655FusPr=2026/12/01&Z3PredioId=1007").Body;
       Assert.Contains( "No se puede eliminar: hay Historial Fusion Predial Tordaza que lo usan.", html);
       Assert.Equal( 1L, Site.Scalar( "SELECT count(*) FROM altrasladodominiofusionpredialhgo WHERE TrasladoDominioFusionPredialTordazaId = 3"));
    }
