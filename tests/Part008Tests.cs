@@ -96,7 +96,7 @@ public class EmployeeTests : IClassFixture<EmployeeData>
 
       var second = Site.Send( "templeado.aspx", Site.SignedIn, Post( first, "EENTER."));
       Assert.Equal( HttpStatusCode.Found, second.Status);
-      Assert.Equal( "JUAN|PEREZ|LOPEZ|GUANAJUATO|PELJ", Site.Scalar( "SELECT trim(PersonaNombre) || '|' || trim(PersonaPadreNombre) || '|' || trim(PersonaMadreNombre) || '|' || trim(PersonaEstadoNacimentoNombre) || '|' || left(PersonaRFC, 4) FROM cunopersona WHERE PersonaId = 15"));
+      Assert.Equal( "JUAN|PEREZ|LOPEZ|GUANAJUATO|PELJ870305", Site.Scalar( "SELECT trim(PersonaNombre) || '|' || trim(PersonaPadreNombre) || '|' || trim(PersonaMadreNombre) || '|' || trim(PersonaEstadoNacimentoNombre) || '|' || left(PersonaRFC, 10) FROM cunopersona WHERE PersonaId = 15"));
       Assert.Equal( DateTime.Today, Site.Scalar( "SELECT PersonaFechaAlta FROM cunopersona WHERE PersonaId = 15"));
    }
 
