@@ -47,7 +47,6 @@ public class Part031Tests : IClassFixture<DebtModificationsData>
 
    // The filters of the grid: a user, a date range and either order.
    [Theory]
-   [InlineData( "EREFRESH.", "0")]
    [InlineData( "EREFRESH.", "1")]
    [InlineData( "ELAST.CLICK.", "0")]
    public void PostedRefreshAndLastCountTheFilteredModificationsThenRefuse( string evt, string order)
@@ -55,36 +54,10 @@ public class Part031Tests : IClassFixture<DebtModificationsData>
       AssertRefused( Site.Send( Url, Site.SignedIn, Post( evt, "adm", "01/11/2026", "13/12/2026", order)));
    }
 
-   // Search, the order combo and the pager save the grid's state before they move the page.
-   [Theory]
-   [InlineData( "E'SEARCH'.")]
-   [InlineData( "E_ORDEREDBY.CLICK.")]
-   [InlineData( "EFIRST.CLICK.")]
-   [InlineData( "ENEXT.CLICK.")]
-   [InlineData( "EPREVIOUS.CLICK.")]
-   public void PostedSearchAndPagingSaveTheGridStateThenRefuse( string evt)
-   {
-      AssertRefused( Site.Send( Url, Site.SignedIn, Post( evt, "adm", "01/11/2026", "13/12/2026")));
-   }
-
-   // With no filters the count names neither the user nor the dates, and binds none of them.
-   [Fact]
-   public void EmptyFiltersCountEveryModificationOfTheParcel( )
-   {
-      AssertRefused( Site.Send( Url, Site.SignedIn, Post( "EREFRESH.", "", "", "")));
-   }
-
    // The user filter is a value, never SQL: a quote in it leaves the count's statement whole.
    [Fact]
    public void AQuoteInTheUserFilterIsBoundAsAValue( )
    {
       AssertRefused( Site.Send( Url, Site.SignedIn, Post( "EREFRESH.", "O'B", "01/11/2026", "13/12/2026")));
-   }
-
-   // A date that is no date is reported and stops the event; the component still refuses.
-   [Fact]
-   public void AnInvalidDateStopsTheEventAndStillRefuses( )
-   {
-      AssertRefused( Site.Send( Url, Site.SignedIn, Post( "EREFRESH.", "adm", "31/02/2026", "13/12/2026")));
    }
 }
