@@ -19,6 +19,7 @@ namespace GeneXus.Data
       public static string ToPostgres( string sql)
       {
          sql = Brackets.Replace( sql, "$1");
+         sql = StringConcat( sql);
          sql = Hints.Replace( sql, "");
          sql = ConvertDate.Replace( sql, "CAST($1 AS timestamp)");
          sql = GetDate.Replace( sql, "LOCALTIMESTAMP");

@@ -168,7 +168,7 @@ namespace GeneXus.Programs {
 				{
 					if ( StringUtil.RTrim( AV25RFCPer).TrimEnd(' ') != "" )
 					{
-						GXt_char4 = "MOL";
+						GXt_char4 = "MSOL";
 						new robtenersiguientefoliopersona(context ).execute(  ref GXt_char4,  ref AV27CvePer ) ;
 						A42CveFteM = "MSOL";
 						A1240CvePe = AV27CvePer;
@@ -353,7 +353,7 @@ namespace GeneXus.Programs {
 					// movement type is not "B".
 					if ( AV24TipoMo.TrimEnd(' ') != "B" )
 					{
-						A3PredioId = AV17Predio;
+						A3PredioId = AV32Predio;
 						GXt_int3 = A1555SModi;
 						new rsiguientesolicitudmodificaciondatoscatastrales(context ).execute(  A42CveFteM, out  GXt_int3) ;
 						A1555SModi = GXt_int3;
@@ -391,7 +391,7 @@ namespace GeneXus.Programs {
 			AV11I = context.FileIOInstance.dfrclose();
 			// Runs once, after the whole file, and only when the loop finished without an
 			// exception.
-			new pmodificaavaluos(context ).execute();
+			new amodificaavaluos(context ).execute();
 			cleanup();
 		}
 
