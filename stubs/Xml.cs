@@ -36,11 +36,18 @@ namespace GeneXus.XML
          return 0;
       }
 
+      // An element that WriteElement wrote without text stays open for its attributes until
+      // the next write, which ends it.
+      string pendingEnd;
+
       void CloseStartTag( )
       {
          if ( startTagOpen)
             output.Write( ">");
          startTagOpen = false;
+         if ( pendingEnd != null)
+            output.Write( "</" + pendingEnd + ">");
+         pendingEnd = null;
       }
 
       public short WriteStartElement( string name)
@@ -61,7 +68,14 @@ namespace GeneXus.XML
       public short WriteElement( string name, string value)
       {
          CloseStartTag();
-         output.Write( "<" + name + ">" + (value ?? "").Replace( "&", "&amp;").Replace( "<", "&lt;").Replace( ">", "&gt;") + "</" + name.Split( ' ')[0] + ">");
+         if ( string.IsNullOrEmpty( value))
+         {
+            output.Write( "<" + name);
+            startTagOpen = true;
+            pendingEnd = name.Split( ' ')[0];
+            return 0;
+         }
+         output.Write( "<" + name + ">" + value.Replace( "&", "&amp;").Replace( "<", "&lt;").Replace( ">", "&gt;") + "</" + name.Split( ' ')[0] + ">");
          return 0;
       }
 
@@ -96,8 +110,12 @@ namespace GeneXus.XML
       readonly List<Node> nodes = new List<Node>();
       int index;
 
+      // xml: the document to read; a text that is no document (the folder that a reader of a
+      // request is made with) leaves the reader empty until it opens one.
       public GXXMLReader( string xml)
       {
+         if ( !(xml ?? "").TrimStart().StartsWith( "<"))
+            return;
          var doc = new XmlDocument();
          doc.LoadXml( xml);
          Add( doc.DocumentElement);
