@@ -38,9 +38,6 @@ ALTER TABLE alpredio ADD COLUMN IF NOT EXISTS CatastroYCalle varchar(100);
 ALTER TABLE alestadofisico ADD COLUMN IF NOT EXISTS EstadoFisicoDescripcion varchar(100) NOT NULL DEFAULT '';
 
 -- Cadastral towns, by source.
-CREATE TABLE IF NOT EXISTS alcatastropoblacion (
-   CveFteMT                   char(10)      NOT NULL,
-   CatastroPoblacionId        integer       NOT NULL,
-   CatastroPoblacionNombre    char(50)      NOT NULL DEFAULT '',
-   PRIMARY KEY (CveFteMT, CatastroPoblacionId)
-);
+ALTER TABLE alcatastropoblacion ADD COLUMN IF NOT EXISTS CveFteMT char(10);
+ALTER TABLE alcatastropoblacion ADD COLUMN IF NOT EXISTS CatastroPoblacionId integer;
+ALTER TABLE alcatastropoblacion ADD COLUMN IF NOT EXISTS CatastroPoblacionNombre char(50) DEFAULT '';
