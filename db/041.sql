@@ -4,29 +4,26 @@
 -- 304) and the SQL of parts 062, 233 and 331 name them; types follow the download's buffers
 -- (getString(i, n) char(n), getVarchar varchar, the remarks text, amounts and areas
 -- numeric(18,2), dates timestamp).
-CREATE TABLE IF NOT EXISTS alsmodificaciondatoscatastales (
-   CveFteMT                                              char(10)      NOT NULL,
-   SModificacionDatosCatastalesId                        integer       NOT NULL,
-   PredioId                                              bigint        NOT NULL DEFAULT 0,
-   SModificacionDatosCatastalesFecha                     timestamp,
-   SModificacionDatosCatastalesUsuario                   char(8)       NOT NULL DEFAULT '',
-   SModificacionDatosCatastalesCalle                     varchar(40)   NOT NULL DEFAULT '',
-   SModificacionDatosCatastalesNumExt                    varchar(20)   NOT NULL DEFAULT '',
-   SModificacionDatosCatastalesNumInt                    char(10)      NOT NULL DEFAULT '',
-   SModificacionDatosCatastalesObservaciones             text          NOT NULL DEFAULT '',
-   SModificacionDatosCatastalesTerrenoImporte            numeric(18,2) NOT NULL DEFAULT 0,
-   SModificacionDatosCatastalesTerrenoArea               numeric(18,2) NOT NULL DEFAULT 0,
-   SModificacionDatosCatastalesConstruccionImporte       numeric(18,2) NOT NULL DEFAULT 0,
-   SModificacionDatosCatastalesConstruccionArea          numeric(18,2) NOT NULL DEFAULT 0,
-   SModificacionDatosCatastalesCatastralImporte          numeric(18,2) NOT NULL DEFAULT 0,
-   SModificacionDatosCatastalesCatastralAnteriorImporte  numeric(18,2) NOT NULL DEFAULT 0,
-   SModificacionDatosCatastalesTipoPredio                char(10)      NOT NULL DEFAULT '',
-   SModificacionDatosCatastalesEstadoFisicoId            integer       NOT NULL DEFAULT 0,
-   SModificacionDatosCatastalesPersonaId                 integer       NOT NULL DEFAULT 0,
-   SModificacionDatosCatastalesEstatus                   char(2)       NOT NULL DEFAULT '',
-   SModificacionDatosCatastalesVencimientoFecha          timestamp,
-   PRIMARY KEY (CveFteMT, SModificacionDatosCatastalesId)
-);
+ALTER TABLE alsmodificaciondatoscatastales ADD COLUMN IF NOT EXISTS CveFteMT char(10);
+ALTER TABLE alsmodificaciondatoscatastales ADD COLUMN IF NOT EXISTS SModificacionDatosCatastalesId integer;
+ALTER TABLE alsmodificaciondatoscatastales ADD COLUMN IF NOT EXISTS PredioId bigint DEFAULT 0;
+ALTER TABLE alsmodificaciondatoscatastales ADD COLUMN IF NOT EXISTS SModificacionDatosCatastalesFecha timestamp;
+ALTER TABLE alsmodificaciondatoscatastales ADD COLUMN IF NOT EXISTS SModificacionDatosCatastalesUsuario char(8) DEFAULT '';
+ALTER TABLE alsmodificaciondatoscatastales ADD COLUMN IF NOT EXISTS SModificacionDatosCatastalesCalle varchar(40) DEFAULT '';
+ALTER TABLE alsmodificaciondatoscatastales ADD COLUMN IF NOT EXISTS SModificacionDatosCatastalesNumExt varchar(20) DEFAULT '';
+ALTER TABLE alsmodificaciondatoscatastales ADD COLUMN IF NOT EXISTS SModificacionDatosCatastalesNumInt char(10) DEFAULT '';
+ALTER TABLE alsmodificaciondatoscatastales ADD COLUMN IF NOT EXISTS SModificacionDatosCatastalesObservaciones text DEFAULT '';
+ALTER TABLE alsmodificaciondatoscatastales ADD COLUMN IF NOT EXISTS SModificacionDatosCatastalesTerrenoImporte numeric(18,2) DEFAULT 0;
+ALTER TABLE alsmodificaciondatoscatastales ADD COLUMN IF NOT EXISTS SModificacionDatosCatastalesTerrenoArea numeric(18,2) DEFAULT 0;
+ALTER TABLE alsmodificaciondatoscatastales ADD COLUMN IF NOT EXISTS SModificacionDatosCatastalesConstruccionImporte numeric(18,2) DEFAULT 0;
+ALTER TABLE alsmodificaciondatoscatastales ADD COLUMN IF NOT EXISTS SModificacionDatosCatastalesConstruccionArea numeric(18,2) DEFAULT 0;
+ALTER TABLE alsmodificaciondatoscatastales ADD COLUMN IF NOT EXISTS SModificacionDatosCatastalesCatastralImporte numeric(18,2) DEFAULT 0;
+ALTER TABLE alsmodificaciondatoscatastales ADD COLUMN IF NOT EXISTS SModificacionDatosCatastalesCatastralAnteriorImporte numeric(18,2) DEFAULT 0;
+ALTER TABLE alsmodificaciondatoscatastales ADD COLUMN IF NOT EXISTS SModificacionDatosCatastalesTipoPredio char(10) DEFAULT '';
+ALTER TABLE alsmodificaciondatoscatastales ADD COLUMN IF NOT EXISTS SModificacionDatosCatastalesEstadoFisicoId integer DEFAULT 0;
+ALTER TABLE alsmodificaciondatoscatastales ADD COLUMN IF NOT EXISTS SModificacionDatosCatastalesPersonaId integer DEFAULT 0;
+ALTER TABLE alsmodificaciondatoscatastales ADD COLUMN IF NOT EXISTS SModificacionDatosCatastalesEstatus char(2) DEFAULT '';
+ALTER TABLE alsmodificaciondatoscatastales ADD COLUMN IF NOT EXISTS SModificacionDatosCatastalesVencimientoFecha timestamp;
 
 -- The owner's RFC (T4 of P007Q3); the full name is there already.
 ALTER TABLE xipersonas ADD COLUMN IF NOT EXISTS RFCPersona varchar(15);
