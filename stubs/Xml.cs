@@ -36,11 +36,18 @@ namespace GeneXus.XML
          return 0;
       }
 
+      // The text of the element that WriteElement opened last: attributes may still follow it, and
+      // the next write ends it.
+      string pendingText;
+
       void CloseStartTag( )
       {
          if ( startTagOpen)
             output.Write( ">");
          startTagOpen = false;
+         if ( pendingText != null)
+            output.Write( pendingText + "</" + open.Pop() + ">");
+         pendingText = null;
       }
 
       public short WriteStartElement( string name)
@@ -61,7 +68,10 @@ namespace GeneXus.XML
       public short WriteElement( string name, string value)
       {
          CloseStartTag();
-         output.Write( "<" + name + ">" + (value ?? "").Replace( "&", "&amp;").Replace( "<", "&lt;").Replace( ">", "&gt;") + "</" + name.Split( ' ')[0] + ">");
+         output.Write( "<" + name);
+         startTagOpen = true;
+         open.Push( name.Split( ' ')[0]);
+         pendingText = (value ?? "").Replace( "&", "&amp;").Replace( "<", "&lt;").Replace( ">", "&gt;");
          return 0;
       }
 
@@ -96,8 +106,12 @@ namespace GeneXus.XML
       readonly List<Node> nodes = new List<Node>();
       int index;
 
+      // A document given as text; the runtime also takes the site's folder here (a SOAP service
+      // does, before OpenRequest reads its request), which gives no nodes yet.
       public GXXMLReader( string xml)
       {
+         if ( !( xml ?? "").TrimStart().StartsWith( "<"))
+            return;
          var doc = new XmlDocument();
          doc.LoadXml( xml);
          Add( doc.DocumentElement);
