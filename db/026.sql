@@ -76,15 +76,12 @@ CREATE TABLE IF NOT EXISTS alpredioedocuenta (
    PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo)
 );
 
-CREATE TABLE IF NOT EXISTS alpredioedocuentamov (
-   CveFteMT                    char(10)      NOT NULL,
-   PredioId                    bigint        NOT NULL,
-   PredioEdoCuentaEjercicio    smallint      NOT NULL,
-   PredioEdoCuentaPeriodo      smallint      NOT NULL,
-   PredioEdoCuentaMovId        integer       NOT NULL,
-   PredioEdoCuentaMovFecha     timestamp,
-   PredioEdoCuentaMovUsuario   char(8)       NOT NULL DEFAULT '',
-   PredioEdoCuentaMovTasa      numeric(8,4)  NOT NULL DEFAULT 0,
-   PredioEdoCuentaMovValorCat  numeric(18,2) NOT NULL DEFAULT 0,
-   PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaMovId)
-);
+ALTER TABLE alpredioedocuentamov ADD COLUMN IF NOT EXISTS CveFteMT char(10);
+ALTER TABLE alpredioedocuentamov ADD COLUMN IF NOT EXISTS PredioId bigint;
+ALTER TABLE alpredioedocuentamov ADD COLUMN IF NOT EXISTS PredioEdoCuentaEjercicio smallint;
+ALTER TABLE alpredioedocuentamov ADD COLUMN IF NOT EXISTS PredioEdoCuentaPeriodo smallint;
+ALTER TABLE alpredioedocuentamov ADD COLUMN IF NOT EXISTS PredioEdoCuentaMovId integer;
+ALTER TABLE alpredioedocuentamov ADD COLUMN IF NOT EXISTS PredioEdoCuentaMovFecha timestamp;
+ALTER TABLE alpredioedocuentamov ADD COLUMN IF NOT EXISTS PredioEdoCuentaMovUsuario char(8) DEFAULT '';
+ALTER TABLE alpredioedocuentamov ADD COLUMN IF NOT EXISTS PredioEdoCuentaMovTasa numeric(8,4) DEFAULT 0;
+ALTER TABLE alpredioedocuentamov ADD COLUMN IF NOT EXISTS PredioEdoCuentaMovValorCat numeric(18,2) DEFAULT 0;

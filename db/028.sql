@@ -6,11 +6,8 @@
 -- makes it with more columns can come before or after this file.
 
 -- Property transfers (R00DK2).
-CREATE TABLE IF NOT EXISTS coqtrasladodominio (
-   CveFteMT               char(10)      NOT NULL,
-   TrasladoDominioFolio   numeric(10,0) NOT NULL,
-   PRIMARY KEY (CveFteMT, TrasladoDominioFolio)
-);
+ALTER TABLE coqtrasladodominio ADD COLUMN IF NOT EXISTS CveFteMT char(10);
+ALTER TABLE coqtrasladodominio ADD COLUMN IF NOT EXISTS TrasladoDominioFolio numeric(10,0);
 ALTER TABLE coqtrasladodominio ADD COLUMN IF NOT EXISTS TrasladoDominioValorCatastral numeric(18,2);
 ALTER TABLE coqtrasladodominio ADD COLUMN IF NOT EXISTS TrasladoDominioAvaluoFiscal numeric(18,2);
 ALTER TABLE coqtrasladodominio ADD COLUMN IF NOT EXISTS TrasladoDominioValorOperacion numeric(18,2) NOT NULL DEFAULT 0;

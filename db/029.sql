@@ -70,14 +70,11 @@ CREATE TABLE IF NOT EXISTS alscobroprediosbaldios (
 );
 
 -- Other obligations of a property, each under an income source.
-CREATE TABLE IF NOT EXISTS alpredioobligaciones (
-   CveFteMT                     char(10)       NOT NULL,
-   PredioId                     bigint         NOT NULL,
-   PredioObligacionesId         integer        NOT NULL,
-   PredioObligacionesFteIngId   bigint         NOT NULL,
-   PredioObligacionesEstado     char(3)        NOT NULL DEFAULT '',
-   PredioObligacionesEjercicio  smallint       NOT NULL DEFAULT 0,
-   PredioObligacionesPeriodo    smallint       NOT NULL DEFAULT 0,
-   PredioObligacionesImporte    numeric(18,2)  NOT NULL DEFAULT 0,
-   PRIMARY KEY (CveFteMT, PredioId, PredioObligacionesId)
-);
+ALTER TABLE alpredioobligaciones ADD COLUMN IF NOT EXISTS CveFteMT char(10);
+ALTER TABLE alpredioobligaciones ADD COLUMN IF NOT EXISTS PredioId bigint;
+ALTER TABLE alpredioobligaciones ADD COLUMN IF NOT EXISTS PredioObligacionesId integer;
+ALTER TABLE alpredioobligaciones ADD COLUMN IF NOT EXISTS PredioObligacionesFteIngId bigint;
+ALTER TABLE alpredioobligaciones ADD COLUMN IF NOT EXISTS PredioObligacionesEstado char(3) DEFAULT '';
+ALTER TABLE alpredioobligaciones ADD COLUMN IF NOT EXISTS PredioObligacionesEjercicio smallint DEFAULT 0;
+ALTER TABLE alpredioobligaciones ADD COLUMN IF NOT EXISTS PredioObligacionesPeriodo smallint DEFAULT 0;
+ALTER TABLE alpredioobligaciones ADD COLUMN IF NOT EXISTS PredioObligacionesImporte numeric(18,2) DEFAULT 0;

@@ -8,9 +8,9 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The next movement number of one installment of a property's account (source, property, year
-   /// and period): one more than the highest it has, 1 for the first. Written from its callers
-   /// (the account builders number each refresh movement with it; the key comes back as given).
+   /// The next movement number of a property's account for a year and period: one more than the
+   /// highest it has, 1 for the first. Written from its callers (parts 023, 199, 233, 254, 303,
+   /// 348), which give the movement that they insert next (PredioEdoCuentaMovId) this number.
    /// </summary>
    public class rsiiguientemovimientoestadocuentapredio : GXProcedure
    {
@@ -41,24 +41,25 @@ namespace GeneXus.Programs {
          this.A3PredioId = aP1_PredioId;
          this.A840Predio = aP2_PredioEdoCuentaEjercicio;
          this.A841Predio = aP3_PredioEdoCuentaPeriodo;
-         this.AV8PredioE = 0;
+         this.AV8Predio = 0;
          initialize();
          executePrivate();
          aP0_CveFteMT=this.A42CveFteM;
          aP1_PredioId=this.A3PredioId;
          aP2_PredioEdoCuentaEjercicio=this.A840Predio;
          aP3_PredioEdoCuentaPeriodo=this.A841Predio;
-         aP4_PredioEdoCuentaMovId=this.AV8PredioE;
+         aP4_PredioEdoCuentaMovId=this.AV8Predio;
       }
 
       private void executePrivate( )
       {
-         AV8PredioE = 1;
-         /* Using cursor R00XH2 */
+         AV8Predio = 1;
+         /* Using cursor R00XM2 */
          pr_default.execute(0, new Object[] {A42CveFteM, A3PredioId, A840Predio, A841Predio});
          if ( (pr_default.getStatus(0) != 101) )
          {
-            AV8PredioE = (int)(R00XH2_A848Predio[0]+1);
+            A848Predio = R00XM2_A848Predio[0];
+            AV8Predio = (int)(A848Predio+1);
          }
          pr_default.close(0);
          cleanup();
@@ -80,15 +81,15 @@ namespace GeneXus.Programs {
 
       public override void initialize( )
       {
-         R00XH2_A42CveFteM = new string[] {""} ;
-         R00XH2_A3PredioId = new long[1] ;
-         R00XH2_A840Predio = new short[1] ;
-         R00XH2_A841Predio = new short[1] ;
-         R00XH2_A848Predio = new int[1] ;
+         R00XM2_A42CveFteM = new string[] {""} ;
+         R00XM2_A3PredioId = new long[1] ;
+         R00XM2_A840Predio = new short[1] ;
+         R00XM2_A841Predio = new short[1] ;
+         R00XM2_A848Predio = new int[1] ;
          pr_default = new DataStoreProvider(context, new rsiiguientemovimientoestadocuentapredio__default(),
             new Object[][] {
                 new Object[] {
-               R00XH2_A42CveFteM, R00XH2_A3PredioId, R00XH2_A840Predio, R00XH2_A841Predio, R00XH2_A848Predio
+               R00XM2_A42CveFteM, R00XM2_A3PredioId, R00XM2_A840Predio, R00XM2_A841Predio, R00XM2_A848Predio
                }
             }
          );
@@ -99,12 +100,13 @@ namespace GeneXus.Programs {
       private long A3PredioId ;
       private short A840Predio ;
       private short A841Predio ;
-      private int AV8PredioE ;
-      private string[] R00XH2_A42CveFteM ;
-      private long[] R00XH2_A3PredioId ;
-      private short[] R00XH2_A840Predio ;
-      private short[] R00XH2_A841Predio ;
-      private int[] R00XH2_A848Predio ;
+      private int A848Predio ;
+      private int AV8Predio ;
+      private string[] R00XM2_A42CveFteM ;
+      private long[] R00XM2_A3PredioId ;
+      private short[] R00XM2_A840Predio ;
+      private short[] R00XM2_A841Predio ;
+      private int[] R00XM2_A848Predio ;
       private IDataStoreProvider pr_default ;
    }
 
@@ -123,15 +125,15 @@ namespace GeneXus.Programs {
       {
          if ( def == null )
          {
-             Object[] prmR00XH2;
-             prmR00XH2 = new Object[] {
+             Object[] prmR00XM2;
+             prmR00XM2 = new Object[] {
              new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
              new Object[] {"@PredioId",SqlDbType.Decimal,16,0} ,
              new Object[] {"@PredioEdoCuentaEjercicio",SqlDbType.SmallInt,4,0} ,
              new Object[] {"@PredioEdoCuentaPeriodo",SqlDbType.SmallInt,2,0}
              };
              def= new CursorDef[] {
-                 new CursorDef("R00XH2", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioEdoCuentaEjercicio], [PredioEdoCuentaPeriodo], [PredioEdoCuentaMovId] FROM [ALPREDIOEDOCUENTAMOV] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT and [PredioId] = @PredioId and [PredioEdoCuentaEjercicio] = @PredioEdoCuentaEjercicio and [PredioEdoCuentaPeriodo] = @PredioEdoCuentaPeriodo ORDER BY [CveFteMT] DESC, [PredioId] DESC, [PredioEdoCuentaEjercicio] DESC, [PredioEdoCuentaPeriodo] DESC, [PredioEdoCuentaMovId] DESC ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmR00XH2,1, 0,false,true )
+                 new CursorDef("R00XM2", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioEdoCuentaEjercicio], [PredioEdoCuentaPeriodo], [PredioEdoCuentaMovId] FROM [ALPREDIOEDOCUENTAMOV] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT and [PredioId] = @PredioId and [PredioEdoCuentaEjercicio] = @PredioEdoCuentaEjercicio and [PredioEdoCuentaPeriodo] = @PredioEdoCuentaPeriodo ORDER BY [CveFteMT] DESC, [PredioId] DESC, [PredioEdoCuentaEjercicio] DESC, [PredioEdoCuentaPeriodo] DESC, [PredioEdoCuentaMovId] DESC ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmR00XM2,1, 0,false,true )
              };
          }
       }
