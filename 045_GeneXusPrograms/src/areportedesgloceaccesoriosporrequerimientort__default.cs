@@ -7,7 +7,7 @@ namespace GeneXus.Programs {
    /// SQL and column mapping for the report's three cursors. The cursor indexes 0, 1 and 2 used by
    /// the caller refer to the positions in this array.
    /// </summary>
-   public class areportedesgloceaccesoriosporrequerimientort__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class areportedesgloceaccesoriosporrequerimientort__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {
@@ -68,8 +68,8 @@ namespace GeneXus.Programs {
                      ((string[]) buf[1])[0] = rslt.getString(2, 10);
                      ((long[]) buf[2])[0] = rslt.getLong(3);
                      ((string[]) buf[3])[0] = rslt.getString(4, 1);
-                     ((short[]) buf[4])[0] = rslt.getShort(5);
-                     ((short[]) buf[5])[0] = rslt.getShort(6);
+                     ((short[]) buf[4])[0] = rslt.getShort(6);
+                     ((short[]) buf[5])[0] = rslt.getShort(5);
                      return;
                case 2 :
                      ((string[]) buf[0])[0] = rslt.getString(1, 10);
@@ -78,8 +78,8 @@ namespace GeneXus.Programs {
                      ((decimal[]) buf[3])[0] = rslt.getDecimal(4);
                      ((DateTime[]) buf[4])[0] = rslt.getGXDate(5);
                      ((short[]) buf[5])[0] = rslt.getShort(6);
-                     ((short[]) buf[6])[0] = rslt.getShort(7);
-                     ((short[]) buf[7])[0] = rslt.getShort(8);
+                     ((short[]) buf[6])[0] = rslt.getShort(8);
+                     ((short[]) buf[7])[0] = rslt.getShort(7);
                      return;
          }
       }
