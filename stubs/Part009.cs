@@ -80,6 +80,7 @@ namespace GeneXus.Resources
          { "unexp", "Error inesperado." },
          { "noinsert", "El registro no existe." },
          { "del", "No se puede eliminar: hay {0} que lo usan." },
+         { "1004", "Ya existe un registro con los mismos valores de {0}." },
       };
 
       public static string GetMessage( string key)
