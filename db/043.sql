@@ -43,12 +43,9 @@ CREATE TABLE IF NOT EXISTS al23predioedocuentabasura (
    PredioEdoCuentaBasuraPeriodo smallint NOT NULL,
    PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaBasuraEjercicio, PredioEdoCuentaBasuraPeriodo)
 );
-CREATE TABLE IF NOT EXISTS al23solicituddatosescriturales (
-   CveFteMT char(10) NOT NULL,
-   SolicitudDatosEscrituralesID integer NOT NULL,
-   PredioId bigint NOT NULL DEFAULT 0,
-   PRIMARY KEY (CveFteMT, SolicitudDatosEscrituralesID)
-);
+ALTER TABLE al23solicituddatosescriturales ADD COLUMN IF NOT EXISTS CveFteMT char(10);
+ALTER TABLE al23solicituddatosescriturales ADD COLUMN IF NOT EXISTS SolicitudDatosEscrituralesID integer;
+ALTER TABLE al23solicituddatosescriturales ADD COLUMN IF NOT EXISTS PredioId bigint DEFAULT 0;
 CREATE TABLE IF NOT EXISTS albitacorahistoricopasespredio (
    CveFteMT char(10) NOT NULL,
    PredioId bigint NOT NULL,
@@ -150,12 +147,9 @@ CREATE TABLE IF NOT EXISTS alprediohistorico (
    PRIMARY KEY (CveFteMT, PredioId, PredioHistoricoId)
 );
 ALTER TABLE alprediovaluocatastral ADD COLUMN IF NOT EXISTS PredioId bigint;
-CREATE TABLE IF NOT EXISTS alpredioobligaciones (
-   CveFteMT char(10) NOT NULL,
-   PredioId bigint NOT NULL,
-   PredioObligacionesId integer NOT NULL,
-   PRIMARY KEY (CveFteMT, PredioId, PredioObligacionesId)
-);
+ALTER TABLE alpredioobligaciones ADD COLUMN IF NOT EXISTS CveFteMT char(10);
+ALTER TABLE alpredioobligaciones ADD COLUMN IF NOT EXISTS PredioId bigint;
+ALTER TABLE alpredioobligaciones ADD COLUMN IF NOT EXISTS PredioObligacionesId integer;
 CREATE TABLE IF NOT EXISTS alstransferenciapagospredial (
    CveFteMT char(10) NOT NULL,
    STransferenciaPagosPredialId bigint NOT NULL,
@@ -189,12 +183,9 @@ CREATE TABLE IF NOT EXISTS alscedulascatastrales (
    PRIMARY KEY (CveFteMT, SCedulasCatastralesId)
 );
 ALTER TABLE alstrasladodominio ADD COLUMN IF NOT EXISTS PredioId bigint;
-CREATE TABLE IF NOT EXISTS alscobroprediosbaldios (
-   CveFteMT char(10) NOT NULL,
-   SCobroPrediosBaldiosId bigint NOT NULL,
-   PredioId bigint NOT NULL DEFAULT 0,
-   PRIMARY KEY (CveFteMT, SCobroPrediosBaldiosId)
-);
+ALTER TABLE alscobroprediosbaldios ADD COLUMN IF NOT EXISTS CveFteMT char(10);
+ALTER TABLE alscobroprediosbaldios ADD COLUMN IF NOT EXISTS SCobroPrediosBaldiosId bigint;
+ALTER TABLE alscobroprediosbaldios ADD COLUMN IF NOT EXISTS PredioId bigint DEFAULT 0;
 ALTER TABLE alspagopredial ADD COLUMN IF NOT EXISTS PredioId bigint;
 ALTER TABLE almovedopre ADD COLUMN IF NOT EXISTS PredioId bigint;
 CREATE TABLE IF NOT EXISTS alscambiopropietario (

@@ -13,33 +13,27 @@
 -- choice, the new amount and the new state may be null (their null flags travel with them).
 
 -- The waste-charge changes of a parcel's account, by source and number.
-CREATE TABLE IF NOT EXISTS almodificaredocuentabasura (
-   CveFteMT                                  char(10)      NOT NULL,
-   ModificarEdoCuentaBasuraId                bigint        NOT NULL,
-   ModificarEdoCuentaBasuraEdoCuentaFecha    timestamp,
-   ModificarEdoCuentaBasuraUsuario           char(8)       NOT NULL DEFAULT '',
-   ModificarEdoCuentaBasuraObservaciones     varchar(300),
-   ModificarEdoCuentaBasuraInicialEjercicio  smallint      NOT NULL DEFAULT 0,
-   ModificarEdoCuentaBasuraInicialPeriodo    smallint      NOT NULL DEFAULT 0,
-   ModificarEdoCuentaBasuraFinalEjercicio    smallint      NOT NULL DEFAULT 0,
-   ModificarEdoCuentaBasuraFinalPeriodo      smallint      NOT NULL DEFAULT 0,
-   ModificarEdoCuentaBasuraEstatusMod        char(3),
-   ModificarEdoCuentaBasuraModificarImp      smallint,
-   ModificarEdoCuentaBasuraNuevoImp          numeric(18,2),
-   ModificarEdoCuentaBasuraNuevoEstatus      char(3),
-   PredioId                                  bigint        NOT NULL,
-   PRIMARY KEY (CveFteMT, ModificarEdoCuentaBasuraId)
-);
+ALTER TABLE almodificaredocuentabasura ADD COLUMN IF NOT EXISTS CveFteMT char(10);
+ALTER TABLE almodificaredocuentabasura ADD COLUMN IF NOT EXISTS ModificarEdoCuentaBasuraId bigint;
+ALTER TABLE almodificaredocuentabasura ADD COLUMN IF NOT EXISTS ModificarEdoCuentaBasuraEdoCuentaFecha timestamp;
+ALTER TABLE almodificaredocuentabasura ADD COLUMN IF NOT EXISTS ModificarEdoCuentaBasuraUsuario char(8) DEFAULT '';
+ALTER TABLE almodificaredocuentabasura ADD COLUMN IF NOT EXISTS ModificarEdoCuentaBasuraObservaciones varchar(300);
+ALTER TABLE almodificaredocuentabasura ADD COLUMN IF NOT EXISTS ModificarEdoCuentaBasuraInicialEjercicio smallint DEFAULT 0;
+ALTER TABLE almodificaredocuentabasura ADD COLUMN IF NOT EXISTS ModificarEdoCuentaBasuraInicialPeriodo smallint DEFAULT 0;
+ALTER TABLE almodificaredocuentabasura ADD COLUMN IF NOT EXISTS ModificarEdoCuentaBasuraFinalEjercicio smallint DEFAULT 0;
+ALTER TABLE almodificaredocuentabasura ADD COLUMN IF NOT EXISTS ModificarEdoCuentaBasuraFinalPeriodo smallint DEFAULT 0;
+ALTER TABLE almodificaredocuentabasura ADD COLUMN IF NOT EXISTS ModificarEdoCuentaBasuraEstatusMod char(3);
+ALTER TABLE almodificaredocuentabasura ADD COLUMN IF NOT EXISTS ModificarEdoCuentaBasuraModificarImp smallint;
+ALTER TABLE almodificaredocuentabasura ADD COLUMN IF NOT EXISTS ModificarEdoCuentaBasuraNuevoImp numeric(18,2);
+ALTER TABLE almodificaredocuentabasura ADD COLUMN IF NOT EXISTS ModificarEdoCuentaBasuraNuevoEstatus char(3);
+ALTER TABLE almodificaredocuentabasura ADD COLUMN IF NOT EXISTS PredioId bigint;
 
 -- A parcel's waste account, one row a year and period (the key of part 287's transaction).
-CREATE TABLE IF NOT EXISTS al23predioedocuentabasura (
-   CveFteMT                          char(10)      NOT NULL,
-   PredioId                          bigint        NOT NULL,
-   PredioEdoCuentaBasuraEjercicio    smallint      NOT NULL,
-   PredioEdoCuentaBasuraPeriodo      smallint      NOT NULL,
-   PredioEdoCuentaBasuraImporte      numeric(18,2) NOT NULL DEFAULT 0,
-   PredioEdoCuentaBasuraEstatus      char(3)       NOT NULL DEFAULT '',
-   PredioEdoCuentaBasuraSaldo        numeric(18,2) NOT NULL DEFAULT 0,
-   PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaBasuraEjercicio, PredioEdoCuentaBasuraPeriodo)
-);
+ALTER TABLE al23predioedocuentabasura ADD COLUMN IF NOT EXISTS CveFteMT char(10);
+ALTER TABLE al23predioedocuentabasura ADD COLUMN IF NOT EXISTS PredioId bigint;
+ALTER TABLE al23predioedocuentabasura ADD COLUMN IF NOT EXISTS PredioEdoCuentaBasuraEjercicio smallint;
+ALTER TABLE al23predioedocuentabasura ADD COLUMN IF NOT EXISTS PredioEdoCuentaBasuraPeriodo smallint;
+ALTER TABLE al23predioedocuentabasura ADD COLUMN IF NOT EXISTS PredioEdoCuentaBasuraImporte numeric(18,2) DEFAULT 0;
+ALTER TABLE al23predioedocuentabasura ADD COLUMN IF NOT EXISTS PredioEdoCuentaBasuraEstatus char(3) DEFAULT '';
+ALTER TABLE al23predioedocuentabasura ADD COLUMN IF NOT EXISTS PredioEdoCuentaBasuraSaldo numeric(18,2) DEFAULT 0;
 
