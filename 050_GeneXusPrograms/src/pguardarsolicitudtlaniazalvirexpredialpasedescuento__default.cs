@@ -1,0 +1,392 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Utils;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Cursor definitions of pguardarsolicitudtlaniazalvirexpredialpasedescuento, written from its
+	/// buffers and execute calls (no SQL in the repo gives them): 0 the payment batch with its
+	/// parcel and the eight discount columns of the discount pass, 1 the request's movement, 2 the
+	/// request, 3 to 5 the parcel's unpaid periods, 6 the request's due date, 7 a charge or
+	/// discount line, 8 the batch's discount total, 9 the owner rating, 10 the income sources of
+	/// the year. Cursors 1, 2, 7, 9 and 10 take the statements of the sibling procedure of the
+	/// cash pass (pguardarsolicitudtlaniaralvavanpredialpasert).
+	/// </summary>
+	public class pguardarsolicitudtlaniazalvirexpredialpasedescuento__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+				  new ForEachCursor(def[0])
+				 ,new UpdateCursor(def[1])
+				 ,new UpdateCursor(def[2])
+				 ,new ForEachCursor(def[3])
+				 ,new ForEachCursor(def[4])
+				 ,new ForEachCursor(def[5])
+				 ,new UpdateCursor(def[6])
+				 ,new UpdateCursor(def[7])
+				 ,new UpdateCursor(def[8])
+				 ,new ForEachCursor(def[9])
+				 ,new ForEachCursor(def[10])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				 Object[] prmP00QA2;
+				 prmP00QA2 = new Object[] {
+				 new Object[] {"@CveFteMT",SqlDbType.Char,10,0},
+				 new Object[] {"@SPagoPredialId",SqlDbType.Decimal,16,0}
+				 };
+				 Object[] prmP00QA3;
+				 prmP00QA3 = new Object[] {
+				 new Object[] {"@CveFteMT",SqlDbType.Char,10,0},
+				 new Object[] {"@GrupoTramiteId",SqlDbType.Int,6,0},
+				 new Object[] {"@TramiteId",SqlDbType.Int,6,0},
+				 new Object[] {"@SolicitudId",SqlDbType.Decimal,16,0},
+				 new Object[] {"@SolicitudMovimientoId",SqlDbType.Int,6,0},
+				 new Object[] {"@SolicitudMovimientoFecha",SqlDbType.DateTime,8,0},
+				 new Object[] {"@SolicitudMovimientoUsuario",SqlDbType.Char,40,0},
+				 new Object[] {"@SolicitudMovimientoDescripcion",SqlDbType.VarChar,500,0}
+				 };
+				 Object[] prmP00QA4;
+				 prmP00QA4 = new Object[] {
+				 new Object[] {"@CveFteMT",SqlDbType.Char,10,0},
+				 new Object[] {"@TramiteId",SqlDbType.Int,6,0},
+				 new Object[] {"@GrupoTramiteId",SqlDbType.Int,6,0},
+				 new Object[] {"@SolicitudId",SqlDbType.Decimal,16,0},
+				 new Object[] {"@SolicitudDescripcion",SqlDbType.VarChar,500,0},
+				 new Object[] {"@SolicitudEstado",SqlDbType.Char,2,0},
+				 new Object[] {"@SolicitudFecha",SqlDbType.DateTime,8,0},
+				 new Object[] {"@CvePersona",SqlDbType.Int,8,0},
+				 new Object[] {"@SolicitudCantidad",SqlDbType.Decimal,12,2},
+				 new Object[] {"@SolicitudUsuario",SqlDbType.Char,40,0},
+				 new Object[] {"@SolicitudObservaciones",SqlDbType.VarChar,1000,0},
+				 new Object[] {"@SolicitudTipoIngreso",SqlDbType.Char,3,0},
+				 new Object[] {"@SolicitudPadronId",SqlDbType.Decimal,16,0},
+				 new Object[] {"@SolicitudReferencia",SqlDbType.VarChar,40,0}
+				 };
+				 Object[] prmP00QA5;
+				 prmP00QA5 = new Object[] {
+				 new Object[] {"@CveFteMT",SqlDbType.Char,10,0},
+				 new Object[] {"@PredioId",SqlDbType.Decimal,16,0}
+				 };
+				 Object[] prmP00QA6;
+				 prmP00QA6 = new Object[] {
+				 new Object[] {"@CveFteMT",SqlDbType.Char,10,0},
+				 new Object[] {"@PredioId",SqlDbType.Decimal,16,0}
+				 };
+				 Object[] prmP00QA7;
+				 prmP00QA7 = new Object[] {
+				 new Object[] {"@CveFteMT",SqlDbType.Char,10,0},
+				 new Object[] {"@PredioId",SqlDbType.Decimal,16,0}
+				 };
+				 Object[] prmP00QA8;
+				 prmP00QA8 = new Object[] {
+				 new Object[] {"@SolicitudVencimientoFecha",SqlDbType.DateTime,8,0},
+				 new Object[] {"@CveFteMT",SqlDbType.Char,10,0},
+				 new Object[] {"@AV9GrupoTr",SqlDbType.Int,6,0},
+				 new Object[] {"@AV8Tramite",SqlDbType.Int,6,0},
+				 new Object[] {"@AV42SPagoP",SqlDbType.Decimal,16,0}
+				 };
+				 Object[] prmP00QA9;
+				 prmP00QA9 = new Object[] {
+				 new Object[] {"@CveFteMT",SqlDbType.Char,10,0},
+				 new Object[] {"@TramiteId",SqlDbType.Int,6,0},
+				 new Object[] {"@GrupoTramiteId",SqlDbType.Int,6,0},
+				 new Object[] {"@SolicitudId",SqlDbType.Decimal,16,0},
+				 new Object[] {"@SolicitudDetalleId",SqlDbType.Int,6,0},
+				 new Object[] {"@SolicitudDetalleFteIngId",SqlDbType.Decimal,12,0},
+				 new Object[] {"@SolicitudDetalleProtege",SqlDbType.Char,1,0},
+				 new Object[] {"@SolicitudDetalleCantidad",SqlDbType.Decimal,12,2},
+				 new Object[] {"@SolicitudDetalleImporteFijo",SqlDbType.Decimal,18,2},
+				 new Object[] {"@SolicitudDetalleEjericicio",SqlDbType.SmallInt,4,0},
+				 new Object[] {"@SolicitudDetallePeriodo",SqlDbType.SmallInt,2,0},
+				 new Object[] {"@SolicitudDetallePrincipalClave",SqlDbType.Int,6,0}
+				 };
+				 Object[] prmP00QA10;
+				 prmP00QA10 = new Object[] {
+				 new Object[] {"@SPagoPredialRealDescuentosImporte",SqlDbType.Decimal,18,2},
+				 new Object[] {"@CveFteMT",SqlDbType.Char,10,0},
+				 new Object[] {"@AV42SPagoP",SqlDbType.Decimal,16,0}
+				 };
+				 Object[] prmP00QA11;
+				 prmP00QA11 = new Object[] {
+				 new Object[] {"@CveFteMT",SqlDbType.Char,10,0},
+				 new Object[] {"@AV123Calif",SqlDbType.Char,10,0}
+				 };
+				 Object[] prmP00QA12;
+				 prmP00QA12 = new Object[] {
+				 new Object[] {"@CveFteMT",SqlDbType.Char,10,0},
+				 new Object[] {"@AV31Actual",SqlDbType.SmallInt,4,0},
+				 new Object[] {"@AV75Predio",SqlDbType.Char,10,0},
+				 new Object[] {"@AV94Estado",SqlDbType.Int,6,0}
+				 };
+				 def= new CursorDef[] {
+					  new CursorDef("P00QA2", "SELECT T1.[CveFteMT], T1.[SPagoPredialId], T1.[PredioId], T2.[CalificativoPropietarioId], T2.[PredioReferencia], T2.[CvePersona], T1.[SPagoPredialInicialEjercicio], T1.[SPagoPredialInicialPeriodo], T1.[SPagoPredialFinalEjercicio], T1.[SPagoPredialFinalPeriodo], T2.[PredioCatastralImporte], T1.[SpagoPredialZalvirexPaseRecargosDescuentoPorcentaje], T1.[SpagoPredialZalvirexPaseRecargosDescuentoCantidad], T1.[SpagoPredialZalvirexPaseImportePredialDescuentoPorcentaje], T1.[SpagoPredialZalvirexPaseImportePredialDescuentoCantidad], T1.[SpagoPredialZalvirexPaseGastosEjecucionDescuentoPorcentaje], T1.[SpagoPredialZalvirexPaseGastosEjecucionDescuentoCantidad], T1.[SpagoPredialZalvirexPaseMultasDescuentoPorcentaje], T1.[SpagoPredialZalvirexPaseMultasDescuentoCantidad], T2.[PredioTipo], T2.[EstadoFisicoId] FROM ([ALSPAGOPREDIAL] T1 WITH (NOLOCK) INNER JOIN [ALPREDIO] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[PredioId] = T1.[PredioId]) WHERE T1.[CveFteMT] = @CveFteMT and T1.[SPagoPredialId] = @SPagoPredialId ORDER BY T1.[CveFteMT], T1.[SPagoPredialId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00QA2,100, 0,true,false )
+					 ,new CursorDef("P00QA3", "INSERT INTO [TLSOLICITUDMOVIMIENTO] ([CveFteMT], [GrupoTramiteId], [TramiteId], [SolicitudId], [SolicitudMovimientoId], [SolicitudMovimientoFecha], [SolicitudMovimientoUsuario], [SolicitudMovimientoDescripcion]) VALUES (@CveFteMT, @GrupoTramiteId, @TramiteId, @SolicitudId, @SolicitudMovimientoId, @SolicitudMovimientoFecha, @SolicitudMovimientoUsuario, @SolicitudMovimientoDescripcion)",true, GxErrorMask.GX_NOMASK, false, this,prmP00QA3,0, 0,false,false )
+					 ,new CursorDef("P00QA4", "INSERT INTO [TLSOLICITUD] ([CveFteMT], [TramiteId], [GrupoTramiteId], [SolicitudId], [SolicitudDescripcion], [SolicitudEstado], [SolicitudFecha], [CvePersona], [SolicitudCantidad], [SolicitudUsuario], [SolicitudObservaciones], [SolicitudTipoIngreso], [SolicitudPadronId], [SolicitudReferencia]) VALUES (@CveFteMT, @TramiteId, @GrupoTramiteId, @SolicitudId, @SolicitudDescripcion, @SolicitudEstado, @SolicitudFecha, @CvePersona, @SolicitudCantidad, @SolicitudUsuario, @SolicitudObservaciones, @SolicitudTipoIngreso, @SolicitudPadronId, @SolicitudReferencia)",true, GxErrorMask.GX_NOMASK, false, this,prmP00QA4,0, 0,false,false )
+					 ,new CursorDef("P00QA5", "SELECT [CveFteMT], [PredioId], [PredioEdoCuentaVencimientoFecha], [PredioEdoCuentaEstatus], [PredioEdoCuentaPeriodo], [PredioEdoCuentaEjercicio] FROM [ALMOVEDOPRE] WITH (NOLOCK) WHERE ([CveFteMT] = @CveFteMT and [PredioId] = @PredioId) AND ([PredioEdoCuentaEstatus] = 'NVO') ORDER BY [CveFteMT], [PredioId], [PredioEdoCuentaEjercicio], [PredioEdoCuentaPeriodo] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00QA5,100, 0,false,false )
+					 ,new CursorDef("P00QA6", "SELECT [CveFteMT], [PredioId], [PredioEdoCuentaEstatus], [PredioEdoCuentaVencimientoFecha], [PredioEdoCuentaSaldo], [PredioEdoCuentaAccesorio1Importe], [PredioEdoCuentaPeriodo], [PredioEdoCuentaEjercicio] FROM [ALMOVEDOPRE] WITH (NOLOCK) WHERE ([CveFteMT] = @CveFteMT and [PredioId] = @PredioId) AND ([PredioEdoCuentaEstatus] = 'NVO') ORDER BY [CveFteMT], [PredioId], [PredioEdoCuentaEjercicio], [PredioEdoCuentaPeriodo] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00QA6,100, 0,true,false )
+					 ,new CursorDef("P00QA7", "SELECT [CveFteMT], [PredioId], [PredioEdoCuentaEstatus], [PredioEdoCuentaSaldo], [PredioEdoCuentaPeriodo], [PredioEdoCuentaEjercicio] FROM [ALMOVEDOPRE] WITH (NOLOCK) WHERE ([CveFteMT] = @CveFteMT and [PredioId] = @PredioId) AND ([PredioEdoCuentaEstatus] = 'NVO') ORDER BY [CveFteMT], [PredioId], [PredioEdoCuentaEjercicio], [PredioEdoCuentaPeriodo] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00QA7,100, 0,false,false )
+					 ,new CursorDef("P00QA8", "UPDATE [TLSOLICITUD] SET [SolicitudVencimientoFecha]=@SolicitudVencimientoFecha  WHERE ([CveFteMT] = @CveFteMT and [GrupoTramiteId] = @AV9GrupoTr and [TramiteId] = @AV8Tramite and [SolicitudId] = @AV42SPagoP)",true, GxErrorMask.GX_NOMASK, false, this,prmP00QA8,0, 0,false,false )
+					 ,new CursorDef("P00QA9", "INSERT INTO [TLSOLICITUDFUENTESINGRESO] ([CveFteMT], [TramiteId], [GrupoTramiteId], [SolicitudId], [SolicitudDetalleId], [SolicitudDetalleFteIngId], [SolicitudDetalleProtege], [SolicitudDetalleCantidad], [SolicitudDetalleImporteFijo], [SolicitudDetalleEjericicio], [SolicitudDetallePeriodo], [SolicitudDetallePrincipalClave]) VALUES (@CveFteMT, @TramiteId, @GrupoTramiteId, @SolicitudId, @SolicitudDetalleId, @SolicitudDetalleFteIngId, @SolicitudDetalleProtege, @SolicitudDetalleCantidad, @SolicitudDetalleImporteFijo, @SolicitudDetalleEjericicio, @SolicitudDetallePeriodo, @SolicitudDetallePrincipalClave)",true, GxErrorMask.GX_NOMASK, false, this,prmP00QA9,0, 0,false,false )
+					 ,new CursorDef("P00QA10", "UPDATE [ALSPAGOPREDIAL] SET [SPagoPredialRealDescuentosImporte]=@SPagoPredialRealDescuentosImporte  WHERE [CveFteMT] = @CveFteMT AND [SPagoPredialId] = @AV42SPagoP",true, GxErrorMask.GX_NOMASK, false, this,prmP00QA10,0, 0,false,false )
+					 ,new CursorDef("P00QA11", "SELECT TOP 1 [CveFteMT], [CalificativoPropietarioId], [CalificativoPropietarioLimiteMes], [CalificativoPropietarioDescuento], [CalificativoPropietarioAplicaDescuento], [CalificativoPropietarioFteIngresoId] FROM [ALCALIFICATIVOPROPIETARIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [CalificativoPropietarioId] = @AV123Calif ORDER BY [CveFteMT], [CalificativoPropietarioId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00QA11,100, 0,false,true )
+					 ,new CursorDef("P00QA12", "SELECT [CveFteMT], [EstadoFisicoId], [FteIngresoPredialPredioTipo], [FteIngresoPredialTipoId], [CveEjeMT], [FteIngresoPredialBaldioId], [FteIngresoPredialActualizacionActualId], [FteIngresoPredialAdicionalId], [FteIngresoPredialRequerimientoAnteriorId], [FteIngresoPredialEmbargoActualId], [FteIngresoPredialImpuestoId], [FteIngresoPredialMultaActualId], [FteIngresoPredialMultaAnteriorId], [FteIngresoPredialActualizacionAnteriorId], [FteIngresoPredialRecargosActualId], [FteIngresoPredialRecargosAnteriorId], [FteIngresoPredialRequerimientoActualId], [FteIngresoPredialRezagoActualId], [FteIngresoPredialRezagoAnteriorId], [FteIngresoPredialEmbargoAnteriorId], [FteIngresoPredialMultaAdicionalId], [FteIngresoPredialMultaAdicionalAnteriorId], [FteIngresoPredialDescuentoId], [FteIngresoPredialApoyoBomberosId], [FteIngresoPredialAdicionalRezagoId], [FteIngresoPredialAdicionalRezagoAnteriorId], [FteIngresoPredialRedondeoId], [FteIngresoPredialCuotaMinimaId] FROM [ALFTEINGRESOPREDIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [CveEjeMT] = @AV31Actual and [FteIngresoPredialPredioTipo] = @AV75Predio and [EstadoFisicoId] = @AV94Estado ORDER BY [CveFteMT], [CveEjeMT], [FteIngresoPredialPredioTipo], [FteIngresoPredialTipoId], [EstadoFisicoId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00QA12,100, 0,false,false )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((string[]) buf[0])[0] = rslt.getString(1, 10);
+					((long[]) buf[1])[0] = rslt.getLong(2);
+					((long[]) buf[2])[0] = rslt.getLong(3);
+					((string[]) buf[3])[0] = rslt.getString(4, 10);
+					((bool[]) buf[4])[0] = rslt.wasNull(4);
+					((string[]) buf[5])[0] = rslt.getVarchar(5);
+					((bool[]) buf[6])[0] = rslt.wasNull(5);
+					((int[]) buf[7])[0] = rslt.getInt(6);
+					((short[]) buf[8])[0] = rslt.getShort(7);
+					((short[]) buf[9])[0] = rslt.getShort(8);
+					((short[]) buf[10])[0] = rslt.getShort(9);
+					((short[]) buf[11])[0] = rslt.getShort(10);
+					((decimal[]) buf[12])[0] = rslt.getDecimal(11);
+					((decimal[]) buf[13])[0] = rslt.getDecimal(12);
+					((bool[]) buf[14])[0] = rslt.wasNull(12);
+					((decimal[]) buf[15])[0] = rslt.getDecimal(13);
+					((bool[]) buf[16])[0] = rslt.wasNull(13);
+					((decimal[]) buf[17])[0] = rslt.getDecimal(14);
+					((bool[]) buf[18])[0] = rslt.wasNull(14);
+					((decimal[]) buf[19])[0] = rslt.getDecimal(15);
+					((bool[]) buf[20])[0] = rslt.wasNull(15);
+					((decimal[]) buf[21])[0] = rslt.getDecimal(16);
+					((bool[]) buf[22])[0] = rslt.wasNull(16);
+					((decimal[]) buf[23])[0] = rslt.getDecimal(17);
+					((bool[]) buf[24])[0] = rslt.wasNull(17);
+					((decimal[]) buf[25])[0] = rslt.getDecimal(18);
+					((bool[]) buf[26])[0] = rslt.wasNull(18);
+					((decimal[]) buf[27])[0] = rslt.getDecimal(19);
+					((bool[]) buf[28])[0] = rslt.wasNull(19);
+					((string[]) buf[29])[0] = rslt.getString(20, 10);
+					((int[]) buf[30])[0] = rslt.getInt(21);
+					return;
+				case 3 :
+					((string[]) buf[0])[0] = rslt.getString(1, 10);
+					((long[]) buf[1])[0] = rslt.getLong(2);
+					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
+					((string[]) buf[3])[0] = rslt.getString(4, 3);
+					((short[]) buf[4])[0] = rslt.getShort(5);
+					((short[]) buf[5])[0] = rslt.getShort(6);
+					return;
+				case 4 :
+					((string[]) buf[0])[0] = rslt.getString(1, 10);
+					((long[]) buf[1])[0] = rslt.getLong(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 3);
+					((DateTime[]) buf[3])[0] = rslt.getGXDate(4);
+					((decimal[]) buf[4])[0] = rslt.getDecimal(5);
+					((decimal[]) buf[5])[0] = rslt.getDecimal(6);
+					((short[]) buf[6])[0] = rslt.getShort(7);
+					((short[]) buf[7])[0] = rslt.getShort(8);
+					return;
+				case 5 :
+					((string[]) buf[0])[0] = rslt.getString(1, 10);
+					((long[]) buf[1])[0] = rslt.getLong(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 3);
+					((decimal[]) buf[3])[0] = rslt.getDecimal(4);
+					((short[]) buf[4])[0] = rslt.getShort(5);
+					((short[]) buf[5])[0] = rslt.getShort(6);
+					return;
+				case 9 :
+					((string[]) buf[0])[0] = rslt.getString(1, 10);
+					((string[]) buf[1])[0] = rslt.getString(2, 10);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					((decimal[]) buf[3])[0] = rslt.getDecimal(4);
+					((string[]) buf[4])[0] = rslt.getString(5, 1);
+					((long[]) buf[5])[0] = rslt.getLong(6);
+					return;
+				case 10 :
+					((string[]) buf[0])[0] = rslt.getString(1, 10);
+					((int[]) buf[1])[0] = rslt.getInt(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 10);
+					((string[]) buf[3])[0] = rslt.getString(4, 2);
+					((short[]) buf[4])[0] = rslt.getShort(5);
+					((long[]) buf[5])[0] = rslt.getLong(6);
+					((bool[]) buf[6])[0] = rslt.wasNull(6);
+					((long[]) buf[7])[0] = rslt.getLong(7);
+					((bool[]) buf[8])[0] = rslt.wasNull(7);
+					((long[]) buf[9])[0] = rslt.getLong(8);
+					((bool[]) buf[10])[0] = rslt.wasNull(8);
+					((long[]) buf[11])[0] = rslt.getLong(9);
+					((bool[]) buf[12])[0] = rslt.wasNull(9);
+					((long[]) buf[13])[0] = rslt.getLong(10);
+					((bool[]) buf[14])[0] = rslt.wasNull(10);
+					((long[]) buf[15])[0] = rslt.getLong(11);
+					((long[]) buf[16])[0] = rslt.getLong(12);
+					((bool[]) buf[17])[0] = rslt.wasNull(12);
+					((long[]) buf[18])[0] = rslt.getLong(13);
+					((bool[]) buf[19])[0] = rslt.wasNull(13);
+					((long[]) buf[20])[0] = rslt.getLong(14);
+					((bool[]) buf[21])[0] = rslt.wasNull(14);
+					((long[]) buf[22])[0] = rslt.getLong(15);
+					((bool[]) buf[23])[0] = rslt.wasNull(15);
+					((long[]) buf[24])[0] = rslt.getLong(16);
+					((bool[]) buf[25])[0] = rslt.wasNull(16);
+					((long[]) buf[26])[0] = rslt.getLong(17);
+					((bool[]) buf[27])[0] = rslt.wasNull(17);
+					((long[]) buf[28])[0] = rslt.getLong(18);
+					((bool[]) buf[29])[0] = rslt.wasNull(18);
+					((long[]) buf[30])[0] = rslt.getLong(19);
+					((bool[]) buf[31])[0] = rslt.wasNull(19);
+					((long[]) buf[32])[0] = rslt.getLong(20);
+					((bool[]) buf[33])[0] = rslt.wasNull(20);
+					((long[]) buf[34])[0] = rslt.getLong(21);
+					((bool[]) buf[35])[0] = rslt.wasNull(21);
+					((long[]) buf[36])[0] = rslt.getLong(22);
+					((bool[]) buf[37])[0] = rslt.wasNull(22);
+					((long[]) buf[38])[0] = rslt.getLong(23);
+					((bool[]) buf[39])[0] = rslt.wasNull(23);
+					((long[]) buf[40])[0] = rslt.getLong(24);
+					((bool[]) buf[41])[0] = rslt.wasNull(24);
+					((long[]) buf[42])[0] = rslt.getLong(25);
+					((bool[]) buf[43])[0] = rslt.wasNull(25);
+					((long[]) buf[44])[0] = rslt.getLong(26);
+					((bool[]) buf[45])[0] = rslt.wasNull(26);
+					((long[]) buf[46])[0] = rslt.getLong(27);
+					((bool[]) buf[47])[0] = rslt.wasNull(27);
+					((long[]) buf[48])[0] = rslt.getLong(28);
+					((bool[]) buf[49])[0] = rslt.wasNull(28);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					return;
+				case 1 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (int)parms[1]);
+					stmt.SetParameter(3, (int)parms[2]);
+					stmt.SetParameter(4, (long)parms[3]);
+					stmt.SetParameter(5, (int)parms[4]);
+					stmt.SetParameter(6, (DateTime)parms[5]);
+					stmt.SetParameter(7, (string)parms[6]);
+					stmt.SetParameter(8, (string)parms[7]);
+					return;
+				case 2 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (int)parms[1]);
+					stmt.SetParameter(3, (int)parms[2]);
+					stmt.SetParameter(4, (long)parms[3]);
+					stmt.SetParameter(5, (string)parms[4]);
+					stmt.SetParameter(6, (string)parms[5]);
+					stmt.SetParameter(7, (DateTime)parms[6]);
+					stmt.SetParameter(8, (int)parms[7]);
+					stmt.SetParameter(9, (decimal)parms[8]);
+					stmt.SetParameter(10, (string)parms[9]);
+					stmt.SetParameter(11, (string)parms[10]);
+					if ( (bool)parms[11] )
+					{
+						stmt.setNull( 12 , SqlDbType.Char );
+					}
+					else
+					{
+						stmt.SetParameter(12, (string)parms[12]);
+					}
+					if ( (bool)parms[13] )
+					{
+						stmt.setNull( 13 , SqlDbType.Decimal );
+					}
+					else
+					{
+						stmt.SetParameter(13, (long)parms[14]);
+					}
+					if ( (bool)parms[15] )
+					{
+						stmt.setNull( 14 , SqlDbType.VarChar );
+					}
+					else
+					{
+						stmt.SetParameter(14, (string)parms[16]);
+					}
+					return;
+				case 3 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					return;
+				case 4 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					return;
+				case 5 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					return;
+				case 6 :
+					stmt.SetParameter(1, (DateTime)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					stmt.SetParameter(3, (int)parms[2]);
+					stmt.SetParameter(4, (int)parms[3]);
+					stmt.SetParameter(5, (long)parms[4]);
+					return;
+				case 7 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (int)parms[1]);
+					stmt.SetParameter(3, (int)parms[2]);
+					stmt.SetParameter(4, (long)parms[3]);
+					stmt.SetParameter(5, (int)parms[4]);
+					stmt.SetParameter(6, (long)parms[5]);
+					stmt.SetParameter(7, (string)parms[6]);
+					stmt.SetParameter(8, (decimal)parms[7]);
+					stmt.SetParameter(9, (decimal)parms[8]);
+					stmt.SetParameter(10, (short)parms[9]);
+					stmt.SetParameter(11, (short)parms[10]);
+					stmt.SetParameter(12, (int)parms[11]);
+					return;
+				case 8 :
+					if ( (bool)parms[0] )
+					{
+						stmt.setNull( 1 , SqlDbType.Decimal );
+					}
+					else
+					{
+						stmt.SetParameter(1, (decimal)parms[1]);
+					}
+					stmt.SetParameter(2, (string)parms[2]);
+					stmt.SetParameter(3, (long)parms[3]);
+					return;
+				case 9 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					return;
+				case 10 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameter(4, (int)parms[3]);
+					return;
+			}
+		}
+
+	}
+
+}
