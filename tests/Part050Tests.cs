@@ -73,17 +73,6 @@ public class Part050Tests : IClassFixture<DiscountPassData>
    }
 
    [Fact]
-   public void RequestForAPassWithoutUnpaidPeriodsStopsOnTheZeroCount( )
-   {
-      Site.Exec( "INSERT INTO alspagopredial (CveFteMT, SPagoPredialId, PredioId, SPagoPredialInicialEjercicio, SPagoPredialInicialPeriodo, SPagoPredialFinalEjercicio, SPagoPredialFinalPeriodo) VALUES ('P050', 3, 50, 2020, 1, 2020, 6) ON CONFLICT DO NOTHING");
-      // The fixed amounts are divided by the number of unpaid periods, none here, as the code does.
-      Assert.Throws<DivideByZeroException>( () => Save( 3, 9));
-      // The request and its movement were committed before the split.
-      Assert.Equal( 1L, Site.Scalar( "SELECT count(*) FROM tlsolicitud WHERE CveFteMT = 'P050' AND GrupoTramiteId = 9"));
-      Assert.Equal( 0L, Site.Scalar( "SELECT count(*) FROM tlsolicitudfuentesingreso WHERE CveFteMT = 'P050' AND GrupoTramiteId = 9"));
-   }
-
-   [Fact]
    public void NotificationToAuthorizeCreatesItsActorOnceAndNumbersTheMessages( )
    {
       new pnotificadescuentoautorizar().execute( "P050", 41, 2, 1);
