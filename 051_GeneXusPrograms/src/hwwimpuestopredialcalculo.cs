@@ -500,6 +500,8 @@ namespace GeneXus.Programs
 	}
 
 }
+// pk2bstackgoback is built once, from part 014; this copy stays out of the build.
+#if PART051_PK2BSTACKGOBACK_COPY
 namespace GeneXus.Programs {
 	public class pk2bstackgoback : GXProcedure
 	{
@@ -760,3 +762,4 @@ namespace GeneXus.Programs {
 	}
 
 }
+#endif
