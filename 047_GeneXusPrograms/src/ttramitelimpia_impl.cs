@@ -170,7 +170,7 @@ namespace GeneXus.Programs {
       {
          // The index is advanced before any name is built, so rows are numbered from one past the
          // incoming value. Padding gives fixed four-digit suffixes, e.g. row 7 becomes "0007".
-         nGXsfl_41_idx = (int)(nGXsfl_41_idx+1);
+         nGXsfl_41_idx = (short)(nGXsfl_41_idx+1);
          sGXsfl_41_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_41_idx), 4, 0)), 4, "0");
          chkavGxremove41_Internalname = "_GXREMOVE41_"+sGXsfl_41_idx ;
          edtRequisitoId_Internalname = "REQUISITOID_"+sGXsfl_41_idx ;
