@@ -20,14 +20,14 @@ namespace GeneXus.Programs {
 		/// Built once and shared by every instance, because cursorDefinitions only fills it while
 		/// it is null.
 		/// </summary>
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def ;
+		private static GeneXus.Data.NTier.CursorDef[] def ;
 
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
 			// The order must match def: a ForEachCursor for the query, then UpdateCursors for the
 			// two updates.
-			return new GeneXus.Data.NTier.ADO.Cursor[] {
+			return new GeneXus.Data.NTier.Cursor[] {
 				new ForEachCursor(def[0])
 			, new UpdateCursor(def[1])
 			, new UpdateCursor(def[2]) };
@@ -67,8 +67,8 @@ namespace GeneXus.Programs {
 				// another writer changing them first. Only periods with status 'NVO' from
 				// @AV19FinalP onward in exercise @AV18FinalE are returned. They are sorted by the
 				// same four columns that key the cursor 2 update.
-				def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("P01052", "SELECT T1.[PredioId], T1.[PredioEdoCuentaPeriodo], T1.[PredioEdoCuentaEstatus], T1.[PredioEdoCuentaEjercicio], T2.[PredioCveCatastral], T2.[EstadoFisicoId], T2.[CatastroPoblacionId], T2.[PredioTipo], T1.[CveFteMT], T1.[PredioEdoCuentaActualizacionFecha], T1.[PredioEdoCuentaSaldo], T1.[PredioEdoCuentaImporte], T1.[PredioEdoCuentaCatastralImporte], T1.[PredioEdoCuentaTasa], T2.[PredioCatastralImporte], T2.[EjercicioAvaluoActual] FROM ([ALMOVEDOPRE] T1 WITH (UPDLOCK) INNER JOIN [ALPREDIO] T2 WITH (UPDLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[PredioId] = T1.[PredioId]) WHERE (T1.[PredioEdoCuentaPeriodo] >= @AV19FinalP) AND (T1.[PredioEdoCuentaEjercicio] = @AV18FinalE) AND (T1.[PredioEdoCuentaEstatus] = 'NVO') AND (T2.[PredioCveCatastral] = @AV20Predio) ORDER BY T1.[CveFteMT], T1.[PredioId], T1.[PredioEdoCuentaEjercicio], T1.[PredioEdoCuentaPeriodo] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01052,1,0,true,false )
+				def= new GeneXus.Data.NTier.CursorDef[] {
+					new GeneXus.Data.NTier.CursorDef("P01052", "SELECT T1.[PredioId], T1.[PredioEdoCuentaPeriodo], T1.[PredioEdoCuentaEstatus], T1.[PredioEdoCuentaEjercicio], T2.[PredioCveCatastral], T2.[EstadoFisicoId], T2.[CatastroPoblacionId], T2.[PredioTipo], T1.[CveFteMT], T1.[PredioEdoCuentaActualizacionFecha], T1.[PredioEdoCuentaSaldo], T1.[PredioEdoCuentaImporte], T1.[PredioEdoCuentaCatastralImporte], T1.[PredioEdoCuentaTasa], T2.[PredioCatastralImporte], T2.[EjercicioAvaluoActual] FROM ([ALMOVEDOPRE] T1 WITH (UPDLOCK) INNER JOIN [ALPREDIO] T2 WITH (UPDLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[PredioId] = T1.[PredioId]) WHERE (T1.[PredioEdoCuentaPeriodo] >= @AV19FinalP) AND (T1.[PredioEdoCuentaEjercicio] = @AV18FinalE) AND (T1.[PredioEdoCuentaEstatus] = 'NVO') AND (T2.[PredioCveCatastral] = @AV20Predio) ORDER BY T1.[CveFteMT], T1.[PredioId], T1.[PredioEdoCuentaEjercicio], T1.[PredioEdoCuentaPeriodo] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01052,1,0,true,false )
 					,new CursorDef("P01053", "UPDATE [ALPREDIO] SET [PredioCatastralImporte]=@PredioCatastralImporte, [EjercicioAvaluoActual]=@EjercicioAvaluoActual  WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01053)
 					,new CursorDef("P01054", "UPDATE [ALMOVEDOPRE] SET [PredioEdoCuentaActualizacionFecha]=@PredioEdoCuentaActualizacionFecha, [PredioEdoCuentaSaldo]=@PredioEdoCuentaSaldo, [PredioEdoCuentaImporte]=@PredioEdoCuentaImporte, [PredioEdoCuentaCatastralImporte]=@PredioEdoCuentaCatastralImporte, [PredioEdoCuentaTasa]=@PredioEdoCuentaTasa  WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId AND [PredioEdoCuentaEjercicio] = @PredioEdoCuentaEjercicio AND [PredioEdoCuentaPeriodo] = @PredioEdoCuentaPeriodo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01054)
 			};

@@ -181,12 +181,12 @@ namespace GeneXus.Programs {
 
 	public class pcreabitacoraws__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def ;
+		private static GeneXus.Data.NTier.CursorDef[] def ;
 
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			return new GeneXus.Data.NTier.ADO.Cursor[] {
+			return new GeneXus.Data.NTier.Cursor[] {
 				new UpdateCursor(def[0])
 				,new ForEachCursor(def[1])
 			};
@@ -205,8 +205,8 @@ namespace GeneXus.Programs {
 				Object[] prmP011E3;
 				prmP011E3 = new Object[] {
 				} ;
-				def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("P011E2", "INSERT INTO [TLWSBITACORA] ([WSBitacoraFecha], [WSBitacoraClaveCatastral], [WSBitacoraImporte]) VALUES (@WSBitacoraFecha, @WSBitacoraClaveCatastral, @WSBitacoraImporte)", GxErrorMask.GX_NOMASK,prmP011E2)
+				def= new GeneXus.Data.NTier.CursorDef[] {
+					new GeneXus.Data.NTier.CursorDef("P011E2", "INSERT INTO [TLWSBITACORA] ([WSBitacoraFecha], [WSBitacoraClaveCatastral], [WSBitacoraImporte]) VALUES (@WSBitacoraFecha, @WSBitacoraClaveCatastral, @WSBitacoraImporte)", GxErrorMask.GX_NOMASK,prmP011E2)
 					,new CursorDef("P011E3", "SELECT @@IDENTITY ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP011E3,1,0,true,false )
 			};
 		}

@@ -156,12 +156,12 @@ namespace GeneXus.Programs {
 
 	public class pnuevoproceso__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def ;
+		private static GeneXus.Data.NTier.CursorDef[] def ;
 
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			return new GeneXus.Data.NTier.ADO.Cursor[] {
+			return new GeneXus.Data.NTier.Cursor[] {
 				new UpdateCursor(def[0])
 			};
 		}
@@ -175,8 +175,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@ProcesoID",SqlDbType.Int,6,0} ,
 				new Object[] {"@ProcesoDescripcion",SqlDbType.VarChar,100,0}
 				} ;
-				def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("P00ZG2", "INSERT INTO [TNPROCESO] ([ProcesoID], [ProcesoDescripcion]) VALUES (@ProcesoID, @ProcesoDescripcion)", GxErrorMask.GX_NOMASK,prmP00ZG2)
+				def= new GeneXus.Data.NTier.CursorDef[] {
+					new GeneXus.Data.NTier.CursorDef("P00ZG2", "INSERT INTO [TNPROCESO] ([ProcesoID], [ProcesoDescripcion]) VALUES (@ProcesoID, @ProcesoDescripcion)", GxErrorMask.GX_NOMASK,prmP00ZG2)
 			};
 		}
 	}
