@@ -21,6 +21,8 @@ namespace GeneXus.Data
          sql = Brackets.Replace( sql, "$1");
          sql = StringConcat( sql);
          sql = Hints.Replace( sql, "");
+         sql = UpdateFromJoin( sql);
+         sql = ConvertDateBlanks( sql);
          sql = ConvertDate.Replace( sql, "CAST($1 AS timestamp)");
          sql = GetDate.Replace( sql, "LOCALTIMESTAMP");
          sql = IsNull.Replace( sql, "COALESCE(");
