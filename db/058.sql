@@ -54,11 +54,8 @@ CREATE TABLE IF NOT EXISTS xi000032 (
 );
 
 -- Directives of a user (T001314).
-CREATE TABLE IF NOT EXISTS xi000030 (
-   CveDirect               char(10)    NOT NULL,
-   CveUsr                  char(8)     NOT NULL,
-   PRIMARY KEY (CveUsr, CveDirect)
-);
+ALTER TABLE xi000030 ADD COLUMN IF NOT EXISTS CveDirect char(10);
+ALTER TABLE xi000030 ADD COLUMN IF NOT EXISTS CveUsr char(8);
 
 -- System messages of a user (T001315).
 CREATE TABLE IF NOT EXISTS xi000001 (
