@@ -4,6 +4,7 @@ namespace GeneXus.Programs {
     using GeneXus.Application;
     using GeneXus.Utils;
     using GeneXus.Web.Security;
+    using GeneXus.Http;
     public partial class hwwmodificaredocuentabasura : GeneXus.Http.GXDataArea {
         /// <summary>
         /// Opens the outer portal table and its first cell, then hands on to wb_table2_3_KX2. The
