@@ -52,6 +52,12 @@ public class Part048Tests : IClassFixture<WasteChangeListData>
    static int[] Ids( string html) =>
       Regex.Matches( html, "name=\"MODIFICAREDOCUENTABASURAID_\\d{4}\" value=\"(\\d+)\"").Cast<Match>().Select( m => int.Parse( m.Groups[1].Value)).ToArray();
 
+   // Rows that tie on the page's order (one parcel) come in no set order from PostgreSQL.
+   static int[] Sorted( string html) => Ids( html).OrderBy( id => id).ToArray();
+
+   static string Row( string html, int id) =>
+      Regex.Match( html, "name=\"MODIFICAREDOCUENTABASURAID_(\\d{4})\" value=\"" + id + "\"").Groups[1].Value;
+
    static string Cell( string html, string column, string row) =>
       Regex.Match( html, "name=\"" + column + "_" + row + "\" value=\"([^\"]*)\"").Groups[1].Value;
 
@@ -61,17 +67,17 @@ public class Part048Tests : IClassFixture<WasteChangeListData>
       var answer = Site.Send( Page, Site.SignedIn);
       string html = answer.Body;
       Assert.Equal( HttpStatusCode.OK, answer.Status);
-      Assert.Equal( Enumerable.Range( 1, 20), Ids( html));
+      Assert.Equal( Enumerable.Range( 1, 20), Sorted( html));
       Assert.Contains( ">Página 1 de 2<", html);
-      Assert.Equal( "CAT-4801", Cell( html, "PREDIOCVECATASTRAL", "0001"));
-      Assert.Equal( "PEREZ JUAN", Cell( html, "NOMBRECOMPLETOPERSONA", "0001"));
-      Assert.Equal( "PEJU800101AAA", Cell( html, "RFCPERSONA", "0001"));
-      Assert.Equal( "Establecer importe", Cell( html, "_MODIFICAEDOCUENTABASURAMODIFICAIMPORTEDESC", "0001"));
-      Assert.Equal( "Poner en cero", Cell( html, "_MODIFICAEDOCUENTABASURAMODIFICAIMPORTEDESC", "0002"));
-      Assert.Equal( "No modificar", Cell( html, "_MODIFICAEDOCUENTABASURAMODIFICAIMPORTEDESC", "0003"));
-      Assert.Equal( "50.50", Cell( html, "MODIFICAREDOCUENTABASURANUEVOIMP", "0001"));
+      Assert.Equal( "CAT-4801", Cell( html, "PREDIOCVECATASTRAL", Row( html, 1)));
+      Assert.Equal( "PEREZ JUAN", Cell( html, "NOMBRECOMPLETOPERSONA", Row( html, 1)));
+      Assert.Equal( "PEJU800101AAA", Cell( html, "RFCPERSONA", Row( html, 1)));
+      Assert.Equal( "Establecer importe", Cell( html, "_MODIFICAEDOCUENTABASURAMODIFICAIMPORTEDESC", Row( html, 1)));
+      Assert.Equal( "Poner en cero", Cell( html, "_MODIFICAEDOCUENTABASURAMODIFICAIMPORTEDESC", Row( html, 2)));
+      Assert.Equal( "No modificar", Cell( html, "_MODIFICAEDOCUENTABASURAMODIFICAIMPORTEDESC", Row( html, 3)));
+      Assert.Equal( "50.50", Cell( html, "MODIFICAREDOCUENTABASURANUEVOIMP", Row( html, 1)));
       // The waste charge still owed from 2025/1 to 2026/1: 100 + 150; the paid 120 is not counted.
-      Assert.Equal( "250.00", Cell( html, "MODIFICAREDOCUENTABASURAIMPORTEBASURA", "0001"));
+      Assert.Equal( "250.00", Cell( html, "MODIFICAREDOCUENTABASURAIMPORTEBASURA", Row( html, 1)));
       Assert.Equal( MonthAgo, Regex.Match( html, "name=\"_FROMMODIFICAREDOCUENTABASURAFECHA\" value=\"([^\"]*)\"").Groups[1].Value);
       Assert.Contains( "<input type=\"hidden\" name=\"Grid1_nFirstRecordOnPage\" value=\"0\"", html);
    }
@@ -79,18 +85,18 @@ public class Part048Tests : IClassFixture<WasteChangeListData>
    [Fact]
    public void NextAndLastShowTheSecondPage( )
    {
-      Assert.Equal( new[] { 21, 22, 23, 24, 25 }, Ids( Send( Post( "ENEXT.CLICK.", Page1))));
+      Assert.Equal( new[] { 21, 22, 23, 24, 25 }, Sorted( Send( Post( "ENEXT.CLICK.", Page1))));
       string last = Send( Post( "ELAST.CLICK.", Page1));
-      Assert.Equal( new[] { 21, 22, 23, 24, 25 }, Ids( last));
+      Assert.Equal( new[] { 21, 22, 23, 24, 25 }, Sorted( last));
       Assert.Contains( ">Página 2 de 2<", last);
    }
 
    [Fact]
    public void PreviousAndFirstGoBackToTheFirstPage( )
    {
-      Assert.Equal( Enumerable.Range( 1, 20), Ids( Send( Post( "EPREVIOUS.CLICK.", Page2))));
+      Assert.Equal( Enumerable.Range( 1, 20), Sorted( Send( Post( "EPREVIOUS.CLICK.", Page2))));
       string first = Send( Post( "EFIRST.CLICK.", Page2));
-      Assert.Equal( Enumerable.Range( 1, 20), Ids( first));
+      Assert.Equal( Enumerable.Range( 1, 20), Sorted( first));
       Assert.Contains( ">Página 1 de 2<", first);
    }
 
@@ -98,7 +104,7 @@ public class Part048Tests : IClassFixture<WasteChangeListData>
    public void SearchFiltersByTheUpperCasedUserFromTheFirstPage( )
    {
       string html = Send( Post( "E'SEARCH'.", Page2, user: "ana"));
-      Assert.Equal( new[] { 2, 4, 6, 8, 10, 12, 14, 16, 18, 20, 22, 24 }, Ids( html));
+      Assert.Equal( new[] { 2, 4, 6, 8, 10, 12, 14, 16, 18, 20, 22, 24 }, Sorted( html));
       Assert.Contains( "name=\"_MODIFICAREDOCUENTABASURAUSUARIO\" value=\"ANA\"", html);
    }
 
@@ -117,7 +123,7 @@ public class Part048Tests : IClassFixture<WasteChangeListData>
    public void RefreshAppliesTheCadastralKeyAndHidesTheFilters( )
    {
       string html = Send( Post( "EREFRESH.", Page1, key: "CAT'", hide: "1"));
-      Assert.Equal( new[] { 21, 22, 23, 24 }, Ids( html));
+      Assert.Equal( new[] { 21, 22, 23, 24 }, Sorted( html));
       Assert.Equal( "CAT'4802", System.Net.WebUtility.HtmlDecode( Cell( html, "PREDIOCVECATASTRAL", "0001")));
       Assert.Contains( ">Página 1 de 1<", html);
       Assert.Contains( "id=\"K2BTABLEFILTERGENERALDATA\" class=\"K2BTableNone\"", html);
@@ -126,14 +132,14 @@ public class Part048Tests : IClassFixture<WasteChangeListData>
    [Fact]
    public void GridRefreshEventKeepsTheList( )
    {
-      Assert.Equal( Enumerable.Range( 1, 20), Ids( Send( Post( "E'GENERALEVENT'.", Page1))));
+      Assert.Equal( Enumerable.Range( 1, 20), Sorted( Send( Post( "E'GENERALEVENT'.", Page1))));
    }
 
    [Fact]
    public void WithoutDatesTheOldChangeIsListedToo( )
    {
       Assert.Contains( ">Página 1 de 2<", Send( Post( "E'SEARCH'.", Page1, parcel: "4801", from: "", to: "")));
-      Assert.Equal( new[] { 26 }, Ids( Send( Post( "E'SEARCH'.", Page1, user: "viejo", from: "", to: ""))));
+      Assert.Equal( new[] { 26 }, Sorted( Send( Post( "E'SEARCH'.", Page1, user: "viejo", from: "", to: ""))));
       Assert.Empty( Ids( Send( Post( "E'SEARCH'.", Page1, user: "viejo"))));
    }
 
@@ -141,7 +147,7 @@ public class Part048Tests : IClassFixture<WasteChangeListData>
    public void ChangeOfAParcelWhoseOwnerIsNotOnFileShowsWithAnEmptyName( )
    {
       string html = Send( Post( "E'SEARCH'.", Page1, parcel: "4803"));
-      Assert.Equal( new[] { 25 }, Ids( html));
+      Assert.Equal( new[] { 25 }, Sorted( html));
       Assert.Equal( "OTRA-4803", Cell( html, "PREDIOCVECATASTRAL", "0001"));
       Assert.Equal( "", Cell( html, "NOMBRECOMPLETOPERSONA", "0001"));
       Assert.Equal( "0.00", Cell( html, "MODIFICAREDOCUENTABASURAIMPORTEBASURA", "0001"));
