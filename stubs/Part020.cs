@@ -1,3 +1,6 @@
+// Stand-in for the generated code's runtime (no registry serves it): what part 020 (the structured
+// types) uses from the runtime and the stand-in lacked, written from that part's callers. The
+// namespaces first are ones their usings name and from which they use nothing.
 namespace GeneXus.Reorganization { internal class NamespaceMarker { } }
 namespace GeneXus.Secure { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.SpecificImplementation { internal class NamespaceMarker { } }
