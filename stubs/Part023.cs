@@ -4,13 +4,10 @@
 
 namespace GeneXus.XML
 {
-   using System.Xml;
-   using GeneXus.Http.Server;
-
    public partial class GXXMLWriter
    {
       // The XML declaration; standalone 0 leaves the attribute out.
-      public short WriteStartDocument( string encoding, short standalone)
+      public short WriteStartDocument( string encoding, int standalone)
       {
          output.Write( "<?xml version=\"1.0\" encoding=\"" + encoding + "\"" + (standalone == 1 ? " standalone=\"yes\"" : "") + "?>");
          return 0;

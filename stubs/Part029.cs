@@ -92,15 +92,6 @@ namespace GeneXus.XML
          return 0;
       }
    }
-
-   public partial class GXXMLWriter
-   {
-      public short WriteStartDocument( string encoding, int standalone)
-      {
-         output.Write( "<?xml version=\"1.0\" encoding=\"" + encoding + "\"?>");
-         return 0;
-      }
-   }
 }
 
 namespace GeneXus.Utils
