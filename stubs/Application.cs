@@ -1,11 +1,13 @@
 // Stand-in for the generated code's runtime (no registry serves it): the context that every object
-// shares for one request (its web request, cookies, messages and data stores), written from the
-// members that the built parts call.
+// shares for one request (its web request, cookies, output, messages, data stores, images and the
+// delimited-file reader), written from the members that the built parts call.
 using System;
 using System.Collections.Generic;
 using System.Web;
 using GeneXus.Data;
 using GeneXus.Utils;
+using GeneXus.Http.Server;
+using GeneXus.Resources;
 
 namespace GeneXus.Application
 {
@@ -37,6 +39,47 @@ namespace GeneXus.Application
       short ResponseContentType( string type);
       short SetHeader( string name, string value);
       string BuildHTMLColor( int color);
+
+      void SendWebValueSpace( string s);
+      void skipLines( int n);
+      void CloseHtmlHeader( );
+      string GetTheme( );
+      string GetImagePath( string id, string name, string theme);
+      string GetLanguageProperty( string name);
+      string GetMessage( string key, object args);
+
+      // What a page writes through its context: its HTML, and a bare answer to a client call.
+      GxHttpResponse GX_webresponse { get; }
+      void RollbackDataStores( string caller);
+      string convertURL( string url);
+
+      // The context writes on the request's response, as the pages and the master pages call it.
+      void SendWebValueEnter( string s);
+      string PathToUrl( string path);
+      string GetContentType( string fileNameOrType);
+
+      void WriteHtmlText( string s);
+      void WriteHtmlTextNl( string s);
+      void SendWebValue( string s);
+
+      GxFileIO FileIOInstance { get; }
+
+      string GetServerName( );
+      int GetServerPort( );
+      string GetScriptPath( );
+
+      string htmlBeginAttribute( string name);
+      string htmlEndAttribute( );
+      string htmlEncode( string s);
+      string GetContextPath( );
+
+      string GetImagePath( string id, string name, string arg3, string arg4, string theme);
+
+      // The context members that the page calls while it writes its head.
+      string GetResourceRelative( string name);
+      void closeHtmlHeader( );
+
+      string GetHostUrl( string name, string location);
    }
 
    public partial class GxContext : IGxContext
@@ -108,6 +151,119 @@ namespace GeneXus.Application
       }
 
       public string BuildHTMLColor( int color) => "#" + (color & 0xFFFFFF).ToString( "X6");
+
+      // The response that the page writes to, and the few settings of the running program's
+      // language (Spanish, left to right) and theme that the pages read.
+      System.IO.TextWriter Output => httpContext.Response.Output;
+      public void SendWebValueSpace( string s) => Output.Write( HttpUtility.HtmlEncode( s ?? "").Replace( " ", "&nbsp;"));
+
+      public void skipLines( int n)
+      {
+         for ( int i = 0; i < n; i++)
+            Output.WriteLine();
+      }
+
+      public void CloseHtmlHeader( ) => Output.WriteLine( "</head>");
+      public string GetTheme( ) => "";
+
+      // Images and scripts are served from the site's root.
+      public string GetImagePath( string id, string name, string theme) => name ?? "";
+
+      public string GetLanguageProperty( string name)
+      {
+         switch ( name)
+         {
+            case "code":
+               return "spa";
+            case "direction":
+               return "ltr";
+            default:
+               return "";
+         }
+      }
+
+      public string GetMessage( string key, object args) => GXResourceManager.GetMessage( key, args as object[] ?? new object[0]);
+
+      public GxHttpResponse GX_webresponse => new GxHttpResponse( httpContext.Response);
+
+      // The data stores run in autocommit, as CommitDataStores does: each statement is already
+      // final when it returns, so there is nothing left open to undo.
+      public void RollbackDataStores( string caller) => DataStores.CommitAll();
+
+      public string convertURL( string url) => url;
+
+      // A value shown as text: each line break becomes <br>.
+      public void SendWebValueEnter( string s) => WriteHtmlText( HttpUtility.HtmlEncode( s ?? "").Replace( "\r\n", "<br>").Replace( "\n", "<br>"));
+
+      // A file under the site folder as a URL from the site's root; a URL or a file outside the
+      // site stays as it is.
+      public string PathToUrl( string path)
+      {
+         path = (path ?? "").Trim();
+         if ( path.Length == 0 || path.Contains( "://"))
+            return path;
+         string root = GetPhysicalPath();
+         if ( System.IO.Path.IsPathRooted( path) && !string.IsNullOrEmpty( root) && path.StartsWith( root, System.StringComparison.OrdinalIgnoreCase))
+            path = path.Substring( root.Length);
+         return path.Replace( '\\', '/').TrimStart( '/');
+      }
+
+      // The MIME type of a file name, or of a bare extension ("jpg").
+      public string GetContentType( string fileNameOrType)
+      {
+         string name = (fileNameOrType ?? "").Trim();
+         if ( name.Length == 0)
+            return "";
+         return MimeMapping.GetMimeMapping( name.Contains( ".") ? name : "x." + name);
+      }
+
+      // The page's output, as the generated code writes it through the context.
+      public void WriteHtmlText( string s) => httpContext.Response.Output.Write( s);
+      public void WriteHtmlTextNl( string s) => httpContext.Response.Output.WriteLine( s);
+      public void SendWebValue( string s) => httpContext.Response.Output.Write( System.Web.HttpUtility.HtmlAttributeEncode( s ?? ""));
+
+      GxFileIO fileIO;
+
+      // One reader a context, as the code opens, reads and closes one file at a time.
+      public GxFileIO FileIOInstance => fileIO ?? (fileIO = new GxFileIO());
+
+      // The host and port the request came to, and the site's path with a slash at the end
+      // ("/" at the root), which the service's URLs are built from.
+      public string GetServerName( ) => httpContext?.Request.Url.Host ?? "localhost";
+      public int GetServerPort( ) => httpContext?.Request.Url.Port ?? 0;
+
+      public string GetScriptPath( )
+      {
+         string path = httpContext?.Request.ApplicationPath ?? "/";
+         return path.EndsWith( "/") ? path : path + "/";
+      }
+
+      // An extra attribute in a control's tags: ` name="` … `"`, its value encoded for it.
+      public string htmlBeginAttribute( string name) => " " + name + "=\"";
+      public string htmlEndAttribute( ) => "\"";
+      public string htmlEncode( string s) => HttpUtility.HtmlAttributeEncode( s ?? "");
+
+      // The site's virtual folder, ending in "/", which the scripts a page names are under.
+      public string GetContextPath( )
+      {
+         string path = HttpRuntime.AppDomainAppVirtualPath ?? "/";
+         return path.EndsWith( "/") ? path : path + "/";
+      }
+
+      // The image or script that a page names by its id: as with the three-value form, it is served
+      // from the site's root under the name given (the two middle values, which this caller leaves
+      // empty, change nothing here).
+      public string GetImagePath( string id, string name, string arg3, string arg4, string theme) => GetImagePath( id, name, theme);
+
+      // A client script or other resource of the site, named from the site's root: the name as it
+      // is (the host serves the site folder, and its script stand-in for a script it lacks).
+      public string GetResourceRelative( string name) => name;
+
+      public void closeHtmlHeader( ) => CloseHtmlHeader();
+
+      // The address of one of the runtime's own client scripts ("gxtypes.js" from "GeneXus"): the
+      // site serves them at its root, next to the pages, so the address is the name itself.
+      public string GetHostUrl( string name, string location) => name ?? "";
    }
 
    // The messages an object shows the user; items count from 1.
@@ -121,5 +277,8 @@ namespace GeneXus.Application
       public string getItemText( int i) => items[i - 1].Key;
       public int getItemType( int i) => items[i - 1].Value;
       public void removeAllItems( ) => items.Clear();
+
+      // A message with the identifier that the caller gives it; the list shows its text.
+      public void addItem( string text, string id, int type) => addItem( text, type);
    }
 }

@@ -67,6 +67,11 @@ namespace GeneXus.Data
          foreach ( var ds in stores.Values)
             ds.Close();
       }
+
+      // Every statement commits as it runs (see CommitAll), so no change is left pending to undo.
+      public void RollbackAll( )
+      {
+      }
    }
 }
 
@@ -134,6 +139,33 @@ namespace GeneXus.Data.NTier
       public string Name { get; }
       public string Stmt { get; }
       public object[] Parms { get; }
+
+      // An INSERT, UPDATE or DELETE: a name, its SQL and its parameters.
+      public CursorDef( string name, string stmt, GxErrorMask errMask, object[] parms)
+         : this( name, stmt, false, errMask, false, null, parms, 1, 0, false, false)
+      {
+      }
+
+      // A SELECT given with its parameters as CursorParm and, last, the sizes that the helper
+      // lists; rows are read whole on execute, so the stand-in needs no more than the names.
+      public CursorDef( string name, string stmt, bool generic, GxErrorMask errMask, bool hold, IDataStoreHelper helper, CursorParm[] parms, int[] sizes)
+         : this( name, stmt, generic, errMask, hold, helper, ToParms( parms), 1, 0, false, false)
+      {
+      }
+
+      static object[] ToParms( CursorParm[] parms)
+      {
+         if ( parms == null)
+            return new object[0];
+         var list = new object[parms.Length];
+         for ( int i = 0; i < parms.Length; i++)
+            list[i] = new object[] { parms[i].Name, parms[i].Size, parms[i].Scale };
+         return list;
+      }
+
+      // A definition that stands where a cursor is expected is a SELECT whose rows the code reads
+      // one by one.
+      public static implicit operator Cursor( CursorDef def) => new ForEachCursor( def);
    }
 
    public interface ICursor
@@ -197,6 +229,10 @@ namespace GeneXus.Data.NTier
 
    public partial class DataStoreHelperBase
    {
+
+      // A cursor whose SQL the helper builds from the values the code gives it (its Stmt is
+      // "scmdbuf" in the definition).
+      public virtual string getDynamicStatement( int cursor, object[] dynConstraints) => null;
    }
 
    public partial interface IDataStoreProvider
@@ -206,6 +242,8 @@ namespace GeneXus.Data.NTier
       void readNext( int cursor);
       short getStatus( int cursor);
       void close( int cursor);
+
+      void dynParam( int cursor, object[] parms);
    }
 
    public partial class DataStoreProvider : IDataStoreProvider
@@ -335,5 +373,58 @@ namespace GeneXus.Data.NTier
          public DateTime getGXDate( int i) => Value( i) == null ? DateTime.MinValue : Convert.ToDateTime( Value( i)).Date;
          public DateTime getGXDateTime( int i) => Value( i) == null ? DateTime.MinValue : Convert.ToDateTime( Value( i));
       }
+
+      // parms: {the values the helper builds the statement from, their types}. The cursor runs the
+      // statement the helper builds until the next dynParam.
+      public void dynParam( int cursor, object[] parms)
+      {
+         var stmt = ((DataStoreHelperBase)helper).getDynamicStatement( cursor, (object[])parms[0]);
+         var def = cursors[cursor].Def;
+         var dynDef = new CursorDef( def.Name, stmt, false, GxErrorMask.GX_NOMASK, false, helper, def.Parms, 0, 0, false, false);
+         cursors[cursor] = cursors[cursor] is ForEachCursor ? (ICursor)new ForEachCursor( dynDef) : new UpdateCursor( dynDef);
+      }
+   }
+
+   // A cursor parameter as some helpers declare it: its name, type, size and scale.
+   public enum GXType
+   {
+      NChar, Char, VarChar, NVarChar, Int16, Int32, Int64, Number, Decimal, Date, DateTime, Boolean
+   }
+
+   public partial class ParDef
+   {
+      public ParDef( string name, GXType type, int size, int scale)
+      {
+         Name = name;
+         Type = type;
+         Size = size;
+         Scale = scale;
+      }
+
+      public string Name { get; }
+      public GXType Type { get; }
+      public int Size { get; }
+      public int Scale { get; }
+   }
+
+   // How long the rows of a cursor may be kept; the data layer keeps none.
+   public static partial class GxCacheFrequency
+   {
+      public const int OFF = 0;
+   }
+
+   // A cursor parameter as that helper names it: its @ name, then its size and scale.
+   public partial class CursorParm
+   {
+      public CursorParm( string name, int size, int scale)
+      {
+         Name = name;
+         Size = size;
+         Scale = scale;
+      }
+
+      public string Name { get; }
+      public int Size { get; }
+      public int Scale { get; }
    }
 }

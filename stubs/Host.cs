@@ -1,6 +1,6 @@
-// Stand-ins for what the host had around the program: the outside sign-in, which sets the cookies
-// that pk2bgetcontext reads, and the client files (scripts, styles, images) that the pages name and
-// the site lacks.
+// Stand-ins for what the host had around the program: the host that serves the site folder through
+// ASP.NET's HttpRuntime, and the client files (scripts, styles, images) that the pages name and the
+// site lacks.
 using System;
 using System.IO;
 using System.Web;
@@ -8,37 +8,6 @@ using System.Net;
 
 namespace GeneXus.Http
 {
-   // signin.axd: a form for the user and its working values; posting it sets the cookies MT_User,
-   // MT_Fuente, MT_Ejercicio, MT_Entidad and MT_Fecha and goes on to the page named in "to".
-   public partial class SignInStandIn : IHttpHandler
-   {
-      static readonly string[] Fields = { "MT_User", "MT_Fuente", "MT_Ejercicio", "MT_Entidad", "MT_Fecha" };
-
-      public bool IsReusable => true;
-
-      public void ProcessRequest( HttpContext context)
-      {
-         var request = context.Request;
-         var response = context.Response;
-         string to = request["to"] ?? "hreporterecaudacionpredialv2.aspx";
-         if ( request.HttpMethod == "POST")
-         {
-            foreach ( var field in Fields)
-               response.Cookies.Add( new HttpCookie( field, HttpUtility.UrlEncode( request.Form[field] ?? "")));
-            response.Redirect( to, false);
-            return;
-         }
-         response.ContentType = "text/html";
-         response.Write( "<html><head><title>Sign in (stand-in)</title></head><body><form method=\"POST\">");
-         foreach ( var field in Fields)
-         {
-            string value = request.Cookies[field] == null ? "" : HttpUtility.UrlDecode( request.Cookies[field].Value);
-            response.Write( "<p><label>" + field + " <input name=\"" + field + "\" value=\"" + HttpUtility.HtmlAttributeEncode( value) + "\"/></label></p>");
-         }
-         response.Write( "<input type=\"hidden\" name=\"to\" value=\"" + HttpUtility.HtmlAttributeEncode( to) + "\"/><input type=\"submit\" value=\"Sign in\"/></form></body></html>");
-      }
-   }
-
    // A script, style or image that the site holds is served as it is; a missing script gets the
    // client stand-in gxstandin.js, a missing style an empty one, a missing image a blank one.
    public partial class StaticFallback : IHttpHandler

@@ -1,6 +1,7 @@
 // Stand-in for the generated code's runtime (no registry serves it): the web layer. The handler
 // factory that web.config maps *.aspx to makes GeneXus.Programs.<name> and runs it on the request;
-// the base classes write the response and read the request the way the built parts call them.
+// the base classes write the response and read the request the way the built parts call them; the
+// web controls (lists, combo boxes, check boxes, radio buttons) and the HTTP client GxHttpClient.
 using System;
 using System.IO;
 using System.Web;
@@ -8,6 +9,12 @@ using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;
+using System.Collections.Generic;
+using GeneXus.WebControls;
+using System.Linq;
+using System.Reflection;
+using System.Net;
+using System.Text;
 
 namespace GeneXus.Metadata
 {
@@ -31,6 +38,31 @@ namespace GeneXus.Metadata
             throw new TypeLoadException( nameSpace + "." + className + " is not in the build");
          return Activator.CreateInstance( type, args);
       }
+
+      // Makes the class named fullClassName (namespace and name) with constructorArgs and calls its
+      // method methodName with args; what the method gives back through out/ref parameters goes
+      // back into args, as a direct call would give it to the caller's variables.
+      public static object Execute( string assemblyName, string fullClassName, object[] constructorArgs, string methodName, object[] args)
+      {
+         int dot = fullClassName.LastIndexOf( '.');
+         string nameSpace = dot < 0 ? "" : fullClassName.Substring( 0, dot);
+         string className = dot < 0 ? fullClassName : fullClassName.Substring( dot + 1);
+         object instance = GetInstance( nameSpace, className, constructorArgs);
+         int count = args == null ? 0 : args.Length;
+         MethodInfo method = instance.GetType().GetMethods( BindingFlags.Public | BindingFlags.Instance)
+            .FirstOrDefault( m => string.Equals( m.Name, methodName, StringComparison.OrdinalIgnoreCase) && m.GetParameters().Length == count);
+         if ( method == null)
+            throw new MissingMethodException( fullClassName, methodName);
+         try
+         {
+            return method.Invoke( instance, args);
+         }
+         catch ( TargetInvocationException e) when ( e.InnerException != null)
+         {
+            System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture( e.InnerException).Throw();
+            throw;
+         }
+      }
    }
 }
 
@@ -48,6 +80,50 @@ namespace GeneXus.Resources
             default:
                return string.Format( GetMessage( key), args ?? new object[0]);
          }
+      }
+
+      // The messages a transaction gives without arguments, in the site's language.
+      static readonly Dictionary<string, string> Texts = new Dictionary<string, string>
+      {
+         { "mustconfirm", "Confirme los datos" },
+         { "confdelete", "Confirme la eliminación de los datos" },
+         { "sucadded", "Los datos han sido agregados" },
+         { "noupdate", "El registro ya existe" },
+         { "noinsert", "El registro no existe" },
+         { "recdeleted", "El registro fue eliminado" },
+         { "getbeforeupd", "Recupere el registro antes de modificarlo" },
+         { "getbeforedlt", "Recupere el registro antes de eliminarlo" },
+         { "badnum", "El valor no representa un número correcto" },
+         { "unexp", "Error inesperado" },
+      };
+
+      // The messages that a transaction shows while it finds, checks and saves a record.
+      static readonly Dictionary<string, string> TransactionMessages = new Dictionary<string, string>
+      {
+         { "badnum", "El valor no representa un número correcto." },
+         { "mustconfirm", "Confirme los datos." },
+         { "confdelete", "Confirme la eliminación de los datos." },
+         { "noupdate", "El registro ya existe." },
+         { "getbeforeupd", "Recupere el registro antes de modificarlo." },
+         { "getbeforedlt", "Recupere el registro antes de eliminarlo." },
+         { "recdeleted", "El registro fue eliminado." },
+         { "keynfound", "No existe un registro con esa clave." },
+         { "norectobrow", "No hay más registros." },
+         { "lock", "{0} está bloqueado por otro usuario." },
+         { "waschg", "{0} fue modificado por otro usuario." },
+         { "sucadded", "Los datos fueron agregados." },
+         { "sucupdated", "Los datos fueron modificados." },
+         { "sucdeleted", "Los datos fueron eliminados." },
+         { "unexp", "Error inesperado." },
+         { "noinsert", "El registro no existe." },
+         { "del", "No se puede eliminar: hay {0} que lo usan." },
+         { "1004", "Ya existe un registro con los mismos valores de {0}." },
+      };
+
+      public static string GetMessage( string key)
+      {
+         string text;
+         return TransactionMessages.TryGetValue( key, out text) ? text : key;
       }
    }
 }
@@ -67,6 +143,31 @@ namespace GeneXus.Http.Server
       public string ScriptName => Path.GetFileName( request.FilePath);
       public string ServerHost => request.Url.Host;
       public int ServerPort => request.Url.Port;
+
+      public string RemoteAddress => request.UserHostAddress ?? "";
+
+      public GxHttpRequest( IGxContext context) : this( context.HttpContext?.Request)
+      {
+      }
+
+      // "GET", "POST", …
+      public string Method => request?.HttpMethod ?? "";
+
+      // The query after "?": "wsdl" for ".../name.aspx?wsdl".
+      public string QueryString => request == null ? "" : request.Url.Query.TrimStart( '?');
+
+      // The request's body as text.
+      internal string Body
+      {
+         get
+         {
+            if ( request == null)
+               return "";
+            request.InputStream.Position = 0;
+            using ( var reader = new StreamReader( request.InputStream, request.ContentEncoding ?? System.Text.Encoding.UTF8, true, 4096, true))
+               return reader.ReadToEnd();
+         }
+      }
    }
 
    public partial class GxHttpResponse
@@ -227,6 +328,161 @@ namespace GeneXus.Http
          var type = ClassLoader.FindType( nameSpace, className);
          return type == null ? new GXWebComponent() : (GXWebComponent)Activator.CreateInstance( type, args);
       }
+
+      // Values that the page changes in its own post: cgiGet reads them in place of the posted ones.
+      Dictionary<string, string> postValues;
+
+      protected void ChangePostValue( string name, string value)
+      {
+         if ( postValues == null)
+            postValues = new Dictionary<string, string>();
+         postValues[name] = value ?? "";
+      }
+
+      protected void DeletePostValue( string name)
+      {
+         if ( postValues == null)
+            postValues = new Dictionary<string, string>();
+         postValues[name] = "";
+      }
+
+      // The form controls as the generated pages draw them: each writes its HTML on the response,
+      // named so that the page's cgiGet reads the posted value back.
+      static string Attr( string name, string value) => string.IsNullOrEmpty( value) ? "" : " " + name + "=\"" + value + "\"";
+
+      protected void gx_hidden_field( string sCtrlName, string sValue)
+      {
+         WriteHtmlText( "<input type=\"hidden\" name=\"" + sCtrlName + "\" id=\"" + sCtrlName + "\" value=\"");
+         SendWebValue( sValue);
+         WriteHtmlText( "\"/>");
+      }
+
+      // nFormat 2 writes the caption alone; otherwise it is a span, 0 and 3 encoding the caption.
+      protected void gx_label_ctrl( string sInternalName, int nVisible, int nEnabled, short nFormat, string sCaption, string sLinkURL, string sLinkTarget, int nJScriptCode, string sUserOnClickCode, string sEventName, string sTags, string sClassString, string sCallerPgm)
+      {
+         if ( nFormat == 2)
+         {
+            WriteHtmlText( sCaption);
+            return;
+         }
+         WriteHtmlText( "<span id=\"" + sInternalName + "\"" + Attr( "class", sClassString) + Attr( "style", (nVisible != 0 ? "" : "display:none;") + sTags) + ">");
+         if ( nFormat == 0)
+            SendWebValue( sCaption);
+         else if ( nFormat == 3)
+            SendWebValueSpace( sCaption);
+         else
+            WriteHtmlText( sCaption);
+         WriteHtmlText( "</span>");
+      }
+
+      // An enabled field is a text input; a disabled one travels in a hidden field and shows as
+      // a read-only span.
+      protected void gx_single_line_edit2( string sCtrlName, string sValue, int nSize, int nLength, int nVisible, int nRTVisible, int nEnabled, int nRTEnabled, short nIsPassword, short nFormat, string sLinkURL, string sLinkTarget, string sStyleString, string sClassString, string sROClassString, string sFormatedValue, string sTags, int nJScriptCode, string sUserOnClickCode, string sEventName, int nParentId, short bHasTheme, short nAutoComplete, string sCallerPgm)
+      {
+         string style = sStyleString + (nVisible != 0 ? "" : ";display:none;");
+         if ( nEnabled != 0)
+         {
+            WriteHtmlText( "<input type=\"" + (nIsPassword != 0 ? "password" : "text") + "\" id=\"" + sCtrlName + "\" name=\"" + sCtrlName + "\" value=\"");
+            SendWebValue( sValue);
+            WriteHtmlText( "\" size=\"" + nSize + "\" maxlength=\"" + nLength + "\"" + Attr( "class", sClassString) + Attr( "style", style) + (sTags ?? "") + ">");
+            return;
+         }
+         gx_hidden_field( sCtrlName, sValue);
+         string roClass = string.IsNullOrEmpty( sClassString) || (sClassString ?? "").StartsWith( "Readonly") ? sClassString : "Readonly" + sClassString;
+         WriteHtmlText( "<span id=\"span_" + sCtrlName + "\"" + Attr( "class", roClass) + Attr( "style", nVisible != 0 ? "" : "display:none;") + ">");
+         SendWebValueSpace( sFormatedValue);
+         WriteHtmlText( "</span>");
+      }
+
+      // A button that posts its event: the page's stand-in script sets _EventName and submits.
+      protected void gx_button_ctrl2( int nReset, string sCtrlName, string sCaption, string sTooltipText, string sAccesskey, string sStyleString, string sClassString, int nVisible, int nEnabled, int nJScriptCode, string sUserOnClickCode, string sEventName, string sTags, string sJsCode, string sJsDynCode, string sCallerPgm)
+      {
+         WriteHtmlText( "<input type=\"button\" id=\"" + sCtrlName + "\" name=\"" + sCtrlName + "\" value=\"");
+         SendWebValue( sCaption);
+         WriteHtmlText( "\"" + Attr( "title", sTooltipText) + Attr( "class", sClassString) + Attr( "style", sStyleString + (nVisible != 0 ? "" : ";display:none;")) + (nEnabled != 0 ? "" : " disabled") + " onclick=\"gxSubmit('" + sEventName + "');\"" + (sTags ?? "") + ">");
+      }
+
+      void ComboBox( GXCombobox cmb, string sCtrlName, string sValue, int nVisible, int nEnabled, string sStyleString, string sClassString, string sTags)
+      {
+         string style = sStyleString + (nVisible != 0 ? "" : ";display:none;");
+         if ( nEnabled == 0)
+         {
+            gx_hidden_field( sCtrlName, sValue);
+            string text = sValue;
+            for ( int i = 1; i <= cmb.ItemCount; i++)
+               if ( cmb.getItemValue( i).TrimEnd( ' ') == (sValue ?? "").TrimEnd( ' '))
+                  text = cmb.getItemText( i);
+            WriteHtmlText( "<span id=\"span_" + sCtrlName + "\"" + Attr( "class", sClassString) + Attr( "style", style) + ">");
+            SendWebValueSpace( text);
+            WriteHtmlText( "</span>");
+            return;
+         }
+         WriteHtmlText( "<select id=\"" + sCtrlName + "\" name=\"" + sCtrlName + "\" size=\"1\"" + Attr( "class", sClassString) + Attr( "style", style) + (sTags ?? "") + ">");
+         for ( int i = 1; i <= cmb.ItemCount; i++)
+         {
+            WriteHtmlText( "<option value=\"");
+            SendWebValue( cmb.getItemValue( i));
+            WriteHtmlText( "\"" + (cmb.getItemValue( i).TrimEnd( ' ') == (sValue ?? "").TrimEnd( ' ') ? " selected" : "") + ">");
+            SendWebValue( cmb.getItemText( i));
+            WriteHtmlText( "</option>");
+         }
+         WriteHtmlText( "</select>");
+      }
+
+      protected void gx_combobox_ctrl( GXCombobox cmb, string sCtrlName, string sValue, string sType, int nVisible, int nEnabled, int nRows, short nFormat, string sStyleString, string sClassString, string sFormatedValue, int nJScriptCode, string sUserOnClickCode, string sEventName, string sTags, string sCallerPgm) =>
+         ComboBox( cmb, sCtrlName, sValue, nVisible, nEnabled, sStyleString, sClassString, sTags);
+
+      protected void gx_combobox_ctrl2( GXCombobox cmb, string sCtrlName, string sValue, string sType, int nVisible, int nEnabled, int nRows, short nFormat, string sStyleString, string sClassString, string sFormatedValue, int nJScriptCode, string sUserOnClickCode, string sEventName, string sTags, string sCallerPgm) =>
+         ComboBox( cmb, sCtrlName, sValue, nVisible, nEnabled, sStyleString, sClassString, sTags);
+
+      // The messages of the request: display mode 2 one a line, otherwise a list.
+      protected void gx_msg_list2( string sCtrlName, int nDisplayMode, string sStyleString, string sClassString, bool bUseClasses)
+      {
+         var list = context.GX_msglist;
+         if ( list.ItemCount == 0)
+            return;
+         WriteHtmlText( "<span" + Attr( "class", sClassString) + Attr( "style", sStyleString) + ">" + (nDisplayMode == 2 ? "" : "<menu>"));
+         for ( int i = 1; i <= list.ItemCount; i++)
+         {
+            string text = (bUseClasses ? "<span class=\"" + (list.getItemType( i) == 1 ? "ErrorMessages" : "WarningMessages") + "\">" : "") + HttpUtility.HtmlEncode( list.getItemText( i)) + (bUseClasses ? "</span>" : "");
+            WriteHtmlText( nDisplayMode == 2 ? text + "<br/>" : "<li>" + text + "</li>");
+         }
+         WriteHtmlText( (nDisplayMode == 2 ? "" : "</menu>") + "</span>");
+         list.removeAllItems();
+      }
+
+      // A stored file: a link to it when there is one, a file input when the field is enabled,
+      // and the stored value kept in gxBlob<name> for the next post.
+      protected void gx_blob_field( string sCtrlName, string sValue, string sURL, string sContentType, string sAlternateText, string sParameters, int nDisplay, int nEnabled, int nVisible, string sLinkURL, string sLinkTarget, int nWidthUnit, int nHeightUnit, int nWidth, string sWidthUnit, int nHeight, string sHeightUnit, int nBorder, int nAutoresize, int nJScriptCode, string sUserOnClickCode, string sEventName, string sStyleString, string sClassString, string sTags, string sJsDynCode, string sCallerPgm)
+      {
+         gx_hidden_field( "gxBlob" + sCtrlName, sValue);
+         if ( !string.IsNullOrEmpty( (sURL ?? "").Trim()))
+         {
+            WriteHtmlText( "<a id=\"span_" + sCtrlName + "\" href=\"" + HttpUtility.HtmlAttributeEncode( sURL) + "\"" + Attr( "type", sContentType) + ">");
+            SendWebValue( sURL);
+            WriteHtmlText( "</a>");
+         }
+         if ( nEnabled != 0)
+            WriteHtmlText( "<input type=\"file\" id=\"" + sCtrlName + "\" name=\"" + sCtrlName + "\"" + Attr( "class", sClassString) + Attr( "style", sStyleString + (nVisible != 0 ? "" : ";display:none;")) + (sTags ?? "") + ">");
+      }
+
+      // The name without extension and the extension of the file uploaded in a field.
+      protected string CGIGetFileName( string sCtrlName)
+      {
+         var file = context.HttpContext?.Request.Files[sCtrlName];
+         return file == null ? "" : System.IO.Path.GetFileNameWithoutExtension( file.FileName);
+      }
+
+      protected string CGIGetFileType( string sCtrlName)
+      {
+         var file = context.HttpContext?.Request.Files[sCtrlName];
+         return file == null ? "" : System.IO.Path.GetExtension( file.FileName).TrimStart( '.');
+      }
+
+      protected void skipLines( long n) => skipLines( (int)n);
+
+      // A value shown as text, each line break a <br>, as the context writes it.
+      protected void SendWebValueEnter( string s) => context.SendWebValueEnter( s);
    }
 
    public partial class GXDataArea : GXHttpHandler
@@ -244,6 +500,11 @@ namespace GeneXus.Http
       public virtual string GetPgmdesc( ) => "";
       public virtual GXWebForm GetForm( ) => null;
       public virtual void initialize_properties( ) { }
+
+      // The page set-up hook that a page overrides; the base has nothing to set up.
+      protected virtual void INITENV( )
+      {
+      }
    }
 
    public partial class GXMasterPage : GXHttpHandler
@@ -272,6 +533,15 @@ namespace GeneXus.Http
       public virtual void componentstart( ) { }
       public virtual void componentdraw( ) { }
       public virtual void componentthemes( ) { }
+
+      // The prefix that names the component's controls inside the page that holds it.
+      public virtual void SetPrefix( string sPPrefix) { }
+
+      // The posted value of one of the component's controls.
+      public virtual string getstring( string sGXControl) => "";
+
+      // The component's scripts, written by the page that holds it.
+      public virtual void componentjscripts( ) { }
    }
 
    // A list of name/text items, counted from 1.
@@ -282,6 +552,10 @@ namespace GeneXus.Http
       public void addItem( string name, string text, int type) => items.Add( new[] { name, text });
       public string getItemValue( int i) => items[i - 1][0];
       public string getItemText( int i) => items[i - 1][1];
+
+      // The page reads and fills a form's meta lists as list controls; the control it gets holds
+      // the same items.
+      public static explicit operator GXWebListControl( GXProperties properties) => new GXWebListControl( properties.items);
    }
 
    public partial class GXWebForm
@@ -294,6 +568,215 @@ namespace GeneXus.Http
       public GXProperties Meta { get; } = new GXProperties();
       public GXProperties Metaequiv { get; } = new GXProperties();
       public GxStringCollection Jscriptsrc { get; } = new GxStringCollection();
+   }
+
+   // The standard controls written on a context.
+   public static partial class GxWebStd
+   {
+      public static void gx_hidden_field( IGxContext context, string name, string value)
+      {
+         context.skipLines( 1);
+         context.WriteHtmlText( "<input type=\"hidden\" name=\"" + name + "\" value=\"");
+         context.SendWebValue( value);
+         context.WriteHtmlText( "\"/>");
+      }
+
+      // A one-line edit written on the context: the input while it is enabled (or enabled at run
+      // time) and visible, a hidden field for one that shows nowhere, and for a disabled one its
+      // formatted value in a span (with the hidden field that posts it when it can't be enabled).
+      public static void gx_single_line_edit( IGxContext context, string sCtrlName, string sValue, int nSize, int nLength, int nVisible, int nRTVisible, int nEnabled, int nRTEnabled, int nIsPassword, int nFormat, string sLinkURL, string sLinkTarget, string sStyleString, string sClassString, string sROClassString, string sFormatedValue, string sTags, int nJScriptCode, string sUserOnClickCode, string sEventName, int nParentId, int bHasTheme, int nAutoComplete, string sCallerPgm)
+      {
+         string spanStyle = sStyleString;
+         bool shown = nVisible != 0 || nRTVisible != 0;
+         sStyleString = sStyleString + (!(nVisible != 0 && (nEnabled != 0 || nRTEnabled != 1)) ? ";display:none;" : "");
+         if ( nRTEnabled != 0 || nEnabled != 0)
+         {
+            if ( shown)
+            {
+               context.WriteHtmlText( "<input type=" + (nIsPassword == 0 ? "\"text\"" : "\"password\"") + " id=\"" + sCtrlName + "\" name=\"" + sCtrlName + "\" value=\"");
+               context.SendWebValue( sValue);
+               context.WriteHtmlText( "\"" + (nAutoComplete == 0 ? " autocomplete=off" : "") + " size=\"" + nSize + "\" maxlength=\"" + nLength + "\"");
+               if ( StringUtil.Len( sClassString) > 0)
+                  context.WriteHtmlText( " class=\"" + sClassString + "\"");
+               if ( StringUtil.Len( sStyleString) > 0)
+                  context.WriteHtmlText( " style=\"" + sStyleString + "\" ");
+               context.WriteHtmlText( sTags + ">");
+            }
+            else
+            {
+               gx_hidden_field( context, sCtrlName, sValue);
+               context.WriteHtmlText( "<span style=\"display:none;\">&nbsp;</span>");
+            }
+         }
+         if ( nEnabled == 0)
+         {
+            if ( nRTEnabled == 0)
+               gx_hidden_field( context, sCtrlName, sValue);
+            if ( shown)
+            {
+               string roClass = bHasTheme != 0 && nParentId != 0 ? sROClassString : sClassString;
+               if ( bHasTheme != 0 && StringUtil.Len( roClass) > 0 && !roClass.StartsWith( "Readonly"))
+                  roClass = "Readonly" + roClass;
+               spanStyle = spanStyle + (nVisible == 0 ? ";display:none;" : "");
+               context.WriteHtmlText( "<span id=\"span_" + sCtrlName + "\"" + (StringUtil.Len( roClass) > 0 ? " class=\"" + roClass + "\"" : "") + (StringUtil.Len( spanStyle) > 0 ? " style=\"" + spanStyle + "\" " : "") + ">");
+               if ( nIsPassword != 0)
+                  context.SendWebValue( new string( '*', nSize));
+               else if ( nFormat == 0)
+                  context.SendWebValue( sFormatedValue);
+               else
+                  context.WriteHtmlText( sFormatedValue);
+               context.WriteHtmlText( "</span>");
+            }
+         }
+      }
+
+      // The standard controls that part 048's pager writes on the context: the one-line edit (the
+      // same control as gx_single_line_edit), the image and the label, written as the page's own
+      // control writers write them.
+      public static void gx_single_line_edit2( IGxContext context, string sCtrlName, string sValue, int nSize, int nLength, int nVisible, int nRTVisible, int nEnabled, int nRTEnabled, int nIsPassword, int nFormat, string sLinkURL, string sLinkTarget, string sStyleString, string sClassString, string sROClassString, string sFormatedValue, string sTags, int nJScriptCode, string sUserOnClickCode, string sEventName, int nParentId, int bHasTheme, int nAutoComplete, string sCallerPgm)
+      {
+         gx_single_line_edit( context, sCtrlName, sValue, nSize, nLength, nVisible, nRTVisible, nEnabled, nRTEnabled, nIsPassword, nFormat, sLinkURL, sLinkTarget, sStyleString, sClassString, sROClassString, sFormatedValue, sTags, nJScriptCode, sUserOnClickCode, sEventName, nParentId, bHasTheme, nAutoComplete, sCallerPgm);
+      }
+
+      // An image: while enabled, a clickable image (an <a> round an <img> for older browsers, an
+      // image input for the rest) whose click posts the event; while disabled, an <img> inside
+      // its plain link, if it has one.
+      public static void gx_bitmap( IGxContext context, string sInternalName, string sAccesskey, string sImageURL, int nVisible, int nEnabled, string sAlternateText, string sTooltipText, int nBorderWidth, int nAutoresize, int nWidth, int nHeight, int nVerticalSpace, int nHorizontalSpace, string sLinkURL, string sLinkTarget, int nJScriptCode, string sUserOnClickCode, string sEventName, string sStyleString, string sClassString, string sAlign, string sTags, string sUseMap, string sJsDynCode, string sCallerPgm)
+      {
+         string script = "";
+         sStyleString = sStyleString + (nVisible != 0 ? "" : ";display:none;");
+         if ( nEnabled != 0)
+            script = OnClickScript( nJScriptCode, sEventName, sCallerPgm, ";return false;", "');");
+         bool iconInput = context.GetBrowserType( ) != 5 && ( context.GetBrowserType( ) != 2 || StringUtil.StrCmp( context.GetBrowserVersion( ), "5.0") > 0);
+         if ( nEnabled == 0)
+         {
+            LinkStart( context, sLinkURL, sLinkTarget);
+            context.WriteHtmlText( "<img src=\"" + context.convertURL( sImageURL) + "\"");
+         }
+         else if ( ! iconInput)
+         {
+            context.WriteHtmlText( "<a href=\"#\"");
+            OnJsEvent( context, "onclick", script + ( nJScriptCode == 4 ? "" : "gxSubmit();"), sUserOnClickCode);
+            context.WriteHtmlText( ">");
+            context.WriteHtmlText( "<img src=\"" + context.convertURL( sImageURL) + "\" name=\"" + sInternalName + "\"");
+         }
+         else
+         {
+            context.WriteHtmlText( "<input type=\"image\" src=\"" + context.convertURL( sImageURL) + "\" name=\"" + sInternalName + "\"");
+            OnJsEvent( context, "onclick", script, sUserOnClickCode);
+         }
+         if ( StringUtil.Len( sAccesskey) != 0)
+            context.WriteHtmlText( " accesskey=\"" + sAccesskey + "\"");
+         context.WriteHtmlText( " id=\"" + sInternalName + "\"");
+         if ( nVerticalSpace != 0)
+            context.WriteHtmlText( " vspace=\"" + nVerticalSpace + "\"");
+         if ( nHorizontalSpace != 0)
+            context.WriteHtmlText( " hspace=\"" + nHorizontalSpace + "\"");
+         if ( StringUtil.RTrim( sAlign) != "")
+            context.WriteHtmlText( " align=\"" + StringUtil.LTrim( sAlign) + "\"");
+         if ( StringUtil.Len( sClassString) == 0 || nBorderWidth > 0)
+         {
+            context.WriteHtmlText( " border=\"" + StringUtil.Str( (decimal)nBorderWidth, 3, 0) + "\"");
+            if ( StringUtil.Len( sClassString) > 0)
+               sStyleString = sStyleString + ";border-width: " + StringUtil.Str( (decimal)nBorderWidth, 3, 0);
+         }
+         if ( StringUtil.RTrim( sAlternateText) != "")
+            context.WriteHtmlText( " alt=\"" + sAlternateText + "\"");
+         if ( StringUtil.RTrim( sTooltipText) != "")
+            context.WriteHtmlText( " title=\"" + sTooltipText + "\"");
+         if ( nWidth > 0)
+            sStyleString = sStyleString + ";width: " + nWidth;
+         if ( nHeight > 0)
+            sStyleString = sStyleString + ";height: " + nHeight;
+         if ( StringUtil.Len( sClassString) > 0)
+            context.WriteHtmlText( " class=\"" + sClassString + "\"");
+         if ( StringUtil.Len( sStyleString) > 0)
+            context.WriteHtmlText( " style=\"" + sStyleString + "\" ");
+         context.WriteHtmlText( sTags);
+         if ( StringUtil.RTrim( sUseMap) != "")
+            context.WriteHtmlText( " usemap=\"" + sUseMap + "\"");
+         context.WriteHtmlText( "/>");
+         if ( nEnabled == 0)
+            LinkEnd( context, sLinkURL);
+         else if ( ! iconInput)
+            context.WriteHtmlText( "</a>");
+      }
+
+      // A label: its caption in a span (format 2 writes it bare), inside an anchor that runs its
+      // script while it is enabled.
+      public static void gx_label_ctrl( IGxContext context, string sInternalName, int nVisible, int nEnabled, int nFormat, string sCaption, string sLinkURL, string sLinkTarget, int nJScriptCode, string sUserOnClickCode, string sEventName, string sTags, string sClassString, string sCallerPgm)
+      {
+         string style = ( nVisible != 0 ? "" : ";display:none;") + sTags;
+         string script = "";
+         if ( nFormat != 2)
+         {
+            context.WriteHtmlText( "<span id=\"" + sInternalName + "\"");
+            if ( StringUtil.Len( sClassString) > 0)
+               context.WriteHtmlText( " class=\"" + sClassString + "\"");
+            if ( StringUtil.Len( style) > 0)
+               context.WriteHtmlText( " style=\"" + style + "\" ");
+            context.WriteHtmlText( ">");
+         }
+         if ( nEnabled != 0)
+         {
+            script = OnClickScript( nJScriptCode, sEventName, sCallerPgm, ";", "');gxSubmit();");
+            if ( StringUtil.RTrim( sUserOnClickCode) != "")
+               context.WriteHtmlText( StringUtil.RTrim( script) != "" ? "<a href=\"javascript:if( " + sUserOnClickCode + ") {" + script + "}\">" : "<a href=\"javascript:" + sUserOnClickCode + "\">");
+            else if ( StringUtil.RTrim( script) != "")
+               context.WriteHtmlText( "<a href=\"javascript:" + script + "\">");
+            else
+               LinkStart( context, sLinkURL, sLinkTarget);
+         }
+         if ( nFormat == 0)
+            context.SendWebValue( sCaption);
+         else if ( nFormat == 3)
+            context.SendWebValueSpace( sCaption);
+         else
+            context.WriteHtmlText( sCaption);
+         if ( nEnabled != 0)
+         {
+            if ( StringUtil.RTrim( script) == "" && StringUtil.RTrim( sUserOnClickCode) == "")
+               LinkEnd( context, sLinkURL);
+            else
+               context.WriteHtmlText( "</a>");
+         }
+         if ( nFormat != 2)
+            context.WriteHtmlText( "</span>");
+      }
+
+      // The script of a control's click: close (1), clear (2), help (3) or post the event (5).
+      static string OnClickScript( int code, string sEventName, string sCallerPgm, string end, string eventEnd)
+      {
+         switch ( code)
+         {
+            case 1: return "GX_js_close()" + end;
+            case 2: return "ClearForm( this.form)" + end;
+            case 3: return "GX_help(''," + StringUtil.Lower( sCallerPgm) + ")" + end;
+            case 5: return "gxdisableformnvis();GX_setevent('" + sEventName + eventEnd;
+            default: return "";
+         }
+      }
+
+      static void OnJsEvent( IGxContext context, string sEventName, string sEventJsCode, string sUserOnClickCode)
+      {
+         if ( StringUtil.RTrim( sUserOnClickCode) != "")
+            context.WriteHtmlText( " " + sEventName + "=\"if( " + ( StringUtil.RTrim( sEventJsCode) != "" ? sUserOnClickCode + ") {" + sEventJsCode + "} else return false;\"" : "!(" + sUserOnClickCode + ")) return false;\""));
+         else if ( StringUtil.RTrim( sEventJsCode) != "")
+            context.WriteHtmlText( " " + sEventName + "=\"" + sEventJsCode + "\"");
+      }
+
+      static void LinkStart( IGxContext context, string sLinkURL, string sTarget)
+      {
+         if ( StringUtil.RTrim( sLinkURL) == "")
+            return;
+         context.WriteHtmlText( "<a href=\"" + StringUtil.RTrim( sLinkURL) + "\"" + ( StringUtil.RTrim( sTarget) != "" ? " target=\"" + StringUtil.RTrim( sTarget) + "\"" : "") + ">");
+      }
+
+      static void LinkEnd( IGxContext context, string sLinkURL)
+      {
+         if ( StringUtil.RTrim( sLinkURL) != "")
+            context.WriteHtmlText( "</a>");
+      }
    }
 }
 
@@ -318,5 +801,172 @@ namespace GeneXus.Procedure
    // A report or download written on the request: the URL's parameters in, the response out.
    public partial class GXWebProcedure : GXHttpHandler
    {
+   }
+}
+
+namespace GeneXus.WebControls
+{
+   public partial class GXCombobox : GXWebListControl
+   {
+
+
+      // Whether the combo is drawn shown (1) or hidden (0); a page sets it and hands it on to its
+      // combo writer, which hides a hidden one with display:none.
+      public int Visible { get; set; } = 1;
+   }
+
+   // A check box control: its name, caption and the value it posts when checked.
+   public partial class GXCheckbox
+   {
+      public string Name { get; set; } = "";
+      public int Height { get; set; }
+      public string WebTags { get; set; } = "";
+      public string Caption { get; set; } = "";
+      public string CheckedValue { get; set; } = "1";
+      public int Enabled { get; set; } = 1;
+   }
+
+   public partial class GXWebListControl
+   {
+      public int Enabled { get; set; } = 1;
+      public void removeAllItems( ) => items.Clear();
+
+      // A list control's items (value and text, counted from 1) and its current value.
+      readonly List<string[]> items = new List<string[]>();
+      public string Name { get; set; } = "";
+      public string CurrentValue { get; set; } = "";
+      public int Height { get; set; }
+      public string WebTags { get; set; } = "";
+      public int ItemCount => items.Count;
+      public void addItem( string value, string text, int index) => items.Add( new[] { value ?? "", text ?? "" });
+      public string getItemValue( int i) => items[i - 1][0];
+      public string getItemText( int i) => items[i - 1][1];
+
+      // The text of the item whose value is the current one, blanks at either end ignored.
+      public string Description
+      {
+         get
+         {
+            foreach ( var item in items)
+               if ( item[0].Trim() == (CurrentValue ?? "").Trim())
+                  return item[1];
+            return "";
+         }
+      }
+
+      public GXWebListControl( )
+      {
+      }
+
+      // A list control over items that another holds (a form's meta lists): adding to one adds
+      // to the other.
+      internal GXWebListControl( List<string[]> shared)
+      {
+         items = shared;
+      }
+   }
+
+   // A radio group: its items (value and text, counted from 1) and its current value, as a list
+   // control holds them; the page draws each item as an <input type=radio>.
+   public partial class GXRadio : GXWebListControl
+   {
+   }
+}
+
+namespace GeneXus.Http.Client
+{
+   // The request goes to http(s)://Host/BaseURL/url; Secure 1 is https. Host may carry a port
+   // ("127.0.0.1:8080"). The setting GX_HTTPCLIENT_HOST (environment), when set, takes the place of
+   // the host that the program gives, so that a run points the client at this machine.
+   public partial class GxHttpClient
+   {
+      readonly List<KeyValuePair<string, string>> variables = new List<KeyValuePair<string, string>>();
+      string answer = "";
+
+      public string Host { get; set; } = "";
+      public string BaseURL { get; set; } = "";
+      public int Secure { get; set; }
+
+      public void AddVariable( string name, string value) => variables.Add( new KeyValuePair<string, string>( name, value ?? ""));
+
+      public void Execute( string method, string url)
+      {
+         answer = "";
+         string body = FormBody();
+         string target = TargetUrl( url);
+         bool sendsBody = method != "GET" && method != "HEAD";
+         if ( !sendsBody && body.Length > 0)
+            target += (target.Contains( "?") ? "&" : "?") + body;
+         try
+         {
+            var request = (HttpWebRequest)WebRequest.Create( target);
+            request.Method = method;
+            request.Timeout = 30000;
+            if ( sendsBody)
+            {
+               var bytes = Encoding.UTF8.GetBytes( body);
+               request.ContentType = "application/x-www-form-urlencoded";
+               request.ContentLength = bytes.Length;
+               using ( var stream = request.GetRequestStream())
+                  stream.Write( bytes, 0, bytes.Length);
+            }
+            using ( var response = (HttpWebResponse)request.GetResponse())
+               answer = Read( response);
+         }
+         catch ( WebException e) when ( e.Response != null)
+         {
+            using ( var response = (HttpWebResponse)e.Response)
+               answer = Read( response);
+         }
+         catch ( WebException)
+         {
+            answer = "";
+         }
+         catch ( UriFormatException)
+         {
+            answer = "";
+         }
+      }
+
+      public override string ToString( ) => answer;
+
+      string FormBody( )
+      {
+         var body = new StringBuilder();
+         foreach ( var v in variables)
+         {
+            if ( body.Length > 0)
+               body.Append( '&');
+            body.Append( HttpUtility.UrlEncode( v.Key)).Append( '=').Append( HttpUtility.UrlEncode( v.Value));
+         }
+         return body.ToString();
+      }
+
+      string TargetUrl( string url)
+      {
+         url = (url ?? "").Trim();
+         if ( url.StartsWith( "http://", StringComparison.OrdinalIgnoreCase) || url.StartsWith( "https://", StringComparison.OrdinalIgnoreCase))
+            return url;
+         string host = Environment.GetEnvironmentVariable( "GX_HTTPCLIENT_HOST");
+         if ( string.IsNullOrEmpty( host))
+            host = (Host ?? "").Trim();
+         string path = (BaseURL ?? "").Trim().Trim( '/');
+         string target = (Secure == 1 ? "https://" : "http://") + host.TrimEnd( '/') + "/";
+         if ( path.Length > 0)
+            target += path + "/";
+         return target + url.TrimStart( '/');
+      }
+
+      static string Read( HttpWebResponse response)
+      {
+         Encoding encoding = Encoding.UTF8;
+         if ( !string.IsNullOrEmpty( response.CharacterSet))
+         {
+            try { encoding = Encoding.GetEncoding( response.CharacterSet); }
+            catch ( ArgumentException) { }
+         }
+         using ( var reader = new StreamReader( response.GetResponseStream(), encoding))
+            return reader.ReadToEnd();
+      }
    }
 }

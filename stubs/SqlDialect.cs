@@ -1,6 +1,9 @@
 // Stand-in for the generated code's runtime (no registry serves it): adapts the given SQL Server
 // SQL to PostgreSQL as it runs. The SQL text in the parts stays as it is.
 using System.Text.RegularExpressions;
+using System;
+using System.Collections.Generic;
+using System.Text;
 
 namespace GeneXus.Data
 {
@@ -33,6 +36,78 @@ namespace GeneXus.Data
          if ( top.Success)
             sql = top.Groups[1].Value + sql.Substring( top.Length).TrimEnd() + " LIMIT " + top.Groups[3].Value;
          return sql;
+      }
+
+      // SQL Server joins strings with "+", PostgreSQL with "||": a "+" outside the string
+      // literals with a literal right before or after it joins strings (as in a key rebuilt from
+      // SUBSTRING(@key, 1, 15) + '-' + SUBSTRING(@key, 16, 3)).
+      static string StringConcat( string sql)
+      {
+         var parts = new List<string>();
+         int i = 0;
+         while ( i < sql.Length)
+         {
+            int start = i;
+            if ( sql[i] == '\'')
+            {
+               i++;
+               while ( i < sql.Length && !(sql[i] == '\'' && (i + 1 >= sql.Length || sql[i + 1] != '\'')))
+                  i += sql[i] == '\'' ? 2 : 1;
+               i = Math.Min( i + 1, sql.Length);
+            }
+            else
+               while ( i < sql.Length && sql[i] != '\'')
+                  i++;
+            parts.Add( sql.Substring( start, i - start));
+         }
+         var result = new StringBuilder();
+         for ( int p = 0; p < parts.Count; p++)
+         {
+            string part = parts[p];
+            if ( part.StartsWith( "'"))
+            {
+               result.Append( part);
+               continue;
+            }
+            var text = new StringBuilder( part);
+            for ( int c = 0; c < text.Length; c++)
+            {
+               if ( text[c] != '+')
+                  continue;
+               bool literalBefore = p > 0 && part.Substring( 0, c).Trim().Length == 0;
+               bool literalAfter = p + 1 < parts.Count && part.Substring( c + 1).Trim().Length == 0;
+               if ( literalBefore || literalAfter)
+               {
+                  text.Remove( c, 1).Insert( c, "||");
+                  part = text.ToString();
+                  c++;
+               }
+            }
+            result.Append( text);
+         }
+         return result.ToString();
+      }
+
+      static readonly Regex ConvertDateLiteral = new Regex( @"(convert\s*\(\s*DATETIME\s*,\s*)'([^']*)'(\s*,\s*(102|112)\s*\))", RegexOptions.IgnoreCase);
+      static readonly Regex DateBlanks = new Regex( @"\s*([-./])\s*");
+      static readonly Regex UpdateFromSelfJoin = new Regex( @"^\s*UPDATE\s+(\w+)\s+SET\s+(.+?)\s+FROM\s+(\w+)\s+INNER\s+JOIN\s+(\w+)\s+ON\s+(.+?)\s+WHERE\s+(.+)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+
+      // SQL Server reads a date literal with blanks before it and around its separators (a year,
+      // month and day written with Str, "      2026-     1-     1 00:00:00"); PostgreSQL does
+      // not, so they go: "2026-1-1 00:00:00".
+      static string ConvertDateBlanks( string sql) =>
+         ConvertDateLiteral.Replace( sql, m => m.Groups[1].Value + "'" + DateBlanks.Replace( m.Groups[2].Value.Trim(), "$1") + "'" + m.Groups[3].Value);
+
+      // SQL Server's "UPDATE T SET … FROM T INNER JOIN U ON c WHERE w" updates each row of T from
+      // its joined row of U; PostgreSQL names the target once: "UPDATE T SET … FROM U WHERE (c)
+      // AND (w)". Rows of T with no joined row keep their values in both.
+      static string UpdateFromJoin( string sql)
+      {
+         var m = UpdateFromSelfJoin.Match( sql);
+         if ( !m.Success || !string.Equals( m.Groups[1].Value, m.Groups[3].Value, System.StringComparison.OrdinalIgnoreCase))
+            return sql;
+         return "UPDATE " + m.Groups[1].Value + " SET " + m.Groups[2].Value + " FROM " + m.Groups[4].Value +
+            " WHERE (" + m.Groups[5].Value + ") AND (" + m.Groups[6].Value + ")";
       }
    }
 }

@@ -1,10 +1,14 @@
 // Stand-in for the generated code's runtime (no registry serves it): the string, number, date and
-// utility functions that the built parts call, written from their callers and doing the real work.
+// utility functions that the built parts call, and the files they write and the delimited files
+// they read (GxFile, GxFileIO), written from their callers and doing the real work.
 using System;
 using System.Collections;
 using System.Globalization;
 using System.Text;
 using GeneXus.Application;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
 
 namespace GeneXus.Utils
 {
@@ -119,6 +123,55 @@ namespace GeneXus.Utils
 
       public static string Format( string value, string picture) => value ?? "";
       public static string FormatLong( long value) => value.ToString( CultureInfo.InvariantCulture);
+
+      public static int CompareOrdinal( string a, string b) => string.CompareOrdinal( a, b);
+
+      // Ordinal comparison: below 0, 0 or above 0.
+      public static int CompareTo( string a, string b) => string.CompareOrdinal( a ?? "", b ?? "");
+
+      // The code of the first character, 0 for an empty string.
+      public static int Asc( string s) => string.IsNullOrEmpty( s) ? 0 : s[0];
+
+      // The number in a field of width len with dec decimals, decSep as decimal point and
+      // thousands grouped with thousandsSep (none when empty).
+      public static string NToC( decimal value, int len, int dec, string decSep, string thousandsSep)
+      {
+         string s = Math.Abs( Math.Round( value, dec, MidpointRounding.AwayFromZero)).ToString( "F" + dec, CultureInfo.InvariantCulture);
+         string intPart = dec > 0 ? s.Substring( 0, s.Length - dec - 1) : s;
+         string decPart = dec > 0 ? s.Substring( s.Length - dec) : "";
+         if ( !string.IsNullOrEmpty( thousandsSep))
+            for ( int i = intPart.Length - 3; i > 0; i -= 3)
+               intPart = intPart.Insert( i, thousandsSep);
+         s = (value < 0 && Math.Round( value, dec, MidpointRounding.AwayFromZero) != 0 ? "-" : "") + intPart + (dec > 0 ? (string.IsNullOrEmpty( decSep) ? "." : decSep) + decPart : "");
+         return s.Length > len ? new string( '*', len) : s.PadLeft( len);
+      }
+
+      public static string LTrimStr( decimal value, int len, int dec) => LTrim( Str( value, len, dec));
+
+      public static string PadL( string s, int len, string fill)
+      {
+         s = s ?? "";
+         if ( s.Length >= len)
+            return s.Substring( 0, len);
+         return new string( string.IsNullOrEmpty( fill) ? ' ' : fill[0], len - s.Length) + s;
+      }
+
+      public static string Concat( params string[] parts)
+      {
+         var sb = new System.Text.StringBuilder();
+         foreach ( string s in parts)
+            sb.Append( s ?? "");
+         return sb.ToString();
+      }
+
+      // A value that the page wrote HTML-encoded into a hidden field comes back as its text:
+      // "&lt;a&gt;" is "<a>"; no value is "".
+      public static string DecodeString( string s) => WebUtility.HtmlDecode( s ?? "");
+
+      // The counterpart of DecodeString: a value that a page keeps in a hidden field (the
+      // calculation's XML) is written HTML-encoded, "<a>" as "&lt;a&gt;", and DecodeString gives
+      // it back on the post.
+      public static string EncodeString( string s) => WebUtility.HtmlEncode( s ?? "");
    }
 
    public static partial class NumberUtil
@@ -136,6 +189,23 @@ namespace GeneXus.Utils
 
       public static decimal Val( string s, bool ignored) => Val( s, ".");
       public static decimal Val( string s) => Val( s, ".");
+
+      // The number that a field's text holds, written with decimalPoint and thousandSep ("" for
+      // the default point and no grouping); 0 where there is none.
+      public static decimal CToN( string s, string decimalPoint, string thousandSep)
+      {
+         s = s ?? "";
+         if ( !string.IsNullOrEmpty( thousandSep))
+            s = s.Replace( thousandSep, "");
+         if ( !string.IsNullOrEmpty( decimalPoint) && decimalPoint != ".")
+            s = s.Replace( decimalPoint, ".");
+         return Val( s, ".");
+      }
+
+      // The number that s writes, with decSep as decimal point and thousandsSep grouping
+      // ("." and "," when empty); 0 when s is no number.
+      public static decimal Round( decimal value, int dec) => Math.Round( value, dec, MidpointRounding.AwayFromZero);
+      public static decimal Int( decimal value) => Math.Truncate( value);
    }
 
    public static partial class DateTimeUtil
@@ -207,12 +277,148 @@ namespace GeneXus.Utils
          DateTime d;
          return DateTime.TryParseExact( (s ?? "").Trim(), new[] { "yyyyMMdd", "yyyy-MM-dd" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out d) ? d : DateTime.MinValue;
       }
+
+      // Whole years from birth to the date given; 0 when either is empty.
+      public static int Age( DateTime birth, DateTime at)
+      {
+         if ( birth == DateTime.MinValue || at == DateTime.MinValue)
+            return 0;
+         int years = at.Year - birth.Year;
+         if ( at.Month < birth.Month || (at.Month == birth.Month && at.Day < birth.Day))
+            years--;
+         return years;
+      }
+
+      // A date and time from its parts; an impossible one is the empty date.
+      public static DateTime YMDHMSToT( int y, int m, int d, int h, int mi, int s)
+      {
+         DateTime date = YMDToD( y, m, d);
+         if ( date == DateTime.MinValue || h < 0 || h > 23 || mi < 0 || mi > 59 || s < 0 || s > 59)
+            return DateTime.MinValue;
+         return date.Add( new TimeSpan( h, mi, s));
+      }
+
+      public static int Hour( DateTime d) => d == DateTime.MinValue ? 0 : d.Hour;
+      public static int Minute( DateTime d) => d == DateTime.MinValue ? 0 : d.Minute;
+      public static int Second( DateTime d) => d == DateTime.MinValue ? 0 : d.Second;
+
+      // The last day of the date's month; the empty date stays empty.
+      public static DateTime DateEndOfMonth( DateTime d) =>
+         d == DateTime.MinValue ? d : new DateTime( d.Year, d.Month, DateTime.DaysInMonth( d.Year, d.Month));
+
+      // The server's date and time now (the data store named is the one whose server answers;
+      // here the program and the database share the machine).
+      public static DateTime ServerNow( IGxContext context, string dataStore) => DateTime.Now;
+
+      // A date and time as the pages write them: the date in the order of the format (as CToD
+      // reads it), then an optional "HH:mm" or "HH:mm:ss"; an empty or unreadable one is
+      // DateTime.MinValue.
+      public static DateTime CToT( string s, int format)
+      {
+         DateTime d;
+         return TryCToT( s, format, out d) ? d : DateTime.MinValue;
+      }
+
+      // 1 for a valid date and time or an empty one ("", "  /  /       :  :  "), 0 otherwise.
+      public static int VCDateTime( string s, int format, int ampm)
+      {
+         DateTime d;
+         return (s ?? "").Trim( ' ', '/', '-', '.', ':').Length == 0 || TryCToT( s, format, out d) ? 1 : 0;
+      }
+
+      static bool TryCToT( string s, int format, out DateTime d)
+      {
+         d = DateTime.MinValue;
+         string text = (s ?? "").Trim();
+         int space = text.IndexOf( ' ');
+         string date = space < 0 ? text : text.Substring( 0, space);
+         string time = space < 0 ? "" : text.Substring( space + 1).Trim();
+         if ( !TryCToD( date, format, out d))
+            return false;
+         if ( time.Length == 0)
+            return true;
+         TimeSpan t;
+         if ( !TimeSpan.TryParseExact( time, new[] { @"h\:m\:s", @"h\:m" }, CultureInfo.InvariantCulture, out t) || t.TotalHours >= 24)
+         {
+            d = DateTime.MinValue;
+            return false;
+         }
+         d = d.Add( t);
+         return true;
+      }
+
+      // A date and time as text, as a page keeps it in a hidden field: the date in the order of
+      // the format (as DToC writes it) with dateLength 10 for a four-digit year and 8 for two,
+      // then sep and the time with timeLength 8 ("HH:mm:ss") or 5 ("HH:mm"); a length of 0 leaves
+      // that part out. An empty value (DateTime.MinValue) gives blanks in the same places.
+      public static string TToC( DateTime d, int dateLength, int timeLength, int ampm, int format, string dateSep, string timeSep, string sep)
+      {
+         string date = "";
+         if ( dateLength > 0)
+         {
+            int f = Math.Max( 0, Math.Min( format, 3));
+            // The order of the format, with the year's width that dateLength asks for.
+            string[] order = f == 0 ? new[] { "y", "M", "d" } : f == 1 ? new[] { "M", "d", "y" } : new[] { "d", "M", "y" };
+            int yearDigits = dateLength >= 10 ? 4 : 2;
+            var parts = new string[3];
+            for ( int i = 0; i < 3; i++)
+            {
+               int width = order[i] == "y" ? yearDigits : 2;
+               if ( d == DateTime.MinValue)
+                  parts[i] = new string( ' ', width);
+               else if ( order[i] == "y")
+                  parts[i] = (yearDigits == 4 ? d.Year : d.Year % 100).ToString( new string( '0', width), CultureInfo.InvariantCulture);
+               else
+                  parts[i] = (order[i] == "M" ? d.Month : d.Day).ToString( "00", CultureInfo.InvariantCulture);
+            }
+            date = string.Join( dateSep, parts);
+         }
+         string time = "";
+         if ( timeLength > 0)
+         {
+            bool seconds = timeLength >= 8;
+            if ( d == DateTime.MinValue)
+               time = seconds ? "  " + timeSep + "  " + timeSep + "  " : "  " + timeSep + "  ";
+            else
+            {
+               int hour = ampm != 0 ? (d.Hour % 12 == 0 ? 12 : d.Hour % 12) : d.Hour;
+               time = hour.ToString( "00", CultureInfo.InvariantCulture) + timeSep + d.Minute.ToString( "00", CultureInfo.InvariantCulture);
+               if ( seconds)
+                  time += timeSep + d.Second.ToString( "00", CultureInfo.InvariantCulture);
+               if ( ampm != 0)
+                  time += d.Hour < 12 ? " AM" : " PM";
+            }
+         }
+         return date.Length > 0 && time.Length > 0 ? date + sep + time : date + time;
+      }
+
+      // The date so many months on (or back, for a negative count), the day kept where the month
+      // has it and else its last day: 31/01/2026 and one month give 28/02/2026. An empty date
+      // stays empty, as with DAdd.
+      public static DateTime AddMth( DateTime d, int months) => d == DateTime.MinValue ? d : d.AddMonths( months);
    }
 
    public partial class LocalUtil
    {
       public string Format( DateTime value, string picture) => StringUtil.Format( value, picture);
       public string Format( decimal value, string picture) => StringUtil.Format( value, picture);
+
+      // The number typed in s: thousands separators dropped, decPoint read as the decimal point.
+      public decimal CToN( string s, string decPoint, string thousands)
+      {
+         s = (s ?? "").Trim();
+         if ( !string.IsNullOrEmpty( thousands) && thousands != decPoint)
+            s = s.Replace( thousands, "");
+         if ( !string.IsNullOrEmpty( decPoint) && decPoint != ".")
+            s = s.Replace( decPoint, ".");
+         return NumberUtil.Val( s, ".");
+      }
+
+      public DateTime CToD( string s, int format) => DateTimeUtil.CToD( s, format);
+      public int VCDate( string s, int format) => DateTimeUtil.VCDate( s, format);
+
+      // A text through its picture: "@!" writes it in capitals; other pictures leave it as it is.
+      public string Format( string value, string picture) => picture == "@!" ? (value ?? "").ToUpperInvariant() : StringUtil.Format( value, picture);
    }
 
    public static partial class GXUtil
@@ -238,11 +444,243 @@ namespace GeneXus.Utils
          context.UserId = user;
          return 0;
       }
+
+      // Text safe inside a double-quoted script string.
+      public static string EncodeJSConstant( string s) =>
+         (s ?? "").Replace( "\\", "\\\\").Replace( "\"", "\\\"").Replace( "'", "\\'").Replace( "\r", "\\r").Replace( "\n", "\\n").Replace( "<", "\\x3C");
    }
 
    // 1-based collection of strings.
    public partial class GxStringCollection : ArrayList
    {
       public string Item( int i) => (string)this[i - 1];
+
+      // The scripts a form names, read as a plain string collection.
+      public static explicit operator System.Collections.Specialized.StringCollection( GxStringCollection c)
+      {
+         var list = new System.Collections.Specialized.StringCollection();
+         foreach ( object item in c)
+            list.Add( (string)item);
+         return list;
+      }
+   }
+
+   // A file on the server's disk, named relative to a base folder: the page uses it to give a
+   // stored blob its extension before drawing it.
+   public partial class GxFile
+   {
+      readonly string baseDirectory;
+      string path = "";
+
+      public GxFile( string baseDirectory)
+      {
+         this.baseDirectory = baseDirectory ?? "";
+      }
+
+      public string Source
+      {
+         get { return path; }
+         set { path = (value ?? "").Trim(); }
+      }
+
+      // 0 after a call that worked; 1 when the file is not there, 2 when the call failed.
+      public int ErrCode { get; private set; }
+
+      string FullName => Path.IsPathRooted( path) ? path : Path.Combine( baseDirectory, path);
+
+      public string GetAbsoluteName( ) => path.Length == 0 ? "" : Path.GetFullPath( FullName);
+
+      // Renames the file so that it ends in the extension given (without the dot).
+      public void SetExtension( string extension)
+      {
+         ErrCode = 0;
+         if ( path.Length == 0 || !File.Exists( FullName))
+         {
+            ErrCode = 1;
+            return;
+         }
+         extension = (extension ?? "").Trim().TrimStart( '.');
+         if ( extension.Length == 0 || string.Equals( Path.GetExtension( path).TrimStart( '.'), extension, System.StringComparison.OrdinalIgnoreCase))
+            return;
+         try
+         {
+            string target = Path.ChangeExtension( FullName, extension);
+            if ( File.Exists( target))
+               File.Delete( target);
+            File.Move( FullName, target);
+            path = target;
+         }
+         catch ( IOException)
+         {
+            ErrCode = 2;
+         }
+      }
+   }
+
+   // A delimited text file read record by record (one line each) and, within a record, field by
+   // field in order. Each call answers 0 when it did its work and -1 when it could not (no file, no
+   // more records, no more fields, a value that does not parse).
+   public partial class GxFileIO
+   {
+      StreamReader reader;
+      int recordLength;
+      string fieldDelimiter;
+      string stringDelimiter;
+      List<string> fields = new List<string>();
+      int fieldIndex;
+
+      // A relative name is taken from the working directory; encoding "" reads UTF-8.
+      public short dfropen( string fileName, int recordLength, string fieldDelimiter, string stringDelimiter, string encoding)
+      {
+         dfrclose();
+         try
+         {
+            var enc = string.IsNullOrEmpty( encoding) ? new UTF8Encoding( false) : Encoding.GetEncoding( encoding);
+            reader = new StreamReader( fileName, enc, true);
+         }
+         catch ( Exception e) when ( e is IOException || e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException)
+         {
+            reader = null;
+            return -1;
+         }
+         this.recordLength = recordLength;
+         this.fieldDelimiter = string.IsNullOrEmpty( fieldDelimiter) ? "," : fieldDelimiter;
+         this.stringDelimiter = stringDelimiter ?? "";
+         fields.Clear();
+         fieldIndex = 0;
+         return 0;
+      }
+
+      // Reads the next record; a record longer than the record length is cut there.
+      public short dfrnext( )
+      {
+         fields.Clear();
+         fieldIndex = 0;
+         string line = reader?.ReadLine();
+         if ( line == null)
+            return -1;
+         if ( recordLength > 0 && line.Length > recordLength)
+            line = line.Substring( 0, recordLength);
+         Split( line);
+         return 0;
+      }
+
+      // Splits a record at the field delimiter; a delimiter inside a quoted text is part of it and
+      // the quotes are not.
+      void Split( string line)
+      {
+         var field = new StringBuilder();
+         bool quoted = false;
+         int i = 0;
+         while ( i < line.Length)
+         {
+            if ( stringDelimiter.Length > 0 && string.CompareOrdinal( line, i, stringDelimiter, 0, stringDelimiter.Length) == 0)
+            {
+               quoted = !quoted;
+               i += stringDelimiter.Length;
+            }
+            else if ( !quoted && string.CompareOrdinal( line, i, fieldDelimiter, 0, fieldDelimiter.Length) == 0)
+            {
+               fields.Add( field.ToString());
+               field.Clear();
+               i += fieldDelimiter.Length;
+            }
+            else
+               field.Append( line[i++]);
+         }
+         fields.Add( field.ToString());
+      }
+
+      bool NextField( out string text)
+      {
+         if ( fieldIndex >= fields.Count)
+         {
+            text = "";
+            return false;
+         }
+         text = fields[fieldIndex++];
+         return true;
+      }
+
+      // The next field as text, cut to length characters (0: all of it).
+      public short dfrgtxt( out string value, short length)
+      {
+         string text;
+         bool found = NextField( out text);
+         value = length > 0 && text.Length > length ? text.Substring( 0, length) : text;
+         return (short)(found ? 0 : -1);
+      }
+
+      // The next field as a number written with a point; an empty field is 0.
+      public short dfrgnum( ref decimal value)
+      {
+         string text;
+         if ( !NextField( out text))
+         {
+            value = 0;
+            return -1;
+         }
+         text = text.Trim();
+         if ( text.Length == 0)
+         {
+            value = 0;
+            return 0;
+         }
+         decimal v;
+         if ( !decimal.TryParse( text, NumberStyles.Number, CultureInfo.InvariantCulture, out v))
+         {
+            value = 0;
+            return -1;
+         }
+         value = v;
+         return 0;
+      }
+
+      // The next field as a date whose day, month and year come in the order that format gives
+      // ("DMY", "MDY", "YMD") between separators; an empty field is the empty date.
+      public short dfrgdate( ref DateTime value, string format, string separator)
+      {
+         string text;
+         if ( !NextField( out text))
+         {
+            value = DateTime.MinValue;
+            return -1;
+         }
+         text = text.Trim();
+         if ( text.Length == 0)
+         {
+            value = DateTime.MinValue;
+            return 0;
+         }
+         var parts = text.Split( new[] { string.IsNullOrEmpty( separator) ? "/" : separator }, StringSplitOptions.None);
+         format = (format ?? "DMY").ToUpperInvariant();
+         int d = 0, m = 0, y = 0;
+         bool ok = parts.Length == 3 && format.Length == 3;
+         for ( int i = 0; ok && i < 3; i++)
+         {
+            int n;
+            ok = int.TryParse( parts[i].Trim(), NumberStyles.None, CultureInfo.InvariantCulture, out n);
+            if ( format[i] == 'D') d = n;
+            else if ( format[i] == 'M') m = n;
+            else if ( format[i] == 'Y') y = n;
+            else ok = false;
+         }
+         if ( !ok || y < 1 || y > 9999 || m < 1 || m > 12 || d < 1 || d > DateTime.DaysInMonth( y, m))
+         {
+            value = DateTime.MinValue;
+            return -1;
+         }
+         value = new DateTime( y, m, d);
+         return 0;
+      }
+
+      public short dfrclose( )
+      {
+         reader?.Dispose();
+         reader = null;
+         fields.Clear();
+         fieldIndex = 0;
+         return 0;
+      }
    }
 }

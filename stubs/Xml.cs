@@ -1,6 +1,6 @@
 // Stand-in for the generated code's runtime (no registry serves it): the XML writer that the reports
 // write their spreadsheet tables with, the reader and writer that structured types read and write
-// themselves with, and the structured-type base and collection. Written from the built parts' calls.
+// themselves with, and the structured-type base and collections. Written from the built parts' calls.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -94,6 +94,13 @@ namespace GeneXus.XML
          output.Flush();
          return 0;
       }
+
+      // The XML declaration; standalone 0 leaves the attribute out.
+      public short WriteStartDocument( string encoding, int standalone)
+      {
+         output.Write( "<?xml version=\"1.0\" encoding=\"" + encoding + "\"" + (standalone == 1 ? " standalone=\"yes\"" : "") + "?>");
+         return 0;
+      }
    }
 
    // Reads a document as a flat list of nodes: an element with text only is one node (NodeType 1)
@@ -147,6 +154,85 @@ namespace GeneXus.XML
       {
          index++;
          return (short)(index < nodes.Count ? 1 : 0);
+      }
+
+      // 1 when the element the reader stands on holds text only, 0 when it holds elements: an
+      // element holds elements when an end node later closes it.
+      public short IsSimple
+      {
+         get
+         {
+            if ( index >= nodes.Count || nodes[index].NodeType != 1)
+               return 1;
+            var open = new System.Collections.Generic.List<int> { index };
+            for ( int j = index + 1; j < nodes.Count && open.Count > 0; j++)
+            {
+               if ( nodes[j].NodeType == 1)
+               {
+                  open.Add( j);
+                  continue;
+               }
+               while ( open.Count > 0)
+               {
+                  int top = open[open.Count - 1];
+                  open.RemoveAt( open.Count - 1);
+                  if ( nodes[top].Name == nodes[j].Name)
+                  {
+                     if ( top == index)
+                        return 0;
+                     break;
+                  }
+               }
+            }
+            return 1;
+         }
+      }
+
+      // Steps back one node, to the one read last.
+      internal void Back( )
+      {
+         if ( index > 0)
+            index--;
+      }
+
+      public const short ELEMENT_NODE = 1;
+
+      // For each node, whether it is an element that holds elements (it has an end node later);
+      // worked out once, from the end nodes: each closes the latest open element of its name.
+      bool[] holdsElements;
+
+      // The error of the last document opened: 0 and "" when it was read, else 1 and what was wrong.
+      public short ErrCode { get; private set; }
+      public string ErrDescription { get; private set; } = "";
+
+      // Reads the request's body; the first Read stands on its outermost element. A body that is
+      // no document leaves no nodes (Read answers 0) and sets ErrCode.
+      public short OpenRequest( GxHttpRequest request)
+      {
+         nodes.Clear();
+         index = -1;
+         ErrCode = 0;
+         ErrDescription = "";
+         try
+         {
+            var doc = new XmlDocument();
+            doc.LoadXml( request.Body);
+            Add( doc.DocumentElement);
+         }
+         catch ( XmlException e)
+         {
+            nodes.Clear();
+            ErrCode = 1;
+            ErrDescription = e.Message;
+         }
+         return ErrCode;
+      }
+
+      public short Close( )
+      {
+         nodes.Clear();
+         index = 0;
+         return 0;
       }
    }
 }
@@ -225,5 +311,105 @@ namespace GeneXus.Utils
          }
          return true;
       }
+
+      // Index 0 appends; n puts the item at position n (from 1).
+      public void Add( object item, int index)
+      {
+         if ( index <= 0 || index > List.Count)
+            List.Add( item);
+         else
+            List.Insert( index - 1, item);
+      }
+
+      // Reads the items from the element the reader stands on and leaves the reader on that
+      // element's end; an element without items leaves the collection empty.
+      public short readxml( GXXMLReader oReader, string sName)
+      {
+         Clear();
+         short err = oReader.Read();
+         if ( !( oReader.NodeType == 1 && oReader.LocalName == itemName))
+         {
+            oReader.Back();
+            return 1;
+         }
+         var type = GeneXus.Metadata.ClassLoader.FindType( assemblyNamespace, typeName);
+         while ( err > 0 && oReader.NodeType == 1 && oReader.LocalName == itemName)
+         {
+            var item = (GxUserType)Activator.CreateInstance( type, new object[] { context });
+            err = item.readxml( oReader, itemName);
+            List.Add( item);
+            if ( err > 0)
+               err = oReader.Read();
+         }
+         return err;
+      }
+
+      public void writexml( GXXMLWriter oWriter, string sName, string sNameSpace)
+      {
+         oWriter.WriteStartElement( sName);
+         foreach ( GxUserType item in List)
+            item.writexml( oWriter, itemName, sNameSpace);
+         oWriter.WriteEndElement();
+      }
+
+      // An empty collection of no named item type: what a structured type's member holds after
+      // its SetNull.
+      public GxObjectCollection( ) : this( null, "", "", "", "")
+      {
+      }
+
+      // The items themselves, as the code counts them.
+      public static explicit operator System.Collections.ArrayList( GxObjectCollection collection) => collection?.InnerList;
+   }
+
+   // Names the item type of a structured type's collection member, for whoever reads the type's
+   // members by reflection.
+   [AttributeUsage( AttributeTargets.Field | AttributeTargets.Property)]
+   public partial class ObjectCollectionAttribute : Attribute
+   {
+      public Type ItemType { get; set; }
+   }
+
+   // Marks a structured type as one that the XML serializer writes and reads.
+   [AttributeUsage( AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method)]
+   public partial class XmlSerializerFormatAttribute : Attribute
+   {
+   }
+
+   // The node types that a structured type's readxml compares the reader's NodeType with.
+   public static partial class XMLReadType
+   {
+      public const short ELEMENT = 1;
+   }
+
+   // The collection as a structured type's readxml and writexml read and write it: the
+   // collection's element and its items.
+   public partial class GxSimpleCollection
+   {
+      readonly GxObjectCollection collection;
+
+      GxSimpleCollection( GxObjectCollection collection)
+      {
+         this.collection = collection;
+      }
+
+      public static explicit operator GxSimpleCollection( GxObjectCollection collection) => collection == null ? null : new GxSimpleCollection( collection);
+
+      public short readxml( GeneXus.XML.GXXMLReader oReader, string sName) => collection.readxml( oReader, sName);
+      public void writexml( GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace) => collection.writexml( oWriter, sName, sNameSpace);
+
+      // Index 0 appends; n puts the item at position n (from 1).
+      public void Add( object item, int index) => collection.Add( item, index);
+   }
+
+   // A collection as a grid's load and read-back loops name it: the item that the loop stands on.
+   public interface GxObjectCollectionBase
+   {
+      object CurrentItem { get; set; }
+   }
+
+   public partial class GxObjectCollection : GxObjectCollectionBase
+   {
+      public object CurrentItem { get; set; }
    }
 }
