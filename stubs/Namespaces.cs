@@ -132,3 +132,4 @@ namespace GeneXus.Artech.Application.Synchronizer { internal class NamespaceMark
 namespace GeneXus.Artech.Security { internal class NamespaceMarker { } }
 namespace GeneXus.Artech.UserControls { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Security { internal class NamespaceMarker { } }
+namespace GeneXus.Utils.SmartDevices { internal class NamespaceMarker { } }
