@@ -26,3 +26,5 @@ namespace GeneXus.WebControls { internal class NamespaceMarker { } }
 namespace GeneXus.Db { internal class NamespaceMarker { } }
 namespace GeneXus.Cryptography { internal class NamespaceMarker { } }
 namespace GeneXus.Builtin { internal class NamespaceMarker { } }
+namespace GeneXus.XBase { internal class NamespaceMarker { } }
+namespace GeneXus.WebPanel { internal class NamespaceMarker { } }
