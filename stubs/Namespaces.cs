@@ -133,3 +133,5 @@ namespace GeneXus.Artech.Security { internal class NamespaceMarker { } }
 namespace GeneXus.Artech.UserControls { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Security { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.SmartDevices { internal class NamespaceMarker { } }
+namespace GeneXus.XBase { internal class NamespaceMarker { } }
+namespace GeneXus.WebPanel { internal class NamespaceMarker { } }
