@@ -88,10 +88,23 @@ namespace GeneXus.Application
       public short GetBrowserType( ) => (short)((httpContext?.Request.UserAgent ?? "").Contains( "MSIE") ? 2 : 1);
       public string GetBrowserVersion( ) => httpContext?.Request.Browser?.Version ?? "";
 
+      // The messages that a page still holds when it sends the user on are left in the user's
+      // session for the page that the user reaches next (GXHttpHandler.ProcessRequest).
+      internal const string MessagesLeft = "GxContext.MessagesLeft";
+
       public void Redirect( string url)
       {
          if ( httpContext != null && !string.IsNullOrEmpty( url))
+         {
+            if ( GX_msglist.ItemCount > 0 && httpContext.Session != null)
+            {
+               var left = new msglist();
+               for ( int i = 1; i <= GX_msglist.ItemCount; i++)
+                  left.addItem( GX_msglist.getItemText( i), GX_msglist.getItemType( i));
+               httpContext.Session[MessagesLeft] = left;
+            }
             httpContext.Response.Redirect( url, false);
+         }
       }
 
       public short ResponseContentType( string type)

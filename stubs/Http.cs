@@ -154,6 +154,11 @@ namespace GeneXus.Http
       {
          if ( context == null || context.HttpContext != httpContext)
             context = new GxContext( 1, context?.DataStores ?? new GeneXus.Data.DataStores(), httpContext);
+         if ( httpContext.Session?[GxContext.MessagesLeft] is msglist left)
+         {
+            httpContext.Session.Remove( GxContext.MessagesLeft);
+            context.GX_msglist = left;
+         }
          webExecute();
       }
 

@@ -102,6 +102,12 @@ public class Part057Tests : IClassFixture<Part057Data>
       page.Do( "EENTER.");
       Assert.Equal( HttpStatusCode.Found, page.Answer.Status);
       Assert.Equal( "PRIVADA|Priv.|Privada cerrada", Row( "VIAS57N", "0003"));
+      // The stack is empty, so the save ends on the message page, inside its master page, with
+      // the message that the transaction left.
+      Assert.Equal( "Zallenia/hwwmensaje.aspx", page.Answer.Location.Substring( Site.Url.Length));
+      var end = Site.Send( page.Answer.Location.Substring( Site.Url.Length), Site.SignedIn + "; " + page.Answer.Cookie);
+      Assert.Contains( "id=\"TBL3_MPAGE\"", end.Body);
+      Assert.Contains( "<li>" + GeneXus.Resources.GXResourceManager.GetMessage( "sucadded") + "</li>", end.Body);
    }
 
    [Fact]

@@ -47,6 +47,8 @@ public class ReportTests : IClassFixture<ReportData>
       var response = Site.Send( Page, null);
       Assert.Equal( HttpStatusCode.Found, response.Status);
       Assert.StartsWith( "/hnotauthorized.aspx?HReporteRecaudacionPredialV2,0,", response.Location);
+      string html = Site.Send( response.Location.TrimStart( '/'), null).Body;
+      Assert.Contains( "No tiene autorización para el programa HReporteRecaudacionPredialV2.", html);
    }
 
    [Fact]

@@ -18,7 +18,7 @@ public static class Site
    public class Answer
    {
       public HttpStatusCode Status;
-      public string Location, ContentType, Body;
+      public string Location, ContentType, Body, Cookie;
    }
 
    public static Answer Send( string path, string cookies, string form = null)
@@ -46,7 +46,7 @@ public static class Site
       }
       using ( response)
       using ( var reader = new StreamReader( response.GetResponseStream()))
-         return new Answer { Status = response.StatusCode, Location = response.Headers["Location"], ContentType = response.ContentType, Body = reader.ReadToEnd() };
+         return new Answer { Status = response.StatusCode, Location = response.Headers["Location"], ContentType = response.ContentType, Body = reader.ReadToEnd(), Cookie = response.Headers["Set-Cookie"]?.Split( ';')[0] };
    }
 
    public static void Exec( string sql)
