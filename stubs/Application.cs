@@ -118,6 +118,8 @@ namespace GeneXus.Application
       public int ItemCount => items.Count;
       public void addItem( string text) => addItem( text, 0);
       public void addItem( string text, int type) => items.Add( new KeyValuePair<string, int>( text, type));
+      // A message about one control; the list shows its text.
+      public void addItem( string text, int type, string control) => addItem( text, type);
       public string getItemText( int i) => items[i - 1].Key;
       public int getItemType( int i) => items[i - 1].Value;
       public void removeAllItems( ) => items.Clear();

@@ -244,6 +244,8 @@ namespace GeneXus.Http
       public virtual string GetPgmdesc( ) => "";
       public virtual GXWebForm GetForm( ) => null;
       public virtual void initialize_properties( ) { }
+      protected virtual void set_caption( ) { }
+      protected virtual void AfterTrn( ) { }
    }
 
    public partial class GXMasterPage : GXHttpHandler

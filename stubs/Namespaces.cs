@@ -26,3 +26,8 @@ namespace GeneXus.WebControls { internal class NamespaceMarker { } }
 namespace GeneXus.Db { internal class NamespaceMarker { } }
 namespace GeneXus.Cryptography { internal class NamespaceMarker { } }
 namespace GeneXus.Builtin { internal class NamespaceMarker { } }
+namespace GeneXus.Builders { internal class NamespaceMarker { } }
+namespace GeneXus.Endpoint { internal class NamespaceMarker { } }
+namespace GeneXus.Forms { internal class NamespaceMarker { } }
+namespace GeneXus.Http.Services { internal class NamespaceMarker { } }
+namespace GeneXus.Window { internal class NamespaceMarker { } }

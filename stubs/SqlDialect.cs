@@ -10,6 +10,8 @@ namespace GeneXus.Data
       static readonly Regex Hints = new Regex( @"\s+WITH\s*\(\s*(NOLOCK|UPDLOCK|ROWLOCK|READPAST|HOLDLOCK)(\s*,\s*\w+)*\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex Top = new Regex( @"^(\s*SELECT\s+(DISTINCT\s+)?)TOP\s*\(?\s*(\d+)\s*\)?\s+", RegexOptions.IgnoreCase);
       static readonly Regex ConvertDate = new Regex( @"convert\s*\(\s*DATETIME\s*,\s*('[^']*')\s*,\s*(102|112)\s*\)", RegexOptions.IgnoreCase);
+      // A number given as another integer type: "convert(int, 0)".
+      static readonly Regex ConvertInteger = new Regex( @"convert\s*\(\s*(int|smallint|bigint)\s*,\s*([^()]*?)\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex GetDate = new Regex( @"\bGETDATE\s*\(\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex IsNull = new Regex( @"\bISNULL\s*\(", RegexOptions.IgnoreCase);
       static readonly Regex Len = new Regex( @"\bLEN\s*\(", RegexOptions.IgnoreCase);
@@ -24,6 +26,7 @@ namespace GeneXus.Data
          sql = UpdateFromJoin( sql);
          sql = ConvertDateBlanks( sql);
          sql = ConvertDate.Replace( sql, "CAST($1 AS timestamp)");
+         sql = ConvertInteger.Replace( sql, "CAST($2 AS $1)");
          sql = GetDate.Replace( sql, "LOCALTIMESTAMP");
          sql = IsNull.Replace( sql, "COALESCE(");
          sql = Len.Replace( sql, "LENGTH(");

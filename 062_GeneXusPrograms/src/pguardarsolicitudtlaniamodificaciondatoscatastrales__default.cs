@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 
 namespace GeneXus.Programs {
 	/// <summary>
@@ -9,20 +10,20 @@ namespace GeneXus.Programs {
 	/// stay in the same order.
 	/// </summary>
 	public class pguardarsolicitudtlaniamodificaciondatoscatastrales__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper {
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 
 		public GeneXus.Data.NTier.ICursor[] getCursors()
 		{
 			cursorDefinitions();
 			// Index 0 reads the request, 1 and 2 insert the movement and the request, 3 reads the
 			// appraisals, 4 updates a yearly valuation and 5 updates the property.
-			GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[6];
-			 cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
-			cursors[1] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[1]);
-			cursors[2] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[2]);
-			cursors[3] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[3]);
-			cursors[4] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[4]);
-			cursors[5] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[5]);
+			GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[6];
+			 cursors[0] = new GeneXus.Data.NTier.ForEachCursor(def[0]);
+			cursors[1] = new GeneXus.Data.NTier.UpdateCursor(def[1]);
+			cursors[2] = new GeneXus.Data.NTier.UpdateCursor(def[2]);
+			cursors[3] = new GeneXus.Data.NTier.ForEachCursor(def[3]);
+			cursors[4] = new GeneXus.Data.NTier.UpdateCursor(def[4]);
+			cursors[5] = new GeneXus.Data.NTier.UpdateCursor(def[5]);
 			return cursors;
 		}
 
@@ -95,13 +96,13 @@ namespace GeneXus.Programs {
 				 // Both SELECTs use NOLOCK, so they do not wait on other writers' locks. The
 				 // request insert (P00584) fills the columns it takes no parameter for with fixed
 				 // values: the minimum DATETIME value, zero or an empty string.
-				 def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("P00582", "SELECT T1.[CveFteMT], T1.[SModificacionDatosCatastalesId], T1.[SModificacionDatosCatastalesUsuario], T2.[PredioCveCatastral], T2.[CvePersona], T1.[SModificacionDatosCatastalesFecha], T1.[SModificacionDatosCatastalesCalle], T1.[SModificacionDatosCatastalesEstadoFisicoId], T1.[SModificacionDatosCatastalesNumExt], T1.[PredioId], T1.[SModificacionDatosCatastalesNumInt], T1.[SModificacionDatosCatastalesPersonaId], T1.[SModificacionDatosCatastalesConstruccionImporte], T1.[SModificacionDatosCatastalesCatastralImporte], T1.[SModificacionDatosCatastalesTerrenoArea], T1.[SModificacionDatosCatastalesConstruccionArea], T2.[CatastroPoblacionId], T2.[PredioTipo], T1.[SModificacionDatosCatastalesTerrenoImporte] FROM ([ALSMODIFICACIONDATOSCATASTALES] T1 WITH (NOLOCK) INNER JOIN [ALPREDIO] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[PredioId] = T1.[PredioId]) WHERE T1.[CveFteMT] = @CveFteMT and T1.[SModificacionDatosCatastalesId] = @SModificacionDatosCatastalesId ORDER BY T1.[CveFteMT], T1.[SModificacionDatosCatastalesId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00582,1,0,true,true )
-					,new GeneXus.Data.NTier.ADO.CursorDef("P00583", "INSERT INTO [TLSOLICITUDMOVIMIENTO] ([CveFteMT], [GrupoTramiteId], [TramiteId], [SolicitudId], [SolicitudMovimientoId], [SolicitudMovimientoFecha], [SolicitudMovimientoUsuario], [SolicitudMovimientoDescripcion]) VALUES (@CveFteMT, @GrupoTramiteId, @TramiteId, @SolicitudId, @SolicitudMovimientoId, @SolicitudMovimientoFecha, @SolicitudMovimientoUsuario, @SolicitudMovimientoDescripcion)", GxErrorMask.GX_NOMASK,prmP00583)
-					,new GeneXus.Data.NTier.ADO.CursorDef("P00584", "INSERT INTO [TLSOLICITUD] ([CveFteMT], [TramiteId], [GrupoTramiteId], [SolicitudId], [SolicitudDescripcion], [SolicitudEstado], [SolicitudFecha], [CvePersona], [SolicitudUsuario], [SolicitudHora], [SolicitudIP], [SolicitudVencimientoFecha], [SolicitudCantidad], [SolicitudRedondear], [SolicitudObservaciones], [SolicitudTipoIngreso], [SolicitudPadronId], [SolicitudArticulo], [SolicitudURLPago]) VALUES (@CveFteMT, @TramiteId, @GrupoTramiteId, @SolicitudId, @SolicitudDescripcion, @SolicitudEstado, @SolicitudFecha, @CvePersona, @SolicitudUsuario, @SolicitudHora, @SolicitudIP, convert( DATETIME, '17530101', 112 ), convert(int, 0), '', '', '', convert(int, 0), '', '')", GxErrorMask.GX_NOMASK,prmP00584)
-					,new GeneXus.Data.NTier.ADO.CursorDef("P00585", "SELECT [CveFteMT], [SModificacionDatosCatastalesId], [SModificacionDatosCatastalesAnteriorImporte], [SModificacionDatosCatastalesAvaluoImporte], [SModificacionDatosCatastalesAvaluoEjercicio] FROM [ALSMODIFICACIONDATOSCATASTALESAVALUOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [SModificacionDatosCatastalesId] = @SModificacionDatosCatastalesId ORDER BY [CveFteMT], [SModificacionDatosCatastalesId], [SModificacionDatosCatastalesAvaluoEjercicio] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00585,100,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("P00586", "UPDATE [ALPREDIOVALUOCATASTRAL] SET [PredioValuoCatastralImporte]=@PredioValuoCatastralImporte, [PredioValuoCatastralUsuario]=@PredioValuoCatastralUsuario  WHERE [CveFteMT] = @CveFteMT and [PredioId] = @AV24Predio and [PredioValuoCatastralEjercicio] = @AV29SModif", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00586)
-					,new GeneXus.Data.NTier.ADO.CursorDef("P00587", "UPDATE [ALPREDIO] SET [PredioCalle]=@PredioCalle, [CvePersona]=@CvePersona, [EstadoFisicoId]=@EstadoFisicoId, [PredioNumExt]=@PredioNumExt, [PredioNumInt]=@PredioNumInt, [PredioTotalConstruccion]=@PredioTotalConstruccion, [PredioCatastralImporte]=@PredioCatastralImporte, [PredioTotalTerreno]=@PredioTotalTerreno, [PredioTerrenoImporte]=@PredioTerrenoImporte, [PredioClasificacion]=@PredioClasificacion, [PredioZona]=@PredioZona, [PredioNoCuartos]=@PredioNoCuartos  WHERE [CveFteMT] = @CveFteMT and [PredioId] = @AV24Predio", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00587)
+				 def= new GeneXus.Data.NTier.CursorDef[] {
+					new GeneXus.Data.NTier.CursorDef("P00582", "SELECT T1.[CveFteMT], T1.[SModificacionDatosCatastalesId], T1.[SModificacionDatosCatastalesUsuario], T2.[PredioCveCatastral], T2.[CvePersona], T1.[SModificacionDatosCatastalesFecha], T1.[SModificacionDatosCatastalesCalle], T1.[SModificacionDatosCatastalesEstadoFisicoId], T1.[SModificacionDatosCatastalesNumExt], T1.[PredioId], T1.[SModificacionDatosCatastalesNumInt], T1.[SModificacionDatosCatastalesPersonaId], T1.[SModificacionDatosCatastalesConstruccionImporte], T1.[SModificacionDatosCatastalesCatastralImporte], T1.[SModificacionDatosCatastalesTerrenoArea], T1.[SModificacionDatosCatastalesConstruccionArea], T2.[CatastroPoblacionId], T2.[PredioTipo], T1.[SModificacionDatosCatastalesTerrenoImporte] FROM ([ALSMODIFICACIONDATOSCATASTALES] T1 WITH (NOLOCK) INNER JOIN [ALPREDIO] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[PredioId] = T1.[PredioId]) WHERE T1.[CveFteMT] = @CveFteMT and T1.[SModificacionDatosCatastalesId] = @SModificacionDatosCatastalesId ORDER BY T1.[CveFteMT], T1.[SModificacionDatosCatastalesId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00582,1,0,true,true )
+					,new GeneXus.Data.NTier.CursorDef("P00583", "INSERT INTO [TLSOLICITUDMOVIMIENTO] ([CveFteMT], [GrupoTramiteId], [TramiteId], [SolicitudId], [SolicitudMovimientoId], [SolicitudMovimientoFecha], [SolicitudMovimientoUsuario], [SolicitudMovimientoDescripcion]) VALUES (@CveFteMT, @GrupoTramiteId, @TramiteId, @SolicitudId, @SolicitudMovimientoId, @SolicitudMovimientoFecha, @SolicitudMovimientoUsuario, @SolicitudMovimientoDescripcion)", GxErrorMask.GX_NOMASK,prmP00583)
+					,new GeneXus.Data.NTier.CursorDef("P00584", "INSERT INTO [TLSOLICITUD] ([CveFteMT], [TramiteId], [GrupoTramiteId], [SolicitudId], [SolicitudDescripcion], [SolicitudEstado], [SolicitudFecha], [CvePersona], [SolicitudUsuario], [SolicitudHora], [SolicitudIP], [SolicitudVencimientoFecha], [SolicitudCantidad], [SolicitudRedondear], [SolicitudObservaciones], [SolicitudTipoIngreso], [SolicitudPadronId], [SolicitudArticulo], [SolicitudURLPago]) VALUES (@CveFteMT, @TramiteId, @GrupoTramiteId, @SolicitudId, @SolicitudDescripcion, @SolicitudEstado, @SolicitudFecha, @CvePersona, @SolicitudUsuario, @SolicitudHora, @SolicitudIP, convert( DATETIME, '17530101', 112 ), convert(int, 0), '', '', '', convert(int, 0), '', '')", GxErrorMask.GX_NOMASK,prmP00584)
+					,new GeneXus.Data.NTier.CursorDef("P00585", "SELECT [CveFteMT], [SModificacionDatosCatastalesId], [SModificacionDatosCatastalesAnteriorImporte], [SModificacionDatosCatastalesAvaluoImporte], [SModificacionDatosCatastalesAvaluoEjercicio] FROM [ALSMODIFICACIONDATOSCATASTALESAVALUOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [SModificacionDatosCatastalesId] = @SModificacionDatosCatastalesId ORDER BY [CveFteMT], [SModificacionDatosCatastalesId], [SModificacionDatosCatastalesAvaluoEjercicio] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00585,100,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("P00586", "UPDATE [ALPREDIOVALUOCATASTRAL] SET [PredioValuoCatastralImporte]=@PredioValuoCatastralImporte, [PredioValuoCatastralUsuario]=@PredioValuoCatastralUsuario  WHERE [CveFteMT] = @CveFteMT and [PredioId] = @AV24Predio and [PredioValuoCatastralEjercicio] = @AV29SModif", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00586)
+					,new GeneXus.Data.NTier.CursorDef("P00587", "UPDATE [ALPREDIO] SET [PredioCalle]=@PredioCalle, [CvePersona]=@CvePersona, [EstadoFisicoId]=@EstadoFisicoId, [PredioNumExt]=@PredioNumExt, [PredioNumInt]=@PredioNumInt, [PredioTotalConstruccion]=@PredioTotalConstruccion, [PredioCatastralImporte]=@PredioCatastralImporte, [PredioTotalTerreno]=@PredioTotalTerreno, [PredioTerrenoImporte]=@PredioTerrenoImporte, [PredioClasificacion]=@PredioClasificacion, [PredioZona]=@PredioZona, [PredioNoCuartos]=@PredioNoCuartos  WHERE [CveFteMT] = @CveFteMT and [PredioId] = @AV24Predio", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00587)
 				};
 			 }
 		}

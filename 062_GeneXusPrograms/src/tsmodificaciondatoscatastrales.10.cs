@@ -13,6 +13,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Endpoint;
+using GeneXus.Http;
 namespace GeneXus.Programs
 {
    public partial class tsmodificaciondatoscatastrales : GXDataArea

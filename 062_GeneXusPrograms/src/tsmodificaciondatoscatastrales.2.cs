@@ -234,9 +234,8 @@ namespace GeneXus.Programs {
 			initialize();
 			INITENV();
 			INITTRN();
-			// The master page is executed only when gxajaxcallmode is nonzero and GxWebError is
-			// zero.
-			if ( ! ( (0==gxajaxcallmode)||(0!=GxWebError) ) )
+			// The master page is executed only when gxajaxcallmode and GxWebError are both zero.
+			if ( ! ( (0!=gxajaxcallmode)||(0!=GxWebError) ) )
 			{
 				// The master page gets a new context built from this page's handle, data stores
 				// and HTTP context. This page is then set as its data area.
