@@ -505,6 +505,8 @@ namespace GeneXus.Http
       public virtual string GetPgmdesc( ) => "";
       public virtual GXWebForm GetForm( ) => null;
       public virtual void initialize_properties( ) { }
+      protected virtual void set_caption( ) { }
+      protected virtual void AfterTrn( ) { }
 
       // The page set-up hook that a page overrides; the base has nothing to set up.
       protected virtual void INITENV( )
