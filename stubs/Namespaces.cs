@@ -26,3 +26,4 @@ namespace GeneXus.WebControls { internal class NamespaceMarker { } }
 namespace GeneXus.Db { internal class NamespaceMarker { } }
 namespace GeneXus.Cryptography { internal class NamespaceMarker { } }
 namespace GeneXus.Builtin { internal class NamespaceMarker { } }
+namespace GeneXus.WS { internal class NamespaceMarker { } }
