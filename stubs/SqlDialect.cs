@@ -20,6 +20,8 @@ namespace GeneXus.Data
       static readonly Regex Len = new Regex( @"\bLEN\s*\(", RegexOptions.IgnoreCase);
       static readonly Regex OptimizeFor = new Regex( @"\s*OPTION\s*\(\s*OPTIMIZE\s+FOR\s*\([^()]*\)\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex Year = new Regex( @"\bYEAR\s*\(([^()]*)\)", RegexOptions.IgnoreCase);
+      // The last identity value that the session made: "SELECT @@IDENTITY".
+      static readonly Regex Identity = new Regex( @"@@IDENTITY\b", RegexOptions.IgnoreCase);
 
       public static string ToPostgres( string sql)
       {
@@ -35,6 +37,7 @@ namespace GeneXus.Data
          sql = Len.Replace( sql, "LENGTH(");
          sql = OptimizeFor.Replace( sql, "");
          sql = Year.Replace( sql, "EXTRACT(YEAR FROM $1)");
+         sql = Identity.Replace( sql, "lastval()");
          var top = Top.Match( sql);
          if ( top.Success)
             sql = top.Groups[1].Value + sql.Substring( top.Length).TrimEnd() + " LIMIT " + top.Groups[3].Value;
