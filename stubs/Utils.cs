@@ -121,7 +121,8 @@ namespace GeneXus.Utils
          return time < 0 ? date : date + " " + value.ToString( picture.Length - time - 1 >= 8 ? "HH:mm:ss" : "HH:mm", CultureInfo.InvariantCulture);
       }
 
-      public static string Format( string value, string picture) => value ?? "";
+      // The picture "@!" writes the text in upper case; other text pictures leave it as it is.
+      public static string Format( string value, string picture) => picture == "@!" ? (value ?? "").ToUpper() : value ?? "";
       public static string FormatLong( long value) => value.ToString( CultureInfo.InvariantCulture);
 
       public static int CompareOrdinal( string a, string b) => string.CompareOrdinal( a, b);

@@ -75,9 +75,9 @@ public class Part045Tests : IClassFixture<AccessoriesBreakdownData>
       var response = Site.Send( Report + "RT045,4501,2025,1,2026,6,20261213", Site.SignedIn);
       Assert.Equal( "application/excel", response.ContentType.Split( ';')[0]);
       var rows = Rows( response.Body);
-      Assert.Equal( "Municipio de prueba", rows[0][4]);
-      Assert.Equal( "Desgloce de accesorios", rows[2][4]);
-      Assert.Equal( new[] { "", "", "", "Contribuyente", "Juan Perez", "", "", "" }, rows[3]);
+      Assert.Equal( "MUNICIPIO DE PRUEBA", rows[0][4]);
+      Assert.Equal( "DESGLOCE DE ACCESORIOS", rows[2][4]);
+      Assert.Equal( new[] { "", "", "", "Contribuyente", "JUAN PEREZ", "", "", "" }, rows[3]);
       Assert.Equal( "'0102030405", rows[6][4]);
       var details = Details( rows);
       Assert.Equal( new[] { "2025", "1", "0.0200", "250,000.00", "0.00250", "1,000.00", "105.0000", "1,000.10", "0.0500", "50.00", "1,050.10", "0.0000", "0.00", "230.00", "23.10", "100.0000", "0.0000" }, details[0]);

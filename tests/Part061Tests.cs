@@ -59,7 +59,7 @@ public class Part061Tests : IClassFixture<PaidNoticesData>
       Assert.Contains( "REQUERIMIENTOS PAGADOS POR CENTRO DE FISCALIZACION", xls);
       Assert.DoesNotContain( "Centro de Fiscalizacion</td>", xls);
       // Tax, update, surcharge, fine, costs 15 + 10, others 25, discount -100, total 1,050.
-      Assert.Contains( "<tr>" + Td( "       501") + Td( "CAT-6101") + Td( "Calle Uno 10") + Td( "N1") + Td( "JUAN PEREZ LOPEZ") + Td( "20/03/2026") + Td( "A") + Td( "      6100") +
+      Assert.Contains( "<tr>" + Td( "       501") + Td( "CAT-6101") + Td( "CALLE UNO 10") + Td( "N1") + Td( "JUAN PEREZ LOPEZ") + Td( "20/03/2026") + Td( "A") + Td( "      6100") +
             Amounts( 1000, 50, 30, 20, 25, 25, -100, 1050) + "</tr>", xls);
       Assert.Contains( Td( "       502"), xls);
       Assert.DoesNotContain( Td( "       503"), xls);
