@@ -140,3 +140,4 @@ namespace GeneXus.Http.Security { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.SmartDevices { internal class NamespaceMarker { } }
 namespace GeneXus.XBase { internal class NamespaceMarker { } }
 namespace GeneXus.WebPanel { internal class NamespaceMarker { } }
+namespace GeneXus.Windows { internal class NamespaceMarker { } }
