@@ -80,6 +80,18 @@ namespace GeneXus.Application
       void closeHtmlHeader( );
 
       string GetHostUrl( string name, string location);
+
+      // The folders of the runtime's client scripts, as the pages name them, and a script a page
+      // adds while it writes its form.
+      string GetStaticDirectory( );
+      string GetScriptsDirectory( );
+      void AddJavascriptSource( string name, string query);
+
+      // Values that the page changes in its own post, which its cgiGet reads in place of the
+      // posted ones.
+      Dictionary<string, string> PostValues { get; }
+      void ChangePostValue( string name, string value);
+      void DeletePostValue( string name);
    }
 
    public partial class GxContext : IGxContext
@@ -264,6 +276,15 @@ namespace GeneXus.Application
       // The address of one of the runtime's own client scripts ("gxtypes.js" from "GeneXus"): the
       // site serves them at its root, next to the pages, so the address is the name itself.
       public string GetHostUrl( string name, string location) => name ?? "";
+
+      // The client scripts are served at the site's root, as GetHostUrl gives them.
+      public string GetStaticDirectory( ) => "";
+      public string GetScriptsDirectory( ) => "";
+      public void AddJavascriptSource( string name, string query) => WriteHtmlTextNl( "<script type=\"text/javascript\" src=\"" + convertURL( name) + query + "\"></script>");
+
+      public Dictionary<string, string> PostValues { get; } = new Dictionary<string, string>();
+      public void ChangePostValue( string name, string value) => PostValues[name] = value ?? "";
+      public void DeletePostValue( string name) => PostValues[name] = "";
    }
 
    // The messages an object shows the user; items count from 1.

@@ -211,6 +211,7 @@ namespace GeneXus.Data.NTier
       DateTime getGXDate( int i);
       DateTime getGXDateTime( int i);
       bool wasNull( int i);
+      string getBLOBFile( int i, string extension, string name);
    }
 
    public interface IFieldSetter
@@ -218,6 +219,7 @@ namespace GeneXus.Data.NTier
       void SetParameter( int i, object value);
       void SetParameterDatetime( int i, DateTime value);
       void setNull( int i, SqlDbType type);
+      void SetParameterBlob( int i, string path, bool isUrl);
    }
 
    public interface IDataStoreHelper
@@ -350,6 +352,13 @@ namespace GeneXus.Data.NTier
 
          public void SetParameterDatetime( int i, DateTime value) => SetParameter( i, value);
          public void setNull( int i, SqlDbType type) => cmd.Parameters.AddWithValue( Name( i), DBNull.Value);
+
+         // A stored file: the bytes of the file at the path given; no path stores none.
+         public void SetParameterBlob( int i, string path, bool isUrl)
+         {
+            path = (path ?? "").Trim();
+            cmd.Parameters.AddWithValue( Name( i), path.Length == 0 ? (object)DBNull.Value : System.IO.File.ReadAllBytes( BlobFiles.FullPath( path)));
+         }
       }
 
       class FieldGetter : IFieldGetter
@@ -372,6 +381,9 @@ namespace GeneXus.Data.NTier
          public decimal getDecimal( int i) => Convert.ToDecimal( Value( i) ?? 0m);
          public DateTime getGXDate( int i) => Value( i) == null ? DateTime.MinValue : Convert.ToDateTime( Value( i)).Date;
          public DateTime getGXDateTime( int i) => Value( i) == null ? DateTime.MinValue : Convert.ToDateTime( Value( i));
+
+         // A stored file, written out for the page to show: its path, or "" when there is none.
+         public string getBLOBFile( int i, string extension, string name) => Value( i) == null ? "" : BlobFiles.Write( (byte[])Value( i), extension, name);
       }
 
       // parms: {the values the helper builds the statement from, their types}. The cursor runs the
@@ -426,5 +438,31 @@ namespace GeneXus.Data.NTier
       public string Name { get; }
       public int Size { get; }
       public int Scale { get; }
+   }
+}
+
+namespace GeneXus.Data
+{
+   // The files that stored blobs are written to and read from: the folder "blobs" of the site,
+   // each file named by its content (or by the name given) so that a blob read again reuses it.
+   public static partial class BlobFiles
+   {
+      static string Root => System.Web.HttpRuntime.AppDomainAppPath ?? AppDomain.CurrentDomain.BaseDirectory;
+
+      public static string FullPath( string path) => System.IO.Path.IsPathRooted( path) ? path : System.IO.Path.Combine( Root, path);
+
+      public static string Write( byte[] data, string extension, string name)
+      {
+         string folder = System.IO.Path.Combine( Root, "blobs");
+         System.IO.Directory.CreateDirectory( folder);
+         name = (name ?? "").Trim();
+         if ( name.Length == 0)
+            using ( var sha = System.Security.Cryptography.SHA1.Create())
+               name = BitConverter.ToString( sha.ComputeHash( data)).Replace( "-", "").ToLowerInvariant();
+         extension = (extension ?? "").Trim().TrimStart( '.');
+         string path = System.IO.Path.Combine( folder, extension.Length == 0 ? name : name + "." + extension);
+         System.IO.File.WriteAllBytes( path, data);
+         return path;
+      }
    }
 }

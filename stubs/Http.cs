@@ -118,6 +118,7 @@ namespace GeneXus.Resources
          { "noinsert", "El registro no existe." },
          { "del", "No se puede eliminar: hay {0} que lo usan." },
          { "1004", "Ya existe un registro con los mismos valores de {0}." },
+         { "baddatetime", "{0} no es una fecha y hora válida." },
       };
 
       public static string GetMessage( string key)
@@ -299,7 +300,16 @@ namespace GeneXus.Http
          return parIndex < pars.Length ? HttpUtility.UrlDecode( pars[parIndex++]) : "";
       }
 
-      protected string cgiGet( string name) => postValues != null && postValues.ContainsKey( name) ? postValues[name] : context.HttpContext?.Request.Form[name] ?? "";
+      protected string cgiGet( string name) => postValues != null && postValues.ContainsKey( name) ? postValues[name] : context.HttpContext?.Request.Form[name] ?? PostedFile( name);
+
+      // A file posted in a file field: saved where stored blobs are, its path the field's value.
+      string PostedFile( string name)
+      {
+         var file = context.HttpContext?.Request.Files[name];
+         if ( file == null || file.ContentLength == 0)
+            return "";
+         return GeneXus.Data.BlobFiles.Write( new BinaryReader( file.InputStream).ReadBytes( file.ContentLength), Path.GetExtension( file.FileName), "");
+      }
 
       public void WriteHtmlText( string s) => Output.Write( s);
       public void WriteHtmlTextNl( string s) => Output.WriteLine( s);
@@ -329,22 +339,13 @@ namespace GeneXus.Http
          return type == null ? new GXWebComponent() : (GXWebComponent)Activator.CreateInstance( type, args);
       }
 
-      // Values that the page changes in its own post: cgiGet reads them in place of the posted ones.
-      Dictionary<string, string> postValues;
+      // Values that the page or its context changes in its own post: cgiGet reads them in place
+      // of the posted ones.
+      Dictionary<string, string> postValues => context.PostValues;
 
-      protected void ChangePostValue( string name, string value)
-      {
-         if ( postValues == null)
-            postValues = new Dictionary<string, string>();
-         postValues[name] = value ?? "";
-      }
+      protected void ChangePostValue( string name, string value) => context.ChangePostValue( name, value);
 
-      protected void DeletePostValue( string name)
-      {
-         if ( postValues == null)
-            postValues = new Dictionary<string, string>();
-         postValues[name] = "";
-      }
+      protected void DeletePostValue( string name) => context.DeletePostValue( name);
 
       // The form controls as the generated pages draw them: each writes its HTML on the response,
       // named so that the page's cgiGet reads the posted value back.
@@ -556,6 +557,16 @@ namespace GeneXus.Http
       // The page reads and fills a form's meta lists as list controls; the control it gets holds
       // the same items.
       public static explicit operator GXWebListControl( GXProperties properties) => new GXWebListControl( properties.items);
+   }
+
+   // A form's meta list as the page reads it: name and text of each item, counted from 1.
+   public partial class GXWebMeta
+   {
+      readonly GXProperties items;
+      public GXWebMeta( GXProperties items) => this.items = items;
+      public string getItemValue( int i) => items.getItemValue( i);
+      public string getItemText( int i) => items.getItemText( i);
+      public static explicit operator GXWebMeta( GXProperties properties) => new GXWebMeta( properties);
    }
 
    public partial class GXWebForm

@@ -416,6 +416,9 @@ namespace GeneXus.Utils
 
       public DateTime CToD( string s, int format) => DateTimeUtil.CToD( s, format);
       public int VCDate( string s, int format) => DateTimeUtil.VCDate( s, format);
+      public int VCDateTime( string s, int format, int ampm) => DateTimeUtil.VCDateTime( s, format, ampm);
+      public DateTime CToT( string s, int format) => DateTimeUtil.CToT( s, format);
+      public string TToC( DateTime d, int dateLength, int timeLength, int ampm, int format, string dateSep, string timeSep, string sep) => DateTimeUtil.TToC( d, dateLength, timeLength, ampm, format, dateSep, timeSep, sep);
 
       // A text through its picture: "@!" writes it in capitals; other pictures leave it as it is.
       public string Format( string value, string picture) => picture == "@!" ? (value ?? "").ToUpperInvariant() : StringUtil.Format( value, picture);

@@ -5,6 +5,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Web.Security;
 using GeneXus.Utils;
+using GeneXus.Http;
 namespace GeneXus.Programs {
    public partial class tdocumentocontribucion : GeneXus.Http.GXHttpHandler
    {
