@@ -256,6 +256,11 @@ namespace GeneXus.Http
       {
          if ( context == null || context.HttpContext != httpContext)
             context = new GxContext( 1, context?.DataStores ?? new GeneXus.Data.DataStores(), httpContext);
+         if ( httpContext.Session?[GxContext.MessagesLeft] is msglist left)
+         {
+            httpContext.Session.Remove( GxContext.MessagesLeft);
+            context.GX_msglist = left;
+         }
          webExecute();
       }
 
@@ -501,6 +506,8 @@ namespace GeneXus.Http
       public virtual string GetPgmdesc( ) => "";
       public virtual GXWebForm GetForm( ) => null;
       public virtual void initialize_properties( ) { }
+      protected virtual void set_caption( ) { }
+      protected virtual void AfterTrn( ) { }
 
       // The page set-up hook that a page overrides; the base has nothing to set up.
       protected virtual void INITENV( )

@@ -26,6 +26,12 @@ namespace GeneXus.WebControls { internal class NamespaceMarker { } }
 namespace GeneXus.Db { internal class NamespaceMarker { } }
 namespace GeneXus.Cryptography { internal class NamespaceMarker { } }
 namespace GeneXus.Builtin { internal class NamespaceMarker { } }
+namespace GeneXus.WS { internal class NamespaceMarker { } }
+namespace GeneXus.Builders { internal class NamespaceMarker { } }
+namespace GeneXus.Endpoint { internal class NamespaceMarker { } }
+namespace GeneXus.Forms { internal class NamespaceMarker { } }
+namespace GeneXus.Http.Services { internal class NamespaceMarker { } }
+namespace GeneXus.Window { internal class NamespaceMarker { } }
 namespace GeneXus.Mail { internal class NamespaceMarker { } }
 namespace GeneXus.Mime { internal class NamespaceMarker { } }
 namespace GeneXus.Printer { internal class NamespaceMarker { } }
@@ -138,3 +144,6 @@ namespace GeneXus.WebControls.WebPanel { internal class NamespaceMarker { } }
 namespace GxWebSyncInfo { internal class NamespaceMarker { } }
 namespace GeneXus.Session { internal class NamespaceMarker { } }
 namespace GeneXus.SVCHelpers { internal class NamespaceMarker { } }
+namespace GeneXus.Utils.SmartDevices { internal class NamespaceMarker { } }
+namespace GeneXus.XBase { internal class NamespaceMarker { } }
+namespace GeneXus.WebPanel { internal class NamespaceMarker { } }
