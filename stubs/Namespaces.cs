@@ -139,7 +139,6 @@ namespace GeneXus.Artech.Security { internal class NamespaceMarker { } }
 namespace GeneXus.Artech.UserControls { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Security { internal class NamespaceMarker { } }
 namespace GeneXus.Common { internal class NamespaceMarker { } }
-namespace GeneXus.Forms { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.WebPanel { internal class NamespaceMarker { } }
 namespace GxWebSyncInfo { internal class NamespaceMarker { } }
 namespace GeneXus.Session { internal class NamespaceMarker { } }
