@@ -308,6 +308,8 @@ namespace GeneXus.Http
 
       public void WriteHtmlText( string s) => Output.Write( s);
       public void WriteHtmlTextNl( string s) => Output.WriteLine( s);
+      protected void writeHtmlText( string s) => WriteHtmlText( s);
+      protected void writeHtmlTextNl( string s) => WriteHtmlTextNl( s);
       protected void SendWebValue( string s) => Output.Write( HttpUtility.HtmlAttributeEncode( s ?? ""));
 
       protected void SendWebValueSpace( string s) => Output.Write( HttpUtility.HtmlEncode( s ?? "").Replace( " ", "&nbsp;"));
