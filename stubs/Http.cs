@@ -154,6 +154,9 @@ namespace GeneXus.Http.Server
       // "GET", "POST", …
       public string Method => request?.HttpMethod ?? "";
 
+      // A named value of the request: a posted form field, else a query-string parameter; "" when absent.
+      public string GetValue( string name) => request?.Form[name] ?? request?.QueryString[name] ?? "";
+
       // The query after "?": "wsdl" for ".../name.aspx?wsdl".
       public string QueryString => request == null ? "" : request.Url.Query.TrimStart( '?');
 
@@ -554,18 +557,10 @@ namespace GeneXus.Http
       public virtual void componentjscripts( ) { }
    }
 
-   // A list of name/text items, counted from 1.
-   public partial class GXProperties
+   // A list of name/text items, counted from 1. The page reads and fills a form's meta lists as
+   // list controls (also through an object cast), so the list is one.
+   public partial class GXProperties : GXWebListControl
    {
-      readonly System.Collections.Generic.List<string[]> items = new System.Collections.Generic.List<string[]>();
-      public int ItemCount => items.Count;
-      public void addItem( string name, string text, int type) => items.Add( new[] { name, text });
-      public string getItemValue( int i) => items[i - 1][0];
-      public string getItemText( int i) => items[i - 1][1];
-
-      // The page reads and fills a form's meta lists as list controls; the control it gets holds
-      // the same items.
-      public static explicit operator GXWebListControl( GXProperties properties) => new GXWebListControl( properties.items);
    }
 
    // A form's meta list as the page reads it: name and text of each item, counted from 1.
@@ -876,13 +871,6 @@ namespace GeneXus.WebControls
 
       public GXWebListControl( )
       {
-      }
-
-      // A list control over items that another holds (a form's meta lists): adding to one adds
-      // to the other.
-      internal GXWebListControl( List<string[]> shared)
-      {
-         items = shared;
       }
    }
 
