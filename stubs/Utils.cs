@@ -1,6 +1,7 @@
 // Stand-in for the generated code's runtime (no registry serves it): the string, number, date and
 // utility functions that the built parts call, and the files they write and the delimited files
-// they read (GxFile, GxFileIO), written from their callers and doing the real work.
+// they read (GxFile, GxFileIO), and the encryption of stored values (Crypto), written from their
+// callers and doing the real work.
 using System;
 using System.Collections;
 using System.Globalization;
@@ -681,6 +682,68 @@ namespace GeneXus.Utils
          fields.Clear();
          fieldIndex = 0;
          return 0;
+      }
+   }
+}
+
+namespace GeneXus.Encryption
+{
+   // The encryption of a stored value under a key of its own: a new key is 32 hexadecimal digits
+   // (128 bits), and a value is encrypted with AES under it, a random IV before the cipher text,
+   // all in base64. A value that does not decrypt under the key gives "".
+   public static class Crypto
+   {
+      public static string GetEncryptionKey( )
+      {
+         byte[] key = new byte[16];
+         using ( var rng = System.Security.Cryptography.RandomNumberGenerator.Create())
+            rng.GetBytes( key);
+         return BitConverter.ToString( key).Replace( "-", "");
+      }
+
+      static System.Security.Cryptography.Aes Cipher( string key)
+      {
+         key = (key ?? "").Trim();
+         byte[] bytes = new byte[16];
+         for ( int i = 0; i < 16 && 2 * i + 1 < key.Length; i++)
+            bytes[i] = Convert.ToByte( key.Substring( 2 * i, 2), 16);
+         var aes = System.Security.Cryptography.Aes.Create();
+         aes.Key = bytes;
+         return aes;
+      }
+
+      public static string Encrypt64( string value, string key)
+      {
+         using ( var aes = Cipher( key))
+         using ( var enc = aes.CreateEncryptor())
+         {
+            byte[] plain = Encoding.UTF8.GetBytes( value ?? "");
+            byte[] cipher = enc.TransformFinalBlock( plain, 0, plain.Length);
+            byte[] all = new byte[aes.IV.Length + cipher.Length];
+            aes.IV.CopyTo( all, 0);
+            cipher.CopyTo( all, aes.IV.Length);
+            return Convert.ToBase64String( all);
+         }
+      }
+
+      public static string Decrypt64( string value, string key)
+      {
+         try
+         {
+            byte[] all = Convert.FromBase64String( (value ?? "").Trim());
+            using ( var aes = Cipher( key))
+            {
+               byte[] iv = new byte[16];
+               Array.Copy( all, iv, 16);
+               aes.IV = iv;
+               using ( var dec = aes.CreateDecryptor())
+                  return Encoding.UTF8.GetString( dec.TransformFinalBlock( all, 16, all.Length - 16));
+            }
+         }
+         catch ( Exception e) when ( e is FormatException || e is ArgumentException || e is System.Security.Cryptography.CryptographicException)
+         {
+            return "";
+         }
       }
    }
 }

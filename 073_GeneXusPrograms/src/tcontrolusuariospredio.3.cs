@@ -17,13 +17,11 @@ namespace GeneXus.Programs {
 	{
 		/// <summary>
 		/// Second half of the data table: the permission combo, the authorized names, the user and
-		/// the password rows, then the closing tags. With wbgen true it writes nothing and passes
-		/// straight to wb_table19_24_8R245e(false). With false, it writes these rows and then
-		/// passes on with true.
+		/// the password rows, then the closing tags; it then passes on to wb_table19_24_8R245e.
 		/// </summary>
 		protected void wb_table22_35_8R245e( bool wbgen )
 		{
-			if ( ! wbgen )
+			if ( wbgen )
 			{
 				// This opens by closing a cell and a row, so it must run while a row opened
 				// earlier is still open.
@@ -136,12 +134,12 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// First half of this table. It opens the table, writes the owner row and closes the table.
-		/// It then passes true to wb_table22_35_8R245e, so that method skips its own rows here.
+		/// First half of this table. It opens the table, writes the owner row and closes the table,
+		/// then goes on to wb_table22_35_8R245e.
 		/// </summary>
 		protected void wb_table22_35_8R245( bool wbgen )
 		{
-			if ( ! wbgen )
+			if ( wbgen )
 			{
 				context.WriteHtmlText( "<table") ;
 				// The id attribute is written only when the internal name is not empty.
@@ -191,7 +189,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void wb_table21_29_8R245( bool wbgen )
 		{
-			if ( ! wbgen )
+			if ( wbgen )
 			{
 				context.WriteHtmlText( "<table") ;
 				if ( StringUtil.StrCmp( "", tbltbl29_Internalname) != 0 )
@@ -253,7 +251,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void wb_table18_22_8R245( bool wbgen )
 		{
-			if ( ! wbgen )
+			if ( wbgen )
 			{
 				context.WriteHtmlText( "<table") ;
 				if ( StringUtil.StrCmp( "", tblK2btabletrndataseparatortop_Internalname) != 0 )
@@ -284,7 +282,7 @@ namespace GeneXus.Programs {
 
 		protected void wb_table8_18_8R245( bool wbgen )
 		{
-			if ( ! wbgen )
+			if ( wbgen )
 			{
 				context.WriteHtmlText( "<table") ;
 				if ( StringUtil.StrCmp( "", tblK2btabletrnborderseparator_Internalname) != 0 )
@@ -315,7 +313,7 @@ namespace GeneXus.Programs {
 
 		protected void wb_table7_15_8R245( bool wbgen )
 		{
-			if ( ! wbgen )
+			if ( wbgen )
 			{
 				context.WriteHtmlText( "<table") ;
 				if ( StringUtil.StrCmp( "", tblK2berrorviewercontainer_Internalname) != 0 )
@@ -355,7 +353,7 @@ namespace GeneXus.Programs {
 
 		protected void wb_table6_13_8R245( bool wbgen )
 		{
-			if ( ! wbgen )
+			if ( wbgen )
 			{
 				context.WriteHtmlText( "<table") ;
 				if ( StringUtil.StrCmp( "", tblK2btabledimensionstopleft_Internalname) != 0 )
@@ -386,7 +384,7 @@ namespace GeneXus.Programs {
 
 		protected void wb_table4_10_8R245( bool wbgen )
 		{
-			if ( ! wbgen )
+			if ( wbgen )
 			{
 				context.WriteHtmlText( "<table") ;
 				if ( StringUtil.StrCmp( "", tblK2btabletrnbordertop_Internalname) != 0 )
@@ -417,7 +415,7 @@ namespace GeneXus.Programs {
 
 		protected void wb_table3_8_8R245( bool wbgen )
 		{
-			if ( ! wbgen )
+			if ( wbgen )
 			{
 				context.WriteHtmlText( "<table") ;
 				if ( StringUtil.StrCmp( "", tblK2btablewwseparatorminheight_Internalname) != 0 )

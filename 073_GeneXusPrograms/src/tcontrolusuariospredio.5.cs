@@ -19,6 +19,7 @@ using System.Web.SessionState;
 using System.Data.SqlTypes;
 using System.Xml.Xsl.Runtime;
 using System.Web;
+using GeneXus.Http;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class tcontrolusuariospredio : GXDataArea
