@@ -53,6 +53,7 @@ namespace GeneXus.Application
       void RollbackDataStores( string caller);
       string convertURL( string url);
       string GetHttpSecureProtocol( );
+      string GetCdnPrefix( );
 
       // The context writes on the request's response, as the pages and the master pages call it.
       void SendWebValueEnter( string s);
@@ -209,6 +210,8 @@ namespace GeneXus.Application
       // What a page puts before the names of its scripts: nothing, as the site serves them beside
       // the page on http and https alike.
       public string GetHttpSecureProtocol( ) => "";
+      // Static files are served by the site itself: the prefix is the application's own path.
+      public string GetCdnPrefix( ) => (httpContext?.Request.ApplicationPath ?? "").TrimEnd( '/');
 
       // A value shown as text: each line break becomes <br>.
       public void SendWebValueEnter( string s) => WriteHtmlText( HttpUtility.HtmlEncode( s ?? "").Replace( "\r\n", "<br>").Replace( "\n", "<br>"));
