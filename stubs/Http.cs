@@ -833,9 +833,14 @@ namespace GeneXus.WebControls
       public int Enabled { get; set; } = 1;
    }
 
-   public partial class GXWebListControl
+   // A control of a page: whether it is drawn enabled (1) or read-only (0).
+   public partial class GXWebControl
    {
       public int Enabled { get; set; } = 1;
+   }
+
+   public partial class GXWebListControl : GXWebControl
+   {
       public void removeAllItems( ) => items.Clear();
 
       // A list control's items (value and text, counted from 1) and its current value.
