@@ -52,6 +52,7 @@ namespace GeneXus.Application
       GxHttpResponse GX_webresponse { get; }
       void RollbackDataStores( string caller);
       string convertURL( string url);
+      string GetHttpSecureProtocol( );
       string GetCdnPrefix( );
 
       // The context writes on the request's response, as the pages and the master pages call it.
@@ -218,6 +219,9 @@ namespace GeneXus.Application
 
       public string convertURL( string url) => url;
 
+      // What a page puts before the names of its scripts: nothing, as the site serves them beside
+      // the page on http and https alike.
+      public string GetHttpSecureProtocol( ) => "";
       // Static files are served by the site itself: the prefix is the application's own path.
       public string GetCdnPrefix( ) => (httpContext?.Request.ApplicationPath ?? "").TrimEnd( '/');
 
