@@ -25,6 +25,8 @@ namespace GeneXus.Application
       short wbHandled { get; set; }
       short wbGlbDoneStart { get; set; }
       string sCallerURL { get; set; }
+      // The mode (INS, UPD, DLT, DSP) that a transaction is working in.
+      string Gx_mode { get; set; }
       string sSOAPErrMsg { get; set; }
       string UserId { get; set; }
       msglist GX_msglist { get; set; }
@@ -126,6 +128,7 @@ namespace GeneXus.Application
       public short wbHandled { get; set; }
       public short wbGlbDoneStart { get; set; }
       public string sCallerURL { get; set; } = "";
+      public string Gx_mode { get; set; } = "";
       public string sSOAPErrMsg { get; set; } = "";
       public string UserId { get; set; } = "";
       public msglist GX_msglist { get; set; } = new msglist();

@@ -73,6 +73,9 @@ namespace GeneXus.Resources
    {
       public static string GetMessage( string key, object[] args)
       {
+         // The context names the same messages with the prefix GXM_ (GXM_noinsert, GXM_badnum, …).
+         if ( key.StartsWith( "GXM_"))
+            key = key.Substring( 4);
          switch ( key)
          {
             case "faildate":

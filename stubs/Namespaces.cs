@@ -147,3 +147,14 @@ namespace GeneXus.Utils.SmartDevices { internal class NamespaceMarker { } }
 namespace GeneXus.XBase { internal class NamespaceMarker { } }
 namespace GeneXus.WebPanel { internal class NamespaceMarker { } }
 namespace GeneXus.Windows { internal class NamespaceMarker { } }
+namespace GeneXus.Servlet { internal class NamespaceMarker { } }
+namespace GeneXus.Http.Util { internal class NamespaceMarker { } }
+namespace GeneXus.Midpoint { internal class NamespaceMarker { } }
+namespace GeneXus.Services.RPC { internal class NamespaceMarker { } }
+namespace GeneXus.Supporting.Web { internal class NamespaceMarker { } }
+namespace GeneXus.SD.Caching { internal class NamespaceMarker { } }
+namespace GeneXus.ProcessLog { internal class NamespaceMarker { } }
+// Modules of the program that the usings name and from which the built parts use nothing.
+namespace GeneXus.Programs.genexussecurity { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.garderia.transaccioncatastro { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.rtc { internal class NamespaceMarker { } }

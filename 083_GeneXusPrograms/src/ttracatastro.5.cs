@@ -134,9 +134,9 @@ namespace GeneXus.Programs {
 					A2024UsrTr = cgiGet(edtUsrTra_Internalname);
 					A2025TTYTr = cgiGet(edtTTYTra_Internalname);
 					A2026PrcTr = cgiGet(edtPrcTra_Internalname);
-					// Any text that validates to DateTime.MinValue is rejected, and the caption is
-					// passed into the message. The stored value is then MinValue.
-					if ( context.localUtil.VCDateTime( cgiGet(edtFecTra_Internalname), 2, 0).Equals( DateTime.MinValue) )
+					// Text that VCDateTime does not accept (0) is rejected, and the caption is passed
+					// into the message. The stored value is then MinValue.
+					if ( context.localUtil.VCDateTime( cgiGet(edtFecTra_Internalname), 2, 0) == 0 )
 					{
 						GX_msglist.addItem(context.GetMessage( "GXM_baddatetime", new   object[]  {"Fecha de Tranferencia"}), 1);
 						AnyError = 1;
@@ -276,9 +276,9 @@ namespace GeneXus.Programs {
 						A2057AreTe = context.localUtil.CToN( cgiGet(edtAreTeTra_Internalname), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep"));
 					}
 					A2058TipCo = cgiGet(edtTipCoTra_Internalname);
-					// A date is invalid when VCDate yields DateTime.MinValue. The field caption
-					// goes into the GXM_faildate message, and the field is set to MinValue.
-					if ( context.localUtil.VCDate( cgiGet(edtFeAltPre_Internalname), 2).Equals( DateTime.MinValue) )
+					// A date is invalid when VCDate yields 0. The field caption goes into the
+					// GXM_faildate message, and the field is set to MinValue.
+					if ( context.localUtil.VCDate( cgiGet(edtFeAltPre_Internalname), 2) == 0 )
 					{
 						GX_msglist.addItem(context.GetMessage( "GXM_faildate", new   object[]  {"Fecha Alta Predio"}), 1);
 						AnyError = 1;
@@ -290,7 +290,7 @@ namespace GeneXus.Programs {
 					{
 						A2059FeAlt = context.localUtil.CToD( cgiGet(edtFeAltPre_Internalname), 2);
 					}
-					if ( context.localUtil.VCDate( cgiGet(edtFeSusPre_Internalname), 2).Equals( DateTime.MinValue) )
+					if ( context.localUtil.VCDate( cgiGet(edtFeSusPre_Internalname), 2) == 0 )
 					{
 						GX_msglist.addItem(context.GetMessage( "GXM_faildate", new   object[]  {"Fecha Suspension Predio"}), 1);
 						AnyError = 1;
@@ -302,7 +302,7 @@ namespace GeneXus.Programs {
 					{
 						A2060FeSus = context.localUtil.CToD( cgiGet(edtFeSusPre_Internalname), 2);
 					}
-					if ( context.localUtil.VCDate( cgiGet(edtFeManPre_Internalname), 2).Equals( DateTime.MinValue) )
+					if ( context.localUtil.VCDate( cgiGet(edtFeManPre_Internalname), 2) == 0 )
 					{
 						GX_msglist.addItem(context.GetMessage( "GXM_faildate", new   object[]  {"Fecha Mantenimiento Predio"}), 1);
 						AnyError = 1;
@@ -314,7 +314,7 @@ namespace GeneXus.Programs {
 					{
 						A2061FeMan = context.localUtil.CToD( cgiGet(edtFeManPre_Internalname), 2);
 					}
-					if ( context.localUtil.VCDate( cgiGet(edtFeUltAvPre_Internalname), 2).Equals( DateTime.MinValue) )
+					if ( context.localUtil.VCDate( cgiGet(edtFeUltAvPre_Internalname), 2) == 0 )
 					{
 						GX_msglist.addItem(context.GetMessage( "GXM_faildate", new   object[]  {"Fecha Ultimo Avaluo Predio"}), 1);
 						AnyError = 1;
@@ -326,7 +326,7 @@ namespace GeneXus.Programs {
 					{
 						A2062FeUlt = context.localUtil.CToD( cgiGet(edtFeUltAvPre_Internalname), 2);
 					}
-					if ( context.localUtil.VCDate( cgiGet(edtFeUlPagTra_Internalname), 2).Equals( DateTime.MinValue) )
+					if ( context.localUtil.VCDate( cgiGet(edtFeUlPagTra_Internalname), 2) == 0 )
 					{
 						GX_msglist.addItem(context.GetMessage( "GXM_faildate", new   object[]  {"Fecha Ultimo Pago Transaccion"}), 1);
 						AnyError = 1;
