@@ -429,6 +429,8 @@ namespace GeneXus.Utils
    {
       public static void SaveToEventLog( string source, Exception e) => Console.Error.WriteLine( source + ": " + e);
       public static string ValueDecode( string s) => s ?? "";
+      // A notice with no page to show it on goes to the program's output.
+      public static void Msg( string text) => Console.WriteLine( text);
 
       // A caption marks its access key with "&": "&Excel" has the key "E" and shows "Excel".
       public static string AccessKey( string caption)
