@@ -52,6 +52,7 @@ namespace GeneXus.Application
       GxHttpResponse GX_webresponse { get; }
       void RollbackDataStores( string caller);
       string convertURL( string url);
+      string formatLink( string url);
 
       // The context writes on the request's response, as the pages and the master pages call it.
       void SendWebValueEnter( string s);
@@ -204,6 +205,8 @@ namespace GeneXus.Application
       public void RollbackDataStores( string caller) => DataStores.CommitAll();
 
       public string convertURL( string url) => url;
+      // A link to a page of the site, as the handler's own formatLink gives it.
+      public string formatLink( string url) => url;
 
       // A value shown as text: each line break becomes <br>.
       public void SendWebValueEnter( string s) => WriteHtmlText( HttpUtility.HtmlEncode( s ?? "").Replace( "\r\n", "<br>").Replace( "\n", "<br>"));

@@ -140,3 +140,5 @@ namespace GeneXus.Http.Security { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.SmartDevices { internal class NamespaceMarker { } }
 namespace GeneXus.XBase { internal class NamespaceMarker { } }
 namespace GeneXus.WebPanel { internal class NamespaceMarker { } }
+namespace GeneXus.Termination { internal class NamespaceMarker { } }
+namespace GeneXus.Webpanel { internal class NamespaceMarker { } }

@@ -415,6 +415,7 @@ namespace GeneXus.Utils
       }
 
       public DateTime CToD( string s, int format) => DateTimeUtil.CToD( s, format);
+      public string DToC( DateTime d, int format, string sep) => DateTimeUtil.DToC( d, format, sep);
       public int VCDate( string s, int format) => DateTimeUtil.VCDate( s, format);
 
       // A text through its picture: "@!" writes it in capitals; other pictures leave it as it is.

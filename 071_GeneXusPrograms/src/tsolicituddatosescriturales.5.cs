@@ -11,8 +11,9 @@ using GeneXus.Search;
 using System.Xml.Serialization;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
-   public class tsolicituddatosescriturales : GXHttpHandler
+   public partial class tsolicituddatosescriturales : GXHttpHandler
    {
+#if PART071_FIELDS_COPY
       private short A3974Solic ;
       private int A3950Subti ;
       private int A3951Subti ;
@@ -75,6 +76,7 @@ namespace GeneXus.Programs {
       private string A3971Solic ;
       private string A3977Solic ;
       private GXWebForm Form ;
+#endif
       #region Standalone Methods
       /// <summary>
       /// Resets every non-key field to its empty value: "" for text, 0 for numbers, and
