@@ -26,6 +26,7 @@ namespace GeneXus.WebControls { internal class NamespaceMarker { } }
 namespace GeneXus.Db { internal class NamespaceMarker { } }
 namespace GeneXus.Cryptography { internal class NamespaceMarker { } }
 namespace GeneXus.Builtin { internal class NamespaceMarker { } }
+namespace GeneXus.WS { internal class NamespaceMarker { } }
 namespace GeneXus.Builders { internal class NamespaceMarker { } }
 namespace GeneXus.Endpoint { internal class NamespaceMarker { } }
 namespace GeneXus.Forms { internal class NamespaceMarker { } }
@@ -137,8 +138,14 @@ namespace GeneXus.Artech.Application.Synchronizer { internal class NamespaceMark
 namespace GeneXus.Artech.Security { internal class NamespaceMarker { } }
 namespace GeneXus.Artech.UserControls { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Security { internal class NamespaceMarker { } }
+namespace GeneXus.Common { internal class NamespaceMarker { } }
+namespace GeneXus.WebControls.WebPanel { internal class NamespaceMarker { } }
+namespace GxWebSyncInfo { internal class NamespaceMarker { } }
+namespace GeneXus.Session { internal class NamespaceMarker { } }
+namespace GeneXus.SVCHelpers { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.SmartDevices { internal class NamespaceMarker { } }
 namespace GeneXus.XBase { internal class NamespaceMarker { } }
 namespace GeneXus.WebPanel { internal class NamespaceMarker { } }
 namespace GeneXus.Termination { internal class NamespaceMarker { } }
 namespace GeneXus.Webpanel { internal class NamespaceMarker { } }
+namespace GeneXus.Windows { internal class NamespaceMarker { } }

@@ -1,6 +1,7 @@
 // Stand-in for the generated code's runtime (no registry serves it): the string, number, date and
 // utility functions that the built parts call, and the files they write and the delimited files
-// they read (GxFile, GxFileIO), written from their callers and doing the real work.
+// they read (GxFile, GxFileIO), and the encryption of stored values (Crypto), written from their
+// callers and doing the real work.
 using System;
 using System.Collections;
 using System.Globalization;
@@ -121,7 +122,8 @@ namespace GeneXus.Utils
          return time < 0 ? date : date + " " + value.ToString( picture.Length - time - 1 >= 8 ? "HH:mm:ss" : "HH:mm", CultureInfo.InvariantCulture);
       }
 
-      public static string Format( string value, string picture) => value ?? "";
+      // The picture "@!" writes the text in upper case; other text pictures leave it as it is.
+      public static string Format( string value, string picture) => picture == "@!" ? (value ?? "").ToUpper() : value ?? "";
       public static string FormatLong( long value) => value.ToString( CultureInfo.InvariantCulture);
 
       public static int CompareOrdinal( string a, string b) => string.CompareOrdinal( a, b);
@@ -417,6 +419,9 @@ namespace GeneXus.Utils
       public DateTime CToD( string s, int format) => DateTimeUtil.CToD( s, format);
       public string DToC( DateTime d, int format, string sep) => DateTimeUtil.DToC( d, format, sep);
       public int VCDate( string s, int format) => DateTimeUtil.VCDate( s, format);
+      public int VCDateTime( string s, int format, int ampm) => DateTimeUtil.VCDateTime( s, format, ampm);
+      public DateTime CToT( string s, int format) => DateTimeUtil.CToT( s, format);
+      public string TToC( DateTime d, int dateLength, int timeLength, int ampm, int format, string dateSep, string timeSep, string sep) => DateTimeUtil.TToC( d, dateLength, timeLength, ampm, format, dateSep, timeSep, sep);
 
       // A text through its picture: "@!" writes it in capitals; other pictures leave it as it is.
       public string Format( string value, string picture) => picture == "@!" ? (value ?? "").ToUpperInvariant() : StringUtil.Format( value, picture);
@@ -682,6 +687,68 @@ namespace GeneXus.Utils
          fields.Clear();
          fieldIndex = 0;
          return 0;
+      }
+   }
+}
+
+namespace GeneXus.Encryption
+{
+   // The encryption of a stored value under a key of its own: a new key is 32 hexadecimal digits
+   // (128 bits), and a value is encrypted with AES under it, a random IV before the cipher text,
+   // all in base64. A value that does not decrypt under the key gives "".
+   public static class Crypto
+   {
+      public static string GetEncryptionKey( )
+      {
+         byte[] key = new byte[16];
+         using ( var rng = System.Security.Cryptography.RandomNumberGenerator.Create())
+            rng.GetBytes( key);
+         return BitConverter.ToString( key).Replace( "-", "");
+      }
+
+      static System.Security.Cryptography.Aes Cipher( string key)
+      {
+         key = (key ?? "").Trim();
+         byte[] bytes = new byte[16];
+         for ( int i = 0; i < 16 && 2 * i + 1 < key.Length; i++)
+            bytes[i] = Convert.ToByte( key.Substring( 2 * i, 2), 16);
+         var aes = System.Security.Cryptography.Aes.Create();
+         aes.Key = bytes;
+         return aes;
+      }
+
+      public static string Encrypt64( string value, string key)
+      {
+         using ( var aes = Cipher( key))
+         using ( var enc = aes.CreateEncryptor())
+         {
+            byte[] plain = Encoding.UTF8.GetBytes( value ?? "");
+            byte[] cipher = enc.TransformFinalBlock( plain, 0, plain.Length);
+            byte[] all = new byte[aes.IV.Length + cipher.Length];
+            aes.IV.CopyTo( all, 0);
+            cipher.CopyTo( all, aes.IV.Length);
+            return Convert.ToBase64String( all);
+         }
+      }
+
+      public static string Decrypt64( string value, string key)
+      {
+         try
+         {
+            byte[] all = Convert.FromBase64String( (value ?? "").Trim());
+            using ( var aes = Cipher( key))
+            {
+               byte[] iv = new byte[16];
+               Array.Copy( all, iv, 16);
+               aes.IV = iv;
+               using ( var dec = aes.CreateDecryptor())
+                  return Encoding.UTF8.GetString( dec.TransformFinalBlock( all, 16, all.Length - 16));
+            }
+         }
+         catch ( Exception e) when ( e is FormatException || e is ArgumentException || e is System.Security.Cryptography.CryptographicException)
+         {
+            return "";
+         }
       }
    }
 }
