@@ -146,4 +146,6 @@ namespace GeneXus.SVCHelpers { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.SmartDevices { internal class NamespaceMarker { } }
 namespace GeneXus.XBase { internal class NamespaceMarker { } }
 namespace GeneXus.WebPanel { internal class NamespaceMarker { } }
+namespace GeneXus.Termination { internal class NamespaceMarker { } }
+namespace GeneXus.Webpanel { internal class NamespaceMarker { } }
 namespace GeneXus.Windows { internal class NamespaceMarker { } }
