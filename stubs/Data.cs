@@ -89,6 +89,10 @@ namespace GeneXus.Data.ADO
          this.stmt = stmt;
       }
 
+      public GxCommand( GxDataStore db, string stmt, IGxDataStore ds, int timeout, bool hold, bool generic) : this( db, stmt, ds, timeout, hold, generic, null)
+      {
+      }
+
       public GeneXus.Data.NTier.GxErrorMask ErrorMask { get; set; }
 
       public void ExecuteStmt( )

@@ -20,6 +20,7 @@ namespace GeneXus.Data
       static readonly Regex Len = new Regex( @"\bLEN\s*\(", RegexOptions.IgnoreCase);
       static readonly Regex OptimizeFor = new Regex( @"\s*OPTION\s*\(\s*OPTIMIZE\s+FOR\s*\([^()]*\)\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex Year = new Regex( @"\bYEAR\s*\(([^()]*)\)", RegexOptions.IgnoreCase);
+      static readonly Regex Month = new Regex( @"\bMONTH\s*\(([^()]*)\)", RegexOptions.IgnoreCase);
       // The last identity value that the session made: "SELECT @@IDENTITY".
       static readonly Regex Identity = new Regex( @"@@IDENTITY\b", RegexOptions.IgnoreCase);
 
@@ -37,6 +38,7 @@ namespace GeneXus.Data
          sql = Len.Replace( sql, "LENGTH(");
          sql = OptimizeFor.Replace( sql, "");
          sql = Year.Replace( sql, "EXTRACT(YEAR FROM $1)");
+         sql = Month.Replace( sql, "EXTRACT(MONTH FROM $1)");
          sql = Identity.Replace( sql, "lastval()");
          var top = Top.Match( sql);
          if ( top.Success)
