@@ -417,6 +417,7 @@ namespace GeneXus.Utils
       }
 
       public DateTime CToD( string s, int format) => DateTimeUtil.CToD( s, format);
+      public string DToC( DateTime d, int format, string sep) => DateTimeUtil.DToC( d, format, sep);
       public int VCDate( string s, int format) => DateTimeUtil.VCDate( s, format);
       public int VCDateTime( string s, int format, int ampm) => DateTimeUtil.VCDateTime( s, format, ampm);
       public DateTime CToT( string s, int format) => DateTimeUtil.CToT( s, format);
