@@ -45,7 +45,6 @@ CREATE TABLE IF NOT EXISTS al23predioedocuentabasura (
 );
 ALTER TABLE al23solicituddatosescriturales ADD COLUMN IF NOT EXISTS CveFteMT char(10);
 ALTER TABLE al23solicituddatosescriturales ADD COLUMN IF NOT EXISTS SolicitudDatosEscrituralesID integer;
-ALTER TABLE al23solicituddatosescriturales ADD COLUMN IF NOT EXISTS PredioId bigint DEFAULT 0;
 CREATE TABLE IF NOT EXISTS albitacorahistoricopasespredio (
    CveFteMT char(10) NOT NULL,
    PredioId bigint NOT NULL,
