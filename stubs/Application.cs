@@ -54,6 +54,7 @@ namespace GeneXus.Application
       GxHttpResponse GX_webresponse { get; }
       void RollbackDataStores( string caller);
       string convertURL( string url);
+      string formatLink( string url);
       string GetHttpSecureProtocol( );
       string GetCdnPrefix( );
 
@@ -221,6 +222,8 @@ namespace GeneXus.Application
       public void RollbackDataStores( string caller) => DataStores.CommitAll();
 
       public string convertURL( string url) => url;
+      // A link to a page of the site, as the handler's own formatLink gives it.
+      public string formatLink( string url) => url;
 
       // What a page puts before the names of its scripts: nothing, as the site serves them beside
       // the page on http and https alike.
