@@ -147,3 +147,5 @@ namespace GeneXus.Utils.SmartDevices { internal class NamespaceMarker { } }
 namespace GeneXus.XBase { internal class NamespaceMarker { } }
 namespace GeneXus.WebPanel { internal class NamespaceMarker { } }
 namespace GeneXus.Windows { internal class NamespaceMarker { } }
+namespace GeneXus.Grid { internal class NamespaceMarker { } }
+namespace GeneXus.Base { internal class NamespaceMarker { } }

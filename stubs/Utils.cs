@@ -208,6 +208,12 @@ namespace GeneXus.Utils
       // ("." and "," when empty); 0 when s is no number.
       public static decimal Round( decimal value, int dec) => Math.Round( value, dec, MidpointRounding.AwayFromZero);
       public static decimal Int( decimal value) => Math.Truncate( value);
+      // value cut, not rounded, to dec decimals.
+      public static decimal Trunc( decimal value, int dec)
+      {
+         decimal scale = (decimal)Math.Pow( 10, dec);
+         return Math.Truncate( value * scale) / scale;
+      }
    }
 
    public static partial class DateTimeUtil
