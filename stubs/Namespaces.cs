@@ -146,6 +146,8 @@ namespace GeneXus.SVCHelpers { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.SmartDevices { internal class NamespaceMarker { } }
 namespace GeneXus.XBase { internal class NamespaceMarker { } }
 namespace GeneXus.WebPanel { internal class NamespaceMarker { } }
+namespace GeneXus.Termination { internal class NamespaceMarker { } }
+namespace GeneXus.Webpanel { internal class NamespaceMarker { } }
 namespace GeneXus.Windows { internal class NamespaceMarker { } }
 namespace GeneXus.Grid { internal class NamespaceMarker { } }
 namespace GeneXus.Base { internal class NamespaceMarker { } }

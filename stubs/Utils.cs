@@ -423,6 +423,7 @@ namespace GeneXus.Utils
       }
 
       public DateTime CToD( string s, int format) => DateTimeUtil.CToD( s, format);
+      public string DToC( DateTime d, int format, string sep) => DateTimeUtil.DToC( d, format, sep);
       public int VCDate( string s, int format) => DateTimeUtil.VCDate( s, format);
       public int VCDateTime( string s, int format, int ampm) => DateTimeUtil.VCDateTime( s, format, ampm);
       public DateTime CToT( string s, int format) => DateTimeUtil.CToT( s, format);
@@ -436,6 +437,8 @@ namespace GeneXus.Utils
    {
       public static void SaveToEventLog( string source, Exception e) => Console.Error.WriteLine( source + ": " + e);
       public static string ValueDecode( string s) => s ?? "";
+      // A notice with no page to show it on goes to the program's output.
+      public static void Msg( string text) => Console.WriteLine( text);
 
       // A caption marks its access key with "&": "&Excel" has the key "E" and shows "Excel".
       public static string AccessKey( string caption)
