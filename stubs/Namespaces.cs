@@ -160,3 +160,5 @@ namespace GeneXus.ProcessLog { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.genexussecurity { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.garderia.transaccioncatastro { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.rtc { internal class NamespaceMarker { } }
+namespace GeneXus.Grid { internal class NamespaceMarker { } }
+namespace GeneXus.Base { internal class NamespaceMarker { } }
