@@ -811,11 +811,15 @@ namespace GeneXus.Procedure
       protected void exitApplication( )
       {
       }
+
+      // The error code of the last statement, the context's own.
+      protected int Gx_err { get { return context.Gx_err; } set { context.Gx_err = value; } }
    }
 
    // A report or download written on the request: the URL's parameters in, the response out.
    public partial class GXWebProcedure : GXHttpHandler
    {
+      protected int Gx_err { get { return context.Gx_err; } set { context.Gx_err = value; } }
    }
 }
 
