@@ -9,9 +9,9 @@ public class ProgressViewData
 {
    public ProgressViewData( )
    {
-      Site.Exec( "DELETE FROM coqporcentajeavanceprocesos WHERE PorcentajeAvanceProcesosId IN (7601, 7602);" +
+      Site.Exec( "DELETE FROM coqporcentajeavanceprocesos WHERE PorcentajeAvanceProcesosId IN (7601, 7602, 7603);" +
             "INSERT INTO coqporcentajeavanceprocesos (PorcentajeAvanceProcesosId, PorcentajeAvanceProcesosPorcentaje, PorcentajeAvanceProcesosDescripcion," +
-            " PorcentajeAvanceProcesosStatus) VALUES (7601, 40, 'Calculo 76', 'PRC'), (7602, 100, 'Calculo 76 fin', 'TRM');");
+            " PorcentajeAvanceProcesosStatus) VALUES (7601, 40, 'Calculo 76', 'PRC'), (7603, 40, 'Calculo 76 b', 'PRC'), (7602, 100, 'Calculo 76 fin', 'TRM');");
    }
 }
 
@@ -22,6 +22,7 @@ public class Part076Tests : IClassFixture<ProgressViewData>
    static Site.Answer Salir( int id) => Site.Send( "hmuestraporcentajeavanceprocesoview.aspx?" + id + ",6,2026,N", Site.SignedIn,
          "_EventName=" + Uri.EscapeDataString( "E'SALIR'.") + "&_PORCENTAJEAVANCEPROCESOSID=" + id + "&sCallerURL=");
 
+   // The component of part 069 is drawn in the page with the process's percentage and the page's message.
    [Fact]
    public void PageShowsTheProcessWithItsComponentAndSalir( )
    {
@@ -29,6 +30,8 @@ public class Part076Tests : IClassFixture<ProgressViewData>
       Assert.Equal( HttpStatusCode.OK, answer.Status);
       Assert.Contains( "_PORCENTAJEAVANCEPROCESOSID\" value=\"7601\"", answer.Body);
       Assert.Contains( "name=\"W0029\" value=\"HPorcentajeAvanceProceso\"", answer.Body);
+      Assert.Contains( "W0029_PORCENTAJEAVANCEPROCESOSPORCENTAJE\" value=\"40.00\"", answer.Body);
+      Assert.Contains( "Realizando c&#225;lculo, favor de esperar...", answer.Body);
       Assert.Contains( "confirm( '¿ Está seguro que desea salir? ')", answer.Body);
    }
 
@@ -37,9 +40,9 @@ public class Part076Tests : IClassFixture<ProgressViewData>
    [Fact]
    public void SalirCancelsOnlyARunningProcess( )
    {
-      var answer = Salir( 7601);
+      var answer = Salir( 7603);
       Assert.Equal( HttpStatusCode.Found, answer.Status);
-      Assert.StartsWith( "CAN|Proceso cancelado por el usuario admin a las ", Status( 7601));
+      Assert.StartsWith( "CAN|Proceso cancelado por el usuario admin a las ", Status( 7603));
       answer = Salir( 7602);
       Assert.Equal( HttpStatusCode.Found, answer.Status);
       Assert.Equal( "TRM|", Status( 7602));
