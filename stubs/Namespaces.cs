@@ -149,3 +149,5 @@ namespace GeneXus.WebPanel { internal class NamespaceMarker { } }
 namespace GeneXus.Termination { internal class NamespaceMarker { } }
 namespace GeneXus.Webpanel { internal class NamespaceMarker { } }
 namespace GeneXus.Windows { internal class NamespaceMarker { } }
+namespace GeneXus.Grid { internal class NamespaceMarker { } }
+namespace GeneXus.Base { internal class NamespaceMarker { } }
