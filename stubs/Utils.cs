@@ -218,6 +218,7 @@ namespace GeneXus.Utils
       public static DateTime DAdd( DateTime d, int days) => d == DateTime.MinValue ? d : d.AddDays( days);
       public static DateTime ServerDate( IGxContext context, string dataStore) => DateTime.Today;
       public static string ServerTime( IGxContext context, string dataStore) => DateTime.Now.ToString( "HH:mm:ss", CultureInfo.InvariantCulture);
+      public static string Time( ) => DateTime.Now.ToString( "HH:mm:ss", CultureInfo.InvariantCulture);
 
       // Date formats: 0 year/month/day (what the SQL's convert style 102 reads), 1 month/day/year,
       // 2 day/month/year written with two digits for the year (the RFC takes them), 3 day/month/year.

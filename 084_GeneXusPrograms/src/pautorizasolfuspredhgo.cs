@@ -440,7 +440,7 @@ namespace GeneXus.Programs
 			}
 			/* End Insert */
 			/* Using cursor P00K412 */
-			pr_default.execute(10, new Object[] {AV52CveFte, AV20Predio});
+			pr_default.execute(10, new Object[] {A42CveFteM, AV20Predio});
 			while ( (pr_default.getStatus(10) != 101) )
 			{
 				A3PredioId = P00K412_A3PredioId[0];
