@@ -208,6 +208,12 @@ namespace GeneXus.Utils
       // ("." and "," when empty); 0 when s is no number.
       public static decimal Round( decimal value, int dec) => Math.Round( value, dec, MidpointRounding.AwayFromZero);
       public static decimal Int( decimal value) => Math.Truncate( value);
+      // value cut, not rounded, to dec decimals.
+      public static decimal Trunc( decimal value, int dec)
+      {
+         decimal scale = (decimal)Math.Pow( 10, dec);
+         return Math.Truncate( value * scale) / scale;
+      }
    }
 
    public static partial class DateTimeUtil
@@ -418,6 +424,7 @@ namespace GeneXus.Utils
       }
 
       public DateTime CToD( string s, int format) => DateTimeUtil.CToD( s, format);
+      public string DToC( DateTime d, int format, string sep) => DateTimeUtil.DToC( d, format, sep);
       public int VCDate( string s, int format) => DateTimeUtil.VCDate( s, format);
       public int VCDateTime( string s, int format, int ampm) => DateTimeUtil.VCDateTime( s, format, ampm);
       public DateTime CToT( string s, int format) => DateTimeUtil.CToT( s, format);
@@ -431,6 +438,8 @@ namespace GeneXus.Utils
    {
       public static void SaveToEventLog( string source, Exception e) => Console.Error.WriteLine( source + ": " + e);
       public static string ValueDecode( string s) => s ?? "";
+      // A notice with no page to show it on goes to the program's output.
+      public static void Msg( string text) => Console.WriteLine( text);
 
       // A caption marks its access key with "&": "&Excel" has the key "E" and shows "Excel".
       public static string AccessKey( string caption)
