@@ -88,6 +88,7 @@ namespace GeneXus.Application
       // adds while it writes its form.
       string GetStaticDirectory( );
       string GetScriptsDirectory( );
+      string GetScriptsURL( );
       void AddJavascriptSource( string name, string query);
 
       // Values that the page changes in its own post, which its cgiGet reads in place of the
@@ -304,6 +305,7 @@ namespace GeneXus.Application
       // The client scripts are served at the site's root, as GetHostUrl gives them.
       public string GetStaticDirectory( ) => "";
       public string GetScriptsDirectory( ) => "";
+      public string GetScriptsURL( ) => "";
       public void AddJavascriptSource( string name, string query) => WriteHtmlTextNl( "<script type=\"text/javascript\" src=\"" + convertURL( name) + query + "\"></script>");
 
       public Dictionary<string, string> PostValues { get; } = new Dictionary<string, string>();

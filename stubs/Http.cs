@@ -831,20 +831,26 @@ namespace GeneXus.WebControls
    }
 
    // A check box control: its name, caption and the value it posts when checked.
-   public partial class GXCheckbox
+   public partial class GXCheckbox : GXWebControl
    {
       public string Name { get; set; } = "";
       public int Height { get; set; }
       public string WebTags { get; set; } = "";
       public string Caption { get; set; } = "";
       public string CheckedValue { get; set; } = "1";
-      public int Enabled { get; set; } = 1;
    }
 
-   // A control of a page: whether it is drawn enabled (1) or read-only (0).
+   // A control of a page: whether it is drawn enabled (1) or read-only (0), and the title of its
+   // grid column (HTML, written as it is).
    public partial class GXWebControl
    {
       public int Enabled { get; set; } = 1;
+      public GXWebControlTitle Title { get; } = new GXWebControlTitle();
+   }
+
+   public class GXWebControlTitle
+   {
+      public string Text { get; set; } = "";
    }
 
    public partial class GXWebListControl : GXWebControl

@@ -88,6 +88,7 @@ namespace GeneXus.Rest { internal class NamespaceMarker { } }
 namespace GeneXus.WebServices.Microsoft.Web.Services3.Messaging { internal class NamespaceMarker { } }
 namespace GeneXus.Transactions { internal class NamespaceMarker { } }
 namespace GeneXus.Core { internal class NamespaceMarker { } }
+namespace GeneXus.Handlers { internal class NamespaceMarker { } }
 namespace GeneXus.Config { internal class NamespaceMarker { } }
 namespace GeneXus.Application.Business { internal class NamespaceMarker { } }
 namespace GeneXus.Application.Context { internal class NamespaceMarker { } }

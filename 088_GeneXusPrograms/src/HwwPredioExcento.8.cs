@@ -547,6 +547,7 @@ namespace GeneXus.Programs {
     }
  }
 
+#if PART088_PK2BSETTRNCONTEXT_COPY
  public class pk2bsettrncontext : GXProcedure
  {
     /// <summary>
@@ -660,4 +661,5 @@ namespace GeneXus.Programs {
     private SdtK2BTransactionContext AV8TrnCont ;
  }
 
+#endif
 }

@@ -5,8 +5,6 @@ namespace GeneXus.Programs {
    using System.Web;
    using System.Web.UI;
    using System.Xml.Serialization;
-   using StructSdtDVelop_ConfirmPanelLevel = GeneXus.Programs.StructSdtDVelop_ConfirmPanelLevel;
-   using StructSdtMessages_Message = GeneXus.Programs.StructSdtMessages_Message;
    using GeneXus.Data.ADO;
    using GeneXus.Data.NTier;
    using GeneXus.Data.NTier.ADO;

@@ -9,7 +9,6 @@ using GeneXus.Metadata;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using System.Threading;
-using GeneXus.Programs.k2bexpimp;
 
 namespace GeneXus.Programs {
    /// <summary>
