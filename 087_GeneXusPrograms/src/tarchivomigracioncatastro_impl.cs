@@ -228,6 +228,8 @@ namespace GeneXus.Programs {
 
 	}
 
+	// pk2bstackgoback is built once, from part 014; this copy stays out of the build.
+#if PART087_PK2BSTACKGOBACK_COPY
 	/// <summary>
 	/// Works out the "go back" URL from the visited-page stack, or builds the message-page URL when
 	/// there is no earlier page.
@@ -472,4 +474,5 @@ namespace GeneXus.Programs {
 		private SdtK2BStack_K2BStackItem AV11StackI ;
 		private SdtContext AV17Contex ;
 	}
+#endif
 }
