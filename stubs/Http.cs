@@ -73,6 +73,9 @@ namespace GeneXus.Resources
    {
       public static string GetMessage( string key, object[] args)
       {
+         // The context names the same messages with the prefix GXM_ (GXM_noinsert, GXM_badnum, …).
+         if ( key.StartsWith( "GXM_"))
+            key = key.Substring( 4);
          switch ( key)
          {
             case "faildate":
@@ -811,11 +814,15 @@ namespace GeneXus.Procedure
       protected void exitApplication( )
       {
       }
+
+      // The error code of the last statement, the context's own.
+      protected int Gx_err { get { return context.Gx_err; } set { context.Gx_err = value; } }
    }
 
    // A report or download written on the request: the URL's parameters in, the response out.
    public partial class GXWebProcedure : GXHttpHandler
    {
+      protected int Gx_err { get { return context.Gx_err; } set { context.Gx_err = value; } }
    }
 }
 
