@@ -52,6 +52,7 @@ namespace GeneXus.Application
       GxHttpResponse GX_webresponse { get; }
       void RollbackDataStores( string caller);
       string convertURL( string url);
+      string GetStaticResourceFile( string name);
       string formatLink( string url);
       string GetHttpSecureProtocol( );
       string GetCdnPrefix( );
@@ -219,6 +220,8 @@ namespace GeneXus.Application
       public void RollbackDataStores( string caller) => DataStores.CommitAll();
 
       public string convertURL( string url) => url;
+      // A client script or style sheet that the site serves from its root.
+      public string GetStaticResourceFile( string name) => name;
       // A link to a page of the site, as the handler's own formatLink gives it.
       public string formatLink( string url) => url;
 

@@ -151,3 +151,4 @@ namespace GeneXus.Webpanel { internal class NamespaceMarker { } }
 namespace GeneXus.Windows { internal class NamespaceMarker { } }
 namespace GeneXus.Grid { internal class NamespaceMarker { } }
 namespace GeneXus.Base { internal class NamespaceMarker { } }
+namespace Artech.Security { internal class NamespaceMarker { } }

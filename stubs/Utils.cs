@@ -437,6 +437,7 @@ namespace GeneXus.Utils
    {
       public static void SaveToEventLog( string source, Exception e) => Console.Error.WriteLine( source + ": " + e);
       public static string ValueDecode( string s) => s ?? "";
+      public static string UrlEncode( string s) => System.Web.HttpUtility.UrlEncode( s ?? "");
       // A notice with no page to show it on goes to the program's output.
       public static void Msg( string text) => Console.WriteLine( text);
 
