@@ -152,7 +152,8 @@ ALTER TABLE alpredioobligaciones ADD COLUMN IF NOT EXISTS PredioObligacionesId i
 CREATE TABLE IF NOT EXISTS alstransferenciapagospredial (
    CveFteMT char(10) NOT NULL,
    STransferenciaPagosPredialId bigint NOT NULL,
-   PredioId bigint NOT NULL DEFAULT 0,
+   STransferenciaPagosPredialPrimerPredioId bigint NOT NULL DEFAULT 0,
+   STransferenciaPagosPredialSegundoPredioId bigint NOT NULL DEFAULT 0,
    PRIMARY KEY (CveFteMT, STransferenciaPagosPredialId)
 );
 ALTER TABLE alsmodificacionaduedos ADD COLUMN IF NOT EXISTS PredioId bigint;

@@ -16,6 +16,7 @@ public class ValuationData
             "DELETE FROM alpredioesquinas WHERE PredioId BETWEEN 4300 AND 4399;" +
             "DELETE FROM alspagopredial WHERE CveFteMT = 'EVMEVAN' AND SPagoPredialId = 4304;" +
             "DELETE FROM al23solicituddatosescriturales WHERE CveFteMT = 'EVMEVAN' AND SolicitudDatosEscrituralesID = 4302;" +
+            "DELETE FROM alstransferenciapagospredial WHERE CveFteMT = 'EVMEVAN' AND STransferenciaPagosPredialId = 4301;" +
             "DELETE FROM xipersonas WHERE CveFteMT = 'EVMEVAN' AND CvePersona = 4377;" +
             "DELETE FROM alestadofisico WHERE CveFteMT = 'EVMEVAN' AND EstadoFisicoId = 4303;" +
             "DELETE FROM altasaimpuestopredial WHERE EstadoFisicoId = 4303;" +
@@ -30,7 +31,8 @@ public class ValuationData
             " ('EVMEVAN', 4304, 4377, '43-004', 'Rural', 4303, 'JUAREZ', '1', 42000, 0, 0, 0, 0, 0);" +
             "INSERT INTO alpredioesquinas (CveFteMT, PredioId, PredioEsquina) VALUES ('EVMEVAN', 4303, 'NORTE');" +
             "INSERT INTO alspagopredial (CveFteMT, SPagoPredialId, PredioId) VALUES ('EVMEVAN', 4304, 4304);" +
-            "INSERT INTO al23solicituddatosescriturales (CveFteMT, SolicitudDatosEscrituralesID, SubtipoPredioDatosEscId) VALUES ('EVMEVAN', 4302, 4302);");
+            "INSERT INTO al23solicituddatosescriturales (CveFteMT, SolicitudDatosEscrituralesID, SubtipoPredioDatosEscId) VALUES ('EVMEVAN', 4302, 4302);" +
+            "INSERT INTO alstransferenciapagospredial (CveFteMT, STransferenciaPagosPredialId, STransferenciaPagosPredialSegundoPredioId) VALUES ('EVMEVAN', 4301, 4301);");
    }
 }
 
@@ -206,6 +208,7 @@ public class Part043Tests : IClassFixture<ValuationData>
       Assert.Equal( "0", Value( html, "IsConfirmed"));
       Assert.Contains( "SPago Predial", Messages( Open( "DLT", 4304)));
       Assert.Contains( "Solicitud Datos Escriturales", Messages( Open( "DLT", 4302)));
+      Assert.Contains( "STransferencia Pagos Predial", Messages( Open( "DLT", 4301)));
       Press( html, "EENTER.");
       Assert.Equal( 4303L, Column( "PredioId", 4303));
    }
