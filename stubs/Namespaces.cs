@@ -151,3 +151,12 @@ namespace GeneXus.Webpanel { internal class NamespaceMarker { } }
 namespace GeneXus.Windows { internal class NamespaceMarker { } }
 namespace GeneXus.Grid { internal class NamespaceMarker { } }
 namespace GeneXus.Base { internal class NamespaceMarker { } }
+namespace GeneXus.SOAP { internal class NamespaceMarker { } }
+namespace GeneXus.Web.Application { internal class NamespaceMarker { } }
+namespace GeneXus.Web.WebComponents { internal class NamespaceMarker { } }
+namespace GeneXus.Server { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.Constants { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.Core { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.Interfaces { internal class NamespaceMarker { } }
+namespace GeneXus.XMLSerializer { internal class NamespaceMarker { } }
+namespace GeneXus.Gx { internal class NamespaceMarker { } }

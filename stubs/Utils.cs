@@ -17,6 +17,7 @@ namespace GeneXus.Utils
    {
       // Trailing blanks do not count: a char(n) value read padded equals the same text trimmed.
       public static int StrCmp( string a, string b) => string.CompareOrdinal( RTrim( a), RTrim( b));
+      public static int StrCompare( string a, string b) => StrCmp( a, b);
       public static string RTrim( string s) => (s ?? "").TrimEnd( ' ');
       public static string LTrim( string s) => (s ?? "").TrimStart( ' ');
       public static string Trim( string s) => (s ?? "").Trim( ' ');

@@ -117,6 +117,10 @@ namespace GeneXus.Programs
 			// A TipoOp given by the caller fixes the id, and its field is then locked.
 			if ( 0 != AV19TipoOp )
 			{
+				A1063TipoO = AV19TipoOp;
+			}
+			if ( 0 != AV19TipoOp )
+			{
 				edtTipoOperacionTrasDomId_Enabled = 0;
 			} else {
 				edtTipoOperacionTrasDomId_Enabled = 1;
