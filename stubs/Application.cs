@@ -25,6 +25,8 @@ namespace GeneXus.Application
       short wbHandled { get; set; }
       short wbGlbDoneStart { get; set; }
       string sCallerURL { get; set; }
+      // The mode (INS, UPD, DLT, DSP) that a transaction is working in.
+      string Gx_mode { get; set; }
       string sSOAPErrMsg { get; set; }
       string UserId { get; set; }
       msglist GX_msglist { get; set; }
@@ -88,6 +90,7 @@ namespace GeneXus.Application
       // adds while it writes its form.
       string GetStaticDirectory( );
       string GetScriptsDirectory( );
+      string GetScriptsURL( );
       void AddJavascriptSource( string name, string query);
 
       // Values that the page changes in its own post, which its cgiGet reads in place of the
@@ -127,6 +130,7 @@ namespace GeneXus.Application
       public short wbHandled { get; set; }
       public short wbGlbDoneStart { get; set; }
       public string sCallerURL { get; set; } = "";
+      public string Gx_mode { get; set; } = "";
       public string sSOAPErrMsg { get; set; } = "";
       public string UserId { get; set; } = "";
       public msglist GX_msglist { get; set; } = new msglist();
@@ -304,6 +308,7 @@ namespace GeneXus.Application
       // The client scripts are served at the site's root, as GetHostUrl gives them.
       public string GetStaticDirectory( ) => "";
       public string GetScriptsDirectory( ) => "";
+      public string GetScriptsURL( ) => "";
       public void AddJavascriptSource( string name, string query) => WriteHtmlTextNl( "<script type=\"text/javascript\" src=\"" + convertURL( name) + query + "\"></script>");
 
       public Dictionary<string, string> PostValues { get; } = new Dictionary<string, string>();
