@@ -163,3 +163,13 @@ namespace GeneXus.Programs.garderia.transaccioncatastro { internal class Namespa
 namespace GeneXus.Programs.rtc { internal class NamespaceMarker { } }
 namespace GeneXus.Grid { internal class NamespaceMarker { } }
 namespace GeneXus.Base { internal class NamespaceMarker { } }
+namespace Artech.Security { internal class NamespaceMarker { } }
+namespace GeneXus.SOAP { internal class NamespaceMarker { } }
+namespace GeneXus.Web.Application { internal class NamespaceMarker { } }
+namespace GeneXus.Web.WebComponents { internal class NamespaceMarker { } }
+namespace GeneXus.Server { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.Constants { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.Core { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.Interfaces { internal class NamespaceMarker { } }
+namespace GeneXus.XMLSerializer { internal class NamespaceMarker { } }
+namespace GeneXus.Gx { internal class NamespaceMarker { } }

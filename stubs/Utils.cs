@@ -17,6 +17,7 @@ namespace GeneXus.Utils
    {
       // Trailing blanks do not count: a char(n) value read padded equals the same text trimmed.
       public static int StrCmp( string a, string b) => string.CompareOrdinal( RTrim( a), RTrim( b));
+      public static int StrCompare( string a, string b) => StrCmp( a, b);
       public static string RTrim( string s) => (s ?? "").TrimEnd( ' ');
       public static string LTrim( string s) => (s ?? "").TrimStart( ' ');
       public static string Trim( string s) => (s ?? "").Trim( ' ');
@@ -438,6 +439,7 @@ namespace GeneXus.Utils
    {
       public static void SaveToEventLog( string source, Exception e) => Console.Error.WriteLine( source + ": " + e);
       public static string ValueDecode( string s) => s ?? "";
+      public static string UrlEncode( string s) => System.Web.HttpUtility.UrlEncode( s ?? "");
       // A notice with no page to show it on goes to the program's output.
       public static void Msg( string text) => Console.WriteLine( text);
 
