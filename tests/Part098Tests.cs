@@ -21,7 +21,7 @@ public class TransferSheetData
             " VALUES ('P098', 1, 'COMPRAVENTA 98', 'S', 'N', 'N');" +
             "INSERT INTO coqmotivocancelaciontd (CveFteMT, MotivoCancelacionTDId, MotivoCancelacionTDDescripcion) VALUES ('P098', 'DUP', 'FOLIO DUPLICADO 98');" +
             "INSERT INTO coqtasaimpuestotrasladodominio (CveFteMT, EjercicioTasa, TasaImpuestoTrasladoDominio) VALUES ('P098', 2026, 2);" +
-            "INSERT INTO coqtasas1 (CveFteMT, CveEjeTasa, CveMesTasa, INPCMes, TasaRecMes) VALUES ('P098', 2026, 3, 100, 0.0113), ('P098', 2026, 5, 104, 0.0113);" +
+            "INSERT INTO coqtasas1 (CveFteMT, CveEjeTasa, CveMesTasa, INPCMes, TasaRecMes) VALUES ('P098', 2026, 3, 100, 0.0113), ('P098', 2026, 4, 102, 0.0113), ('P098', 2026, 5, 104, 0.0113);" +
             "INSERT INTO coqtrasladodominio (CveFteMT, TrasladoDominioFolio, TrasladoDominioValorOperacion, TrasladoDominioValorCatastral, TrasladoDominioAvaluoFiscal," +
             " TrasladoDominioTotal, TrasladoDominioEscritura, TrasladoDominioEstado, NotariaPaisId, NotariaEntidadFederativaId, NotariaMunicipioId, NotariaRegionId," +
             " NotariaDistritoId, NotariaId, NotarioId, TipoOperacionTrasDomId, TrasladoDominioTipoVivienda, TrasladoDominioFechaOperacion, TrasladoDominioFechaPago," +
