@@ -163,3 +163,4 @@ namespace GeneXus.Programs.garderia.transaccioncatastro { internal class Namespa
 namespace GeneXus.Programs.rtc { internal class NamespaceMarker { } }
 namespace GeneXus.Grid { internal class NamespaceMarker { } }
 namespace GeneXus.Base { internal class NamespaceMarker { } }
+namespace Artech.Security { internal class NamespaceMarker { } }
