@@ -4,9 +4,9 @@ using Xunit;
 // The transfer spreadsheet of part 098 (aexceltrasladodominiogeneral.aspx?source,folio), which the
 // transfer component's (060) spreadsheet link opens, run through the host on the transfers that the
 // fixture puts in: one paid on its operation date, one paid two months late with a surcharge discount.
-public class TransferSheetData
+public class OwnershipTransferSheetData
 {
-   public TransferSheetData( )
+   public OwnershipTransferSheetData( )
    {
       Site.Exec( "DELETE FROM coqtrasladodominio WHERE CveFteMT = 'P098'; DELETE FROM coqtipooperaciontrasdom WHERE CveFteMT = 'P098';" +
             "DELETE FROM alnotario WHERE CveFteMT = 'P098'; DELETE FROM coqmotivocancelaciontd WHERE CveFteMT = 'P098';" +
@@ -31,7 +31,7 @@ public class TransferSheetData
    }
 }
 
-public class Part098Tests : IClassFixture<TransferSheetData>
+public class Part098Tests : IClassFixture<OwnershipTransferSheetData>
 {
    static string Sheet( string pars) => Site.Send( "aexceltrasladodominiogeneral.aspx?" + pars, Site.SignedIn).Body;
 
