@@ -1184,7 +1184,7 @@ namespace GeneXus.Programs
 	/// <summary>
 	/// Holds the cursor definitions and the column-to-buffer mapping for the two queries above.
 	/// </summary>
-	public partial class aexceltrasladodominiogeneral__default : DataStoreHelperBase, IDataStoreHelper
+	public class aexceltrasladodominiogeneral__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		public ICursor[] getCursors( )
 		{
@@ -1192,7 +1192,7 @@ namespace GeneXus.Programs
 			// and 1 for P00DN3.
 			cursorDefinitions();
 			return new Cursor[] {
-			 new ForEachCursor(def[0])
+			 new UpdateCursor(def[0])
 			,new ForEachCursor(def[1])
 			 };
 		}
@@ -1216,10 +1216,10 @@ namespace GeneXus.Programs
 				 new Object[] {"AV8CveFteM",GXType.Char,9,0} ,
 				 new Object[] {"AV9Traslad",GXType.Decimal,10,0}
 				 };
-				 // P00DN2 reads with UPDLOCK, so the matched row is locked against other
-				 // updaters while it is read. P00DN3 reads with NOLOCK.
-				 def[0] = new CursorDef("P00DN2", "SELECT [TrasladoDominioFolio], [CveFteMT], [TrasladoDominioClaveCatastral] FROM [COQTRASLADODOMINIO] WITH (UPDLOCK) WHERE ([CveFteMT] = @AV8CveFteM) AND ([TrasladoDominioFolio] = @AV9Traslad) ORDER BY [CveFteMT], [TrasladoDominioFolio]  OPTION (OPTIMIZE FOR (@AV8CveFteM = '09999')) ",true, GxErrorMask.GX_NOMASK, false, this,prmP00DN2,1, GxCacheFrequency.OFF ,true,false );
-				 def[1] = new CursorDef("P00DN3", "SELECT T1.[MotivoCancelacionTDId], T1.[TipoOperacionTrasDomId], T1.[NotariaPaisId], T1.[NotariaEntidadFederativaId], T1.[NotariaMunicipioId], T1.[NotariaRegionId], T1.[NotariaDistritoId], T1.[NotariaId], T1.[NotarioId], T1.[TrasladoDominioFolio], T1.[CveFteMT], T2.[TipoOperacionTrasDomDescripcion], T1.[TrasladoDominioClaveCatastral], T1.[TrasladoDominioUbicacion], T3.[NombrePais] AS NotariaPaisNombre, T4.[NombreEntidadFederativa] AS NotariaEntidadFederativaNombre, T5.[NombreMunicipio] AS NotariaMunicipioNombre, T6.[NotarioNombre], T1.[TrasladoDominioValorOperacion], T1.[TrasladoDominioVendedor], T1.[TrasladoDominioFechaOperacion], T1.[TrasladoDominioAplicacionFecha], T1.[TrasladoDominioFechaPago], T1.[TrasladoDominioFechaEmpadronado], T1.[TrasladoDominioEstado], T1.[TrasladoDominioComprador], T2.[TipoOperacionTrasDomPorcentaje], T2.[TipoOperacionTrasDomCuotaImporte], T2.[TipoOperacionTrasDomSalMin], T2.[TipoOperacionTrasDomUsarFechaAplicacion], T2.[TipoOperacionTrasDomNumMes], T2.[TipoOperacionTrasDomCuota], T1.[TrasladoDominioNoAvisos], T1.[TrasladoDominioDescuentoRecargos], T1.[TrasladoDominioDescuentoMultas], T7.[MotivoCancelacionTDDescripcion], T1.[TrasladoDominioEscritura], T1.[TrasladoDominioTipoVivienda], T1.[TrasladoDominioFolioCopiado], T1.[TrasladoDominioAvaluoFiscal], T1.[TrasladoDominioValorCatastral], T2.[TipoOperacionTrasDomSubDivPred] FROM (((((([COQTRASLADODOMINIO] T1 WITH (NOLOCK) INNER JOIN [COQTIPOOPERACIONTRASDOM] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[TipoOperacionTrasDomId] = T1.[TipoOperacionTrasDomId]) INNER JOIN [XIPAISES] T3 WITH (NOLOCK) ON T3.[CvePais] = T1.[NotariaPaisId]) INNER JOIN [XIENTIDADESFEDERATIVAS] T4 WITH (NOLOCK) ON T4.[CvePais] = T1.[NotariaPaisId] AND T4.[CveEntidadFederativa] = T1.[NotariaEntidadFederativaId]) INNER JOIN [XIMUNICIPIOS] T5 WITH (NOLOCK) ON T5.[CvePais] = T1.[NotariaPaisId] AND T5.[CveEntidadFederativa] = T1.[NotariaEntidadFederativaId] AND T5.[CveRegion] = T1.[NotariaRegionId] AND T5.[CveDistrito] = T1.[NotariaDistritoId] AND T5.[CveMunicipio] = T1.[NotariaMunicipioId]) INNER JOIN [ALNOTARIO] T6 WITH (NOLOCK) ON T6.[CveFteMT] = T1.[CveFteMT] AND T6.[NotariaPaisId] = T1.[NotariaPaisId] AND T6.[NotariaEntidadFederativaId] = T1.[NotariaEntidadFederativaId] AND T6.[NotariaMunicipioId] = T1.[NotariaMunicipioId] AND T6.[NotariaRegionId] = T1.[NotariaRegionId] AND T6.[NotariaDistritoId] = T1.[NotariaDistritoId] AND T6.[NotariaId] = T1.[NotariaId] AND T6.[NotarioId] = T1.[NotarioId]) LEFT JOIN [COQMOTIVOCANCELACIONTD] T7 WITH (NOLOCK) ON T7.[CveFteMT] = T1.[CveFteMT] AND T7.[MotivoCancelacionTDId] = T1.[MotivoCancelacionTDId]) WHERE (T1.[CveFteMT] = @AV8CveFteM) AND (T1.[TrasladoDominioFolio] = @AV9Traslad) ORDER BY T1.[CveFteMT], T1.[TrasladoDominioFolio], T1.[TipoOperacionTrasDomId]  OPTION (OPTIMIZE FOR (@AV8CveFteM = '09999')) ",true, GxErrorMask.GX_NOMASK, false, this,prmP00DN3,100, GxCacheFrequency.OFF ,true,false );
+				 // P00DN2 reads with UPDLOCK through an update cursor, so the matched row is
+				 // locked against other updaters while it is read. P00DN3 reads with NOLOCK.
+				 def[0] = new CursorDef("P00DN2", "SELECT [Trasl] AS Trasl, [CveFteM] AS CveFteM, [Trasl] AS Trasl FROM [regtraslad] WITH (UPDLOCK) WHERE (CveFteM = @AV8CveFteM) AND ([Trasl] = @AV9Traslad) ORDER BY [CveFteM], [Trasl]  OPTION (OPTIMIZE FOR (@AV8CveFteM = '09999')) ",true, GxErrorMask.GX_NOMASK, false, this,prmP00DN2,1, GxCacheFrequency.OFF ,true,false );
+				 def[1] = new CursorDef("P00DN3", "SELECT T1.[Motiv], T1.[TipoO], T2.[Notar], T2.[Notar], T2.[Notar], T2.[Notar], T2.[Notar], T2.[Notar], T2.[Notar], T1.[Trasl], T1.[CveFteM], T1.[TipoO], T1.[Trasl], T1.[Trasl], T1.[Notar], T1.[Notar], T1.[Notar], T1.[Notar], T1.[Notar], T1.[Notar], T1.[Trasl], T1.[Trasl], T1.[Trasl], T1.[Trasl], T1.[Trasl], T1.[Trasl], T1.[Trasl], T1.[Trasl], T1.[Trasl], T1.[Trasl], T1.[Trasl], T2.[TipoO], T2.[TipoO], T2.[TipoO], T2.[TipoO], T2.[TipoO], T2.[TipoO], T1.[Trasl], T1.[Trasl], T1.[Trasl], T1.[Motiv], T1.[Trasl], T1.[Trasl], T1.[Trasl], T1.[Trasl], T1.[Trasl], T1.[Trasl], T2.[TipoO] FROM ([regtraslad] T1 WITH (NOLOCK) INNER JOIN [cattipotrasladodominio] T2 WITH (NOLOCK) ON T2.[CveFteM] = T1.[CveFteM] AND T2.[TipoO] = T1.[TipoO]) WHERE (T1.[CveFteM] = @AV8CveFteM) AND (T1.[Trasl] = @AV9Traslad) ORDER BY T1.[CveFteM], T1.[Trasl], T1.[TipoO]  OPTION (OPTIMIZE FOR (@AV8CveFteM = '09999')) ",true, GxErrorMask.GX_NOMASK, false, this,prmP00DN3,100, GxCacheFrequency.OFF ,true,false );
 			 }
 		}
 
