@@ -54,6 +54,7 @@ namespace GeneXus.Application
       GxHttpResponse GX_webresponse { get; }
       void RollbackDataStores( string caller);
       string convertURL( string url);
+      string GetStaticResourceFile( string name);
       string formatLink( string url);
       string GetHttpSecureProtocol( );
       string GetCdnPrefix( );
@@ -90,6 +91,7 @@ namespace GeneXus.Application
       // adds while it writes its form.
       string GetStaticDirectory( );
       string GetScriptsDirectory( );
+      string GetScriptsURL( );
       void AddJavascriptSource( string name, string query);
 
       // Values that the page changes in its own post, which its cgiGet reads in place of the
@@ -222,6 +224,8 @@ namespace GeneXus.Application
       public void RollbackDataStores( string caller) => DataStores.CommitAll();
 
       public string convertURL( string url) => url;
+      // A client script or style sheet that the site serves from its root.
+      public string GetStaticResourceFile( string name) => name;
       // A link to a page of the site, as the handler's own formatLink gives it.
       public string formatLink( string url) => url;
 
@@ -307,6 +311,7 @@ namespace GeneXus.Application
       // The client scripts are served at the site's root, as GetHostUrl gives them.
       public string GetStaticDirectory( ) => "";
       public string GetScriptsDirectory( ) => "";
+      public string GetScriptsURL( ) => "";
       public void AddJavascriptSource( string name, string query) => WriteHtmlTextNl( "<script type=\"text/javascript\" src=\"" + convertURL( name) + query + "\"></script>");
 
       public Dictionary<string, string> PostValues { get; } = new Dictionary<string, string>();
