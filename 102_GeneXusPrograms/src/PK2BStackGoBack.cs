@@ -13,26 +13,26 @@ namespace GeneXus.Programs {
    /// </summary>
    public class tmotivorechazotd__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
-      private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+      private static GeneXus.Data.NTier.CursorDef[] def;
       public GeneXus.Data.NTier.ICursor[] getCursors( )
       {
          cursorDefinitions();
          // Slots 8 to 10 hold the insert, update and delete statements, so they use UpdateCursor.
          // All the other slots return rows.
-         GeneXus.Data.NTier.ADO.Cursor[] intValue = new GeneXus.Data.NTier.ADO.Cursor[13];
-         intValue[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
-         intValue[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]);
-         intValue[2] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[2]);
-         intValue[3] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[3]);
-         intValue[4] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[4]);
-         intValue[5] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[5]);
-         intValue[6] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[6]);
-         intValue[7] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[7]);
-         intValue[8] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[8]);
-         intValue[9] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[9]);
-         intValue[10] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[10]);
-         intValue[11] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[11]);
-         intValue[12] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[12]);
+         GeneXus.Data.NTier.Cursor[] intValue = new GeneXus.Data.NTier.Cursor[13];
+         intValue[0] = new GeneXus.Data.NTier.ForEachCursor(def[0]);
+         intValue[1] = new GeneXus.Data.NTier.ForEachCursor(def[1]);
+         intValue[2] = new GeneXus.Data.NTier.ForEachCursor(def[2]);
+         intValue[3] = new GeneXus.Data.NTier.ForEachCursor(def[3]);
+         intValue[4] = new GeneXus.Data.NTier.ForEachCursor(def[4]);
+         intValue[5] = new GeneXus.Data.NTier.ForEachCursor(def[5]);
+         intValue[6] = new GeneXus.Data.NTier.ForEachCursor(def[6]);
+         intValue[7] = new GeneXus.Data.NTier.ForEachCursor(def[7]);
+         intValue[8] = new GeneXus.Data.NTier.UpdateCursor(def[8]);
+         intValue[9] = new GeneXus.Data.NTier.UpdateCursor(def[9]);
+         intValue[10] = new GeneXus.Data.NTier.UpdateCursor(def[10]);
+         intValue[11] = new GeneXus.Data.NTier.ForEachCursor(def[11]);
+         intValue[12] = new GeneXus.Data.NTier.ForEachCursor(def[12]);
          return intValue ;
       }
 
@@ -75,20 +75,20 @@ namespace GeneXus.Programs {
             // UPDLOCK, while T00273 reads the same row with NOLOCK. T00278 and T00279 fetch the
             // next and previous key in (CveFteMT, MotivoCancelacionTDId) order. T002713 returns at
             // most one COQTRASLADODOMINIO row that refers to the given reason.
-            def = new GeneXus.Data.NTier.ADO.CursorDef[] {
-                new GeneXus.Data.NTier.ADO.CursorDef("T00272", "SELECT [MotivoCancelacionTDId], [MotivoCancelacionTDDescripcion], [MotivoCancelacionTDExplicacion], [CveFteMT] FROM [COQMOTIVOCANCELACIONTD] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [MotivoCancelacionTDId] = @MotivoCancelacionTDId ",true, GxErrorMask.GX_NOMASK, false, this,cmdBufferT00272,1,0,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T00273", "SELECT [MotivoCancelacionTDId], [MotivoCancelacionTDDescripcion], [MotivoCancelacionTDExplicacion], [CveFteMT] FROM [COQMOTIVOCANCELACIONTD] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [MotivoCancelacionTDId] = @MotivoCancelacionTDId ",true, GxErrorMask.GX_NOMASK, false, this,cmdBufferT00273,1,0,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T00274", "SELECT [CveFteMT] FROM [XI000003] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,cmdBufferT00274,1,0,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T00275", "SELECT TM1.[MotivoCancelacionTDId], TM1.[MotivoCancelacionTDDescripcion], TM1.[MotivoCancelacionTDExplicacion], TM1.[CveFteMT] FROM [COQMOTIVOCANCELACIONTD] TM1 WITH (NOLOCK) WHERE TM1.[CveFteMT] = @CveFteMT and TM1.[MotivoCancelacionTDId] = @MotivoCancelacionTDId ORDER BY TM1.[CveFteMT], TM1.[MotivoCancelacionTDId] ",true, GxErrorMask.GX_NOMASK, false, this,cmdBufferT00275,100,0,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T00276", "SELECT [CveFteMT] FROM [XI000003] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,cmdBufferT00276,1,0,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T00277", "SELECT [CveFteMT], [MotivoCancelacionTDId] FROM [COQMOTIVOCANCELACIONTD] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [MotivoCancelacionTDId] = @MotivoCancelacionTDId ",true, GxErrorMask.GX_NOMASK, false, this,cmdBufferT00277,1,0,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T00278", "SELECT TOP 1 [CveFteMT], [MotivoCancelacionTDId] FROM [COQMOTIVOCANCELACIONTD] WITH (NOLOCK) WHERE ( [CveFteMT] > @CveFteMT or [CveFteMT] = @CveFteMT and [MotivoCancelacionTDId] > @MotivoCancelacionTDId) ORDER BY [CveFteMT], [MotivoCancelacionTDId] ",true, GxErrorMask.GX_NOMASK, false, this,cmdBufferT00278,100,0,true,true )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T00279", "SELECT TOP 1 [CveFteMT], [MotivoCancelacionTDId] FROM [COQMOTIVOCANCELACIONTD] WITH (NOLOCK) WHERE ( [CveFteMT] < @CveFteMT or [CveFteMT] = @CveFteMT and [MotivoCancelacionTDId] < @MotivoCancelacionTDId) ORDER BY [CveFteMT] DESC, [MotivoCancelacionTDId] DESC ",true, GxErrorMask.GX_NOMASK, false, this,cmdBufferT00279,100,0,true,true )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T002710", "INSERT INTO [COQMOTIVOCANCELACIONTD] ([MotivoCancelacionTDId], [MotivoCancelacionTDDescripcion], [MotivoCancelacionTDExplicacion], [CveFteMT]) VALUES (@MotivoCancelacionTDId, @MotivoCancelacionTDDescripcion, @MotivoCancelacionTDExplicacion, @CveFteMT)", GxErrorMask.GX_NOMASK,cmdBufferT002710)
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T002711", "UPDATE [COQMOTIVOCANCELACIONTD] SET [MotivoCancelacionTDDescripcion]=@MotivoCancelacionTDDescripcion, [MotivoCancelacionTDExplicacion]=@MotivoCancelacionTDExplicacion  WHERE [CveFteMT] = @CveFteMT AND [MotivoCancelacionTDId] = @MotivoCancelacionTDId", GxErrorMask.GX_NOMASK,cmdBufferT002711)
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T002712", "DELETE FROM [COQMOTIVOCANCELACIONTD]  WHERE [CveFteMT] = @CveFteMT AND [MotivoCancelacionTDId] = @MotivoCancelacionTDId", GxErrorMask.GX_NOMASK,cmdBufferT002712)
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T002713", "SELECT TOP 1 [CveFteMT], [TrasladoDominioFolio] FROM [COQTRASLADODOMINIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [MotivoCancelacionTDId] = @MotivoCancelacionTDId ",true, GxErrorMask.GX_NOMASK, false, this,cmdBufferT002713,1,0,true,true )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T002714", "SELECT [CveFteMT], [MotivoCancelacionTDId] FROM [COQMOTIVOCANCELACIONTD] WITH (NOLOCK) ORDER BY [CveFteMT], [MotivoCancelacionTDId] ",true, GxErrorMask.GX_NOMASK, false, this,cmdBufferT002714,100,0,true,false )
+            def = new GeneXus.Data.NTier.CursorDef[] {
+                new GeneXus.Data.NTier.CursorDef("T00272", "SELECT [MotivoCancelacionTDId], [MotivoCancelacionTDDescripcion], [MotivoCancelacionTDExplicacion], [CveFteMT] FROM [COQMOTIVOCANCELACIONTD] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [MotivoCancelacionTDId] = @MotivoCancelacionTDId ",true, GxErrorMask.GX_NOMASK, false, this,cmdBufferT00272,1,0,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T00273", "SELECT [MotivoCancelacionTDId], [MotivoCancelacionTDDescripcion], [MotivoCancelacionTDExplicacion], [CveFteMT] FROM [COQMOTIVOCANCELACIONTD] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [MotivoCancelacionTDId] = @MotivoCancelacionTDId ",true, GxErrorMask.GX_NOMASK, false, this,cmdBufferT00273,1,0,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T00274", "SELECT [CveFteMT] FROM [XI000003] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,cmdBufferT00274,1,0,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T00275", "SELECT TM1.[MotivoCancelacionTDId], TM1.[MotivoCancelacionTDDescripcion], TM1.[MotivoCancelacionTDExplicacion], TM1.[CveFteMT] FROM [COQMOTIVOCANCELACIONTD] TM1 WITH (NOLOCK) WHERE TM1.[CveFteMT] = @CveFteMT and TM1.[MotivoCancelacionTDId] = @MotivoCancelacionTDId ORDER BY TM1.[CveFteMT], TM1.[MotivoCancelacionTDId] ",true, GxErrorMask.GX_NOMASK, false, this,cmdBufferT00275,100,0,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T00276", "SELECT [CveFteMT] FROM [XI000003] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,cmdBufferT00276,1,0,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T00277", "SELECT [CveFteMT], [MotivoCancelacionTDId] FROM [COQMOTIVOCANCELACIONTD] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [MotivoCancelacionTDId] = @MotivoCancelacionTDId ",true, GxErrorMask.GX_NOMASK, false, this,cmdBufferT00277,1,0,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T00278", "SELECT TOP 1 [CveFteMT], [MotivoCancelacionTDId] FROM [COQMOTIVOCANCELACIONTD] WITH (NOLOCK) WHERE ( [CveFteMT] > @CveFteMT or [CveFteMT] = @CveFteMT and [MotivoCancelacionTDId] > @MotivoCancelacionTDId) ORDER BY [CveFteMT], [MotivoCancelacionTDId] ",true, GxErrorMask.GX_NOMASK, false, this,cmdBufferT00278,100,0,true,true )
+               ,new GeneXus.Data.NTier.CursorDef("T00279", "SELECT TOP 1 [CveFteMT], [MotivoCancelacionTDId] FROM [COQMOTIVOCANCELACIONTD] WITH (NOLOCK) WHERE ( [CveFteMT] < @CveFteMT or [CveFteMT] = @CveFteMT and [MotivoCancelacionTDId] < @MotivoCancelacionTDId) ORDER BY [CveFteMT] DESC, [MotivoCancelacionTDId] DESC ",true, GxErrorMask.GX_NOMASK, false, this,cmdBufferT00279,100,0,true,true )
+               ,new GeneXus.Data.NTier.CursorDef("T002710", "INSERT INTO [COQMOTIVOCANCELACIONTD] ([MotivoCancelacionTDId], [MotivoCancelacionTDDescripcion], [MotivoCancelacionTDExplicacion], [CveFteMT]) VALUES (@MotivoCancelacionTDId, @MotivoCancelacionTDDescripcion, @MotivoCancelacionTDExplicacion, @CveFteMT)", GxErrorMask.GX_NOMASK,cmdBufferT002710)
+               ,new GeneXus.Data.NTier.CursorDef("T002711", "UPDATE [COQMOTIVOCANCELACIONTD] SET [MotivoCancelacionTDDescripcion]=@MotivoCancelacionTDDescripcion, [MotivoCancelacionTDExplicacion]=@MotivoCancelacionTDExplicacion  WHERE [CveFteMT] = @CveFteMT AND [MotivoCancelacionTDId] = @MotivoCancelacionTDId", GxErrorMask.GX_NOMASK,cmdBufferT002711)
+               ,new GeneXus.Data.NTier.CursorDef("T002712", "DELETE FROM [COQMOTIVOCANCELACIONTD]  WHERE [CveFteMT] = @CveFteMT AND [MotivoCancelacionTDId] = @MotivoCancelacionTDId", GxErrorMask.GX_NOMASK,cmdBufferT002712)
+               ,new GeneXus.Data.NTier.CursorDef("T002713", "SELECT TOP 1 [CveFteMT], [TrasladoDominioFolio] FROM [COQTRASLADODOMINIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [MotivoCancelacionTDId] = @MotivoCancelacionTDId ",true, GxErrorMask.GX_NOMASK, false, this,cmdBufferT002713,1,0,true,true )
+               ,new GeneXus.Data.NTier.CursorDef("T002714", "SELECT [CveFteMT], [MotivoCancelacionTDId] FROM [COQMOTIVOCANCELACIONTD] WITH (NOLOCK) ORDER BY [CveFteMT], [MotivoCancelacionTDId] ",true, GxErrorMask.GX_NOMASK, false, this,cmdBufferT002714,100,0,true,false )
             };
          }
       }
@@ -290,6 +290,8 @@ namespace GeneXus.Programs {
 
 }
 
+// pk2bstackgoback is built once, from part 014; this copy stays out of the build.
+#if PART102_PK2BSTACKGOBACK_COPY
 namespace GeneXus.Programs {
    public class pk2bstackgoback : GXProcedure
    {
@@ -544,3 +546,4 @@ namespace GeneXus.Programs {
    }
 
 }
+#endif
