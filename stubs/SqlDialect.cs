@@ -23,11 +23,14 @@ namespace GeneXus.Data
       static readonly Regex Month = new Regex( @"\bMONTH\s*\(([^()]*)\)", RegexOptions.IgnoreCase);
       // The last identity value that the session made: "SELECT @@IDENTITY".
       static readonly Regex Identity = new Regex( @"@@IDENTITY\b", RegexOptions.IgnoreCase);
+      // Strings joined with "+" after a cast to a character type: "CAST(y AS character(4)) + CAST(p AS character(2))".
+      static readonly Regex CharCastConcat = new Regex( @"(\bAS\s+(character|char|varchar)\s*\(\s*\d+\s*\)\s*\))\s*\+", RegexOptions.IgnoreCase);
 
       public static string ToPostgres( string sql)
       {
          sql = Brackets.Replace( sql, "$1");
          sql = StringConcat( sql);
+         sql = CharCastConcat.Replace( sql, "$1 ||");
          sql = Hints.Replace( sql, "");
          sql = UpdateFromJoin( sql);
          sql = ConvertDateBlanks( sql);
