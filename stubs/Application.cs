@@ -83,6 +83,7 @@ namespace GeneXus.Application
 
       // The context members that the page calls while it writes its head.
       string GetResourceRelative( string name);
+      string GetResourceRelativePath( string name);
       void closeHtmlHeader( );
 
       string GetHostUrl( string name, string location);
@@ -301,6 +302,8 @@ namespace GeneXus.Application
       // A client script or other resource of the site, named from the site's root: the name as it
       // is (the host serves the site folder, and its script stand-in for a script it lacks).
       public string GetResourceRelative( string name) => name;
+      // The same address under the name that a component's head calls it by.
+      public string GetResourceRelativePath( string name) => GetResourceRelative( name);
 
       public void closeHtmlHeader( ) => CloseHtmlHeader();
 

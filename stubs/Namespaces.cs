@@ -20,6 +20,7 @@ namespace GeneXus.Data.NTier { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.ADO { internal class NamespaceMarker { } }
 namespace GeneXus.Http { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Server { internal class NamespaceMarker { } }
+namespace GeneXus.Http.Filters { internal class NamespaceMarker { } }
 namespace GeneXus.Procedure { internal class NamespaceMarker { } }
 namespace GeneXus.Utils { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls { internal class NamespaceMarker { } }

@@ -163,6 +163,7 @@ namespace GeneXus.Programs
 
 	}
 
+#if PART101_PK2BSETTRNCONTEXT_COPY
 	public class pk2bsettrncontext : GXProcedure
 	{
 		public pk2bsettrncontext( )
@@ -245,6 +246,7 @@ namespace GeneXus.Programs
 		SdtK2BTransactionContext aP0_TrnContext ;
 		SdtK2BTransactionContext AV8TrnCont ;
 	}
+#endif
 
 	public class pexcelsmodificacionprediogtogeneral : GXProcedure
 	{
@@ -416,6 +418,7 @@ namespace GeneXus.Programs
 		private Object[] args ;
 	}
 
+#if PART101_PK2BGETCONTEXT_PK2BSETCURRENTCOMPOMENTNAME_COPY
 	public class pk2bgetcontext : GXProcedure
 	{
 		public pk2bgetcontext( )
@@ -607,5 +610,6 @@ namespace GeneXus.Programs
 		string AV8compone ;
 		SdtK2BComponentContext AV9Compone ;
 	}
+#endif
 
 }
