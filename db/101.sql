@@ -1,6 +1,7 @@
 -- Part 101: the parcel-change request component hsmodificacionprediogtogeneral (cursor H00D52 of
 -- hsmodificacionprediogtogeneral__default): the request (ALSMODIFICACIONPREDIOGTO, 013.sql), its
--- parcel (ALPREDIO) and the lookups of both, with the types and sizes its buffers read.
+-- parcel (ALPREDIO) and the lookups of both, with the types and sizes its buffers read; the sector,
+-- subsector and use tables and most parcel columns come from 093.sql.
 ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaEstado char(3) NOT NULL DEFAULT '';
 ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaAntiguedadConst date;
 ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaAntiguedadTerreno date;
@@ -23,33 +24,5 @@ ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredi
 ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaNotMunicipio varchar(3);
 ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaNotLocalidad varchar(10);
 ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaNotColonia char(10);
-ALTER TABLE alpredio ADD COLUMN IF NOT EXISTS PredioCoordenadaY numeric(8,2);
-ALTER TABLE alpredio ADD COLUMN IF NOT EXISTS PredioCoordenadaX numeric(8,2);
-ALTER TABLE alpredio ADD COLUMN IF NOT EXISTS PredioSector smallint;
-ALTER TABLE alpredio ADD COLUMN IF NOT EXISTS PredioSubsector smallint;
 ALTER TABLE alpredio ADD COLUMN IF NOT EXISTS PredioLocal char(10);
-ALTER TABLE alpredio ADD COLUMN IF NOT EXISTS PredioFechaEscritura date;
-ALTER TABLE alpredio ADD COLUMN IF NOT EXISTS PredioEscritura bigint NOT NULL DEFAULT 0;
-ALTER TABLE alpredio ADD COLUMN IF NOT EXISTS PredioNoConsecutivo integer;
-ALTER TABLE alpredio ADD COLUMN IF NOT EXISTS PredioTpoAltaPredio char(2);
-ALTER TABLE alpredio ADD COLUMN IF NOT EXISTS PredioEjercicio smallint;
 ALTER TABLE xicolonias ADD COLUMN IF NOT EXISTS CodigoPostalColonia integer;
-CREATE TABLE IF NOT EXISTS alsector (
-   CveFteMT           char(10) NOT NULL,
-   SectorId           smallint NOT NULL,
-   SectorDescripcion  char(40) NOT NULL DEFAULT '',
-   PRIMARY KEY (CveFteMT, SectorId)
-);
-CREATE TABLE IF NOT EXISTS alsubsectorweb (
-   CveFteMT              char(10) NOT NULL,
-   SectorId              smallint NOT NULL,
-   SubSectorId           smallint NOT NULL,
-   SubSectorDescripcion  char(40) NOT NULL DEFAULT '',
-   PRIMARY KEY (CveFteMT, SectorId, SubSectorId)
-);
-CREATE TABLE IF NOT EXISTS aluso (
-   CveFteMT   char(10) NOT NULL,
-   UsoId      integer  NOT NULL,
-   UsoNombre  char(40) NOT NULL DEFAULT '',
-   PRIMARY KEY (CveFteMT, UsoId)
-);
