@@ -322,6 +322,7 @@ namespace GeneXus.Programs {
       }
    }
 
+#if PART105_K2B_COPIES
    public class pisauthorized : GXProcedure
    {
       public pisauthorized( )
@@ -795,6 +796,7 @@ namespace GeneXus.Programs {
       private GeneXus.Http.GxWebSession AV10Sessio ;
    }
 
+#endif
    public class pexcelmanzana : GXProcedure
    {
       public pexcelmanzana( )
