@@ -867,12 +867,12 @@ namespace GeneXus.Programs {
             A956Predia = H005C5_A956Predia[0];
             A958Predia = H005C5_A958Predia[0];
             A960Predia = H005C5_A960Predia[0];
-            // A discount applies while today's server date lies between A957Predia and A956Predia,
-            // both ends inclusive. Each matching row adds its own line, computed on the same
-            // AV27TotalI. The discount itself is not added to the total.
-            if ( A956Predia >= DateTimeUtil.ServerDate( context, "DEFAULT") )
+            // A discount applies while today's server date lies between its start A956Predia and
+            // its end A957Predia, both ends inclusive. Each matching row adds its own line, computed
+            // on the same AV27TotalI. The discount itself is not added to the total.
+            if ( A956Predia <= DateTimeUtil.ServerDate( context, "DEFAULT") )
             {
-               if ( A957Predia <= DateTimeUtil.ServerDate( context, "DEFAULT") )
+               if ( A957Predia >= DateTimeUtil.ServerDate( context, "DEFAULT") )
                {
                   // A total of 2,000.00 with A958Predia at -0.10 gives 200.00. The row is listed
                   // only when this product is positive.
