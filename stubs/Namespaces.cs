@@ -173,3 +173,5 @@ namespace GeneXus.Mail.Core { internal class NamespaceMarker { } }
 namespace GeneXus.Mail.Interfaces { internal class NamespaceMarker { } }
 namespace GeneXus.XMLSerializer { internal class NamespaceMarker { } }
 namespace GeneXus.Gx { internal class NamespaceMarker { } }
+namespace GeneXus.WorkWith { internal class NamespaceMarker { } }
+namespace GeneXus.IO { internal class NamespaceMarker { } }
