@@ -9,6 +9,8 @@ using Xunit;
 // update it runs at the end reads), on the owners and properties that the fixture puts in.
 public class PropertyLoadData
 {
+   // Properties 2640 and 2650 (and the new 2651) are this test's own: the load reads a property by
+   // its id in every source, so another test's property of the same id would take the request.
    public void Reset( )
    {
       Site.Exec( "DELETE FROM xipersonas WHERE CveFteMT IN ('MSOL', 'MOL');" +
@@ -22,8 +24,8 @@ public class PropertyLoadData
             " ('MSOL', 1, 'OTRA PERSONA', 'OTRA700101CCC'), ('MSOL', 7, 'PEDRO PRUEBA', 'PEPR800101AAA');" +
             "INSERT INTO alpredio (CveFteMT, PredioId, PredioCveCatastral, PredioStatus, PredioTipo, CvePersona," +
             " PredioUltimoEjericicioPagado, PredioUltimoPeriodoPagado, PredioCalle) VALUES" +
-            " ('MSOL', 40, '111111111111111-222', 'A', 'URBANO', 7, 2023, 3, 'CALLE VIEJA')," +
-            " ('MSOL', 50, '555555555555555-666', 'A', 'URBANO', 7, 0, 0, 'CALLE SIN PAGO');" +
+            " ('MSOL', 2640, '111111111111111-222', 'A', 'URBANO', 7, 2023, 3, 'CALLE VIEJA')," +
+            " ('MSOL', 2650, '555555555555555-666', 'A', 'URBANO', 7, 0, 0, 'CALLE SIN PAGO');" +
             "INSERT INTO altasaimpuestopredial (CveFteMT, TasaImpuestoPredialEjericicio, TasaImpuestoPredialTipoPredio," +
             " CatastroPoblacionId, EstadoFisicoId, TasaImpuestoPredialTasa) VALUES ('MSOL', 2024, 'URBANO', 3, 1, 0.003);");
    }
@@ -72,18 +74,18 @@ public class Part026Tests : IClassFixture<PropertyLoadData>
    {
       Assert.Equal( 0, data.Run( Existing + New, "111111111111111222|0|10/01/2024|120000\n"));
 
-      Assert.Equal( "CALLE NUEVA|42000|150.00|1|7|2023|3|A", Text( "SELECT trim(PredioCalle) || '|' || PredioCodigoPostal || '|' || PredioTotalConstruccion || '|' || EstadoFisicoId || '|' || CvePersona || '|' || PredioUltimoEjericicioPagado || '|' || PredioUltimoPeriodoPagado || '|' || PredioStatus FROM alpredio WHERE CveFteMT = 'MSOL' AND PredioId = 40"));
-      Assert.Equal( "333333333333333-444|CALLE, CON COMA|2024-03-15|2|8|2023|6|A|700|0000000000", Text( "SELECT PredioCveCatastral || '|' || trim(PredioCalle) || '|' || to_char(PredioAltaFecha, 'YYYY-MM-DD') || '|' || EstadoFisicoId || '|' || CvePersona || '|' || PredioUltimoEjericicioPagado || '|' || PredioUltimoPeriodoPagado || '|' || PredioStatus || '|' || PredioPaisId || '|' || PredioColoniaId FROM alpredio WHERE CveFteMT = 'MSOL' AND PredioId = 51"));
+      Assert.Equal( "CALLE NUEVA|42000|150.00|1|7|2023|3|A", Text( "SELECT trim(PredioCalle) || '|' || PredioCodigoPostal || '|' || PredioTotalConstruccion || '|' || EstadoFisicoId || '|' || CvePersona || '|' || PredioUltimoEjericicioPagado || '|' || PredioUltimoPeriodoPagado || '|' || PredioStatus FROM alpredio WHERE CveFteMT = 'MSOL' AND PredioId = 2640"));
+      Assert.Equal( "333333333333333-444|CALLE, CON COMA|2024-03-15|2|8|2023|6|A|700|0000000000", Text( "SELECT PredioCveCatastral || '|' || trim(PredioCalle) || '|' || to_char(PredioAltaFecha, 'YYYY-MM-DD') || '|' || EstadoFisicoId || '|' || CvePersona || '|' || PredioUltimoEjericicioPagado || '|' || PredioUltimoPeriodoPagado || '|' || PredioStatus || '|' || PredioPaisId || '|' || PredioColoniaId FROM alpredio WHERE CveFteMT = 'MSOL' AND PredioId = 2651"));
       Assert.Equal( "NUEVA PERSONA|NURF900202BBB", Text( "SELECT trim(NombreCompletoPersona) || '|' || RFCPersona FROM xipersonas WHERE CveFteMT = 'MSOL' AND CvePersona = 8"));
-      Assert.Equal( "40|PROGRESS|ajuste de superficie|200000.00|7", Text( "SELECT PredioId || '|' || trim(SModificacionDatosCatastalesUsuario) || '|' || SModificacionDatosCatastalesObservaciones || '|' || SModificacionDatosCatastalesTerrenoImporte || '|' || SModificacionDatosCatastalesPersonaId FROM alsmodificaciondatoscatastales WHERE CveFteMT = 'MSOL'"));
+      Assert.Equal( "2640|PROGRESS|ajuste de superficie|200000.00|7", Text( "SELECT PredioId || '|' || trim(SModificacionDatosCatastalesUsuario) || '|' || SModificacionDatosCatastalesObservaciones || '|' || SModificacionDatosCatastalesTerrenoImporte || '|' || SModificacionDatosCatastalesPersonaId FROM alsmodificaciondatoscatastales WHERE CveFteMT = 'MSOL'"));
       Assert.Equal( 1L, Site.Scalar( "SELECT count(*) FROM alsmodificaciondatoscatastales WHERE CveFteMT = 'MSOL'"));
 
-      // The valuation file then values property 40 for 2024 and builds its six installments:
+      // The valuation file then values property 2640 for 2024 and builds its six installments:
       // 120000 at 0.003 a year is 60 each.
-      Assert.Equal( "120000.00|PROGRESS", Text( "SELECT PredioValuoCatastralImporte || '|' || trim(PredioValuoCatastralUsuario) FROM alprediovaluocatastral WHERE CveFteMT = 'MSOL' AND PredioId = 40 AND PredioValuoCatastralEjercicio = 2024"));
-      Assert.Equal( "6|360.00|NVO", Text( "SELECT count(*) || '|' || sum(PredioEdoCuentaImporte) || '|' || min(PredioEdoCuentaEstatus) FROM alpredioedocuenta WHERE CveFteMT = 'MSOL' AND PredioId = 40 AND PredioEdoCuentaEjercicio = 2024"));
-      Assert.Equal( "2024-01-31", Text( "SELECT to_char(PredioEdoCuentaVencimientoFecha, 'YYYY-MM-DD') FROM alpredioedocuenta WHERE CveFteMT = 'MSOL' AND PredioId = 40 AND PredioEdoCuentaPeriodo = 1"));
-      Assert.Equal( 6L, Site.Scalar( "SELECT count(*) FROM alpredioedocuentamov WHERE CveFteMT = 'MSOL' AND PredioId = 40 AND PredioEdoCuentaMovId = 1"));
+      Assert.Equal( "120000.00|PROGRESS", Text( "SELECT PredioValuoCatastralImporte || '|' || trim(PredioValuoCatastralUsuario) FROM alprediovaluocatastral WHERE CveFteMT = 'MSOL' AND PredioId = 2640 AND PredioValuoCatastralEjercicio = 2024"));
+      Assert.Equal( "6|360.00|NVO", Text( "SELECT count(*) || '|' || sum(PredioEdoCuentaImporte) || '|' || min(PredioEdoCuentaEstatus) FROM alpredioedocuenta WHERE CveFteMT = 'MSOL' AND PredioId = 2640 AND PredioEdoCuentaEjercicio = 2024"));
+      Assert.Equal( "2024-01-31", Text( "SELECT to_char(PredioEdoCuentaVencimientoFecha, 'YYYY-MM-DD') FROM alpredioedocuenta WHERE CveFteMT = 'MSOL' AND PredioId = 2640 AND PredioEdoCuentaPeriodo = 1"));
+      Assert.Equal( 6L, Site.Scalar( "SELECT count(*) FROM alpredioedocuentamov WHERE CveFteMT = 'MSOL' AND PredioId = 2640 AND PredioEdoCuentaMovId = 1"));
    }
 
    [Fact]
@@ -101,14 +103,14 @@ public class Part026Tests : IClassFixture<PropertyLoadData>
    public void ChangeRequestNamesTheUpdatedPropertyNotTheOneAddedBefore( )
    {
       Assert.Equal( 0, data.Run( New + Existing));
-      Assert.Equal( 40L, Site.Scalar( "SELECT PredioId FROM alsmodificaciondatoscatastales WHERE CveFteMT = 'MSOL'"));
+      Assert.Equal( 2640L, Site.Scalar( "SELECT PredioId FROM alsmodificaciondatoscatastales WHERE CveFteMT = 'MSOL'"));
    }
 
    [Fact]
    public void MovementBMarksThePropertyDownWithoutRequest( )
    {
       Assert.Equal( 0, data.Run( Existing.Replace( "|3|A|x|", "|3|B|x|"), "111111111111111222|0|10/01/2024|120000\n"));
-      Assert.Equal( "B", Text( "SELECT PredioStatus FROM alpredio WHERE CveFteMT = 'MSOL' AND PredioId = 40"));
+      Assert.Equal( "B", Text( "SELECT PredioStatus FROM alpredio WHERE CveFteMT = 'MSOL' AND PredioId = 2640"));
       Assert.Equal( 0L, Site.Scalar( "SELECT count(*) FROM alsmodificaciondatoscatastales WHERE CveFteMT = 'MSOL'"));
       // A property that is down is not valued.
       Assert.Equal( 0L, Site.Scalar( "SELECT count(*) FROM alprediovaluocatastral WHERE CveFteMT = 'MSOL'"));
@@ -119,7 +121,7 @@ public class Part026Tests : IClassFixture<PropertyLoadData>
    {
       string line = "555555555555555666|01/01/2024|CALLE X|1||0|URBANO|0|10|0|1000|0|1000|3|A||||2025|7|sin rfc\n";
       Assert.Equal( 0, data.Run( line));
-      Assert.Equal( "2025|6|7|2", Text( "SELECT PredioUltimoEjericicioPagado || '|' || PredioUltimoPeriodoPagado || '|' || CvePersona || '|' || EstadoFisicoId FROM alpredio WHERE CveFteMT = 'MSOL' AND PredioId = 50"));
+      Assert.Equal( "2025|6|7|2", Text( "SELECT PredioUltimoEjericicioPagado || '|' || PredioUltimoPeriodoPagado || '|' || CvePersona || '|' || EstadoFisicoId FROM alpredio WHERE CveFteMT = 'MSOL' AND PredioId = 2650"));
       Assert.Equal( 2L, Site.Scalar( "SELECT count(*) FROM xipersonas WHERE CveFteMT = 'MSOL'"));
       Assert.Equal( 0, Site.Scalar( "SELECT SModificacionDatosCatastalesPersonaId FROM alsmodificaciondatoscatastales WHERE CveFteMT = 'MSOL'"));
    }

@@ -156,7 +156,8 @@ public class Part048Tests : IClassFixture<WasteChangeListData>
    [Fact]
    public void AnImpossibleFromDateIsReportedAndDropsTheLowerBound( )
    {
-      string html = Send( Post( "E'SEARCH'.", Page1, from: "31/02/2026"));
+      // Only VIEJO's change: without the lower bound 21 changes of parcel 4801 tie for a page of 20.
+      string html = Send( Post( "E'SEARCH'.", Page1, user: "viejo", from: "31/02/2026"));
       Assert.Contains( "From Modificar Edo Cuenta Basura Fecha no es una fecha v", html);
       Assert.Contains( 26, Ids( html));
    }
