@@ -577,6 +577,7 @@ namespace GeneXus.Programs {
 
   }
 
+#if PART107_PISAUTHORIZED_COPY
   public class pisauthorized : GXProcedure
   {
      public pisauthorized( )
@@ -691,5 +692,6 @@ namespace GeneXus.Programs {
       private short aP3_Authorized ;
       private SdtContext AV12Contex ;
    }
+#endif
 
 }
