@@ -58,6 +58,11 @@ namespace GeneXus.Application
       string formatLink( string url);
       string GetHttpSecureProtocol( );
       string GetCdnPrefix( );
+      // The URL that a form posts back to, its query left off; whether the browser keeps the
+      // page's local storage itself, and what the server holds of it for one that does not.
+      string GetURLWithoutQueryString( string url);
+      bool isLocalStorageSupported( );
+      string localStorageHtml { get; }
 
       // The context writes on the request's response, as the pages and the master pages call it.
       void SendWebValueEnter( string s);
@@ -234,6 +239,9 @@ namespace GeneXus.Application
       // the page on http and https alike.
       public string GetHttpSecureProtocol( ) => "";
       // Static files are served by the site itself: the prefix is the application's own path.
+      public string GetURLWithoutQueryString( string url) => (url ?? "").Split( '?')[0];
+      public bool isLocalStorageSupported( ) => true;
+      public string localStorageHtml => "";
       public string GetCdnPrefix( ) => (httpContext?.Request.ApplicationPath ?? "").TrimEnd( '/');
 
       // A value shown as text: each line break becomes <br>.

@@ -251,6 +251,9 @@ namespace GeneXus.Http
    public partial class GXHttpHandler : IHttpHandler, IRequiresSessionState
    {
       public IGxContext context;
+      // The links and structured data that a page hands its client script in hidden fields;
+      // nothing in the program sets them.
+      protected string ajax_links_data = "", ajax_sdt_data = "";
       protected bool IsMain;
       protected bool isStatic;
       string[] pars;

@@ -176,3 +176,5 @@ namespace GeneXus.XMLSerializer { internal class NamespaceMarker { } }
 namespace GeneXus.Gx { internal class NamespaceMarker { } }
 namespace GeneXus.WorkWith { internal class NamespaceMarker { } }
 namespace GeneXus.IO { internal class NamespaceMarker { } }
+namespace GeneXus.Objects { internal class NamespaceMarker { } }
+namespace GeneXus.Models { internal class NamespaceMarker { } }

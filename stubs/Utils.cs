@@ -18,6 +18,8 @@ namespace GeneXus.Utils
       // Trailing blanks do not count: a char(n) value read padded equals the same text trimmed.
       public static int StrCmp( string a, string b) => string.CompareOrdinal( RTrim( a), RTrim( b));
       public static int StrCompare( string a, string b) => StrCmp( a, b);
+      // The shorter text filled with blanks to the other's length, then compared: as StrCmp.
+      public static int StringCompareFill( string a, string b) => StrCmp( a, b);
       public static string RTrim( string s) => (s ?? "").TrimEnd( ' ');
       public static string LTrim( string s) => (s ?? "").TrimStart( ' ');
       public static string Trim( string s) => (s ?? "").Trim( ' ');
@@ -410,6 +412,7 @@ namespace GeneXus.Utils
 
    public partial class LocalUtil
    {
+      public DateTime ServerDate( IGxContext context, string dataStore) => DateTimeUtil.ServerDate( context, dataStore);
       public string Format( DateTime value, string picture) => StringUtil.Format( value, picture);
       public string Format( decimal value, string picture) => StringUtil.Format( value, picture);
 
@@ -433,6 +436,12 @@ namespace GeneXus.Utils
 
       // A text through its picture: "@!" writes it in capitals; other pictures leave it as it is.
       public string Format( string value, string picture) => picture == "@!" ? (value ?? "").ToUpperInvariant() : StringUtil.Format( value, picture);
+   }
+
+   // A value written inside a double-quoted attribute of a hidden field.
+   public static class HTMLEncoder
+   {
+      public static string EncodeJS( string s) => System.Web.HttpUtility.HtmlAttributeEncode( s ?? "");
    }
 
    public static partial class GXUtil
