@@ -176,3 +176,5 @@ namespace GeneXus.XMLSerializer { internal class NamespaceMarker { } }
 namespace GeneXus.Gx { internal class NamespaceMarker { } }
 namespace GeneXus.WorkWith { internal class NamespaceMarker { } }
 namespace GeneXus.IO { internal class NamespaceMarker { } }
+namespace GeneXus.Index { internal class NamespaceMarker { } }
+namespace GeneXus.Reflection { internal class NamespaceMarker { } }

@@ -8,15 +8,15 @@ namespace GeneXus.Programs
         /// <summary>
         /// Writes the general-data table for one incorporation request: a label cell and a
         /// read-only value cell per row, in a fixed order. HTML is written only when wbgen is
-        /// false. The end hook wb_table15_74_CP2e is called on both paths: with true after the
+        /// true. The end hook wb_table15_74_CP2e is called on both paths: with true after the
         /// table is closed, and with false when nothing is written. Callers can rely on it being
         /// called exactly once.
         /// </summary>
         protected void wb_table15_74_CP2(bool wbgen)
         {
-            // Every HTML write below sits inside this branch. With wbgen true the method emits no
+            // Every HTML write below sits inside this branch. With wbgen false the method emits no
             // markup at all.
-            if (!wbgen)
+            if (wbgen)
             {
                 this.WriteHtmlText("<table");
                 // The id attribute is written only when the internal name is not blank. RTrim runs
@@ -1061,7 +1061,7 @@ namespace GeneXus.Programs
             }
             else
             {
-                // When wbgen is true the end hook still runs, with false, so the caller's sequence
+                // When wbgen is false the end hook still runs, with false, so the caller's sequence
                 // of table sections stays complete.
                 this.wb_table15_74_CP2e(false);
             }

@@ -20,7 +20,7 @@ namespace GeneXus.Programs {
 	/// Web component showing the general data of one registration request. This method sets up its
 	/// fields, buffers and data store.
 	/// </summary>
-	public class hsincorporaciongtogeneral : GeneXus.Http.GXWebComponent {
+	public partial class hsincorporaciongtogeneral : GeneXus.Http.GXWebComponent {
 		/// <summary>
 		/// Puts every field into a known state before the component handles a request: strings
 		/// empty, numbers zero, dates DateTime.MinValue, flags false, and helper objects newly
