@@ -178,3 +178,5 @@ namespace GeneXus.WorkWith { internal class NamespaceMarker { } }
 namespace GeneXus.IO { internal class NamespaceMarker { } }
 namespace GeneXus.Objects { internal class NamespaceMarker { } }
 namespace GeneXus.Models { internal class NamespaceMarker { } }
+namespace GeneXus.Index { internal class NamespaceMarker { } }
+namespace GeneXus.Reflection { internal class NamespaceMarker { } }
