@@ -4,9 +4,9 @@ using Xunit;
 // through the host, on requests of a source of the fixture's own: one with its notary, places, state,
 // use, sector and the land-rate brackets that 035's pcalculacuotabimestralescalonada turns into its fee,
 // one with no owner, places or area.
-public class IncorporationRequestData
+public class IncorporationRequestSheetData
 {
-   public IncorporationRequestData( )
+   public IncorporationRequestSheetData( )
    {
       Site.Exec( "DELETE FROM alsincorporaciongto WHERE CveFteMT = 'P115'; DELETE FROM alnotario WHERE CveFteMT = 'P115';" +
             "DELETE FROM altasapredialxterreno WHERE CveFteMT = 'P115'; DELETE FROM alestadofisico WHERE CveFteMT = 'P115';" +
@@ -36,7 +36,7 @@ public class IncorporationRequestData
    }
 }
 
-public class Part115Tests : IClassFixture<IncorporationRequestData>
+public class Part115Tests : IClassFixture<IncorporationRequestSheetData>
 {
    static string Cell( string label, string value) => "<td BGCOLOR = \"66CCCC\">" + label + "</td><td BGcolor=\"FFFFFF\">" + value;
 
