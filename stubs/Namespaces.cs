@@ -176,3 +176,7 @@ namespace GeneXus.XMLSerializer { internal class NamespaceMarker { } }
 namespace GeneXus.Gx { internal class NamespaceMarker { } }
 namespace GeneXus.WorkWith { internal class NamespaceMarker { } }
 namespace GeneXus.IO { internal class NamespaceMarker { } }
+namespace GeneXus.Distributed { internal class NamespaceMarker { } }
+namespace GeneXus.Security.WebObjects { internal class NamespaceMarker { } }
+// A JSON library's namespace that the usings name (no registry here serves it); nothing from it is used.
+namespace Jayrock.Json { internal class NamespaceMarker { } }
