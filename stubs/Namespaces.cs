@@ -180,3 +180,7 @@ namespace GeneXus.Objects { internal class NamespaceMarker { } }
 namespace GeneXus.Models { internal class NamespaceMarker { } }
 namespace GeneXus.Index { internal class NamespaceMarker { } }
 namespace GeneXus.Reflection { internal class NamespaceMarker { } }
+namespace GeneXus.Distributed { internal class NamespaceMarker { } }
+namespace GeneXus.Security.WebObjects { internal class NamespaceMarker { } }
+// A JSON library's namespace that the usings name (no registry here serves it); nothing from it is used.
+namespace Jayrock.Json { internal class NamespaceMarker { } }
