@@ -3,7 +3,7 @@
 -- its places' names and postal codes (XIMUNICIPIOS 060.sql, XILOCALIDADES and XICOLONIAS 006.sql and
 -- 101.sql), its physical state (019.sql), use, sector and subsector (093.sql). Names as the
 -- request's component (109) and transaction (139) name them; types follow the download's buffers.
-ALTER TABLE alsincorporaciongto ADD COLUMN IF NOT EXISTS SIncorporacionObnoviaCveCatastral varchar(25) DEFAULT '',
+ALTER TABLE alsincorporaciongto ALTER COLUMN SIncorporacionObnoviaCveCatastral TYPE varchar(25),
    ADD COLUMN IF NOT EXISTS SIncorporacionObnoviaEjercicio smallint DEFAULT 0,
    ADD COLUMN IF NOT EXISTS SIncorporacionObnoviaTipoAlta char(2) DEFAULT '',
    ADD COLUMN IF NOT EXISTS SIncorporacionObnoviaUsuario char(8) DEFAULT '',
