@@ -21,6 +21,8 @@ namespace GeneXus.Application
       void CommitDataStores( string caller);
       int Gx_err { get; set; }
       string wjLoc { get; set; }
+      // The line break that a page writes between the lines of its scripts.
+      string sNewLine { get; }
       short nUserReturn { get; set; }
       short wbHandled { get; set; }
       short wbGlbDoneStart { get; set; }
@@ -128,6 +130,7 @@ namespace GeneXus.Application
       public void CommitDataStores( string caller) => DataStores.CommitAll();
       public int Gx_err { get; set; }
       public string wjLoc { get; set; } = "";
+      public string sNewLine => StringUtil.NewLine( );
       public short nUserReturn { get; set; }
       public short wbHandled { get; set; }
       public short wbGlbDoneStart { get; set; }

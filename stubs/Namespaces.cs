@@ -176,3 +176,6 @@ namespace GeneXus.XMLSerializer { internal class NamespaceMarker { } }
 namespace GeneXus.Gx { internal class NamespaceMarker { } }
 namespace GeneXus.WorkWith { internal class NamespaceMarker { } }
 namespace GeneXus.IO { internal class NamespaceMarker { } }
+namespace GeneXus.Controls.WebCards { internal class NamespaceMarker { } }
+namespace GeneXus.Controls.ThemeModel { internal class NamespaceMarker { } }
+namespace GeneXus.Copiers { internal class NamespaceMarker { } }

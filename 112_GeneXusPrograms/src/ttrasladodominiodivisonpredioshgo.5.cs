@@ -15,9 +15,7 @@ namespace GeneXus.Programs {
 	{
 		protected void wb_table37_174_5I176( bool wbgen )
 		{
-			// Markup is written only when wbgen is false. Either way the matching ...e method is
-			// called, with true only after the table has been written.
-			if ( ! wbgen )
+			if ( wbgen )
 			{
 				context.WriteHtmlText( "<table") ;
 				// The id attribute is left out when the internal name is empty or only blanks.
@@ -67,7 +65,7 @@ namespace GeneXus.Programs {
 
 		protected void wb_table36_170_5I176( bool wbgen )
 		{
-			if ( ! wbgen )
+			if ( wbgen )
 			{
 				context.WriteHtmlText( "<table") ;
 				if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( tbltbl170_Internalname ))) )
@@ -114,7 +112,7 @@ namespace GeneXus.Programs {
 
 		protected void wb_table35_163_5I176( bool wbgen )
 		{
-			if ( ! wbgen )
+			if ( wbgen )
 			{
 				context.WriteHtmlText( "<table") ;
 				if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( tblTable8_Internalname ))) )
@@ -192,7 +190,7 @@ namespace GeneXus.Programs {
 
 		protected void wb_table34_157_5I176( bool wbgen )
 		{
-			if ( ! wbgen )
+			if ( wbgen )
 			{
 				context.WriteHtmlText( "<table") ;
 				if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( tbltbl157_Internalname ))) )
@@ -252,7 +250,7 @@ namespace GeneXus.Programs {
 
 		protected void wb_table33_153_5I176( bool wbgen )
 		{
-			if ( ! wbgen )
+			if ( wbgen )
 			{
 				context.WriteHtmlText( "<table") ;
 				if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( tblTable9_Internalname ))) )
