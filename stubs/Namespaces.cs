@@ -176,7 +176,6 @@ namespace GeneXus.XMLSerializer { internal class NamespaceMarker { } }
 namespace GeneXus.Gx { internal class NamespaceMarker { } }
 namespace GeneXus.WorkWith { internal class NamespaceMarker { } }
 namespace GeneXus.IO { internal class NamespaceMarker { } }
-namespace GeneXus.Models { internal class NamespaceMarker { } }
 namespace GeneXus.WebPanels { internal class NamespaceMarker { } }
 namespace GeneXus.Controls.WebReplacements { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.SpecificWCs { internal class NamespaceMarker { } }
