@@ -58,6 +58,8 @@ namespace GeneXus.Application
       string formatLink( string url);
       string GetHttpSecureProtocol( );
       string GetCdnPrefix( );
+      // Whether pages name their scripts plainly: this host serves every script under its own name.
+      bool ExposeMetadata( );
 
       // The context writes on the request's response, as the pages and the master pages call it.
       void SendWebValueEnter( string s);
@@ -235,6 +237,7 @@ namespace GeneXus.Application
       public string GetHttpSecureProtocol( ) => "";
       // Static files are served by the site itself: the prefix is the application's own path.
       public string GetCdnPrefix( ) => (httpContext?.Request.ApplicationPath ?? "").TrimEnd( '/');
+      public bool ExposeMetadata( ) => true;
 
       // A value shown as text: each line break becomes <br>.
       public void SendWebValueEnter( string s) => WriteHtmlText( HttpUtility.HtmlEncode( s ?? "").Replace( "\r\n", "<br>").Replace( "\n", "<br>"));

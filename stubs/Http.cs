@@ -252,6 +252,12 @@ namespace GeneXus.Http
    {
       public IGxContext context;
       protected bool IsMain;
+      // The address map of a host that hides its script names; this host serves each script under
+      // its own name, so a name maps to itself.
+      protected static class urlRedirection
+      {
+         public static string obfuscate( string name) => name;
+      }
       protected bool isStatic;
       string[] pars;
       int parIndex;

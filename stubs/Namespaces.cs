@@ -176,3 +176,7 @@ namespace GeneXus.XMLSerializer { internal class NamespaceMarker { } }
 namespace GeneXus.Gx { internal class NamespaceMarker { } }
 namespace GeneXus.WorkWith { internal class NamespaceMarker { } }
 namespace GeneXus.IO { internal class NamespaceMarker { } }
+namespace GeneXus.Razor { internal class NamespaceMarker { } }
+namespace Model { internal class NamespaceMarker { } }
+namespace GeneXus.Apps { internal class NamespaceMarker { } }
+namespace MessagingToolkit.QRCode.Codec { internal class NamespaceMarker { } }

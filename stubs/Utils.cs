@@ -125,6 +125,15 @@ namespace GeneXus.Utils
 
       // The picture "@!" writes the text in upper case; other text pictures leave it as it is.
       public static string Format( string value, string picture) => picture == "@!" ? (value ?? "").ToUpper() : value ?? "";
+      // A number by its picture, its markers %1 … %8 taking the eight texts that follow.
+      public static string Format( decimal value, string picture, string p1, string p2, string p3, string p4, string p5, string p6, string p7, string p8)
+      {
+         string s = Format( value, picture);
+         string[] p = { p1, p2, p3, p4, p5, p6, p7, p8};
+         for ( int i = p.Length; i >= 1; i--)
+            s = s.Replace( "%" + i, p[i - 1]);
+         return s;
+      }
       public static string FormatLong( long value) => value.ToString( CultureInfo.InvariantCulture);
 
       public static int CompareOrdinal( string a, string b) => string.CompareOrdinal( a, b);

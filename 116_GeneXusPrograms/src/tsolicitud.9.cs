@@ -368,7 +368,7 @@ namespace GeneXus.Programs {
 				GXt_char15 = A1981Solic;
 				// The first payment reference is derived from the group, procedure, request,
 				// A1278Solic and the rounded total.
-				new ralgoritmobancomer(context ).execute(  A643GrupoT,  A655Tramit,  A656Solici,  A1278Solic,  A1530Solic, out  GXt_char15) ;
+				new ralgoritmobancomer(context ).execute(  (short)A643GrupoT,  (short)A655Tramit,  A656Solici,  A1278Solic,  A1530Solic, out  GXt_char15) ;
 				A1981Solic = GXt_char15;
 				if ( StringUtil.StrCmp(A1192Solic, "S") == 0 )
 				{
@@ -378,7 +378,7 @@ namespace GeneXus.Programs {
 				GXt_char15 = A1600Solic;
 				// The second reference uses the same inputs but a separately rounded total
 				// (A1201Solic to A1203Solic).
-				new ralgoritmobanamex(context ).execute(  A643GrupoT,  A655Tramit,  A656Solici,  A1278Solic,  A1203Solic, out  GXt_char15) ;
+				new ralgoritmobanamex(context ).execute(  (short)A643GrupoT,  (short)A655Tramit,  A656Solici,  A1278Solic,  A1203Solic, out  GXt_char15) ;
 				A1600Solic = GXt_char15;
 			}
 			if ( AnyError == 0 )
