@@ -180,3 +180,14 @@ namespace GeneXus.Razor { internal class NamespaceMarker { } }
 namespace Model { internal class NamespaceMarker { } }
 namespace GeneXus.Apps { internal class NamespaceMarker { } }
 namespace MessagingToolkit.QRCode.Codec { internal class NamespaceMarker { } }
+namespace GeneXus.Controls.WebCards { internal class NamespaceMarker { } }
+namespace GeneXus.Controls.ThemeModel { internal class NamespaceMarker { } }
+namespace GeneXus.Copiers { internal class NamespaceMarker { } }
+namespace GeneXus.Objects { internal class NamespaceMarker { } }
+namespace GeneXus.Models { internal class NamespaceMarker { } }
+namespace GeneXus.Index { internal class NamespaceMarker { } }
+namespace GeneXus.Reflection { internal class NamespaceMarker { } }
+namespace GeneXus.Distributed { internal class NamespaceMarker { } }
+namespace GeneXus.Security.WebObjects { internal class NamespaceMarker { } }
+// A JSON library's namespace that the usings name (no registry here serves it); nothing from it is used.
+namespace Jayrock.Json { internal class NamespaceMarker { } }
