@@ -83,7 +83,7 @@ namespace GeneXus.Programs
 
 		private void executePrivate( )
 		{
-			new pcalculapredialpelroria(context ).execute(  A42CveFteM,  A3PredioId,  AV11FinalE,  AV9FinalPe,  "OPTIMO", out  AV22Calcul) ;
+			new pcalculapredialpelroria001(context ).execute(  A42CveFteM,  A3PredioId,  AV11FinalE,  AV9FinalPe,  "OPTIMO", out  AV22Calcul) ;
 			AV14Import = AV22Calcul.gxTpr_Total;
 			cleanup();
 		}
