@@ -69,6 +69,7 @@ namespace GeneXus.Application
       // The context writes on the request's response, as the pages and the master pages call it.
       void SendWebValueEnter( string s);
       string PathToUrl( string path);
+      string PathToRelativeUrl( string path);
       string GetContentType( string fileNameOrType);
 
       void WriteHtmlText( string s);
@@ -262,6 +263,9 @@ namespace GeneXus.Application
             path = path.Substring( root.Length);
          return path.Replace( '\\', '/').TrimStart( '/');
       }
+
+      // A client script or file under the site folder, as a URL relative to the site's root.
+      public string PathToRelativeUrl( string path) => PathToUrl( path);
 
       // The MIME type of a file name, or of a bare extension ("jpg").
       public string GetContentType( string fileNameOrType)

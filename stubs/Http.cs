@@ -594,6 +594,9 @@ namespace GeneXus.Http
    // The standard controls written on a context.
    public static partial class GxWebStd
    {
+      // The page's client scripts poll its load and keys where a browser asked for the page.
+      public static bool gx_polling_active( IGxContext context) => context.HttpContext != null;
+
       public static void gx_hidden_field( IGxContext context, string name, string value)
       {
          context.skipLines( 1);

@@ -187,3 +187,7 @@ namespace GeneXus.Distributed { internal class NamespaceMarker { } }
 namespace GeneXus.Security.WebObjects { internal class NamespaceMarker { } }
 // A JSON library's namespace that the usings name (no registry here serves it); nothing from it is used.
 namespace Jayrock.Json { internal class NamespaceMarker { } }
+namespace GeneXus.Orchestrator { internal class NamespaceMarker { } }
+namespace GeneXus.Apis { internal class NamespaceMarker { } }
+namespace GeneXus.Http.HttpPeer { internal class NamespaceMarker { } }
+namespace GeneXus.Links { internal class NamespaceMarker { } }

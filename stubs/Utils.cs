@@ -27,6 +27,8 @@ namespace GeneXus.Utils
       public static string Upper( string s) => (s ?? "").ToUpperInvariant();
       public static string Lower( string s) => (s ?? "").ToLowerInvariant();
       public static string NewLine( ) => "\r\n";
+      // The character of code n, as text.
+      public static string Chr( int n) => ((char)n).ToString( );
 
       public static string Left( string s, int n)
       {

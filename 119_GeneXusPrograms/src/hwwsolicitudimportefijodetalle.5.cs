@@ -696,6 +696,7 @@ namespace GeneXus.Programs {
       {
       }
 
+#if PART119_FIELDS_COPY
       private short subGrid1_Rows;
       private short subGrid1_Backcolorstyle;
       private short subGrid1_Backstyle;
@@ -825,6 +826,7 @@ namespace GeneXus.Programs {
       /// </summary>
       private GeneXus.WebControls.GXCombobox cmbCObjCtrl ;
       private GXWebForm Form ;
+#endif
    }
 
 }
