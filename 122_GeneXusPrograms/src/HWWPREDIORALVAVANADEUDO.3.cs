@@ -66,7 +66,7 @@ namespace GeneXus.Programs
          /* Before Start, stand alone formulas. */
          AV40Pgmnam = "HWWPredioRalvavanAdeudo";
          context.Gx_err = 0;
-         GXVvCALIFICATIVOPROPIETARIOID_html972( ) ;
+         GXV_CALIFICATIVOPROPIETARIOID_html972( ) ;
          /* Execute Start event if defined. */
          context.wbGlbDoneStart = 0;
          /* Execute user event: Start */

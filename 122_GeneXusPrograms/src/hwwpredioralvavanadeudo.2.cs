@@ -373,7 +373,7 @@ namespace GeneXus.Programs
             base.WriteHtmlTextNl( "</td>") ;
             base.WriteHtmlTextNl( "</tr>" ) ;
             /* End of row */
-            nGXsfl_93_idx = (int)(nGXsfl_93_idx+1);
+            nGXsfl_93_idx = (short)(nGXsfl_93_idx+1);
             // Left-pad the row index to four digits, so row 7 becomes "0007" and its controls are
             // named like "PREDIOID_0007". The names are rebuilt right after the increment so the
             // next row gets unique ids.
@@ -599,7 +599,7 @@ namespace GeneXus.Programs
          // does not move.
          if ( ( nRC_Grid1 >= subGrid1_Recordsperpage( ) ) && ( Grid1_nEOF == 0 ) )
          {
-            Grid1_nFirstRecordOnPage = (long)(Grid1_nFirstRecordOnPage+subGrid1_Recordsperpage( ));
+            Grid1_nFirstRecordOnPage = (int)(Grid1_nFirstRecordOnPage+subGrid1_Recordsperpage( ));
          }
          else
          {
@@ -614,7 +614,7 @@ namespace GeneXus.Programs
          // page, first record 10, so the page moves to 0; at 0 it returns 2 and stays put.
          if ( Grid1_nFirstRecordOnPage >= subGrid1_Recordsperpage( ) )
          {
-            Grid1_nFirstRecordOnPage = (long)(Grid1_nFirstRecordOnPage-subGrid1_Recordsperpage( ));
+            Grid1_nFirstRecordOnPage = (int)(Grid1_nFirstRecordOnPage-subGrid1_Recordsperpage( ));
          }
          else
          {
