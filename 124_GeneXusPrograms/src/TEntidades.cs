@@ -8,13 +8,13 @@ namespace GeneXus.Programs {
    public partial class tentidades : GXHttpHandler
    {
       /// <summary>
-      /// Writes the entry table, one row per field, only when wbgen is false. When wbgen is true it
-      /// writes nothing and only calls wb_table2_9_1442e with false. The flag passed on is always
-      /// the opposite of wbgen, so the closing routine learns whether this pass produced the table.
+      /// Writes the entry table, one row per field, only when wbgen is true. When wbgen is false it
+      /// writes nothing and only calls wb_table2_9_1442e with false, so the closing routine learns
+      /// whether this pass produced the table.
       /// </summary>
       protected void wb_table2_9_1442( bool wbgen )
       {
-         if ( ! wbgen )
+         if ( wbgen )
          {
             /* Table start */
             context.WriteHtmlText( "<table") ;
@@ -524,7 +524,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            // When wbgen is true no HTML has been written above, so the end routine is told false.
+            // When wbgen is false no HTML has been written above, so the end routine is told false.
             wb_table2_9_1442e( false) ;
          }
       }
