@@ -60,6 +60,8 @@ namespace GeneXus.Application
       string formatLink( string url);
       string GetHttpSecureProtocol( );
       string GetCdnPrefix( );
+      // Whether pages name their scripts plainly: this host serves every script under its own name.
+      bool ExposeMetadata( );
       // The URL that a form posts back to, its query left off; whether the browser keeps the
       // page's local storage itself, and what the server holds of it for one that does not.
       string GetURLWithoutQueryString( string url);
@@ -246,6 +248,7 @@ namespace GeneXus.Application
       public bool isLocalStorageSupported( ) => true;
       public string localStorageHtml => "";
       public string GetCdnPrefix( ) => (httpContext?.Request.ApplicationPath ?? "").TrimEnd( '/');
+      public bool ExposeMetadata( ) => true;
 
       // A value shown as text: each line break becomes <br>.
       public void SendWebValueEnter( string s) => WriteHtmlText( HttpUtility.HtmlEncode( s ?? "").Replace( "\r\n", "<br>").Replace( "\n", "<br>"));
