@@ -173,7 +173,8 @@ ALTER TABLE alsmodificaciondatoscatastales ADD COLUMN IF NOT EXISTS PredioId big
 CREATE TABLE IF NOT EXISTS alstrasnferenciacobropredial (
    CveFteMT char(10) NOT NULL,
    STrasnferenciaCobroPredialId bigint NOT NULL,
-   PredioId bigint NOT NULL DEFAULT 0,
+   STransferenciaCobroPredialPrimerPredioId bigint NOT NULL DEFAULT 0,
+   STrasnferenciaCobroPredialSegundoPredioId bigint NOT NULL DEFAULT 0,
    PRIMARY KEY (CveFteMT, STrasnferenciaCobroPredialId)
 );
 CREATE TABLE IF NOT EXISTS alscedulascatastrales (

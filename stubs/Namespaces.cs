@@ -180,6 +180,7 @@ namespace GeneXus.WebPanels { internal class NamespaceMarker { } }
 namespace GeneXus.Controls.WebReplacements { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.SpecificWCs { internal class NamespaceMarker { } }
 namespace GeneXus.WrapperNTier { internal class NamespaceMarker { } }
+namespace GeneXus.WrapperWebService { internal class NamespaceMarker { } }
 namespace GxEncrypt { internal class NamespaceMarker { } }
 namespace GeneXus.Controls.WebCards { internal class NamespaceMarker { } }
 namespace GeneXus.Controls.ThemeModel { internal class NamespaceMarker { } }

@@ -198,34 +198,6 @@ namespace GeneXus.Programs
          pr_default.close(22);
       }
 
-      /// <summary>
-      /// One enabled flag per control that can be switched between editable and read-only. Each
-      /// holds 1 or 0 as set in initialize_properties.
-      /// </summary>
-      private int bttBtn_enterbutton_Enabled ;
-      private int bttBtn_checkbutton_Enabled ;
-      private int edtCveFteMT_Enabled ;
-      private int edtSTrasnferenciaCobroPredialId_Enabled ;
-      private int edtSTrasnferenciaCobroPredialFecha_Enabled ;
-      private int edtSTransferenciaCobroPredialPrimerPredioId_Enabled ;
-      private int edtSTransferenciaCobroPredialPrimerCveCatastral_Enabled ;
-      private int edtSTransferenciaCobroPredialPrimerPredioUbicacion_Enabled ;
-      private int edtSTransferenciaCobroPredialPrimerPredioCodigoPostal_Enabled ;
-      private int edtSTransferenciaCobroPredialPrimerPersonaId_Enabled ;
-      private int edtSTransferenciaCobroPredialPrimerPersonaNombre_Enabled ;
-      private int edtSTrasnferenciaCobroPredialSegundoPersonaRFC_Enabled ;
-      private int edtSTrasnferenciaCobroPredialSegundoPredioId_Enabled ;
-      private int edtSTrasnferenciaCobroPredialSegundoCveCatastral_Enabled ;
-      private int edtSTrasnferenciaCobroPredialSegundoPredioUbicacion_Enabled ;
-      private int edtSTrasnferenciaCobroPredialSegundoPredioCodigoPostal_Enabled ;
-      private int edtSTrasnferenciaCobroPredialSegundoPersonaId_Enabled ;
-      private int edtSTrasnferenciaCobroPredialSegundoPersonaNombre_Enabled ;
-      private int edtSTransferenciaCobroPredialPrimerPersonaRFC_Enabled ;
-      private int edtSTrasnferenciaCobroPredialUltimoPago_Enabled ;
-      private int edtSTrasnferenciaCobroPredialPrimerPeriodo_Enabled ;
-      private int edtSTrasnferenciaCobroPredialPrimerEjercicio_Enabled ;
-      private int edtSTrasnferenciaCobroPredialUltimoPeriodo_Enabled ;
-      private int edtSTrasnferenciaCobroPredialUltimoEjercicio_Enabled ;
    }
 
 }
