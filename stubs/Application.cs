@@ -60,6 +60,8 @@ namespace GeneXus.Application
       string formatLink( string url);
       string GetHttpSecureProtocol( );
       string GetCdnPrefix( );
+      // Whether pages name their scripts plainly: this host serves every script under its own name.
+      bool ExposeMetadata( );
       // The URL that a form posts back to, its query left off; whether the browser keeps the
       // page's local storage itself, and what the server holds of it for one that does not.
       string GetURLWithoutQueryString( string url);
@@ -69,6 +71,7 @@ namespace GeneXus.Application
       // The context writes on the request's response, as the pages and the master pages call it.
       void SendWebValueEnter( string s);
       string PathToUrl( string path);
+      string PathToRelativeUrl( string path);
       string GetContentType( string fileNameOrType);
 
       void WriteHtmlText( string s);
@@ -246,6 +249,7 @@ namespace GeneXus.Application
       public bool isLocalStorageSupported( ) => true;
       public string localStorageHtml => "";
       public string GetCdnPrefix( ) => (httpContext?.Request.ApplicationPath ?? "").TrimEnd( '/');
+      public bool ExposeMetadata( ) => true;
 
       // A value shown as text: each line break becomes <br>.
       public void SendWebValueEnter( string s) => WriteHtmlText( HttpUtility.HtmlEncode( s ?? "").Replace( "\r\n", "<br>").Replace( "\n", "<br>"));
@@ -262,6 +266,9 @@ namespace GeneXus.Application
             path = path.Substring( root.Length);
          return path.Replace( '\\', '/').TrimStart( '/');
       }
+
+      // A client script or file under the site folder, as a URL relative to the site's root.
+      public string PathToRelativeUrl( string path) => PathToUrl( path);
 
       // The MIME type of a file name, or of a bare extension ("jpg").
       public string GetContentType( string fileNameOrType)

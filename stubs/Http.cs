@@ -255,6 +255,12 @@ namespace GeneXus.Http
       // nothing in the program sets them.
       protected string ajax_links_data = "", ajax_sdt_data = "";
       protected bool IsMain;
+      // The address map of a host that hides its script names; this host serves each script under
+      // its own name, so a name maps to itself.
+      protected static class urlRedirection
+      {
+         public static string obfuscate( string name) => name;
+      }
       protected bool isStatic;
       string[] pars;
       int parIndex;
@@ -594,6 +600,9 @@ namespace GeneXus.Http
    // The standard controls written on a context.
    public static partial class GxWebStd
    {
+      // The page's client scripts poll its load and keys where a browser asked for the page.
+      public static bool gx_polling_active( IGxContext context) => context.HttpContext != null;
+
       public static void gx_hidden_field( IGxContext context, string name, string value)
       {
          context.skipLines( 1);

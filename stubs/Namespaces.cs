@@ -176,6 +176,10 @@ namespace GeneXus.XMLSerializer { internal class NamespaceMarker { } }
 namespace GeneXus.Gx { internal class NamespaceMarker { } }
 namespace GeneXus.WorkWith { internal class NamespaceMarker { } }
 namespace GeneXus.IO { internal class NamespaceMarker { } }
+namespace GeneXus.Razor { internal class NamespaceMarker { } }
+namespace Model { internal class NamespaceMarker { } }
+namespace GeneXus.Apps { internal class NamespaceMarker { } }
+namespace MessagingToolkit.QRCode.Codec { internal class NamespaceMarker { } }
 namespace GeneXus.WebPanels { internal class NamespaceMarker { } }
 namespace GeneXus.Controls.WebReplacements { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.SpecificWCs { internal class NamespaceMarker { } }
@@ -193,3 +197,7 @@ namespace GeneXus.Distributed { internal class NamespaceMarker { } }
 namespace GeneXus.Security.WebObjects { internal class NamespaceMarker { } }
 // A JSON library's namespace that the usings name (no registry here serves it); nothing from it is used.
 namespace Jayrock.Json { internal class NamespaceMarker { } }
+namespace GeneXus.Orchestrator { internal class NamespaceMarker { } }
+namespace GeneXus.Apis { internal class NamespaceMarker { } }
+namespace GeneXus.Http.HttpPeer { internal class NamespaceMarker { } }
+namespace GeneXus.Links { internal class NamespaceMarker { } }
