@@ -21,8 +21,6 @@ namespace GeneXus.Programs
         int edtCveFteMT_Visible;
         int edtCveFteMT_Enabled;
         int edtCveFteIng_Enabled;
-        int edtFtoLFteIng_Enabled;
-        int edtAplFteIng_Enabled;
         int edtTpoPerFteIng_Enabled;
         int edtFecVIFteIng_Enabled;
         int edtFecVFFteIng_Enabled;
@@ -59,16 +57,6 @@ namespace GeneXus.Programs
         string lblTextblockcvefteing_Internalname;
         string edtCveFteIng_Jsonclick;
         string tbltbl97_Internalname;
-        string tblTable3_Internalname;
-        string lblTextblockftolfteing_Internalname;
-        string edtFtoLFteIng_Internalname;
-        string tbltbl91_Internalname;
-        string tblTable2_Internalname;
-        string lblTextblockaplfteing_Internalname;
-        string edtAplFteIng_Internalname;
-        string tbltbl64_Internalname;
-        string tblTable5_Internalname;
-        string lblTextblockclasfteing1_Internalname;
         string tblTable6_Internalname;
         string lblTextblocktpofteing_Internalname;
         string cmbTpoFteIng_Internalname;

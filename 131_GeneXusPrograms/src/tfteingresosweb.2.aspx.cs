@@ -3,6 +3,7 @@ using GeneXus.Controls;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Http;
 using GeneXus.WebControls;
 using GeneXus.WWHelper;
 using System;

@@ -24,7 +24,6 @@ using GeneXus.WebControls;
 using GeneXus.WebServices;
 using GeneXus.Xml;
 using GeneXus.XML;
-using GxEncryptionKey = GeneXus.Cryptography.GxEncryptionKey;
 namespace GeneXus.Programs{
    public partial class tfteingresosweb : GXDataArea
    {
