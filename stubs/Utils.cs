@@ -426,6 +426,7 @@ namespace GeneXus.Utils
       public DateTime ServerDate( IGxContext context, string dataStore) => DateTimeUtil.ServerDate( context, dataStore);
       public string Format( DateTime value, string picture) => StringUtil.Format( value, picture);
       public string Format( decimal value, string picture) => StringUtil.Format( value, picture);
+      public string NToC( decimal value, int len, int dec, string decSep, string thousandsSep) => StringUtil.NToC( value, len, dec, decSep, thousandsSep);
 
       // The number typed in s: thousands separators dropped, decPoint read as the decimal point.
       public decimal CToN( string s, string decPoint, string thousands)

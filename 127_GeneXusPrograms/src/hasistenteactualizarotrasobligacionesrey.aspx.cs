@@ -640,7 +640,7 @@ namespace GeneXus.Programs
 				GXt_char8 = AV14Contex.gxTpr_Cveftemt;
 				// Receives the same AV55FinalE and AV50Porcen that went into the URL, so the page
 				// and the job refer to the same year and progress record.
-				new GeneXus.Programs.pactualizaimportespredioobligacionessubmmit(context ).executeSubmit( ref  GXt_char8, ref AV55FinalE, ref AV50Porcen);
+				new GeneXus.Programs.aactualizaimportespredioobligacionessubmmit(context ).executeSubmit( ref  GXt_char8, ref AV55FinalE, ref AV50Porcen);
 			}
 		}
 
@@ -2853,7 +2853,7 @@ namespace GeneXus.Programs
 	/// Data-store helper for this page. It defines the single count cursor and maps its result into
 	/// the buffer array.
 	/// </summary>
-	public class hasistenteactualizarotrasobligacionesrey__default : DataStoreHelperBase, IDataStoreHelper
+	public partial class hasistenteactualizarotrasobligacionesrey__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		public ICursor[] getCursors( )
 		{
@@ -2879,11 +2879,11 @@ namespace GeneXus.Programs
 			// COUNT(*) without GROUP BY yields one row even when nothing matches, with value 0.
 			// The statement takes no parameters, which is why prmH00K12 is empty.
 			def= new CursorDef[] {
-					new CursorDef("H00K12", "SELECT COUNT(*) FROM ESTPRE WHERE SALPREACT > 0 AND FTES = '01' ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, true, this.UpdateBufferingHas, true, false )
+					new CursorDef("H00K12", "SELECT COUNT(*) FROM ESTPRE WHERE SALPREACT > 0 AND FTES = '01' ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, true, this, prmH00K12, 1, 0, true, false )
 			};
 		}
 
-		public override void getResults( int cursor ,
+		public void getResults( int cursor ,
 		                                 IFieldGetter rslt ,
 		                                 Object[] buf )
 		{
