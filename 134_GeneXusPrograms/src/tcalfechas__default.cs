@@ -16,7 +16,7 @@ namespace GeneXus.Programs
 		/// Shared by every instance. It is built on the first getCursors call and reused after
 		/// that.
 		/// </summary>
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 
 		public tcalfechas__default()
 		{
@@ -28,20 +28,20 @@ namespace GeneXus.Programs
 			cursorDefinitions();
 			// Indices 0-7, 11 and 12 return rows. Indices 8-10 (insert, update, delete) return
 			// none, so getResults has no case for them.
-			GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[13];
-			cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
-			cursors[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]);
-			cursors[2] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[2]);
-			cursors[3] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[3]);
-			cursors[4] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[4]);
-			cursors[5] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[5]);
-			cursors[6] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[6]);
-			cursors[7] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[7]);
-			cursors[8] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[8]);
-			cursors[9] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[9]);
-			cursors[10] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[10]);
-			cursors[11] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[11]);
-			cursors[12] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[12]);
+			GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[13];
+			cursors[0] = new GeneXus.Data.NTier.ForEachCursor(def[0]);
+			cursors[1] = new GeneXus.Data.NTier.ForEachCursor(def[1]);
+			cursors[2] = new GeneXus.Data.NTier.ForEachCursor(def[2]);
+			cursors[3] = new GeneXus.Data.NTier.ForEachCursor(def[3]);
+			cursors[4] = new GeneXus.Data.NTier.ForEachCursor(def[4]);
+			cursors[5] = new GeneXus.Data.NTier.ForEachCursor(def[5]);
+			cursors[6] = new GeneXus.Data.NTier.ForEachCursor(def[6]);
+			cursors[7] = new GeneXus.Data.NTier.ForEachCursor(def[7]);
+			cursors[8] = new GeneXus.Data.NTier.UpdateCursor(def[8]);
+			cursors[9] = new GeneXus.Data.NTier.UpdateCursor(def[9]);
+			cursors[10] = new GeneXus.Data.NTier.UpdateCursor(def[10]);
+			cursors[11] = new GeneXus.Data.NTier.ForEachCursor(def[11]);
+			cursors[12] = new GeneXus.Data.NTier.ForEachCursor(def[12]);
 			return cursors;
 		}
 
@@ -143,20 +143,20 @@ namespace GeneXus.Programs
 				// Cursor 0 reads the row WITH (UPDLOCK) so it is held for the update or delete
 				// that follows. All other reads use NOLOCK. Cursors 2, 4 and 11 run the same
 				// description lookup.
-				def = new GeneXus.Data.NTier.ADO.CursorDef[] {
-						new GeneXus.Data.NTier.ADO.CursorDef("T00462", "SELECT [CveFecCal], [ObsTpoCal], [TpoFecCal], [CveFteMT], [CveTipoCalendario] FROM [OCCALENDARIOSFECHAS] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveTipoCalendario] = @CveTipoCalendario AND [CveFecCal] = @CveFecCal ",true, GxErrorMask.GX_NOMASK, false, this,prmT00462, 1,0,true,false )
-						,new GeneXus.Data.NTier.ADO.CursorDef("T00463", "SELECT [CveFecCal], [ObsTpoCal], [TpoFecCal], [CveFteMT], [CveTipoCalendario] FROM [OCCALENDARIOSFECHAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveTipoCalendario] = @CveTipoCalendario AND [CveFecCal] = @CveFecCal ",true, GxErrorMask.GX_NOMASK, false, this,prmT00463, 1,0,true,false )
-						,new GeneXus.Data.NTier.ADO.CursorDef("T00464", "SELECT [DescTipoCalendario] FROM [OCCALENDARIOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveTipoCalendario] = @CveTipoCalendario ",true, GxErrorMask.GX_NOMASK, false, this,prmT00464, 1,0,true,false )
-						,new GeneXus.Data.NTier.ADO.CursorDef("T00465", "SELECT TM1.[CveFecCal], T2.[DescTipoCalendario], TM1.[ObsTpoCal], TM1.[TpoFecCal], TM1.[CveFteMT], TM1.[CveTipoCalendario] FROM ([OCCALENDARIOSFECHAS] TM1 WITH (NOLOCK) INNER JOIN [OCCALENDARIOS] T2 WITH (NOLOCK) ON T2.[CveFteMT] = TM1.[CveFteMT] AND T2.[CveTipoCalendario] = TM1.[CveTipoCalendario]) WHERE TM1.[CveFteMT] = @CveFteMT and TM1.[CveTipoCalendario] = @CveTipoCalendario and TM1.[CveFecCal] = @CveFecCal ORDER BY TM1.[CveFteMT], TM1.[CveTipoCalendario], TM1.[CveFecCal] ",true, GxErrorMask.GX_NOMASK, false, this,prmT00465, 100,0,true,false )
-						,new GeneXus.Data.NTier.ADO.CursorDef("T00466", "SELECT [DescTipoCalendario] FROM [OCCALENDARIOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveTipoCalendario] = @CveTipoCalendario ",true, GxErrorMask.GX_NOMASK, false, this,prmT00466, 1,0,true,false )
-						,new GeneXus.Data.NTier.ADO.CursorDef("T00467", "SELECT [CveFteMT], [CveTipoCalendario], [CveFecCal] FROM [OCCALENDARIOSFECHAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveTipoCalendario] = @CveTipoCalendario AND [CveFecCal] = @CveFecCal ",true, GxErrorMask.GX_NOMASK, false, this,prmT00467, 1,0,true,false )
-						,new GeneXus.Data.NTier.ADO.CursorDef("T00468", "SELECT TOP 1 [CveFteMT], [CveTipoCalendario], [CveFecCal] FROM [OCCALENDARIOSFECHAS] WITH (NOLOCK) WHERE ( [CveFteMT] > @CveFteMT or [CveFteMT] = @CveFteMT and [CveTipoCalendario] > @CveTipoCalendario or [CveTipoCalendario] = @CveTipoCalendario and [CveFteMT] = @CveFteMT and [CveFecCal] > @CveFecCal) ORDER BY [CveFteMT], [CveTipoCalendario], [CveFecCal] ",true, GxErrorMask.GX_NOMASK, false, this,prmT00468, 100,0,true,true )
-						,new GeneXus.Data.NTier.ADO.CursorDef("T00469", "SELECT TOP 1 [CveFteMT], [CveTipoCalendario], [CveFecCal] FROM [OCCALENDARIOSFECHAS] WITH (NOLOCK) WHERE ( [CveFteMT] < @CveFteMT or [CveFteMT] = @CveFteMT and [CveTipoCalendario] < @CveTipoCalendario or [CveTipoCalendario] = @CveTipoCalendario and [CveFteMT] = @CveFteMT and [CveFecCal] < @CveFecCal) ORDER BY [CveFteMT] DESC, [CveTipoCalendario] DESC, [CveFecCal] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmT00469, 100,0,true,true )
-						,new GeneXus.Data.NTier.ADO.CursorDef("T004610", "INSERT INTO [OCCALENDARIOSFECHAS] ([CveFecCal], [ObsTpoCal], [TpoFecCal], [CveFteMT], [CveTipoCalendario]) VALUES (@CveFecCal, @ObsTpoCal, @TpoFecCal, @CveFteMT, @CveTipoCalendario)", GxErrorMask.GX_NOMASK,prmT004610)
-						,new GeneXus.Data.NTier.ADO.CursorDef("T004611", "UPDATE [OCCALENDARIOSFECHAS] SET [ObsTpoCal]=@ObsTpoCal, [TpoFecCal]=@TpoFecCal  WHERE [CveFteMT] = @CveFteMT AND [CveTipoCalendario] = @CveTipoCalendario AND [CveFecCal] = @CveFecCal", GxErrorMask.GX_NOMASK,prmT004611)
-						,new GeneXus.Data.NTier.ADO.CursorDef("T004612", "DELETE FROM [OCCALENDARIOSFECHAS]  WHERE [CveFteMT] = @CveFteMT AND [CveTipoCalendario] = @CveTipoCalendario AND [CveFecCal] = @CveFecCal", GxErrorMask.GX_NOMASK,prmT004612)
-						,new GeneXus.Data.NTier.ADO.CursorDef("T004613", "SELECT [DescTipoCalendario] FROM [OCCALENDARIOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveTipoCalendario] = @CveTipoCalendario ",true, GxErrorMask.GX_NOMASK, false, this,prmT004613, 1,0,true,false )
-						,new GeneXus.Data.NTier.ADO.CursorDef("T004614", "SELECT [CveFteMT], [CveTipoCalendario], [CveFecCal] FROM [OCCALENDARIOSFECHAS] WITH (NOLOCK) ORDER BY [CveFteMT], [CveTipoCalendario], [CveFecCal] ",true, GxErrorMask.GX_NOMASK, false, this,prmT004614, 100,0,true,false )
+				def = new GeneXus.Data.NTier.CursorDef[] {
+						new GeneXus.Data.NTier.CursorDef("T00462", "SELECT [CveFecCal], [ObsTpoCal], [TpoFecCal], [CveFteMT], [CveTipoCalendario] FROM [OCCALENDARIOSFECHAS] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveTipoCalendario] = @CveTipoCalendario AND [CveFecCal] = @CveFecCal ",true, GxErrorMask.GX_NOMASK, false, this,prmT00462, 1,0,true,false )
+						,new GeneXus.Data.NTier.CursorDef("T00463", "SELECT [CveFecCal], [ObsTpoCal], [TpoFecCal], [CveFteMT], [CveTipoCalendario] FROM [OCCALENDARIOSFECHAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveTipoCalendario] = @CveTipoCalendario AND [CveFecCal] = @CveFecCal ",true, GxErrorMask.GX_NOMASK, false, this,prmT00463, 1,0,true,false )
+						,new GeneXus.Data.NTier.CursorDef("T00464", "SELECT [DescTipoCalendario] FROM [OCCALENDARIOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveTipoCalendario] = @CveTipoCalendario ",true, GxErrorMask.GX_NOMASK, false, this,prmT00464, 1,0,true,false )
+						,new GeneXus.Data.NTier.CursorDef("T00465", "SELECT TM1.[CveFecCal], T2.[DescTipoCalendario], TM1.[ObsTpoCal], TM1.[TpoFecCal], TM1.[CveFteMT], TM1.[CveTipoCalendario] FROM ([OCCALENDARIOSFECHAS] TM1 WITH (NOLOCK) INNER JOIN [OCCALENDARIOS] T2 WITH (NOLOCK) ON T2.[CveFteMT] = TM1.[CveFteMT] AND T2.[CveTipoCalendario] = TM1.[CveTipoCalendario]) WHERE TM1.[CveFteMT] = @CveFteMT and TM1.[CveTipoCalendario] = @CveTipoCalendario and TM1.[CveFecCal] = @CveFecCal ORDER BY TM1.[CveFteMT], TM1.[CveTipoCalendario], TM1.[CveFecCal] ",true, GxErrorMask.GX_NOMASK, false, this,prmT00465, 100,0,true,false )
+						,new GeneXus.Data.NTier.CursorDef("T00466", "SELECT [DescTipoCalendario] FROM [OCCALENDARIOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveTipoCalendario] = @CveTipoCalendario ",true, GxErrorMask.GX_NOMASK, false, this,prmT00466, 1,0,true,false )
+						,new GeneXus.Data.NTier.CursorDef("T00467", "SELECT [CveFteMT], [CveTipoCalendario], [CveFecCal] FROM [OCCALENDARIOSFECHAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveTipoCalendario] = @CveTipoCalendario AND [CveFecCal] = @CveFecCal ",true, GxErrorMask.GX_NOMASK, false, this,prmT00467, 1,0,true,false )
+						,new GeneXus.Data.NTier.CursorDef("T00468", "SELECT TOP 1 [CveFteMT], [CveTipoCalendario], [CveFecCal] FROM [OCCALENDARIOSFECHAS] WITH (NOLOCK) WHERE ( [CveFteMT] > @CveFteMT or [CveFteMT] = @CveFteMT and [CveTipoCalendario] > @CveTipoCalendario or [CveTipoCalendario] = @CveTipoCalendario and [CveFteMT] = @CveFteMT and [CveFecCal] > @CveFecCal) ORDER BY [CveFteMT], [CveTipoCalendario], [CveFecCal] ",true, GxErrorMask.GX_NOMASK, false, this,prmT00468, 100,0,true,true )
+						,new GeneXus.Data.NTier.CursorDef("T00469", "SELECT TOP 1 [CveFteMT], [CveTipoCalendario], [CveFecCal] FROM [OCCALENDARIOSFECHAS] WITH (NOLOCK) WHERE ( [CveFteMT] < @CveFteMT or [CveFteMT] = @CveFteMT and [CveTipoCalendario] < @CveTipoCalendario or [CveTipoCalendario] = @CveTipoCalendario and [CveFteMT] = @CveFteMT and [CveFecCal] < @CveFecCal) ORDER BY [CveFteMT] DESC, [CveTipoCalendario] DESC, [CveFecCal] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmT00469, 100,0,true,true )
+						,new GeneXus.Data.NTier.CursorDef("T004610", "INSERT INTO [OCCALENDARIOSFECHAS] ([CveFecCal], [ObsTpoCal], [TpoFecCal], [CveFteMT], [CveTipoCalendario]) VALUES (@CveFecCal, @ObsTpoCal, @TpoFecCal, @CveFteMT, @CveTipoCalendario)", GxErrorMask.GX_NOMASK,prmT004610)
+						,new GeneXus.Data.NTier.CursorDef("T004611", "UPDATE [OCCALENDARIOSFECHAS] SET [ObsTpoCal]=@ObsTpoCal, [TpoFecCal]=@TpoFecCal  WHERE [CveFteMT] = @CveFteMT AND [CveTipoCalendario] = @CveTipoCalendario AND [CveFecCal] = @CveFecCal", GxErrorMask.GX_NOMASK,prmT004611)
+						,new GeneXus.Data.NTier.CursorDef("T004612", "DELETE FROM [OCCALENDARIOSFECHAS]  WHERE [CveFteMT] = @CveFteMT AND [CveTipoCalendario] = @CveTipoCalendario AND [CveFecCal] = @CveFecCal", GxErrorMask.GX_NOMASK,prmT004612)
+						,new GeneXus.Data.NTier.CursorDef("T004613", "SELECT [DescTipoCalendario] FROM [OCCALENDARIOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveTipoCalendario] = @CveTipoCalendario ",true, GxErrorMask.GX_NOMASK, false, this,prmT004613, 1,0,true,false )
+						,new GeneXus.Data.NTier.CursorDef("T004614", "SELECT [CveFteMT], [CveTipoCalendario], [CveFecCal] FROM [OCCALENDARIOSFECHAS] WITH (NOLOCK) ORDER BY [CveFteMT], [CveTipoCalendario], [CveFecCal] ",true, GxErrorMask.GX_NOMASK, false, this,prmT004614, 100,0,true,false )
 						};
 			}
 		}
