@@ -200,3 +200,6 @@ namespace GeneXus.Orchestrator { internal class NamespaceMarker { } }
 namespace GeneXus.Apis { internal class NamespaceMarker { } }
 namespace GeneXus.Http.HttpPeer { internal class NamespaceMarker { } }
 namespace GeneXus.Links { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.Utils { internal class NamespaceMarker { } }
+namespace GeneXus.WOA { internal class NamespaceMarker { } }
+namespace GeneXus.Cron { internal class NamespaceMarker { } }
