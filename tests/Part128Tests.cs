@@ -69,7 +69,7 @@ public class Part128Tests : IClassFixture<Part128Data>
       Assert.Contains( "<title>Temporal Adeudo Predial</title>", response.Body);
       Assert.Contains( "name=\"" + P + "ID\" value=\"0\"", response.Body);
       Assert.Contains( "name=\"Mode\" value=\"INS\"", response.Body);
-      Assert.Contains( ">Rustico<", response.Body);
+      Assert.Contains( "<option value=\"Rural\">Rustico", response.Body);
    }
 
    [Fact]
