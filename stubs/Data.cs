@@ -347,6 +347,12 @@ namespace GeneXus.Data.NTier
 
          public void SetParameter( int i, object value)
          {
+            // A text given for a parameter declared as an image is the path of a stored file.
+            if ( value is string && def.Parms[i - 1] is object[] && Equals( ((object[])def.Parms[i - 1])[1], SqlDbType.Image))
+            {
+               SetParameterBlob( i, (string)value, false);
+               return;
+            }
             if ( value is string)
                value = ((string)value).TrimEnd( ' ');
             if ( value is DateTime && (DateTime)value == DateTime.MinValue)

@@ -71,7 +71,7 @@ namespace GeneXus.Resources
    // The runtime's own messages, by key.
    public static partial class GXResourceManager
    {
-      public static string GetMessage( string key, object[] args)
+      public static string GetMessage( string key, params object[] args)
       {
          // The context names the same messages with the prefix GXM_ (GXM_noinsert, GXM_badnum, …).
          if ( key.StartsWith( "GXM_"))

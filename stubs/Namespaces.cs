@@ -204,3 +204,7 @@ namespace GeneXus.Links { internal class NamespaceMarker { } }
 namespace GeneXus.Mail.Utils { internal class NamespaceMarker { } }
 namespace GeneXus.WOA { internal class NamespaceMarker { } }
 namespace GeneXus.Cron { internal class NamespaceMarker { } }
+namespace GeneXus.XMLWriter { internal class NamespaceMarker { } }
+namespace GeneXus.Data.SDT { internal class NamespaceMarker { } }
+namespace GeneXus.Data.Access { internal class NamespaceMarker { } }
+namespace GeneXus.Data.ADO.Special { internal class NamespaceMarker { } }

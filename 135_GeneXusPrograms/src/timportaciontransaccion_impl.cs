@@ -9,7 +9,7 @@ namespace GeneXus.Programs {
    {
       protected void wb_table3_8_4P144( bool wbgen )
       {
-         if ( ! wbgen )
+         if ( wbgen )
          {
             context.WriteHtmlText( "<table") ;
             // The id attribute is written only when the internal name is not "Tableplain".
@@ -47,7 +47,7 @@ namespace GeneXus.Programs {
 
       protected void wb_table2_3_4P144( bool wbgen )
       {
-         if ( ! wbgen )
+         if ( wbgen )
          {
             context.WriteHtmlText( "<table") ;
             if ( StringUtil.StrCmp(tblK2btableformheader_Internalname, "Tableplain") != 0 )
@@ -106,7 +106,7 @@ namespace GeneXus.Programs {
 
       protected void wb_table26_5_4P144( bool wbgen )
       {
-         if ( ! wbgen )
+         if ( wbgen )
          {
             context.WriteHtmlText( "<table") ;
             if ( StringUtil.StrCmp(tblK2btablepageborderbottom_Internalname, "Tableplain") != 0 )

@@ -4,6 +4,7 @@ using System.Data;
 using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
