@@ -204,3 +204,7 @@ namespace GeneXus.Links { internal class NamespaceMarker { } }
 namespace GeneXus.Mail.Utils { internal class NamespaceMarker { } }
 namespace GeneXus.WOA { internal class NamespaceMarker { } }
 namespace GeneXus.Cron { internal class NamespaceMarker { } }
+namespace GeneXus.Web.SessionState { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.Client { internal class NamespaceMarker { } }
+namespace GeneXus.Invoke { internal class NamespaceMarker { } }
+namespace GeneXus.Sockets { internal class NamespaceMarker { } }

@@ -12,7 +12,7 @@ namespace GeneXus.Data
       static readonly Regex Brackets = new Regex( @"\[([^\]]+)\]");
       static readonly Regex Hints = new Regex( @"\s+WITH\s*\(\s*(NOLOCK|UPDLOCK|ROWLOCK|READPAST|HOLDLOCK)(\s*,\s*\w+)*\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex Top = new Regex( @"^(\s*SELECT\s+(DISTINCT\s+)?)TOP\s*\(?\s*(\d+)\s*\)?\s+", RegexOptions.IgnoreCase);
-      static readonly Regex ConvertDate = new Regex( @"convert\s*\(\s*DATETIME\s*,\s*('[^']*')\s*,\s*(102|112)\s*\)", RegexOptions.IgnoreCase);
+      static readonly Regex ConvertDate = new Regex( @"convert\s*\(\s*DATETIME\s*,\s*('[^']*')\s*,\s*(102|112|120)\s*\)", RegexOptions.IgnoreCase);
       // A number given as another integer type: "convert(int, 0)".
       static readonly Regex ConvertInteger = new Regex( @"convert\s*\(\s*(int|smallint|bigint)\s*,\s*([^()]*?)\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex GetDate = new Regex( @"\bGETDATE\s*\(\s*\)", RegexOptions.IgnoreCase);

@@ -18,6 +18,7 @@ namespace GeneXus.Utils
       // Trailing blanks do not count: a char(n) value read padded equals the same text trimmed.
       public static int StrCmp( string a, string b) => string.CompareOrdinal( RTrim( a), RTrim( b));
       public static int StrCompare( string a, string b) => StrCmp( a, b);
+      public static bool StrNotSame( string a, string b) => StrCmp( a, b) != 0;
       // The shorter text filled with blanks to the other's length, then compared: as StrCmp.
       public static int StringCompareFill( string a, string b) => StrCmp( a, b);
       public static string RTrim( string s) => (s ?? "").TrimEnd( ' ');
@@ -294,6 +295,9 @@ namespace GeneXus.Utils
 
       // URL parameters carry dates as yyyyMMdd.
       public static string FormatDateParm( DateTime d) => d == DateTime.MinValue ? "" : d.ToString( "yyyyMMdd", CultureInfo.InvariantCulture);
+
+      // A date and time in a URL parameter: yyyyMMddHHmmss.
+      public static string FormatDateTimeParm( DateTime d) => d == DateTime.MinValue ? "" : d.ToString( "yyyyMMddHHmmss", CultureInfo.InvariantCulture);
 
       public static DateTime ParseDateParm( string s)
       {

@@ -31,7 +31,7 @@ namespace GeneXus.Programs {
 	/// Web page that lists cadastral transactions in a paged grid, with filters, ordering, report
 	/// and export links. Runs on the GeneXus GXDataArea page lifecycle.
 	/// </summary>
-	public class hwwconsultatracatastro : GXDataArea
+	public partial class hwwconsultatracatastro : GXDataArea
 	{
 		/// <summary>
 		/// Gives every field a non-null starting value before any request is handled. Strings start

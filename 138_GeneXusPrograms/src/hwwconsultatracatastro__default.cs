@@ -15,7 +15,7 @@ namespace GeneXus.Programs {
    /// </summary>
    public class hwwconsultatracatastro__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
-      private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+      private static CursorDef[] def;
       protected string conditional_H00FR2( DateTime AV10FromFe ,
                                            DateTime AV11ToFecT ,
                                            string AV27CveCat ,
@@ -158,9 +158,9 @@ namespace GeneXus.Programs {
          Object[] prmH00FR3;
          prmH00FR3 = new Object[] {
          };
-         def = new GeneXus.Data.NTier.ADO.CursorDef[] {
-             new GeneXus.Data.NTier.ADO.CursorDef("H00FR2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00FR2, 11,0,true,false )
-            ,new GeneXus.Data.NTier.ADO.CursorDef("H00FR3", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00FR3, 1,0,true,false )
+         def = new CursorDef[] {
+             new CursorDef("H00FR2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00FR2, 11,0,true,false )
+            ,new CursorDef("H00FR3", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00FR3, 1,0,true,false )
          };
        }
     }

@@ -155,7 +155,7 @@ namespace GeneXus.Programs {
    /// </summary>
    public class pobtienecontribuyenteprediotransaccion__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
-      private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+      private static CursorDef[] def;
       public ICursor[] getCursors( )
       {
          cursorDefinitions();
@@ -175,8 +175,8 @@ namespace GeneXus.Programs {
          new Object[] {"@AV15CveFte",SqlDbType.Char,10,0} ,
          new Object[] {"@AV16CveCat",SqlDbType.Char,15,0}
          };
-         def = new GeneXus.Data.NTier.ADO.CursorDef[] {
-             new GeneXus.Data.NTier.ADO.CursorDef("P00RX2", "SELECT [CveCatTra], [CveFteMT], [NomProTra], [CveTrans], [CveFolTra] FROM [COQTRACATASTRO] WITH (NOLOCK) WHERE ([CveFteMT] = @AV15CveFte) AND ([CveCatTra] = @AV16CveCat) ORDER BY [CveFteMT], [CveFolTra], [CveTrans] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00RX2, 100,0,false,false )
+         def = new CursorDef[] {
+             new CursorDef("P00RX2", "SELECT [CveCatTra], [CveFteMT], [NomProTra], [CveTrans], [CveFolTra] FROM [COQTRACATASTRO] WITH (NOLOCK) WHERE ([CveFteMT] = @AV15CveFte) AND ([CveCatTra] = @AV16CveCat) ORDER BY [CveFteMT], [CveFolTra], [CveTrans] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00RX2, 100,0,false,false )
          };
        }
     }
