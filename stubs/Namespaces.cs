@@ -208,3 +208,7 @@ namespace GeneXus.XMLWriter { internal class NamespaceMarker { } }
 namespace GeneXus.Data.SDT { internal class NamespaceMarker { } }
 namespace GeneXus.Data.Access { internal class NamespaceMarker { } }
 namespace GeneXus.Data.ADO.Special { internal class NamespaceMarker { } }
+namespace GeneXus.Web.SessionState { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.Client { internal class NamespaceMarker { } }
+namespace GeneXus.Invoke { internal class NamespaceMarker { } }
+namespace GeneXus.Sockets { internal class NamespaceMarker { } }
