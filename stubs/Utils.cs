@@ -237,6 +237,7 @@ namespace GeneXus.Utils
       public static int Day( DateTime d) => d == DateTime.MinValue ? 0 : d.Day;
       public static DateTime DAdd( DateTime d, int days) => d == DateTime.MinValue ? d : d.AddDays( days);
       public static DateTime ServerDate( IGxContext context, string dataStore) => DateTime.Today;
+      public static DateTime ResetTime( DateTime d) => d.Date;
       public static string ServerTime( IGxContext context, string dataStore) => DateTime.Now.ToString( "HH:mm:ss", CultureInfo.InvariantCulture);
       public static string Time( ) => DateTime.Now.ToString( "HH:mm:ss", CultureInfo.InvariantCulture);
 
@@ -482,6 +483,9 @@ namespace GeneXus.Utils
          context.UserId = user;
          return 0;
       }
+
+      // The user that SetUserId named.
+      public static string UserId( string key, IGxContext context, string dataStore) => context.UserId ?? "";
 
       // Text safe inside a double-quoted script string.
       public static string EncodeJSConstant( string s) =>
