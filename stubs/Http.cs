@@ -452,6 +452,14 @@ namespace GeneXus.Http
          WriteHtmlText( "</select>");
       }
 
+      // The script of a control's event, as the attribute sEvent, the user's code first.
+      protected void gx_on_js_event( string sEvent, string sCtrlJS, string sUserOnClickCode)
+      {
+         string js = (sUserOnClickCode ?? "") + (sCtrlJS ?? "");
+         if ( js.Length > 0)
+            WriteHtmlText( " " + sEvent + "=\"" + HttpUtility.HtmlAttributeEncode( js) + "\"");
+      }
+
       protected void gx_combobox_ctrl( GXCombobox cmb, string sCtrlName, string sValue, string sType, int nVisible, int nEnabled, int nRows, short nFormat, string sStyleString, string sClassString, string sFormatedValue, int nJScriptCode, string sUserOnClickCode, string sEventName, string sTags, string sCallerPgm) =>
          ComboBox( cmb, sCtrlName, sValue, nVisible, nEnabled, sStyleString, sClassString, sTags);
 

@@ -204,3 +204,5 @@ namespace GeneXus.Links { internal class NamespaceMarker { } }
 namespace GeneXus.Mail.Utils { internal class NamespaceMarker { } }
 namespace GeneXus.WOA { internal class NamespaceMarker { } }
 namespace GeneXus.Cron { internal class NamespaceMarker { } }
+namespace GeneXus.Services.OData { internal class NamespaceMarker { } }
+namespace GeneXus.Core.genexus.common { internal class NamespaceMarker { } }
