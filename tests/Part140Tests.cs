@@ -67,7 +67,7 @@ public class Part140Tests : IClassFixture<Part140Data>
       var page = new Trn( "INS");
       Assert.Contains( "<option value=\"162\">Art. 162", page.Html);
       Assert.Contains( "No se permite repetir descripciones", page.Do( "EENTER.", "CVEFTEMT", "P140", P + "ID", "44",
-            P + "DESC", "Jubilados", P + "FTEING", "14001"));
+            P + "DESC", "Con cuota", P + "FTEING", "14001"));
       Assert.Contains( "Campo Clave fuera de rango", page.Do( "EENTER.", P + "ID", "99", P + "DESC", "Viudas"));
       Assert.Contains( "Confirme los datos.", page.Do( "EENTER.", P + "ID", "44", P + "DESC", "Viudas", P + "PORCENTAJE", "50"));
       Assert.Equal( "Predial P140", page[P + "FTEINGDES"]);

@@ -8,7 +8,9 @@ namespace GeneXus.Programs
 	// Written from ttiposbeneficiospredialgto's own calls, in the template of its sibling
 	// transactions (009), as none of its files holds them: the update and delete of the row, the
 	// delete's checks against the minimum quotas that name the type, the end of the level with its
-	// commit, and the empty hooks and resets that the confirm and insert steps call.
+	// commit, the empty hooks and resets that the confirm and insert steps call, and the data
+	// area's entry points that the master page calls (form open and close with the hidden fields
+	// that the post reads back).
 	public partial class ttiposbeneficiospredialgto : GXDataArea
 	{
 		protected void Update65199( )
