@@ -206,3 +206,11 @@ namespace GeneXus.WOA { internal class NamespaceMarker { } }
 namespace GeneXus.Cron { internal class NamespaceMarker { } }
 namespace GeneXus.Services.OData { internal class NamespaceMarker { } }
 namespace GeneXus.Core.genexus.common { internal class NamespaceMarker { } }
+namespace GeneXus.XMLWriter { internal class NamespaceMarker { } }
+namespace GeneXus.Data.SDT { internal class NamespaceMarker { } }
+namespace GeneXus.Data.Access { internal class NamespaceMarker { } }
+namespace GeneXus.Data.ADO.Special { internal class NamespaceMarker { } }
+namespace GeneXus.Web.SessionState { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.Client { internal class NamespaceMarker { } }
+namespace GeneXus.Invoke { internal class NamespaceMarker { } }
+namespace GeneXus.Sockets { internal class NamespaceMarker { } }
