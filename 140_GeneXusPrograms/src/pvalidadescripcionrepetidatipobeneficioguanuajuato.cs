@@ -91,14 +91,6 @@ namespace GeneXus.Programs {
       private IDataStoreProvider pr_default ;
    }
 
-   // The same check under the name that the page's Ajax callback (XC_18_65199) calls.
-   public class pvalidadescripcionrepetidatipobeneficiodallaza : pvalidadescripcionrepetidatipobeneficioguanuajuato
-   {
-      public pvalidadescripcionrepetidatipobeneficiodallaza( IGxContext context ) : base( context )
-      {
-      }
-   }
-
    public class pvalidadescripcionrepetidatipobeneficioguanuajuato__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )

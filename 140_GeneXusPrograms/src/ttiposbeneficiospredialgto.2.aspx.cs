@@ -128,7 +128,7 @@ namespace GeneXus.Programs
 
       /// <summary>
       /// Ajax callback for the duplicate-description check. It passes the income-source key and the
-      /// description to pvalidadescripcionrepetidatipobeneficiodallaza and writes the result as a
+      /// description to pvalidadescripcionrepetidatipobeneficioguanuajuato and writes the result as a
       /// JavaScript array literal instead of rendering the page.
       /// </summary>
       protected void XC_18_65199( string A42CveFteM ,
@@ -136,7 +136,7 @@ namespace GeneXus.Programs
       {
          // The procedure fills AV22Iguale through its out parameter. The key goes first and the
          // description second, and that order must match the procedure's parameters.
-         new pvalidadescripcionrepetidatipobeneficiodallaza(context ).execute(  A42CveFteM,  A3041Tipos, out  AV22Iguale) ;
+         new pvalidadescripcionrepetidatipobeneficioguanuajuato(context ).execute(  A42CveFteM,  A3041Tipos, out  AV22Iguale) ;
          wbTemp = context.ResponseContentType("text/html");
          // The no-cache and max-age=0 headers keep a browser or proxy from replaying an earlier
          // answer when the same description is checked again.
