@@ -3499,7 +3499,7 @@ namespace GeneXus.Programs {
          GXt_char12 = "";
          GXt_char15 = "";
          GXt_char16 = "";
-         pr_default = new DataStoreProvider(context, new ttasasveldatro__default(),
+         pr_default = new DataStoreProvider(context, new ttasasweb__default(),
             new Object[][] {
                 new Object[] {
                T00702_A42CveFteM, T00702_A1015CveEj, T00702_A1016CveMe, T00702_A1011TasaR, T00702_A1012TRAcu, T00702_A1013TRTop, T00702_A1014INPCM
