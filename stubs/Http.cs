@@ -782,6 +782,14 @@ namespace GeneXus.Http
             context.WriteHtmlText( "</span>");
       }
 
+      // A button written on the context that posts its event, as the handler's own gx_button_ctrl2.
+      public static void gx_button_ctrl2( IGxContext context, int nReset, string sCtrlName, string sCaption, string sTooltipText, string sAccesskey, string sStyleString, string sClassString, int nVisible, int nEnabled, int nJScriptCode, string sUserOnClickCode, string sEventName, string sTags, string sJsCode, string sJsDynCode, string sCallerPgm)
+      {
+         context.WriteHtmlText( "<input type=\"button\" id=\"" + sCtrlName + "\" name=\"" + sCtrlName + "\" value=\"");
+         context.SendWebValue( sCaption);
+         context.WriteHtmlText( "\"" + (StringUtil.Len( sClassString) > 0 ? " class=\"" + sClassString + "\"" : "") + " style=\"" + sStyleString + (nVisible != 0 ? "" : ";display:none;") + "\"" + (nEnabled != 0 ? "" : " disabled") + " onclick=\"gxSubmit('" + sEventName + "');\"" + (sTags ?? "") + ">");
+      }
+
       // The script of a control's click: close (1), clear (2), help (3) or post the event (5).
       static string OnClickScript( int code, string sEventName, string sCallerPgm, string end, string eventEnd)
       {

@@ -214,3 +214,6 @@ namespace GeneXus.Web.SessionState { internal class NamespaceMarker { } }
 namespace GeneXus.Mail.Client { internal class NamespaceMarker { } }
 namespace GeneXus.Invoke { internal class NamespaceMarker { } }
 namespace GeneXus.Sockets { internal class NamespaceMarker { } }
+namespace GeneXus.Copier { internal class NamespaceMarker { } }
+namespace GeneXus.Themes { internal class NamespaceMarker { } }
+namespace GeneXus.Utils.SilentDelete { internal class NamespaceMarker { } }

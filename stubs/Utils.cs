@@ -496,19 +496,10 @@ namespace GeneXus.Utils
          (s ?? "").Replace( "\\", "\\\\").Replace( "\"", "\\\"").Replace( "'", "\\'").Replace( "\r", "\\r").Replace( "\n", "\\n").Replace( "<", "\\x3C");
    }
 
-   // 1-based collection of strings.
-   public partial class GxStringCollection : ArrayList
+   // 1-based collection of strings; read and filled as a plain string collection too.
+   public partial class GxStringCollection : System.Collections.Specialized.StringCollection
    {
-      public string Item( int i) => (string)this[i - 1];
-
-      // The scripts a form names, read as a plain string collection.
-      public static explicit operator System.Collections.Specialized.StringCollection( GxStringCollection c)
-      {
-         var list = new System.Collections.Specialized.StringCollection();
-         foreach ( object item in c)
-            list.Add( (string)item);
-         return list;
-      }
+      public string Item( int i) => this[i - 1];
    }
 
    // A file on the server's disk, named relative to a base folder: the page uses it to give a
