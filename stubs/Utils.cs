@@ -1,6 +1,6 @@
 // Stand-in for the generated code's runtime (no registry serves it): the string, number, date and
 // utility functions that the built parts call, and the files they write and the delimited files
-// they read (GxFile, GxFileIO), and the encryption of stored values (Crypto), written from their
+// they read and write (GxFile, GxFileIO), and the encryption of stored values (Crypto), written from their
 // callers and doing the real work.
 using System;
 using System.Collections;
@@ -726,6 +726,86 @@ namespace GeneXus.Utils
          reader = null;
          fields.Clear();
          fieldIndex = 0;
+         return 0;
+      }
+   }
+
+   // A delimited text file written field by field; dfwnext ends the record as one line. Each call
+   // answers 0 when it did its work and -1 when no file is open for writing.
+   public partial class GxFileIO
+   {
+      StreamWriter writer;
+      List<string> record = new List<string>();
+
+      // A relative name is taken from the working directory; append 0 starts the file anew;
+      // encoding "" writes UTF-8.
+      public short dfwopen( string fileName, string fieldDelimiter, string stringDelimiter, int append, string encoding)
+      {
+         dfwclose();
+         try
+         {
+            var enc = string.IsNullOrEmpty( encoding) ? new UTF8Encoding( false) : Encoding.GetEncoding( encoding);
+            writer = new StreamWriter( fileName, append != 0, enc);
+         }
+         catch ( Exception e) when ( e is IOException || e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException)
+         {
+            writer = null;
+            return -1;
+         }
+         this.fieldDelimiter = string.IsNullOrEmpty( fieldDelimiter) ? "," : fieldDelimiter;
+         this.stringDelimiter = stringDelimiter ?? "";
+         return 0;
+      }
+
+      short Put( string text)
+      {
+         if ( writer == null)
+            return -1;
+         record.Add( text);
+         return 0;
+      }
+
+      // A text between the string delimiters, cut to length characters (0: all of it).
+      public short dfwptxt( string value, int length)
+      {
+         value = value ?? "";
+         if ( length > 0 && value.Length > length)
+            value = value.Substring( 0, length);
+         return Put( stringDelimiter + value + stringDelimiter);
+      }
+
+      // A number with a point and the given count of decimals.
+      public short dfwpnum( decimal value, int decimals)
+      {
+         return Put( Math.Round( value, decimals, MidpointRounding.AwayFromZero).ToString( "F" + decimals, CultureInfo.InvariantCulture));
+      }
+
+      // A date whose day, month and year go in the order that format gives ("DMY", "MDY", "YMD")
+      // between separators; the empty date is an empty field.
+      public short dfwpdate( DateTime value, string format, string separator)
+      {
+         if ( value == DateTime.MinValue)
+            return Put( "");
+         var parts = new List<string>();
+         foreach ( char c in (format ?? "DMY").ToUpperInvariant())
+            parts.Add( c == 'D' ? value.Day.ToString( "00") : c == 'M' ? value.Month.ToString( "00") : value.Year.ToString( "0000"));
+         return Put( string.Join( separator ?? "/", parts));
+      }
+
+      public short dfwnext( )
+      {
+         if ( writer == null)
+            return -1;
+         writer.WriteLine( string.Join( fieldDelimiter, record));
+         record.Clear();
+         return 0;
+      }
+
+      public short dfwclose( )
+      {
+         writer?.Dispose();
+         writer = null;
+         record.Clear();
          return 0;
       }
    }

@@ -118,7 +118,7 @@ namespace GeneXus.Programs
       {
          // The path is relative to the working directory. Fields are separated by "|" and quoted
          // with a double quote.
-         AV8I = context.FileIOInstance.dfropen("./transRegreso.txt", 512, "|", "\"", "");
+         AV8I = context.FileIOInstance.dfwopen("./transRegreso.txt", "|", "\"", 0, "");
          /* Using cursor R00562 */
          pr_default.execute(0, new Object[] {A42CveFteM, A859SPagoP});
          // Status 101 means no row. The break below stops after the first row, so at most one line
