@@ -845,6 +845,13 @@ namespace GeneXus.Procedure
 
       // The error code of the last statement, the context's own.
       protected int Gx_err { get { return context.Gx_err; } set { context.Gx_err = value; } }
+
+      // The messages of the context, which the caller shows.
+      public msglist GX_msglist
+      {
+         get { return context.GX_msglist; }
+         set { context.GX_msglist = value; }
+      }
    }
 
    // A report or download written on the request: the URL's parameters in, the response out.

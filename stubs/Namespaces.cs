@@ -217,3 +217,4 @@ namespace GeneXus.Sockets { internal class NamespaceMarker { } }
 namespace GeneXus.Copier { internal class NamespaceMarker { } }
 namespace GeneXus.Themes { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.SilentDelete { internal class NamespaceMarker { } }
+namespace GeneXus.Data.Tasks { internal class NamespaceMarker { } }

@@ -61,6 +61,16 @@ namespace GeneXus.Utils
          return s.IndexOf( what, start - 1, StringComparison.Ordinal) + 1;
       }
 
+      // 1-based position of the last what in s at or before start (-1: from the end), 0 when absent.
+      public static int StringSearchRev( string s, string what, int start)
+      {
+         s = s ?? "";
+         if ( string.IsNullOrEmpty( what) || s.Length == 0)
+            return 0;
+         int from = start < 0 || start > s.Length ? s.Length - 1 : start - 1;
+         return from < 0 ? 0 : s.LastIndexOf( what, from, StringComparison.Ordinal) + 1;
+      }
+
       public static string StringReplace( string s, string from, string to) => string.IsNullOrEmpty( from) ? s ?? "" : (s ?? "").Replace( from, to ?? "");
 
       public static string PadR( string s, int len, string fill)
@@ -550,6 +560,45 @@ namespace GeneXus.Utils
          catch ( IOException)
          {
             ErrCode = 2;
+         }
+      }
+   }
+
+   // A folder on the server's disk, named relative to a base folder: a procedure takes the server's
+   // folder from the absolute name of a program's path.
+   public partial class GxDirectory
+   {
+      readonly string baseDirectory;
+      string path = "";
+
+      public GxDirectory( string baseDirectory)
+      {
+         this.baseDirectory = baseDirectory ?? "";
+      }
+
+      public string Source
+      {
+         get { return path; }
+         set { path = (value ?? "").Trim(); }
+      }
+
+      // 0 after a call that worked, 1 when the name is no valid path (ErrDescription says why).
+      public int ErrCode { get; private set; }
+      public string ErrDescription { get; private set; } = "";
+
+      public string GetAbsoluteName( )
+      {
+         ErrCode = 0;
+         ErrDescription = "";
+         try
+         {
+            return path.Length == 0 ? "" : Path.GetFullPath( Path.IsPathRooted( path) ? path : Path.Combine( baseDirectory, path));
+         }
+         catch ( Exception e) when ( e is ArgumentException || e is NotSupportedException || e is PathTooLongException)
+         {
+            ErrCode = 1;
+            ErrDescription = e.Message;
+            return "";
          }
       }
    }
