@@ -76,6 +76,7 @@ namespace GeneXus.Application
 
       void WriteHtmlText( string s);
       void WriteHtmlTextNl( string s);
+      void AddHiddenInputElement( string name, string value);
       void SendWebValue( string s);
 
       GxFileIO FileIOInstance { get; }
@@ -282,6 +283,13 @@ namespace GeneXus.Application
       // The page's output, as the generated code writes it through the context.
       public void WriteHtmlText( string s) => httpContext.Response.Output.Write( s);
       public void WriteHtmlTextNl( string s) => httpContext.Response.Output.WriteLine( s);
+      // A hidden field of the form that the page opens, as a page's own gx_hidden_field writes it.
+      public void AddHiddenInputElement( string name, string value)
+      {
+         WriteHtmlText( "<input type=\"hidden\" name=\"" + name + "\" value=\"");
+         SendWebValue( value);
+         WriteHtmlText( "\"/>");
+      }
       public void SendWebValue( string s) => httpContext.Response.Output.Write( System.Web.HttpUtility.HtmlAttributeEncode( s ?? ""));
 
       GxFileIO fileIO;

@@ -217,3 +217,5 @@ namespace GeneXus.Sockets { internal class NamespaceMarker { } }
 namespace GeneXus.Copier { internal class NamespaceMarker { } }
 namespace GeneXus.Themes { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.SilentDelete { internal class NamespaceMarker { } }
+namespace GeneXus.Controls.WebPanels { internal class NamespaceMarker { } }
+namespace GeneXus.DataAbstraction { internal class NamespaceMarker { } }

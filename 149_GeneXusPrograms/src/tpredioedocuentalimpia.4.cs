@@ -12,6 +12,7 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.DataAbstraction;
 using GeneXus.Http.Server;
+using GeneXus.Resources;
 namespace GeneXus.Programs {
    public partial class tpredioedocuentalimpia : GXDataArea
    {

@@ -13,12 +13,12 @@ namespace GeneXus.Programs {
     public partial class tpredioedocuentalimpia : GeneXus.Http.GXDataArea {
         /// <summary>
         /// Writes the second table of the form as HTML, one label/input row per field of the
-        /// account entry. When wbgen is true nothing is written and only the end hook runs, with
+        /// account entry. When wbgen is false nothing is written and only the end hook runs, with
         /// false. Either way the end hook is called exactly once.
         /// </summary>
         protected void wb_table2_9_8M70(bool wbgen)
         {
-            if ( ! wbgen )
+            if ( wbgen )
             {
                WriteHtmlText( "<table") ;
                // The id attribute is written only when the internal name is not blank after
@@ -437,7 +437,7 @@ namespace GeneXus.Programs {
             }
             else
             {
-               // With wbgen true the end hook gets false, and no HTML was written above.
+               // With wbgen false the end hook gets false, and no HTML was written above.
                wb_table2_9_8M70e( false) ;
             }
         }
