@@ -218,3 +218,5 @@ namespace GeneXus.Copier { internal class NamespaceMarker { } }
 namespace GeneXus.Themes { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.SilentDelete { internal class NamespaceMarker { } }
 namespace GeneXus.Data.Tasks { internal class NamespaceMarker { } }
+namespace GeneXus.Controls.WebPanels { internal class NamespaceMarker { } }
+namespace GeneXus.DataAbstraction { internal class NamespaceMarker { } }
