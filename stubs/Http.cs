@@ -1031,3 +1031,36 @@ namespace GeneXus.Http.Client
       }
    }
 }
+
+namespace GeneXus.Utils
+{
+   // Where a web-service client sends its calls: host, port and base URL of the service.
+   public partial class GxLocation
+   {
+      public string Host { get; set; } = "";
+      public int Port { get; set; }
+      public string BaseUrl { get; set; } = "";
+   }
+}
+
+namespace GeneXus.Locations
+{
+   using GeneXus.Application;
+   using GeneXus.Utils;
+
+   // The location of each web service by name, one per context, which the caller may repoint.
+   public static class SoapParm
+   {
+      static readonly System.Runtime.CompilerServices.ConditionalWeakTable<IGxContext, System.Collections.Generic.Dictionary<string, GxLocation>> locations =
+         new System.Runtime.CompilerServices.ConditionalWeakTable<IGxContext, System.Collections.Generic.Dictionary<string, GxLocation>>();
+
+      public static GxLocation getlocation( IGxContext context, string name)
+      {
+         var byName = locations.GetOrCreateValue( context);
+         GxLocation location;
+         if ( !byName.TryGetValue( name, out location))
+            byName[name] = location = new GxLocation();
+         return location;
+      }
+   }
+}
