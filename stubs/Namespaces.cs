@@ -220,3 +220,4 @@ namespace GeneXus.Utils.SilentDelete { internal class NamespaceMarker { } }
 namespace GeneXus.Data.Tasks { internal class NamespaceMarker { } }
 namespace GeneXus.Controls.WebPanels { internal class NamespaceMarker { } }
 namespace GeneXus.DataAbstraction { internal class NamespaceMarker { } }
+namespace GeneXus.Data.PseudoTransactions { internal class NamespaceMarker { } }
