@@ -567,11 +567,11 @@ namespace GeneXus.Programs
             AnyError = 1;
             GX_FocusControl = edtSTrasladoDominioId_Internalname;
          }
-         wbTemp = (string)(context.ResponseContentType( "text/html"));
+         wbTemp = (short)(context.ResponseContentType( "text/html"));
          // The no-cache headers keep a browser from reusing an earlier lookup answer.
-         wbTemp = (string)(context.SetHeader( "pragma", "no-cache"));
+         wbTemp = (short)(context.SetHeader( "pragma", "no-cache"));
          context.GX_webresponse.AppendHeader("Content-Type", "text/plain;charset=utf-8");
-         wbTemp = (string)(context.SetHeader( "Cache-Control", "max-age=0"));
+         wbTemp = (short)(context.SetHeader( "Cache-Control", "max-age=0"));
          context.GX_webresponse.AddString("new Array( new Array(");
          context.GX_webresponse.AddString("");
          context.GX_webresponse.AddString(")");
