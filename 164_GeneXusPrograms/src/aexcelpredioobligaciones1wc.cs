@@ -515,6 +515,7 @@ namespace GeneXus.Programs {
 
    }
 
+#if PART164_K2B_COPIES
    public class pisauthorized : GXProcedure
    {
       public pisauthorized( )
@@ -739,4 +740,5 @@ namespace GeneXus.Programs {
       private SdtContext aP0_Context ;
    }
 
+#endif
 }
