@@ -220,3 +220,5 @@ namespace GeneXus.Utils.SilentDelete { internal class NamespaceMarker { } }
 namespace GeneXus.Data.Tasks { internal class NamespaceMarker { } }
 namespace GeneXus.Controls.WebPanels { internal class NamespaceMarker { } }
 namespace GeneXus.DataAbstraction { internal class NamespaceMarker { } }
+namespace GeneXus.PDF { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.Api { internal class NamespaceMarker { } }

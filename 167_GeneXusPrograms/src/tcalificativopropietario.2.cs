@@ -14,6 +14,7 @@ namespace GeneXus.Programs
 {
    public partial class tcalificativopropietario : GXDataArea
    {
+#if PART167_FIELDS_COPY
       private int bttBtn_enterbutton_Enabled ;
       private int bttBtn_checkbutton_Enabled ;
       private string sStyleString ;
@@ -37,6 +38,7 @@ namespace GeneXus.Programs
       private string tblK2btabletrnminheight_Internalname ;
       private string tblK2btabletrndatacontent_Internalname ;
       private string tblK2btabletrndataseparatorbottom_Internalname ;
+#endif
 
       /// <summary>
       /// Continuation for the border separator table. It runs after wb_table10_54_36107 has closed
