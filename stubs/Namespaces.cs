@@ -222,3 +222,4 @@ namespace GeneXus.Controls.WebPanels { internal class NamespaceMarker { } }
 namespace GeneXus.DataAbstraction { internal class NamespaceMarker { } }
 namespace GeneXus.PDF { internal class NamespaceMarker { } }
 namespace GeneXus.Mail.Api { internal class NamespaceMarker { } }
+namespace GeneXus.Data.PseudoTransactions { internal class NamespaceMarker { } }
