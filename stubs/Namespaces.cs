@@ -39,6 +39,7 @@ namespace GeneXus.Printer { internal class NamespaceMarker { } }
 namespace GeneXus.WebReference { internal class NamespaceMarker { } }
 namespace GeneXus.WebServices { internal class NamespaceMarker { } }
 namespace GeneXus.Storage { internal class NamespaceMarker { } }
+namespace GeneXus.Service { internal class NamespaceMarker { } }
 namespace GeneXus.Services { internal class NamespaceMarker { } }
 namespace GeneXus.Security { internal class NamespaceMarker { } }
 namespace GeneXus.Search { internal class NamespaceMarker { } }
