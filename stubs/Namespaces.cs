@@ -220,3 +220,6 @@ namespace GeneXus.Utils.SilentDelete { internal class NamespaceMarker { } }
 namespace GeneXus.Data.Tasks { internal class NamespaceMarker { } }
 namespace GeneXus.Controls.WebPanels { internal class NamespaceMarker { } }
 namespace GeneXus.DataAbstraction { internal class NamespaceMarker { } }
+namespace GeneXus.Applications { internal class NamespaceMarker { } }
+namespace GeneXus.BusinessTransactions { internal class NamespaceMarker { } }
+namespace GeneXus.Deploy { internal class NamespaceMarker { } }

@@ -475,6 +475,7 @@ namespace GeneXus.Utils
    {
       public static void SaveToEventLog( string source, Exception e) => Console.Error.WriteLine( source + ": " + e);
       public static string ValueDecode( string s) => s ?? "";
+      public static int StrCmp( string a, string b) => StringUtil.StrCmp( a, b);
       public static string UrlEncode( string s) => System.Web.HttpUtility.UrlEncode( s ?? "");
       // A notice with no page to show it on goes to the program's output.
       public static void Msg( string text) => Console.WriteLine( text);
