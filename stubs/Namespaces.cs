@@ -224,3 +224,6 @@ namespace GeneXus.DataAbstraction { internal class NamespaceMarker { } }
 namespace GeneXus.PDF { internal class NamespaceMarker { } }
 namespace GeneXus.Mail.Api { internal class NamespaceMarker { } }
 namespace GeneXus.Data.PseudoTransactions { internal class NamespaceMarker { } }
+namespace GeneXus.Applications { internal class NamespaceMarker { } }
+namespace GeneXus.BusinessTransactions { internal class NamespaceMarker { } }
+namespace GeneXus.Deploy { internal class NamespaceMarker { } }
