@@ -39,6 +39,7 @@ namespace GeneXus.Printer { internal class NamespaceMarker { } }
 namespace GeneXus.WebReference { internal class NamespaceMarker { } }
 namespace GeneXus.WebServices { internal class NamespaceMarker { } }
 namespace GeneXus.Storage { internal class NamespaceMarker { } }
+namespace GeneXus.Service { internal class NamespaceMarker { } }
 namespace GeneXus.Services { internal class NamespaceMarker { } }
 namespace GeneXus.Security { internal class NamespaceMarker { } }
 namespace GeneXus.Search { internal class NamespaceMarker { } }
@@ -220,3 +221,9 @@ namespace GeneXus.Utils.SilentDelete { internal class NamespaceMarker { } }
 namespace GeneXus.Data.Tasks { internal class NamespaceMarker { } }
 namespace GeneXus.Controls.WebPanels { internal class NamespaceMarker { } }
 namespace GeneXus.DataAbstraction { internal class NamespaceMarker { } }
+namespace GeneXus.PDF { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.Api { internal class NamespaceMarker { } }
+namespace GeneXus.Data.PseudoTransactions { internal class NamespaceMarker { } }
+namespace GeneXus.Applications { internal class NamespaceMarker { } }
+namespace GeneXus.BusinessTransactions { internal class NamespaceMarker { } }
+namespace GeneXus.Deploy { internal class NamespaceMarker { } }
