@@ -223,3 +223,4 @@ namespace GeneXus.DataAbstraction { internal class NamespaceMarker { } }
 namespace GeneXus.Applications { internal class NamespaceMarker { } }
 namespace GeneXus.BusinessTransactions { internal class NamespaceMarker { } }
 namespace GeneXus.Deploy { internal class NamespaceMarker { } }
+namespace GeneXus.Data.Link { internal class NamespaceMarker { } }
