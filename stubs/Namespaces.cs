@@ -228,3 +228,4 @@ namespace GeneXus.Applications { internal class NamespaceMarker { } }
 namespace GeneXus.BusinessTransactions { internal class NamespaceMarker { } }
 namespace GeneXus.Deploy { internal class NamespaceMarker { } }
 namespace GeneXus.Data.Link { internal class NamespaceMarker { } }
+namespace GeneXus.WebControls.SpaceControls { internal class NamespaceMarker { } }

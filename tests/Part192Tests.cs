@@ -23,8 +23,9 @@ public class Part192Tests
             " VALUES ('EVMEVAN', 19, '2026-12-01', 'R92', 19201, 1, 919201, 150.25, 2026, 3), ('EVMEVAN', 19, '2026-12-01', 'R92', 19201, 2, 919201, 49.75, 2026, 4);");
    }
 
-   // Posts the event with the text, hidden and list fields of the answer given, changed as asked.
-   static string Post( string url, string html, string evt, params string[] changes)
+   // Posts the event with the text, hidden and list fields of the answer given, changed as asked
+   // (195 posts its transaction the same way).
+   internal static string Post( string url, string html, string evt, params string[] changes)
    {
       var form = Regex.Matches( html, "<input type=\"(?:text|hidden)\"(?: id=\"[^\"]*\")? name=\"([^\"]+)\" value=\"([^\"]*)\"").Cast<Match>()
          .ToDictionary( m => m.Groups[1].Value, m => WebUtility.HtmlDecode( m.Groups[2].Value));
@@ -36,7 +37,7 @@ public class Part192Tests
       return Site.Send( url, Site.SignedIn, string.Join( "&", form.Select( kv => kv.Key + "=" + Uri.EscapeDataString( kv.Value)))).Body;
    }
 
-   static string Messages( string html) => Regex.Match( html, "<span class=\"ErrorViewer\">(.*?)</span>").Groups[1].Value;
+   internal static string Messages( string html) => Regex.Match( html, "<span class=\"ErrorViewer\">(.*?)</span>").Groups[1].Value;
 
    [Fact]
    public void TheReceiptShowsItsLinesAndTheirTotal( )

@@ -12,47 +12,8 @@ namespace GeneXus.Programs {
 	/// the parent's "e" method. HTML order is therefore call order, and the call stack grows with
 	/// every table written.
 	/// </summary>
-	public class tsconstancia : GXDataArea
+	public partial class tsconstancia : GXDataArea
 	{
-		/// <summary>
-		/// Read as the enabled argument of the confirm and verify buttons. The cancel button takes
-		/// a literal 1 and ignores these fields.
-		/// </summary>
-		private int bttBtn_enterbutton_Enabled;
-		private int bttBtn_checkbutton_Enabled;
-
-		/// <summary>
-		/// An internal name that is blank after trimming trailing spaces suppresses the id
-		/// attribute on its table.
-		/// </summary>
-		private string tblK2btableportal_Internalname;
-		/// <summary>
-		/// Shared by every table below. Each table resets it before use, so it must be written out
-		/// before the nested table is started.
-		/// </summary>
-		private string sStyleString;
-		private string tblK2btabletrnborder_Internalname;
-		private string tblK2btablepageborderbottom2_Internalname;
-		private string tblK2btabledimensionsbottomright_Internalname;
-		private string tblK2btabletabpagefooter_Internalname;
-		private string tblK2btabletrnfooter_Internalname;
-		private string tblBottomactionscontainer_Internalname;
-		/// <summary>
-		/// Scratch values reassigned before each button, so no button inherits another's tags or
-		/// classes.
-		/// </summary>
-		private string TempTags;
-		private string ClassString;
-		private string StyleString;
-		private string bttBtn_enterbutton_Internalname;
-		private string bttBtn_enterbutton_Caption;
-		private string bttBtn_enterbutton_Jsonclick;
-		private string bttBtn_checkbutton_Internalname;
-		private string bttBtn_checkbutton_Jsonclick;
-		private string bttBtn_cancelbutton_Internalname;
-		private string bttBtn_cancelbutton_Jsonclick;
-		private string tblK2btabletrnborderseparatorend_Internalname;
-		private string tblK2btabletrncontent_Internalname;
 		/// <summary>
 		/// Opens the outer portal table and the first cell, then hands on to wb_table2_4. With
 		/// wbgen false nothing is written and nothing is called.
