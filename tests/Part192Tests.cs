@@ -9,18 +9,19 @@ using Xunit;
 // series R92, which no other test uses; each post sends back the fields that the last answer drew.
 public class Part192Tests
 {
-   const string Url = "treciboconsulta.aspx?{0},EVMEVAN,19,20261201,R92,19201";
+   const string Url = "treciboconsulta.aspx?{0},F192,19,20261201,R92,19201";
 
    public Part192Tests( )
    {
-      Site.Exec( "DELETE FROM coqrecibodetalle WHERE CveFteMT = 'EVMEVAN' AND CveSerFol = 'R92';" +
-            "DELETE FROM coqrecibos WHERE CveFteMT = 'EVMEVAN' AND CveSerFol = 'R92';" +
-            "DELETE FROM coqfteingresos WHERE CveFteMT = 'EVMEVAN' AND CveFteIng = 919201;" +
-            "INSERT INTO coqfteingresos (CveFteMT, CveFteIng, DesFteIng) VALUES ('EVMEVAN', 919201, 'IMPUESTO PRUEBA 192');" +
+      Site.Exec( "DELETE FROM xi000003 WHERE CveFteMT = 'F192'; INSERT INTO xi000003 (CveFteMT, NomFteMT) VALUES ('F192', 'Fuente 192');" +
+            "DELETE FROM coqrecibodetalle WHERE CveFteMT = 'F192' AND CveSerFol = 'R92';" +
+            "DELETE FROM coqrecibos WHERE CveFteMT = 'F192' AND CveSerFol = 'R92';" +
+            "DELETE FROM coqfteingresos WHERE CveFteMT = 'F192' AND CveFteIng = 919201;" +
+            "INSERT INTO coqfteingresos (CveFteMT, CveFteIng, DesFteIng) VALUES ('F192', 919201, 'IMPUESTO PRUEBA 192');" +
             "INSERT INTO coqrecibos (CveFteMT, CveCaja, CveFecAsi, CveSerFol, CveFolio, ContriRec, EdoRec, TipoRecibo, IndDevIng, ReciboTipoCobro)" +
-            " VALUES ('EVMEVAN', 19, '2026-12-01', 'R92', 19201, 'JUAN RECIBO', 'A', 'Predial', 'N', 'CD');" +
+            " VALUES ('F192', 19, '2026-12-01', 'R92', 19201, 'JUAN RECIBO', 'A', 'Predial', 'N', 'CD');" +
             "INSERT INTO coqrecibodetalle (CveFteMT, CveCaja, CveFecAsi, CveSerFol, CveFolio, CveDetFolio, CveFteIng, ReciboDetImpAntesDev, EjeEdoCta, PerEdoCta)" +
-            " VALUES ('EVMEVAN', 19, '2026-12-01', 'R92', 19201, 1, 919201, 150.25, 2026, 3), ('EVMEVAN', 19, '2026-12-01', 'R92', 19201, 2, 919201, 49.75, 2026, 4);");
+            " VALUES ('F192', 19, '2026-12-01', 'R92', 19201, 1, 919201, 150.25, 2026, 3), ('F192', 19, '2026-12-01', 'R92', 19201, 2, 919201, 49.75, 2026, 4);");
    }
 
    // Posts the event with the text, hidden and list fields of the answer given, changed as asked
