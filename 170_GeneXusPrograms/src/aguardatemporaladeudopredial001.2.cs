@@ -9,6 +9,7 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
+#if PART170_ROBTIENETASAPREDIAL2_COPY
 	/// <summary>
 	/// Looks up the property-tax rate for one source, year, property type, locality and
 	/// physical-condition row.
@@ -256,6 +257,7 @@ namespace GeneXus.Programs {
 		}
 
 	}
+#endif
 
 	/// <summary>
 	/// Turns decimal hours into hh:mm:ss. For example, 2.755 gives 2 h; 0.755*60 = 45.3 gives 45
