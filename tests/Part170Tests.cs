@@ -8,10 +8,11 @@ using Xunit;
 // collection of its own, after the parallel ones. Parcel 1701 (active, last paid 2025/6) owes 2026/1
 // (250, due in a month) and 2025/6 (80, a back year); its last paid request is 1701. Parcel 1702 is
 // not active.
-[CollectionDefinition( "Part170", DisableParallelization = true)]
-public class Part170Collection { }
+// 126's batch empties the solidarity table that 009's tests read, so it runs here too.
+[CollectionDefinition( "EmptiesSharedTables", DisableParallelization = true)]
+public class EmptiesSharedTablesCollection { }
 
-[Collection( "Part170")]
+[Collection( "EmptiesSharedTables")]
 public class Part170Tests
 {
    public Part170Tests( )
