@@ -658,6 +658,7 @@ namespace GeneXus.Programs {
 
 	}
 
+#if PART178_PK2BGETCONTEXT_COPY
 	public class pk2bgetcontext : GXProcedure
 	{
 		public pk2bgetcontext( )
@@ -769,5 +770,6 @@ namespace GeneXus.Programs {
 		private SdtContext AV9Context ;
 		private SdtContext aP0_Context ;
 	}
+#endif
 
 }
