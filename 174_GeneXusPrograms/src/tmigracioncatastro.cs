@@ -14,6 +14,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Resources;
+using GeneXus.WebControls;
 
 namespace GeneXus.Programs {
 	public class tmigracioncatastro : GeneXus.Http.GXHttpHandler
