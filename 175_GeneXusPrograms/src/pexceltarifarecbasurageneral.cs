@@ -2,6 +2,7 @@ using System;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Http.Server;
 using GeneXus.Metadata;
