@@ -26,7 +26,7 @@ namespace GeneXus.Programs {
 			nGXsfl_73_fel_idx = 0;
 			while ( nGXsfl_73_fel_idx < nRC_Grid1 )
 			{
-				nGXsfl_73_fel_idx = (int)(nGXsfl_73_fel_idx+1);
+				nGXsfl_73_fel_idx = (short)(nGXsfl_73_fel_idx+1);
 				// Row suffixes are the 1-based index, zero-padded to four digits. For example, row
 				// 7 gives "0007", so the checkbox is posted as "_SELECTED_0007". These names must
 				// match the ones the grid rendered, or cgiGet finds nothing for the row.

@@ -15,7 +15,6 @@ using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.WebServices;
-using GeneXus.WebStyles;
 using GeneXus.Encryption;
 
 namespace GeneXus.Programs {

@@ -10,7 +10,6 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Cryptography;
 using GeneXus.Reorg;
-using GeneXus.Deploy;
 using GeneXus.Services;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

@@ -17,6 +17,7 @@ namespace GeneXus.Programs
 {
 	public partial class hpredioedocuentarequerimienweltalio : GXDataArea
 	{
+#if PART198_FIELDS_COPY
 		/// <summary>
 		/// Year filter, rendered in four digits.
 		/// </summary>
@@ -81,6 +82,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		short nGXsfl_73_idx=0 ;
 		string sGXsfl_73_idx="" ;
+#endif
 
 		/// <summary>
 		/// Writes an empty separator table with a single empty cell, then continues with

@@ -8,7 +8,6 @@ using GeneXus.Data;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.SQLDataStores;
 namespace GeneXus.Programs {
    public partial class hpredioedocuentarequerimienweltalio : GXDataArea
    {

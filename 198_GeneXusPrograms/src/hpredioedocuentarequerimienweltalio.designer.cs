@@ -7,11 +7,9 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.Identity;
 using GeneXus.Procedure;
 using GeneXus.Storage;
 using GeneXus.WebControls;
-using GeneXus.Webcomponents;
 namespace GeneXus.Programs
 {
 	public partial class hpredioedocuentarequerimienweltalio : GXDataArea

@@ -10,7 +10,6 @@ using GeneXus.Data.ADO;
 using GeneXus.Http.Client;
 using GeneXus.Mail;
 using GeneXus.Messaging;
-using GeneXus.Messaging.Common;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
@@ -508,6 +507,7 @@ namespace GeneXus.Programs {
 
    }
 
+#if PART198_PK2BSAVEGRIDSTATE_PGETPAGECOUNTCAPTION_COPY
    /// <summary>
    /// Stores a grid's on-screen state as XML in the web session, so a later request can read it
    /// back by the same key.
@@ -718,5 +718,6 @@ namespace GeneXus.Programs {
       private string AV12OfLite ;
       private string aP2_PageCountCaption ;
    }
+#endif
 
 }
