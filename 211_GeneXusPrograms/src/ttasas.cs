@@ -3339,7 +3339,7 @@ namespace GeneXus.Programs {
          GXt_char12 = "" ;
          GXt_char15 = "" ;
          GXt_char16 = "" ;
-         pr_default = new DataStoreProvider(context, new ttasas__default(),
+         pr_default = new DataStoreProvider(context, new ttasasweb__default(),
             new Object[][] {
                 new Object[] {
                T00232_A42CveFteM, T00232_A1015CveEj, T00232_A1016CveMe, T00232_A1011TasaR, T00232_A1012TRAcu, T00232_A1013TRTop, T00232_A1014INPCM
