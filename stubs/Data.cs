@@ -120,7 +120,8 @@ namespace GeneXus.Data.NTier
       GX_MASKLOOPLOCK = 4,
       GX_MASKOBJEXIST = 8,
       GX_MASKFOREIGNKEY = 16,
-      GX_ROLLBACKSAVEPOINT = 32
+      GX_ROLLBACKSAVEPOINT = 32,
+      GX_MASKEXPHIGH = 64
    }
 
    public static partial class DataStoreUtil

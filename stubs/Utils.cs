@@ -173,6 +173,9 @@ namespace GeneXus.Utils
          return s.Length > len ? new string( '*', len) : s.PadLeft( len);
       }
 
+      // The same with a point as decimal separator and no thousands grouping.
+      public static string NToC( decimal value, int len, int dec) => NToC( value, len, dec, ".", "");
+
       public static string LTrimStr( decimal value, int len, int dec) => LTrim( Str( value, len, dec));
 
       public static string PadL( string s, int len, string fill)

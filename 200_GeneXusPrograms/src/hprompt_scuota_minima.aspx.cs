@@ -2,16 +2,13 @@ using GeneXus.Application;
 using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
-using GeneXus.Mock;
 using GeneXus.Procedure;
 using GeneXus.Transactions;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.WebSecurity;
 using System;
 using System.Web;
-using jsonUtil = GeneXus.Utils.GxJSONParser ;
 namespace GeneXus.Programs {
 	public partial class hpromptscuotaminima : GeneXus.Http.GXDataArea {
 		/// <summary>

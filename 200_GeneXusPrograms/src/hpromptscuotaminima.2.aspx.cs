@@ -10,14 +10,11 @@ using System.Web.UI.WebControls;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Link;
 using GeneXus.Procedure;
 using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Services;
-using GeneXus.Business;
-using GeneXus.Util;
 
 namespace GeneXus.Programs
 {

@@ -11,7 +11,7 @@ namespace GeneXus.Programs {
    /// and Grid1_nEOF, which round-trip through the form on each POST (see STRUPDT0). The paging
    /// helpers return 0 when they move and 2 when the move is not possible.
    /// </summary>
-   public class hpromptscuotaminima : GXDataArea {
+   public partial class hpromptscuotaminima : GXDataArea {
       protected void Refresh( )
       {
          RFDT2( ) ;

@@ -8,7 +8,6 @@ using GeneXus.Application;
 using GeneXus.Controls;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Link;
 using GeneXus.Utils;
 using GeneXus.Reorg;
 using GeneXus.Procedure;
@@ -21,7 +20,7 @@ using System.Web.Services;
 namespace GeneXus.Programs {
    public partial class hpromptscuotaminima : GXDataArea
    {
-      protected override void GXStart( )
+      protected void GXStart( )
       {
          E20DT2( ) ;
          if ( returnInSub )
@@ -160,7 +159,7 @@ namespace GeneXus.Programs {
          /*  Sending Event outputs  */
       }
 
-      public override void GXEnter( )
+      public void GXEnter( )
       {
          /* Execute user event: Enter */
          E21DT2 ();

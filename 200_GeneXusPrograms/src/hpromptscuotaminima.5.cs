@@ -11,11 +11,8 @@ using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Web.Http;
-using GeneXus.Web.UI;
 using GeneXus.Window;
 using GeneXus.WebControls;
-using GeneXus.WebView;
 using System.Web;
 namespace GeneXus.Programs {
    public partial class hpromptscuotaminima : GXDataArea

@@ -3,7 +3,6 @@ using GeneXus.Procedure;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Http.Parts;
 using System.Xml.Serialization;
 using System.Web.SessionState;
 using GeneXus.Services;
