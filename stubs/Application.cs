@@ -66,6 +66,8 @@ namespace GeneXus.Application
       // page's local storage itself, and what the server holds of it for one that does not.
       string GetURLWithoutQueryString( string url);
       bool isLocalStorageSupported( );
+      // Whether the request asks for part of a page only (single-page navigation): this host serves whole pages.
+      bool isSpaRequest( );
       string localStorageHtml { get; }
 
       // The context writes on the request's response, as the pages and the master pages call it.
@@ -248,6 +250,7 @@ namespace GeneXus.Application
       // Static files are served by the site itself: the prefix is the application's own path.
       public string GetURLWithoutQueryString( string url) => (url ?? "").Split( '?')[0];
       public bool isLocalStorageSupported( ) => true;
+      public bool isSpaRequest( ) => false;
       public string localStorageHtml => "";
       public string GetCdnPrefix( ) => (httpContext?.Request.ApplicationPath ?? "").TrimEnd( '/');
       public bool ExposeMetadata( ) => true;

@@ -229,3 +229,11 @@ namespace GeneXus.BusinessTransactions { internal class NamespaceMarker { } }
 namespace GeneXus.Deploy { internal class NamespaceMarker { } }
 namespace GeneXus.Data.Link { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.SpaceControls { internal class NamespaceMarker { } }
+namespace Genexus.CrossPlatform { internal class NamespaceMarker { } }
+namespace Genexus.CrossPlatform.Web { internal class NamespaceMarker { } }
+namespace Genexus.CrossPlatform.WebView { internal class NamespaceMarker { } }
+namespace GeneXus.Db.DynamicSelects { internal class NamespaceMarker { } }
+namespace GeneXus.Db.ExecutableSpec { internal class NamespaceMarker { } }
+namespace GeneXus.Support.IO { internal class NamespaceMarker { } }
+namespace GeneXus.Support.Search { internal class NamespaceMarker { } }
+namespace GeneXus.XFiles { internal class NamespaceMarker { } }

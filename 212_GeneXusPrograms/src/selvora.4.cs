@@ -17,7 +17,7 @@ namespace GeneXus.Programs {
    /// Paged list of property-tax income-source records. The current offset and end flag are carried
    /// between requests in posted fields.
    /// </summary>
-   public class selvora : GXDataArea
+   public partial class selvora : GXDataArea
    {
       protected void Refresh( )
       {

@@ -20,7 +20,7 @@ namespace GeneXus.Programs {
 		/// Static, so the cursor definitions are built once and shared by every instance of this
 		/// helper.
 		/// </summary>
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 		/// <summary>
 		/// Returns the full SELECT text for the list. The filter values are concatenated into the
 		/// statement rather than passed as parameters.
@@ -304,7 +304,7 @@ namespace GeneXus.Programs {
 				Object[] prmH00HF3;
 				prmH00HF3 = new Object[] {
 				};
-				def = new GeneXus.Data.NTier.ADO.CursorDef[] {
+				def = new GeneXus.Data.NTier.CursorDef[] {
 					  new CursorDef("H00HF2", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00HF2,11, 0,true,false )
 					 ,new CursorDef("H00HF3", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00HF3,1, 0,true,false )
 				};
