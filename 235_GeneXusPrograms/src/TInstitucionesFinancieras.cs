@@ -2933,6 +2933,7 @@ namespace GeneXus.Programs {
       private GXWebForm Form ;
    }
 
+#if PART235_HELPER_COPY
    public class tinstitucionesfinancieras__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
@@ -3113,4 +3114,5 @@ namespace GeneXus.Programs {
 
  }
 
+#endif
 }
