@@ -229,3 +229,11 @@ namespace GeneXus.BusinessTransactions { internal class NamespaceMarker { } }
 namespace GeneXus.Deploy { internal class NamespaceMarker { } }
 namespace GeneXus.Data.Link { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.SpaceControls { internal class NamespaceMarker { } }
+namespace GeneXus.Mock { internal class NamespaceMarker { } }
+namespace GeneXus.Security.Cryptography { internal class NamespaceMarker { } }
+namespace GeneXus.GxPropertiesUtils { internal class NamespaceMarker { } }
+namespace GeneXus.Providers { internal class NamespaceMarker { } }
+namespace GeneXus.Http.Client.Security { internal class NamespaceMarker { } }
+namespace GeneXus.SOAP.Messages { internal class NamespaceMarker { } }
+namespace GeneXus.Server.ApplicationServices { internal class NamespaceMarker { } }
+namespace GeneXus.Controls.SpreadSheet { internal class NamespaceMarker { } }

@@ -10,6 +10,7 @@ namespace GeneXus.Programs {
 
    public partial class tsolicituddescuento : GXDataArea
    {
+#if PART202_FIELDS_COPY
       private int edtSolicitudDetalleId_Enabled;
 
       private int edtSolicitudDetallePrincipal_Enabled;
@@ -38,6 +39,7 @@ namespace GeneXus.Programs {
       private GeneXus.WebControls.GXCombobox cmbSolicitudDetalleFteIngTipo;
 
       private GeneXus.WebControls.GXCombobox cmbCObjCtrl;
+#endif
 
       private void gx_single_line_edit2( string sCtrlName ,
                                             string sValue ,

@@ -72,7 +72,7 @@ namespace GeneXus.Programs {
 			// The source id must lie in 0..9999999999. Out of range, an error is queued, focus
 			// moves to the field and the value becomes 0, so later code must check AnyError rather
 			// than the value.
-			if ( ( ( context.localUtil.CToN( cgiGet( edtSolicitudDetalleFteIngId_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtSolicitudDetalleFteIngId_Internalname), ",", ".") > Convert.ToDecimal( 9999999999L )) ) )
+			if ( ( ( context.localUtil.CToN( cgiGet( edtSolicitudDetalleFteIngId_Internalname), ".", ",") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtSolicitudDetalleFteIngId_Internalname), ".", ",") > Convert.ToDecimal( 9999999999L )) ) )
 			{
 				GX_msglist.addItem(GXResourceManager.GetMessage( "badnum"), 1);
 				AnyError = 1;
@@ -82,7 +82,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				A1193Solic = (long)(context.localUtil.CToN( cgiGet( edtSolicitudDetalleFteIngId_Internalname), ",", "."));
+				A1193Solic = (long)(context.localUtil.CToN( cgiGet( edtSolicitudDetalleFteIngId_Internalname), ".", ","));
 			}
 			// The description is stored upper-cased. Clearing the null flag marks it as having a
 			// value even when the posted text is empty.
@@ -100,10 +100,10 @@ namespace GeneXus.Programs {
 			n1197Solic = false;
 			// Unlike the id and the fixed amount, this value is read without a range check before
 			// the cast to long.
-			A1199Solic = (long)(context.localUtil.CToN( cgiGet( edtSolicitudDetallePrincipal_Internalname), ",", "."));
+			A1199Solic = (long)(context.localUtil.CToN( cgiGet( edtSolicitudDetallePrincipal_Internalname), ".", ","));
 			// The fixed amount must lie between -99999999999999.99 and 999999999999999.99. A
 			// failure is handled the same way as the id, and the amount becomes 0.
-			if ( ( ( context.localUtil.CToN( cgiGet( edtSolicitudDetalleImporteFijo_Internalname), ",", ".") < Convert.ToDecimal( -99999999999999.99m )) ) || ( ( context.localUtil.CToN( cgiGet( edtSolicitudDetalleImporteFijo_Internalname), ",", ".") > Convert.ToDecimal( 999999999999999.99m )) ) )
+			if ( ( ( context.localUtil.CToN( cgiGet( edtSolicitudDetalleImporteFijo_Internalname), ".", ",") < Convert.ToDecimal( -99999999999999.99m )) ) || ( ( context.localUtil.CToN( cgiGet( edtSolicitudDetalleImporteFijo_Internalname), ".", ",") > Convert.ToDecimal( 999999999999999.99m )) ) )
 			{
 				GX_msglist.addItem(GXResourceManager.GetMessage( "badnum"), 1);
 				AnyError = 1;
@@ -113,7 +113,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				A1251Solic = context.localUtil.CToN( cgiGet( edtSolicitudDetalleImporteFijo_Internalname), ",", ".");
+				A1251Solic = context.localUtil.CToN( cgiGet( edtSolicitudDetalleImporteFijo_Internalname), ".", ",");
 			}
 			cmbSolicitudDetalleDescuento.Name = cmbSolicitudDetalleDescuento_Internalname;
 			cmbSolicitudDetalleDescuento.CurrentValue = cgiGet( cmbSolicitudDetalleDescuento_Internalname);
@@ -121,49 +121,49 @@ namespace GeneXus.Programs {
 			// The Z fields hold each column's value as first loaded, posted back per row.
 			// Comparing them with the A values shows what the user changed.
 			GXCCtl = "Z1205Solic_" + sGXsfl_72_idx;
-			Z1205Solic = (int)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
+			Z1205Solic = (int)(context.localUtil.CToN( cgiGet( GXCCtl), ".", ","));
 			GXCCtl = "Z1195Solic_" + sGXsfl_72_idx;
 			Z1195Solic = cgiGet( GXCCtl);
 			GXCCtl = "Z1196Solic_" + sGXsfl_72_idx;
 			Z1196Solic = cgiGet( GXCCtl);
 			GXCCtl = "Z1198Solic_" + sGXsfl_72_idx;
-			Z1198Solic = context.localUtil.CToN( cgiGet( GXCCtl), ",", ".");
+			Z1198Solic = context.localUtil.CToN( cgiGet( GXCCtl), ".", ",");
 			GXCCtl = "Z1199Solic_" + sGXsfl_72_idx;
-			Z1199Solic = (long)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
+			Z1199Solic = (long)(context.localUtil.CToN( cgiGet( GXCCtl), ".", ","));
 			GXCCtl = "Z1251Solic_" + sGXsfl_72_idx;
-			Z1251Solic = context.localUtil.CToN( cgiGet( GXCCtl), ",", ".");
+			Z1251Solic = context.localUtil.CToN( cgiGet( GXCCtl), ".", ",");
 			GXCCtl = "Z1279Solic_" + sGXsfl_72_idx;
-			Z1279Solic = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
+			Z1279Solic = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ".", ","));
 			GXCCtl = "Z1253Solic_" + sGXsfl_72_idx;
-			Z1253Solic = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
+			Z1253Solic = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ".", ","));
 			GXCCtl = "Z1866Solic_" + sGXsfl_72_idx;
 			Z1866Solic = cgiGet( GXCCtl);
 			GXCCtl = "Z1978Solic_" + sGXsfl_72_idx;
 			Z1978Solic = cgiGet( GXCCtl);
 			GXCCtl = "Z1193Solic_" + sGXsfl_72_idx;
-			Z1193Solic = (long)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
+			Z1193Solic = (long)(context.localUtil.CToN( cgiGet( GXCCtl), ".", ","));
 			// These columns have no input in the row, so their current value is taken from the
 			// posted original.
 			GXCCtl = "Z1198Solic_" + sGXsfl_72_idx;
-			A1198Solic = context.localUtil.CToN( cgiGet( GXCCtl), ",", ".");
+			A1198Solic = context.localUtil.CToN( cgiGet( GXCCtl), ".", ",");
 			GXCCtl = "Z1279Solic_" + sGXsfl_72_idx;
-			A1279Solic = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
+			A1279Solic = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ".", ","));
 			GXCCtl = "Z1253Solic_" + sGXsfl_72_idx;
-			A1253Solic = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
+			A1253Solic = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ".", ","));
 			GXCCtl = "Z1978Solic_" + sGXsfl_72_idx;
 			A1978Solic = cgiGet( GXCCtl);
 			// The O fields carry the previous per-row values of 1251 and 1200, kept apart from the
 			// Z set.
 			GXCCtl = "O1251Solic_" + sGXsfl_72_idx;
-			O1251Solic = context.localUtil.CToN( cgiGet( GXCCtl), ",", ".");
+			O1251Solic = context.localUtil.CToN( cgiGet( GXCCtl), ".", ",");
 			GXCCtl = "O1200Solic_" + sGXsfl_72_idx;
-			O1200Solic = context.localUtil.CToN( cgiGet( GXCCtl), ",", ".");
+			O1200Solic = context.localUtil.CToN( cgiGet( GXCCtl), ".", ",");
 			// The record-exists and modified flags travel with the row. A missing field reads as
 			// 0.
 			GXCCtl = "nRcdExists_49_" + sGXsfl_72_idx;
-			nRcdExists_49 = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
+			nRcdExists_49 = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ".", ","));
 			GXCCtl = "nIsMod_49_" + sGXsfl_72_idx;
-			nIsMod_49 = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
+			nIsMod_49 = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ".", ","));
 		}
 
 		/// <summary>

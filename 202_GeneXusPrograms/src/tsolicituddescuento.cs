@@ -17,9 +17,11 @@ namespace GeneXus.Programs {
       /// flags at false, and strings, readers, arrays and controls at null. Code that reads a
       /// string field before it is assigned must allow for null.
       /// </summary>
+#if PART202_CONSTRUCTOR_COPY
       public tsolicituddescuento( )
       {
       }
+#endif
       /// <summary>
       /// Environment setup step. When GxWebError is nonzero it returns before doing anything
       /// further.
