@@ -237,3 +237,4 @@ namespace GeneXus.Http.Client.Security { internal class NamespaceMarker { } }
 namespace GeneXus.SOAP.Messages { internal class NamespaceMarker { } }
 namespace GeneXus.Server.ApplicationServices { internal class NamespaceMarker { } }
 namespace GeneXus.Controls.SpreadSheet { internal class NamespaceMarker { } }
+namespace GeneXus.Caching { internal class NamespaceMarker { } }
