@@ -157,7 +157,7 @@ namespace GeneXus.Programs {
                new Object[] {"@NotariaTelefono",SqlDbType.Char,15,0},
                new Object[] {"@NotariaAdscrito",SqlDbType.Char,80,0},
                new Object[] {"@NotariaTelefono2",SqlDbType.Char,15,0},
-               new Object[] {"@NotariaEmail",SqlDbType.Char,50,0},
+               new Object[] {"@NotariaEmail",SqlDbType.VarChar,50,0},
                new Object[] {"@CveFteMT",SqlDbType.Char,10,0},
                new Object[] {"@NotariaPaisId",SqlDbType.VarChar,3,0},
                new Object[] {"@NotariaEntidadFederativaId",SqlDbType.VarChar,3,0},
@@ -172,7 +172,7 @@ namespace GeneXus.Programs {
                new Object[] {"@NotariaTelefono",SqlDbType.Char,15,0},
                new Object[] {"@NotariaAdscrito",SqlDbType.Char,80,0},
                new Object[] {"@NotariaTelefono2",SqlDbType.Char,15,0},
-               new Object[] {"@NotariaEmail",SqlDbType.Char,50,0},
+               new Object[] {"@NotariaEmail",SqlDbType.VarChar,50,0},
                new Object[] {"@CveFteMT",SqlDbType.Char,10,0},
                new Object[] {"@NotariaPaisId",SqlDbType.VarChar,3,0},
                new Object[] {"@NotariaEntidadFederativaId",SqlDbType.VarChar,3,0},
@@ -262,7 +262,7 @@ namespace GeneXus.Programs {
                   ((bool[]) buf[5])[0] = rslt.wasNull(5);
                   ((string[]) buf[6])[0] = rslt.getString(6, 15);
                   ((bool[]) buf[7])[0] = rslt.wasNull(6);
-                  ((string[]) buf[8])[0] = rslt.getString(7, 50);
+                  ((string[]) buf[8])[0] = rslt.getVarchar(7);
                   ((bool[]) buf[9])[0] = rslt.wasNull(7);
                   ((string[]) buf[10])[0] = rslt.getString(8, 10);
                   ((string[]) buf[11])[0] = rslt.getVarchar(9);
@@ -280,7 +280,7 @@ namespace GeneXus.Programs {
                   ((bool[]) buf[5])[0] = rslt.wasNull(5);
                   ((string[]) buf[6])[0] = rslt.getString(6, 15);
                   ((bool[]) buf[7])[0] = rslt.wasNull(6);
-                  ((string[]) buf[8])[0] = rslt.getString(7, 50);
+                  ((string[]) buf[8])[0] = rslt.getVarchar(7);
                   ((bool[]) buf[9])[0] = rslt.wasNull(7);
                   ((string[]) buf[10])[0] = rslt.getString(8, 10);
                   ((string[]) buf[11])[0] = rslt.getVarchar(9);
@@ -313,7 +313,7 @@ namespace GeneXus.Programs {
                   ((bool[]) buf[5])[0] = rslt.wasNull(5);
                   ((string[]) buf[6])[0] = rslt.getString(6, 15);
                   ((bool[]) buf[7])[0] = rslt.wasNull(6);
-                  ((string[]) buf[8])[0] = rslt.getString(7, 50);
+                  ((string[]) buf[8])[0] = rslt.getVarchar(7);
                   ((bool[]) buf[9])[0] = rslt.wasNull(7);
                   ((string[]) buf[10])[0] = rslt.getString(8, 40);
                   ((bool[]) buf[11])[0] = rslt.wasNull(8);
@@ -516,7 +516,7 @@ namespace GeneXus.Programs {
                   }
                   if ( (bool)parms[8] )
                   {
-                     stmt.setNull( 7 , SqlDbType.Char );
+                     stmt.setNull( 7 , SqlDbType.VarChar );
                   }
                   else
                   {
@@ -551,7 +551,7 @@ namespace GeneXus.Programs {
                   }
                   if ( (bool)parms[7] )
                   {
-                     stmt.setNull( 6 , SqlDbType.Char );
+                     stmt.setNull( 6 , SqlDbType.VarChar );
                   }
                   else
                   {
