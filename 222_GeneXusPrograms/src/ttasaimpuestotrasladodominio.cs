@@ -3711,7 +3711,7 @@ namespace GeneXus.Programs {
    /// Cursor definitions for this page. The index in this array is the number passed to
    /// pr_default.execute: 0 is the locking read and 8 is the insert.
    /// </summary>
-   public class ttasaimpuestotrasladodominio__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class ttasaimpuestotrasladodominio__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {
