@@ -1,0 +1,80 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Web;
+using GeneXus.Programs;
+using Xunit;
+
+// Part 267: the sales report line component hreporteventasprediogeneral. Its page
+// (`treporteventaspredio`, 280) is not in the build, so it is reached as 101's is: directly at its
+// URL, where its webExecute reads the report's file name and refuses to draw alone; the draw that a
+// holding page makes runs in process. Report 26701 of source P267 holds property line 1.
+public class SalesReportLineData
+{
+   public SalesReportLineData( )
+   {
+      Site.Exec( "DELETE FROM alreporteventaspredios WHERE CveFteMT = 'P267'; DELETE FROM alreporteventas WHERE CveFteMT = 'P267';" +
+            "INSERT INTO alreporteventas (CveFteMT, ReporteVentasId, ReporteVentasArchivoNombre) VALUES ('P267', 26701, 'VENTAS267.XLS');" +
+            "INSERT INTO alreporteventaspredios (CveFteMT, ReporteVentasId, ReporteVentasPredioId, ReporteVentasVendedor, ReporteVentasFecha," +
+            " ReporteVentasCveCatastral, ReporteVentasColonia, ReporteVentasCalle, ReporteVentasNoExt, ReporteVentasSeccion, ReporteVentasManzana," +
+            " ReporteVentasLote, ReporteVentasNotaria, ReporteVentasEscritura, ReporteVentasOperacionImporte, ReporteVentasAdquiriente," +
+            " ReporteVentasObservaciones) VALUES ('P267', 26701, 1, 'VENDEDOR DOSSESENTA', '2026-03-15', '11-267-001', 'CENTRO 267'," +
+            " 'CALLE JUAREZ 267', 267, 'S267', 26, 7, 12, 4455, 765432.10, 'COMPRADOR DOSSESENTA', 'SIN ADEUDOS 267');");
+   }
+}
+
+public class Part267Tests : IClassFixture<SalesReportLineData>
+{
+   [Fact]
+   public void DirectRequestReadsTheReportAndRefusesToDrawAlone( )
+   {
+      var answer = Site.Send( "hreporteventasprediogeneral.aspx?P267,26701,1", Site.SignedIn);
+      Assert.Equal( HttpStatusCode.InternalServerError, answer.Status);
+      Assert.Contains( "WebComponent is not allowed to run", answer.Body);
+      Assert.DoesNotContain( "PostgresException", answer.Body);
+   }
+
+   const string Hidden = "span_W0010CVEFTEMT\" class=\"ReadonlyK2BTrnAttribute\" style=\"background:transparent;display:none;\"";
+
+   static string Draw( int line)
+   {
+      var output = new StringWriter();
+      HttpContext.Current = new HttpContext( new HttpRequest( "", "http://127.0.0.1/treporteventaspredio.aspx", ""), new HttpResponse( output));
+      try
+      {
+         var component = new hreporteventasprediogeneral();
+         component.componentprepare( new Object[] {"W0010", "", "P267", 26701, line});
+         component.componentdraw();
+      }
+      finally
+      {
+         HttpContext.Current = null;
+      }
+      return output.ToString();
+   }
+
+   // The line by its keys, with its report's file name; the key fields hidden once the row is read.
+   [Fact]
+   public void HoldingPageDrawsTheLineWithItsReport( )
+   {
+      var html = Draw( 1);
+      Assert.Contains( "VENTAS267.XLS", html);
+      Assert.Contains( "VENDEDOR DOSSESENTA", html);
+      Assert.Contains( "COMPRADOR DOSSESENTA", html);
+      Assert.Contains( "CALLE JUAREZ 267", html);
+      Assert.Contains( "11-267-001", html);
+      Assert.Contains( "765,432.10", html);
+      Assert.Contains( "SIN ADEUDOS 267", html);
+      Assert.Contains( Hidden, html);
+   }
+
+   // A line with no row: its fields stay empty and the key fields stay shown.
+   [Fact]
+   public void ALineWithNoRowDrawsEmptyFields( )
+   {
+      var html = Draw( 2);
+      Assert.DoesNotContain( "VENDEDOR DOSSESENTA", html);
+      Assert.DoesNotContain( Hidden, html);
+      Assert.Contains( "span_W0010CVEFTEMT", html);
+   }
+}
