@@ -227,7 +227,7 @@ namespace GeneXus.Programs
                   // Debt is computed per parcel for the cut-off year and period. "OPTIMO" is
                   // passed as it stands. The Adeudo Total column is taken from this result's
                   // Total.
-                  new pcalculapredialpelroria(context ).execute(  A42CveFteM,  A3PredioId,  AV20FinalE,  AV21FinalP,  "OPTIMO", out  AV113Calcu) ;
+                  new pcalculapredialpelroria001(context ).execute(  A42CveFteM,  A3PredioId,  AV20FinalE,  AV21FinalP,  "OPTIMO", out  AV113Calcu) ;
                   AV23TotalI = AV113Calcu.gxTpr_Total;
                   AV6xml.WriteStartElement("tr");
                   AV6xml.WriteElement("td", StringUtil.RTrim( StringUtil.Format( A620Predio, "XXXXXXXXXX")));
