@@ -229,3 +229,5 @@ namespace GeneXus.BusinessTransactions { internal class NamespaceMarker { } }
 namespace GeneXus.Deploy { internal class NamespaceMarker { } }
 namespace GeneXus.Data.Link { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.SpaceControls { internal class NamespaceMarker { } }
+namespace GeneXus.Caching { internal class NamespaceMarker { } }
+namespace GeneXus.Web.ViewEngine { internal class NamespaceMarker { } }
