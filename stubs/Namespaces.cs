@@ -239,3 +239,8 @@ namespace GeneXus.Db.ExecutableSpec { internal class NamespaceMarker { } }
 namespace GeneXus.Support.IO { internal class NamespaceMarker { } }
 namespace GeneXus.Support.Search { internal class NamespaceMarker { } }
 namespace GeneXus.XFiles { internal class NamespaceMarker { } }
+namespace GeneXus.XML.Cryptography { internal class NamespaceMarker { } }
+namespace GeneXus.Channels { internal class NamespaceMarker { } }
+namespace GeneXus.Optimization { internal class NamespaceMarker { } }
+namespace GeneXus.XBuilder { internal class NamespaceMarker { } }
+namespace GxObjectSupport { internal class NamespaceMarker { } }

@@ -73,6 +73,9 @@ namespace GeneXus.Utils
 
       public static string StringReplace( string s, string from, string to) => string.IsNullOrEmpty( from) ? s ?? "" : (s ?? "").Replace( from, to ?? "");
 
+      // The text written the given number of times over (a picture of "X"s for a field's length).
+      public static string Replicate( string s, int count) => count <= 0 ? "" : new System.Text.StringBuilder().Insert( 0, s ?? "", count).ToString();
+
       public static string PadR( string s, int len, string fill)
       {
          s = s ?? "";

@@ -21,7 +21,6 @@ namespace GeneXus.Programs {
 		private short Grid1_nEOF;
 		private short wbEnd;
 		private short wbStart;
-		private short AV24K2BHid;
 		private short nDonePA;
 		private short subGrid1_Rows;
 		private short subGrid1_Backcolorstyle;
