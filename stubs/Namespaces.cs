@@ -229,7 +229,6 @@ namespace GeneXus.BusinessTransactions { internal class NamespaceMarker { } }
 namespace GeneXus.Deploy { internal class NamespaceMarker { } }
 namespace GeneXus.Data.Link { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.SpaceControls { internal class NamespaceMarker { } }
-namespace GeneXus.Caching { internal class NamespaceMarker { } }
 namespace GeneXus.Web.ViewEngine { internal class NamespaceMarker { } }
 namespace GeneXus.Mock { internal class NamespaceMarker { } }
 namespace GeneXus.Security.Cryptography { internal class NamespaceMarker { } }
