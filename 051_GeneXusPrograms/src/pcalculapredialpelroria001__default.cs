@@ -258,16 +258,15 @@ namespace GeneXus.Programs {
 				case 10 :
 					((string[]) buf[0])[0] = rslt.getString(1, 10);
 					((string[]) buf[1])[0] = rslt.getString(2, 10);
-					((bool[]) buf[2])[0] = rslt.wasNull(2);
-					((string[]) buf[3])[0] = rslt.getString(3, 40);
-					((short[]) buf[4])[0] = rslt.getShort(4);
-					((decimal[]) buf[5])[0] = rslt.getDecimal(5);
-					((string[]) buf[6])[0] = rslt.getString(6, 1);
-					((long[]) buf[7])[0] = rslt.getLong(7);
-					((string[]) buf[8])[0] = rslt.getString(8, 1);
-					((bool[]) buf[9])[0] = rslt.wasNull(8);
-					((string[]) buf[10])[0] = rslt.getString(9, 1);
-					((bool[]) buf[11])[0] = rslt.wasNull(9);
+					((string[]) buf[2])[0] = rslt.getString(3, 40);
+					((short[]) buf[3])[0] = rslt.getShort(4);
+					((decimal[]) buf[4])[0] = rslt.getDecimal(5);
+					((string[]) buf[5])[0] = rslt.getString(6, 1);
+					((long[]) buf[6])[0] = rslt.getLong(7);
+					((string[]) buf[7])[0] = rslt.getString(8, 1);
+					((bool[]) buf[8])[0] = rslt.wasNull(8);
+					((string[]) buf[9])[0] = rslt.getString(9, 1);
+					((bool[]) buf[10])[0] = rslt.wasNull(9);
 					return;
 				case 11 :
 					((string[]) buf[0])[0] = rslt.getString(1, 10);
