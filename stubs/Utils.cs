@@ -252,6 +252,8 @@ namespace GeneXus.Utils
       public static int Year( DateTime d) => d == DateTime.MinValue ? 0 : d.Year;
       public static int Month( DateTime d) => d == DateTime.MinValue ? 0 : d.Month;
       public static int Day( DateTime d) => d == DateTime.MinValue ? 0 : d.Day;
+      // The day of the week, 1 for Sunday to 7 for Saturday (the order of the pages' day lists); 0 for an empty date.
+      public static int Dow( DateTime d) => d == DateTime.MinValue ? 0 : (int)d.DayOfWeek + 1;
       public static DateTime DAdd( DateTime d, int days) => d == DateTime.MinValue ? d : d.AddDays( days);
       public static DateTime ServerDate( IGxContext context, string dataStore) => DateTime.Today;
       public static DateTime ResetTime( DateTime d) => d.Date;

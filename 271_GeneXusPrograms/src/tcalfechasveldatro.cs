@@ -2709,7 +2709,7 @@ namespace GeneXus.Programs {
          GXt_char1 = "";
          GXt_char9 = "";
          GXt_char10 = "";
-         pr_default = new DataStoreProvider(context, new tcalfechasveldatro__default(),
+         pr_default = new DataStoreProvider(context, new tcalfechas__default(),
             new Object[][] {
                 new Object[] {
                T006W2_A1929CveFe, T006W2_A1931ObsTp, T006W2_A1927TpoFe, T006W2_A42CveFteM, T006W2_A1928CveTi
