@@ -246,3 +246,5 @@ namespace GeneXus.Db.ExecutableSpec { internal class NamespaceMarker { } }
 namespace GeneXus.Support.IO { internal class NamespaceMarker { } }
 namespace GeneXus.Support.Search { internal class NamespaceMarker { } }
 namespace GeneXus.XFiles { internal class NamespaceMarker { } }
+namespace GeneXus.Url { internal class NamespaceMarker { } }
+namespace GeneXus.WebView { internal class NamespaceMarker { } }

@@ -2,9 +2,9 @@ using System.Net;
 using Xunit;
 
 // The web component of part 027 (hpredioregistropublicowc, a parcel's public-registry records).
-// The page that holds it, hviewpredioboca (part 248), is not in the build, so it is reached the
-// one other way the program offers: directly at its URL, where its own webExecute runs the start
-// routine and the posted event, then refuses to draw alone.
+// The page that holds it, hviewpredioboca (part 248), draws it (Part248Tests); here it is reached
+// directly at its URL, where its own webExecute runs the start routine and the posted event, then
+// refuses to draw alone.
 public class RegistryRecordsData
 {
    public RegistryRecordsData( )
