@@ -3262,7 +3262,7 @@ namespace GeneXus.Programs {
       private GXCombobox cmbCObjCtrl ;
    }
 
-   public class tporcentajeavanceprocesos__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class tporcentajeavanceprocesos__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {
