@@ -43,6 +43,7 @@ namespace GeneXus.Application
       short ResponseContentType( string type);
       short SetHeader( string name, string value);
       string BuildHTMLColor( int color);
+      int GetThemeColor( string theme, string name);
 
       void SendWebValueSpace( string s);
       void skipLines( int n);
@@ -197,6 +198,8 @@ namespace GeneXus.Application
       }
 
       public string BuildHTMLColor( int color) => "#" + (color & 0xFFFFFF).ToString( "X6");
+      // No theme is installed on this machine (GetTheme is blank), so every themed color is white.
+      public int GetThemeColor( string theme, string name) => 0xFFFFFF;
 
       // The response that the page writes to, and the few settings of the running program's
       // language (Spanish, left to right) and theme that the pages read.

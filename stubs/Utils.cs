@@ -204,6 +204,12 @@ namespace GeneXus.Utils
       public static string EncodeString( string s) => WebUtility.HtmlEncode( s ?? "");
    }
 
+   public static class DecimalUtil
+   {
+      // A number as a decimal of the given length, rounded to its decimals.
+      public static decimal ToDecimal( decimal value, int length, int decimals) => Math.Round( value, decimals);
+   }
+
    public static partial class NumberUtil
    {
       // The leading number of s, with "." as decimal point; 0 where there is none.

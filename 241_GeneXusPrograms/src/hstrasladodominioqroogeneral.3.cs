@@ -17,7 +17,7 @@ namespace GeneXus.Programs
 	/// Web component that renders the general data of a transfer-of-ownership tax request as a
 	/// read-only table. No field here is editable.
 	/// </summary>
-	public class hstrasladodominioqroogeneral : GXWebComponent
+	public partial class hstrasladodominioqroogeneral : GXWebComponent
 	{
 		/// <summary>
 		/// Writes the read-only "general data" table of a transfer-of-ownership request. It has one
