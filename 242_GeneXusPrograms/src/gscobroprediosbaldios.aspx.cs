@@ -4,7 +4,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Mail;
-using GeneXus.Midtier;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Reports;

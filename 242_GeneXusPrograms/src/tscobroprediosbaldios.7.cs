@@ -11,10 +11,8 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Xml;
-using GeneXus.XMLSerialize;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
-using Artech.Core;
 namespace GeneXus.Programs {
 	public partial class tscobroprediosbaldios : GeneXus.Http.GXDataArea {
 		/// <summary>
