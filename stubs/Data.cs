@@ -77,6 +77,9 @@ namespace GeneXus.Data
 
 namespace GeneXus.Data.ADO
 {
+   // The handler that a statement run directly may be given for its errors (the code gives none).
+   public delegate void GxErrorHandler( );
+
    // A statement that the code builds as text and runs directly.
    public partial class GxCommand
    {

@@ -28,6 +28,7 @@ namespace GeneXus.Data
 
       public static string ToPostgres( string sql)
       {
+         sql = LocalVariables( sql);
          sql = Brackets.Replace( sql, "$1");
          sql = StringConcat( sql);
          sql = CharCastConcat.Replace( sql, "$1 ||");
@@ -119,6 +120,36 @@ namespace GeneXus.Data
             return sql;
          return "UPDATE " + m.Groups[1].Value + " SET " + m.Groups[2].Value + " FROM " + m.Groups[4].Value +
             " WHERE (" + m.Groups[5].Value + ") AND (" + m.Groups[6].Value + ")";
+      }
+
+      // A batch that declares local variables and sets them before its statement ("Declare @I
+      // DateTime,@F DateTime Set @I=Convert(DATETIME,'2026-01-01 00:00:00',102) Set @F=… Insert
+      // …"): PostgreSQL runs no such batch, so each variable's value takes its place in the statement.
+      static readonly Regex Declare = new Regex( @"^\s*DECLARE\s+@\w+\s+\w+(\s*,\s*@\w+\s+\w+)*\s+", RegexOptions.IgnoreCase);
+      static readonly Regex SetVariable = new Regex( @"^SET\s+(@\w+)\s*=\s*", RegexOptions.IgnoreCase);
+
+      static string LocalVariables( string sql)
+      {
+         var declare = Declare.Match( sql);
+         if ( !declare.Success)
+            return sql;
+         sql = sql.Substring( declare.Length);
+         var values = new List<KeyValuePair<string, string>>();
+         for ( var set = SetVariable.Match( sql); set.Success; set = SetVariable.Match( sql))
+         {
+            int i = set.Length, depth = 0;
+            bool quoted = false;
+            for ( ; i < sql.Length && (quoted || depth > 0 || !char.IsWhiteSpace( sql[i])); i++)
+               if ( sql[i] == '\'')
+                  quoted = !quoted;
+               else if ( !quoted)
+                  depth += sql[i] == '(' ? 1 : sql[i] == ')' ? -1 : 0;
+            values.Add( new KeyValuePair<string, string>( set.Groups[1].Value, sql.Substring( set.Length, i - set.Length)));
+            sql = sql.Substring( i).TrimStart();
+         }
+         foreach ( var value in values)
+            sql = Regex.Replace( sql, Regex.Escape( value.Key) + @"\b", "(" + value.Value.Replace( "$", "$$") + ")", RegexOptions.IgnoreCase);
+         return sql;
       }
    }
 }
