@@ -30,6 +30,7 @@ namespace GeneXus.Application
       // The mode (INS, UPD, DLT, DSP) that a transaction is working in.
       string Gx_mode { get; set; }
       string sSOAPErrMsg { get; set; }
+      short nSOAPErr { get; set; }
       string UserId { get; set; }
       msglist GX_msglist { get; set; }
       LocalUtil localUtil { get; }
@@ -146,6 +147,7 @@ namespace GeneXus.Application
       public string sCallerURL { get; set; } = "";
       public string Gx_mode { get; set; } = "";
       public string sSOAPErrMsg { get; set; } = "";
+      public short nSOAPErr { get; set; }
       public string UserId { get; set; } = "";
       public msglist GX_msglist { get; set; } = new msglist();
       public LocalUtil localUtil { get; } = new LocalUtil();

@@ -950,10 +950,21 @@ namespace GeneXus.Http.Client
 
       public void AddVariable( string name, string value) => variables.Add( new KeyValuePair<string, string>( name, value ?? ""));
 
+      // A body written by an XML writer (OpenRequest) goes out as it is, with the headers added;
+      // a call that gets no answer at all leaves ErrCode 1 and what was wrong.
+      readonly Dictionary<string, string> headers = new Dictionary<string, string>();
+      internal string RequestBody;
+      public short ErrCode { get; private set; }
+      public string ErrDescription { get; private set; } = "";
+
+      public void AddHeader( string name, string value) => headers[name] = value ?? "";
+
       public void Execute( string method, string url)
       {
          answer = "";
-         string body = FormBody();
+         ErrCode = 0;
+         ErrDescription = "";
+         string body = RequestBody ?? FormBody();
          string target = TargetUrl( url);
          bool sendsBody = method != "GET" && method != "HEAD";
          if ( !sendsBody && body.Length > 0)
@@ -967,6 +978,11 @@ namespace GeneXus.Http.Client
             {
                var bytes = Encoding.UTF8.GetBytes( body);
                request.ContentType = "application/x-www-form-urlencoded";
+               foreach ( var h in headers)
+                  if ( string.Equals( h.Key, "Content-type", StringComparison.OrdinalIgnoreCase))
+                     request.ContentType = h.Value;
+                  else
+                     request.Headers[h.Key] = h.Value;
                request.ContentLength = bytes.Length;
                using ( var stream = request.GetRequestStream())
                   stream.Write( bytes, 0, bytes.Length);
@@ -979,13 +995,17 @@ namespace GeneXus.Http.Client
             using ( var response = (HttpWebResponse)e.Response)
                answer = Read( response);
          }
-         catch ( WebException)
+         catch ( WebException e)
          {
             answer = "";
+            ErrCode = 1;
+            ErrDescription = e.Message;
          }
-         catch ( UriFormatException)
+         catch ( UriFormatException e)
          {
             answer = "";
+            ErrCode = 1;
+            ErrDescription = e.Message;
          }
       }
 
@@ -1040,6 +1060,8 @@ namespace GeneXus.Utils
       public string Host { get; set; } = "";
       public int Port { get; set; }
       public string BaseUrl { get; set; } = "";
+      public int Secure { get; set; }
+      public int CancelOnError { get; set; }
    }
 }
 
@@ -1061,6 +1083,15 @@ namespace GeneXus.Locations
          if ( !byName.TryGetValue( name, out location))
             byName[name] = location = new GxLocation();
          return location;
+      }
+
+      // The web-service client takes the host, port, base URL and protocol of the location.
+      public static void AssignLocationProperties( IGxContext context, string name, GeneXus.Http.Client.GxHttpClient client)
+      {
+         GxLocation location = getlocation( context, name);
+         client.Host = location.Port > 0 ? location.Host + ":" + location.Port : location.Host;
+         client.BaseURL = location.BaseUrl;
+         client.Secure = location.Secure;
       }
    }
 }

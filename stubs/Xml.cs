@@ -30,6 +30,16 @@ namespace GeneXus.XML
          this.output = output;
       }
 
+      // A web-service request: what is written becomes the client's body when the writer closes.
+      GeneXus.Http.Client.GxHttpClient request;
+
+      public short OpenRequest( GeneXus.Http.Client.GxHttpClient client)
+      {
+         request = client;
+         output = new StringWriter();
+         return 0;
+      }
+
       public short OpenResponse( GxHttpResponse response)
       {
          output = response.Writer;
@@ -92,6 +102,8 @@ namespace GeneXus.XML
          while ( open.Count > 0)
             WriteEndElement();
          output.Flush();
+         if ( request != null)
+            request.RequestBody = output.ToString();
          return 0;
       }
 
@@ -207,7 +219,12 @@ namespace GeneXus.XML
 
       // Reads the request's body; the first Read stands on its outermost element. A body that is
       // no document leaves no nodes (Read answers 0) and sets ErrCode.
-      public short OpenRequest( GxHttpRequest request)
+      // Reads the answer of a web-service call the same way.
+      public short OpenResponse( GeneXus.Http.Client.GxHttpClient client) => Open( client.ToString());
+
+      public short OpenRequest( GxHttpRequest request) => Open( request.Body);
+
+      short Open( string xml)
       {
          nodes.Clear();
          index = -1;
@@ -216,7 +233,7 @@ namespace GeneXus.XML
          try
          {
             var doc = new XmlDocument();
-            doc.LoadXml( request.Body);
+            doc.LoadXml( xml);
             Add( doc.DocumentElement);
          }
          catch ( XmlException e)
