@@ -611,6 +611,12 @@ namespace GeneXus.Http
       // The page's client scripts poll its load and keys where a browser asked for the page.
       public static bool gx_polling_active( IGxContext context) => context.HttpContext != null;
 
+      // A table's opening tag: its id (when it has a name), class and border; the cells follow.
+      public static void gx_table_start( IGxContext context, string sCtrlName, string sClassString, int nBorder, string sCellPadding, string sRules, int nCellSpacing, int nBackColor, int nBackStyle, int nVisible, string sTitle, int nWidth, string sWidthUnit, int nAlign, int nVAlign, int nHeight, string sHeightUnit, int nParentId, string sPxUnit, string sStyleString, string sCallerPgm)
+      {
+         context.WriteHtmlText( "<table" + (StringUtil.Len( StringUtil.RTrim( sCtrlName)) > 0 ? " id=\"" + sCtrlName + "\"" : "") + (StringUtil.Len( sClassString) > 0 ? " class=\"" + sClassString + "\"" : "") + " border=\"" + nBorder + "\" style=\"border-width:" + nBorder + ";" + sStyleString + "\">");
+      }
+
       public static void gx_hidden_field( IGxContext context, string name, string value)
       {
          context.skipLines( 1);

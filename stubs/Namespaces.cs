@@ -237,3 +237,9 @@ namespace GeneXus.Db.ExecutableSpec { internal class NamespaceMarker { } }
 namespace GeneXus.Support.IO { internal class NamespaceMarker { } }
 namespace GeneXus.Support.Search { internal class NamespaceMarker { } }
 namespace GeneXus.XFiles { internal class NamespaceMarker { } }
+namespace GeneXus.HTMLComponents { internal class NamespaceMarker { } }
+namespace GeneXus.Exceptions { internal class NamespaceMarker { } }
+namespace GeneXus.Data.Ado { internal class NamespaceMarker { } }
+namespace GeneXus.Mime.MIMEReader { internal class NamespaceMarker { } }
+namespace GeneXus.SoapServer { internal class NamespaceMarker { } }
+namespace GeneXus.Validation { internal class NamespaceMarker { } }

@@ -18,26 +18,8 @@ using System.Web.Services;
 using System.Xml.Serialization;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
-   public class tnotario : GeneXus.Http.GXDataArea
+   public partial class tnotario : GeneXus.Http.GXDataArea
    {
-      private short A1054Notar ;
-      private short A1059Notar ;
-      private short RcdFound157 ;
-      private string A42CveFteM ;
-      private string A1433Notar ;
-      private string A1434Notar ;
-      private string A2322Notar ;
-      private string A2323Notar ;
-      private string A2233Notar ;
-      private IDataStoreProvider pr_default ;
-      private string[] T002913_A42CveFteM ;
-      private string[] T002913_A1433Notar ;
-      private string[] T002913_A1434Notar ;
-      private string[] T002913_A2233Notar ;
-      private string[] T002913_A2322Notar ;
-      private string[] T002913_A2323Notar ;
-      private short[] T002913_A1054Notar ;
-      private short[] T002913_A1059Notar ;
       /// <summary>
       /// Moves the key held in the eight A-fields to the next stored record in key order.
       /// RcdFound157 becomes 1 only when a later record is loaded; otherwise it stays 0.

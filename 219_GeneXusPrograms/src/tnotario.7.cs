@@ -3,43 +3,7 @@ using GeneXus.Data;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs {
-    public class tnotario : GeneXus.Http.GXDataArea {
-        private short A1054Notar;
-
-        private short A1059Notar;
-
-        private short RcdFound157;
-
-        private string A42CveFteM;
-
-        private string A1433Notar;
-
-        private string A1434Notar;
-
-        private string A2322Notar;
-
-        private string A2323Notar;
-
-        private string A2233Notar;
-
-        private GeneXus.Data.NTier.IDataStoreProvider pr_default;
-
-        private string[] T002914_A42CveFteM;
-
-        private string[] T002914_A1433Notar;
-
-        private string[] T002914_A1434Notar;
-
-        private string[] T002914_A2233Notar;
-
-        private string[] T002914_A2322Notar;
-
-        private string[] T002914_A2323Notar;
-
-        private short[] T002914_A1054Notar;
-
-        private short[] T002914_A1059Notar;
-
+    public partial class tnotario : GeneXus.Http.GXDataArea {
         /// <summary>
         /// Loads the closest record whose composite key sorts before the current key, compared in
         /// this order: A42CveFteM, A1433Notar, A1434Notar, A2233Notar, A2322Notar, A2323Notar,
