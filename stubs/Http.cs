@@ -575,6 +575,21 @@ namespace GeneXus.Http
 
       // The component's scripts, written by the page that holds it.
       public virtual void componentjscripts( ) { }
+
+      // A link around what follows, written only for a link that is not blank; gx_link_end makes
+      // the same test, so the tags pair up.
+      protected void gx_link_start( string sLinkURL, string sTargetWnd)
+      {
+         if ( sLinkURL.Trim().Length == 0)
+            return;
+         WriteHtmlText( "<a href=\"" + sLinkURL.TrimEnd() + "\"" + (sTargetWnd.Trim().Length == 0 ? "" : " target=\"" + sTargetWnd.TrimEnd() + "\"") + ">");
+      }
+
+      protected void gx_link_end( string sLinkURL)
+      {
+         if ( sLinkURL.Trim().Length != 0)
+            WriteHtmlText( "</a>");
+      }
    }
 
    // A list of name/text items, counted from 1. The page reads and fills a form's meta lists as

@@ -64,6 +64,7 @@ namespace GeneXus.WebComponents { internal class NamespaceMarker { } }
 namespace GeneXus.IntegrationAuthentication { internal class NamespaceMarker { } }
 namespace GeneXus.Attributes { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.SqlClient { internal class NamespaceMarker { } }
+namespace GeneXus.Data.SqlClient { internal class NamespaceMarker { } }
 // A framework namespace (System.Web.DataVisualization) that the page names in a using and from
 // which it uses nothing.
 namespace System.Web.UI.DataVisualization.Charting { internal class NamespaceMarker { } }
