@@ -1,15 +1,11 @@
 using System;
-using System.IO;
 using System.Net;
-using System.Web;
-using GeneXus.Programs;
 using Xunit;
 
-// Part 258: the parcel component hprediogeneral. Its page (248's hviewpredioboca) is not in the
-// build, so it is reached as 085's is: at its URL its own webExecute runs its start (the current
-// year and period and the total debt through raduedoimpuestopredial) and refuses to draw alone;
-// the draw that a holding page makes runs in process. Source P258: parcel 25801 with all its
-// lookups and open periods from its last paid one.
+// Part 258: the parcel component hprediogeneral, drawn as the General tab (W0031) of 248's parcel
+// page hviewpredioboca; at its own URL its webExecute runs its start (the current year and period
+// and the total debt through raduedoimpuestopredial) and refuses to draw alone. Source P258:
+// parcel 25801 with all its lookups and open periods from its last paid one; 25802 without lookups.
 public class ParcelGeneralComponentData
 {
    public static readonly int Year = DateTime.Today.Year - 1;
@@ -36,7 +32,9 @@ public class ParcelGeneralComponentData
             " TopografiaId, ViaComunicacionId, InteresSocialId, CondicionTopograficaId, CondicionFisicaId, FraccionamientoId, CatastroPoblacionId, DestinoPredioId," +
             " CvePersona, PredioUltimoEjericicioPagado, PredioUltimoPeriodoPagado, PredioFiscalImporte, PredioFechaExpedicion) VALUES" +
             " ('P258', 25801, '23-258-001', 'PEREZ', '2020-03-15', 'URBANO', 'A', 'P258', '23', '1', '2', '5', '1', '7', 'JUAREZ 258', '12', 'B', '7', '3'," +
-            "  1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 25801, " + Year + ", 5, 250000.75, '2019-06-01');" +
+            "  1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 25801, " + Year + ", 5, 250000.75, '2019-06-01')," +
+            " ('P258', 25802, '23-258-002', 'PEREZ', '2020-03-15', 'URBANO', 'A', 'P258', '23', '1', '2', '5', '1', '7', 'JUAREZ 258', '14', '', '8', '3'," +
+            "  1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 2, 25801, NULL, NULL, NULL, NULL);" +
             "INSERT INTO almovedopre (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaEstatus, PredioEdoCuentaSaldo) VALUES" +
             " ('P258', 25801, " + Year + ", 4, 'NVO', 10), ('P258', 25801, " + Year + ", 5, 'NVO', 100), ('P258', 25801, " + Year + ", 6, 'NVO', 200.5);");
    }
@@ -53,45 +51,32 @@ public class Part258Tests : IClassFixture<ParcelGeneralComponentData>
       Assert.DoesNotContain( "PostgresException", answer.Body);
    }
 
-   static string Draw( long predio)
-   {
-      var output = new StringWriter();
-      HttpContext.Current = new HttpContext( new HttpRequest( "", "http://127.0.0.1/hviewpredioboca.aspx", ""), new HttpResponse( output));
-      try
-      {
-         var component = new hprediogeneral();
-         component.componentprepare( new Object[] {"W0010", "", "P258", predio});
-         component.componentdraw();
-      }
-      finally
-      {
-         HttpContext.Current = null;
-      }
-      return output.ToString();
-   }
+   static string Tab( long predio) => Site.Send( "hviewpredioboca.aspx?P258," + predio + ",General", Site.SignedIn).Body;
 
    // The parcel by its keys: its owner, colony and lookups by name, its values, the total debt of
    // the open periods from the last paid one on, the report and spreadsheet links; the key and id
    // fields are drawn hidden.
    [Fact]
-   public void HoldingPageDrawsTheParcelWithItsLookupsAndDebt( )
+   public void TheGeneralTabDrawsTheParcelWithItsLookupsAndDebt( )
    {
-      var html = Draw( 25801);
+      var html = Tab( 25801);
+      Assert.Contains( "K2BSelectedTab\">General", html);
       foreach ( string name in new[] { "PEREZ DOSCIENTOS", "PEDC800101AAA", "CENTRO 258", "BUENO 258", "HABITACIONAL 258", "ESCRITURA 258",
             "CHETUMAL 258", "TENENCIA 258", "DESTINOPREDIO 258", "250,000.75" })
          Assert.Contains( name, html);
-      Assert.Contains( "name=\"W0010PREDIOTOTALADEUDOIMPORTE\" value=\"300.50\"", html);
+      Assert.Contains( "name=\"W0031PREDIOTOTALADEUDOIMPORTE\" value=\"300.50\"", html);
       Assert.Contains( "oprediogeneral.aspx?P258,25801", html);
       Assert.Contains( "aexcelprediogeneral.aspx?P258,25801", html);
-      Assert.Contains( "id=\"span_W0010CVEFTEMT\" class=\"ReadonlyK2BTrnAttribute\" style=\"background:transparent;display:none;\"", html);
+      Assert.Contains( "id=\"span_W0031CVEFTEMT\" class=\"ReadonlyK2BTrnAttribute\" style=\"background:transparent;display:none;\"", html);
    }
 
-   // A parcel with no row reads nothing; the links still carry its keys.
+   // A parcel whose destination has no row reads nothing (the lookups are joined, not optional);
+   // the links still carry its keys.
    [Fact]
-   public void AParcelWithNoRowDrawsNoRecord( )
+   public void AParcelWithoutItsLookupsDrawsNoRecord( )
    {
-      var html = Draw( 25899);
+      var html = Tab( 25802);
       Assert.DoesNotContain( "PEREZ DOSCIENTOS", html);
-      Assert.Contains( "aexcelprediogeneral.aspx?P258,25899", html);
+      Assert.Contains( "aexcelprediogeneral.aspx?P258,25802", html);
    }
 }
