@@ -5,7 +5,7 @@ using GeneXus.Utils;
 using Xunit;
 
 // Part 179: racumuladosectorimpuestopredial, which totals the collected property tax by sector. Its
-// caller (263's aexcelsectorespredial) is not in the build; it runs in process here on the rows of
+// caller is 263's aexcelsectorespredial (Part263Tests); it runs in process here on the rows of
 // source S179, which no other test uses.
 public class Part179Tests
 {
