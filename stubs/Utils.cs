@@ -110,6 +110,12 @@ namespace GeneXus.Utils
                sb.Insert( 0, d >= 0 ? ',' : ' ');
                continue;
             }
+            // A currency sign is written where the picture puts it.
+            if ( p == '$')
+            {
+               sb.Insert( 0, p);
+               continue;
+            }
             char c = d >= 0 ? intPart[d] : '0';
             bool any = d >= 0;
             d--;
