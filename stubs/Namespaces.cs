@@ -229,6 +229,7 @@ namespace GeneXus.BusinessTransactions { internal class NamespaceMarker { } }
 namespace GeneXus.Deploy { internal class NamespaceMarker { } }
 namespace GeneXus.Data.Link { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.SpaceControls { internal class NamespaceMarker { } }
+namespace GeneXus.Web.ViewEngine { internal class NamespaceMarker { } }
 namespace GeneXus.Mock { internal class NamespaceMarker { } }
 namespace GeneXus.Security.Cryptography { internal class NamespaceMarker { } }
 namespace GeneXus.GxPropertiesUtils { internal class NamespaceMarker { } }
@@ -246,3 +247,16 @@ namespace GeneXus.Db.ExecutableSpec { internal class NamespaceMarker { } }
 namespace GeneXus.Support.IO { internal class NamespaceMarker { } }
 namespace GeneXus.Support.Search { internal class NamespaceMarker { } }
 namespace GeneXus.XFiles { internal class NamespaceMarker { } }
+namespace GeneXus.HTMLComponents { internal class NamespaceMarker { } }
+namespace GeneXus.Exceptions { internal class NamespaceMarker { } }
+namespace GeneXus.Data.Ado { internal class NamespaceMarker { } }
+namespace GeneXus.Mime.MIMEReader { internal class NamespaceMarker { } }
+namespace GeneXus.SoapServer { internal class NamespaceMarker { } }
+namespace GeneXus.Validation { internal class NamespaceMarker { } }
+namespace GeneXus.Url { internal class NamespaceMarker { } }
+namespace GeneXus.WebView { internal class NamespaceMarker { } }
+namespace GeneXus.XML.Cryptography { internal class NamespaceMarker { } }
+namespace GeneXus.Channels { internal class NamespaceMarker { } }
+namespace GeneXus.Optimization { internal class NamespaceMarker { } }
+namespace GeneXus.XBuilder { internal class NamespaceMarker { } }
+namespace GxObjectSupport { internal class NamespaceMarker { } }

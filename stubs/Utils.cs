@@ -73,6 +73,9 @@ namespace GeneXus.Utils
 
       public static string StringReplace( string s, string from, string to) => string.IsNullOrEmpty( from) ? s ?? "" : (s ?? "").Replace( from, to ?? "");
 
+      // The text written the given number of times over (a picture of "X"s for a field's length).
+      public static string Replicate( string s, int count) => count <= 0 ? "" : new System.Text.StringBuilder().Insert( 0, s ?? "", count).ToString();
+
       public static string PadR( string s, int len, string fill)
       {
          s = s ?? "";
@@ -208,6 +211,12 @@ namespace GeneXus.Utils
       // calculation's XML) is written HTML-encoded, "<a>" as "&lt;a&gt;", and DecodeString gives
       // it back on the post.
       public static string EncodeString( string s) => WebUtility.HtmlEncode( s ?? "");
+   }
+
+   public static class DecimalUtil
+   {
+      // A number as a decimal of the given length, rounded to its decimals.
+      public static decimal ToDecimal( decimal value, int length, int decimals) => Math.Round( value, decimals);
    }
 
    public static partial class NumberUtil
