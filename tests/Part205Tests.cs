@@ -60,7 +60,7 @@ public class Part205Tests : IClassFixture<Part205Data>
       fields["NOTARIATELEFONO2"] = "777";
       fields["NOTARIAEMAIL"] = "NOTARIA@205.MX";
       var first = Post( page, fields, "EENTER.");
-      Assert.Contains( "Confirme los datos.", first.Body);
+      Assert.Contains( "Confirme los datos.", Regex.Match( first.Body, "ErrorViewer\">(.*?)</span>").Groups[1].Value);
       Assert.Equal( HttpStatusCode.Found, Post( page, Fields( first.Body), "EENTER.").Status);
       Assert.Equal( "777", ((string)Scalar( "SELECT NotariaTelefono2", 1)).Trim());
       Assert.Equal( "AV 205", ((string)Scalar( "SELECT NotariaDireccion", 1)).Trim());
@@ -78,7 +78,7 @@ public class Part205Tests : IClassFixture<Part205Data>
       Assert.Null( Scalar( "SELECT NotariaId", 3));
       fields["NOTARIATELEFONO"] = "999";
       var first = Post( page, fields, "EENTER.");
-      Assert.Contains( "Confirme los datos.", first.Body);
+      Assert.Contains( "Confirme los datos.", Regex.Match( first.Body, "ErrorViewer\">(.*?)</span>").Groups[1].Value);
       Post( page, Fields( first.Body), "EENTER.");
       Assert.Equal( "LIC. NUEVO", ((string)Scalar( "SELECT NotariaResponsable", 3)).Trim());
    }
