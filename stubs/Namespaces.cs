@@ -64,6 +64,7 @@ namespace GeneXus.WebComponents { internal class NamespaceMarker { } }
 namespace GeneXus.IntegrationAuthentication { internal class NamespaceMarker { } }
 namespace GeneXus.Attributes { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.SqlClient { internal class NamespaceMarker { } }
+namespace GeneXus.Data.SqlClient { internal class NamespaceMarker { } }
 // A framework namespace (System.Web.DataVisualization) that the page names in a using and from
 // which it uses nothing.
 namespace System.Web.UI.DataVisualization.Charting { internal class NamespaceMarker { } }
@@ -247,6 +248,14 @@ namespace GeneXus.Db.ExecutableSpec { internal class NamespaceMarker { } }
 namespace GeneXus.Support.IO { internal class NamespaceMarker { } }
 namespace GeneXus.Support.Search { internal class NamespaceMarker { } }
 namespace GeneXus.XFiles { internal class NamespaceMarker { } }
+namespace GeneXus.HTMLComponents { internal class NamespaceMarker { } }
+namespace GeneXus.Exceptions { internal class NamespaceMarker { } }
+namespace GeneXus.Data.Ado { internal class NamespaceMarker { } }
+namespace GeneXus.Mime.MIMEReader { internal class NamespaceMarker { } }
+namespace GeneXus.SoapServer { internal class NamespaceMarker { } }
+namespace GeneXus.Validation { internal class NamespaceMarker { } }
+namespace GeneXus.Url { internal class NamespaceMarker { } }
+namespace GeneXus.WebView { internal class NamespaceMarker { } }
 namespace GeneXus.XML.Cryptography { internal class NamespaceMarker { } }
 namespace GeneXus.Channels { internal class NamespaceMarker { } }
 namespace GeneXus.Optimization { internal class NamespaceMarker { } }

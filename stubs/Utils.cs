@@ -113,6 +113,12 @@ namespace GeneXus.Utils
                sb.Insert( 0, d >= 0 ? ',' : ' ');
                continue;
             }
+            // A currency sign is written where the picture puts it.
+            if ( p == '$')
+            {
+               sb.Insert( 0, p);
+               continue;
+            }
             char c = d >= 0 ? intPart[d] : '0';
             bool any = d >= 0;
             d--;
@@ -205,6 +211,12 @@ namespace GeneXus.Utils
       // calculation's XML) is written HTML-encoded, "<a>" as "&lt;a&gt;", and DecodeString gives
       // it back on the post.
       public static string EncodeString( string s) => WebUtility.HtmlEncode( s ?? "");
+   }
+
+   public static class DecimalUtil
+   {
+      // A number as a decimal of the given length, rounded to its decimals.
+      public static decimal ToDecimal( decimal value, int length, int decimals) => Math.Round( value, decimals);
    }
 
    public static partial class NumberUtil
