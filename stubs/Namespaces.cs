@@ -260,3 +260,4 @@ namespace GeneXus.Channels { internal class NamespaceMarker { } }
 namespace GeneXus.Optimization { internal class NamespaceMarker { } }
 namespace GeneXus.XBuilder { internal class NamespaceMarker { } }
 namespace GxObjectSupport { internal class NamespaceMarker { } }
+namespace GeneXus.XML.Xsd { internal class NamespaceMarker { } }
