@@ -17,28 +17,28 @@ namespace GeneXus.Programs {
 		/// <summary>
 		/// Shared by every instance and built on first use by cursorDefinitions.
 		/// </summary>
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
 			// Position n wraps def[n]. Positions 8 to 10 are the insert, update and delete
 			// statements, so they use UpdateCursor; all others read rows.
-			return new GeneXus.Data.NTier.ADO.Cursor[] {
-				 new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
-				,new GeneXus.Data.NTier.ADO.ForEachCursor(def[1])
-				,new GeneXus.Data.NTier.ADO.ForEachCursor(def[2])
-				,new GeneXus.Data.NTier.ADO.ForEachCursor(def[3])
-				,new GeneXus.Data.NTier.ADO.ForEachCursor(def[4])
-				,new GeneXus.Data.NTier.ADO.ForEachCursor(def[5])
-				,new GeneXus.Data.NTier.ADO.ForEachCursor(def[6])
-				,new GeneXus.Data.NTier.ADO.ForEachCursor(def[7])
-				,new GeneXus.Data.NTier.ADO.UpdateCursor(def[8])
-				,new GeneXus.Data.NTier.ADO.UpdateCursor(def[9])
-				,new GeneXus.Data.NTier.ADO.UpdateCursor(def[10])
-				,new GeneXus.Data.NTier.ADO.ForEachCursor(def[11])
-				,new GeneXus.Data.NTier.ADO.ForEachCursor(def[12])
-				,new GeneXus.Data.NTier.ADO.ForEachCursor(def[13])
+			return new GeneXus.Data.NTier.Cursor[] {
+				 new GeneXus.Data.NTier.ForEachCursor(def[0])
+				,new GeneXus.Data.NTier.ForEachCursor(def[1])
+				,new GeneXus.Data.NTier.ForEachCursor(def[2])
+				,new GeneXus.Data.NTier.ForEachCursor(def[3])
+				,new GeneXus.Data.NTier.ForEachCursor(def[4])
+				,new GeneXus.Data.NTier.ForEachCursor(def[5])
+				,new GeneXus.Data.NTier.ForEachCursor(def[6])
+				,new GeneXus.Data.NTier.ForEachCursor(def[7])
+				,new GeneXus.Data.NTier.UpdateCursor(def[8])
+				,new GeneXus.Data.NTier.UpdateCursor(def[9])
+				,new GeneXus.Data.NTier.UpdateCursor(def[10])
+				,new GeneXus.Data.NTier.ForEachCursor(def[11])
+				,new GeneXus.Data.NTier.ForEachCursor(def[12])
+				,new GeneXus.Data.NTier.ForEachCursor(def[13])
 			};
 		}
 
@@ -128,21 +128,21 @@ namespace GeneXus.Programs {
 				// CveFteMT sorts after "A". T001O4 and T001O6 check that the CveFteMT exists in
 				// XI000003. T001O13 and T001O14 fetch at most one row, because one message or user
 				// link is enough to show that the actor is still in use.
-				def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("T001O2", "SELECT [ActorId], [ActorDescripcion], [CveFteMT] FROM [TLACTOR] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [ActorId] = @ActorId ",true, GxErrorMask.GX_NOMASK, false, this,prmT001O2,1, 0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T001O3", "SELECT [ActorId], [ActorDescripcion], [CveFteMT] FROM [TLACTOR] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [ActorId] = @ActorId ",true, GxErrorMask.GX_NOMASK, false, this,prmT001O3,1, 0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T001O4", "SELECT [CveFteMT] FROM [XI000003] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT001O4,1, 0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T001O5", "SELECT TM1.[ActorId], TM1.[ActorDescripcion], TM1.[CveFteMT] FROM [TLACTOR] TM1 WITH (NOLOCK) WHERE TM1.[CveFteMT] = @CveFteMT and TM1.[ActorId] = @ActorId ORDER BY TM1.[CveFteMT], TM1.[ActorId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT001O5,100, 0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T001O6", "SELECT [CveFteMT] FROM [XI000003] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT001O6,1, 0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T001O7", "SELECT [CveFteMT], [ActorId] FROM [TLACTOR] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [ActorId] = @ActorId ",true, GxErrorMask.GX_NOMASK, false, this,prmT001O7,1, 0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T001O8", "SELECT TOP 1 [CveFteMT], [ActorId] FROM [TLACTOR] WITH (NOLOCK) WHERE ( [CveFteMT] > @CveFteMT or [CveFteMT] = @CveFteMT and [ActorId] > @ActorId) ORDER BY [CveFteMT], [ActorId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT001O8,100, 0,true,true )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T001O9", "SELECT TOP 1 [CveFteMT], [ActorId] FROM [TLACTOR] WITH (NOLOCK) WHERE ( [CveFteMT] < @CveFteMT or [CveFteMT] = @CveFteMT and [ActorId] < @ActorId) ORDER BY [CveFteMT] DESC, [ActorId] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmT001O9,100, 0,true,true )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T001O10", "INSERT INTO [TLACTOR] ([ActorId], [ActorDescripcion], [CveFteMT]) VALUES (@ActorId, @ActorDescripcion, @CveFteMT)", GxErrorMask.GX_NOMASK,prmT001O10)
-					,new GeneXus.Data.NTier.ADO.CursorDef("T001O11", "UPDATE [TLACTOR] SET [ActorDescripcion]=@ActorDescripcion  WHERE [CveFteMT] = @CveFteMT AND [ActorId] = @ActorId", GxErrorMask.GX_NOMASK,prmT001O11)
-					,new GeneXus.Data.NTier.ADO.CursorDef("T001O12", "DELETE FROM [TLACTOR]  WHERE [CveFteMT] = @CveFteMT AND [ActorId] = @ActorId", GxErrorMask.GX_NOMASK,prmT001O12)
-					,new GeneXus.Data.NTier.ADO.CursorDef("T001O13", "SELECT TOP 1 [CveFteMT], [ActorId], [MensajeId] FROM [TLMENSAJES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [ActorId] = @ActorId ",true, GxErrorMask.GX_NOMASK, false, this,prmT001O13,1, 0,true,true )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T001O14", "SELECT TOP 1 [CveFteMT], [CveUsr], [ActorId] FROM [TLACTORUSUARIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [ActorId] = @ActorId ",true, GxErrorMask.GX_NOMASK, false, this,prmT001O14,1, 0,true,true )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T001O15", "SELECT [CveFteMT], [ActorId] FROM [TLACTOR] WITH (NOLOCK) ORDER BY [CveFteMT], [ActorId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT001O15,100, 0,true,false )
+				def= new GeneXus.Data.NTier.CursorDef[] {
+					new GeneXus.Data.NTier.CursorDef("T001O2", "SELECT [ActorId], [ActorDescripcion], [CveFteMT] FROM [TLACTOR] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [ActorId] = @ActorId ",true, GxErrorMask.GX_NOMASK, false, this,prmT001O2,1, 0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T001O3", "SELECT [ActorId], [ActorDescripcion], [CveFteMT] FROM [TLACTOR] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [ActorId] = @ActorId ",true, GxErrorMask.GX_NOMASK, false, this,prmT001O3,1, 0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T001O4", "SELECT [CveFteMT] FROM [XI000003] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT001O4,1, 0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T001O5", "SELECT TM1.[ActorId], TM1.[ActorDescripcion], TM1.[CveFteMT] FROM [TLACTOR] TM1 WITH (NOLOCK) WHERE TM1.[CveFteMT] = @CveFteMT and TM1.[ActorId] = @ActorId ORDER BY TM1.[CveFteMT], TM1.[ActorId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT001O5,100, 0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T001O6", "SELECT [CveFteMT] FROM [XI000003] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT001O6,1, 0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T001O7", "SELECT [CveFteMT], [ActorId] FROM [TLACTOR] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [ActorId] = @ActorId ",true, GxErrorMask.GX_NOMASK, false, this,prmT001O7,1, 0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T001O8", "SELECT TOP 1 [CveFteMT], [ActorId] FROM [TLACTOR] WITH (NOLOCK) WHERE ( [CveFteMT] > @CveFteMT or [CveFteMT] = @CveFteMT and [ActorId] > @ActorId) ORDER BY [CveFteMT], [ActorId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT001O8,100, 0,true,true )
+					,new GeneXus.Data.NTier.CursorDef("T001O9", "SELECT TOP 1 [CveFteMT], [ActorId] FROM [TLACTOR] WITH (NOLOCK) WHERE ( [CveFteMT] < @CveFteMT or [CveFteMT] = @CveFteMT and [ActorId] < @ActorId) ORDER BY [CveFteMT] DESC, [ActorId] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmT001O9,100, 0,true,true )
+					,new GeneXus.Data.NTier.CursorDef("T001O10", "INSERT INTO [TLACTOR] ([ActorId], [ActorDescripcion], [CveFteMT]) VALUES (@ActorId, @ActorDescripcion, @CveFteMT)", GxErrorMask.GX_NOMASK,prmT001O10)
+					,new GeneXus.Data.NTier.CursorDef("T001O11", "UPDATE [TLACTOR] SET [ActorDescripcion]=@ActorDescripcion  WHERE [CveFteMT] = @CveFteMT AND [ActorId] = @ActorId", GxErrorMask.GX_NOMASK,prmT001O11)
+					,new GeneXus.Data.NTier.CursorDef("T001O12", "DELETE FROM [TLACTOR]  WHERE [CveFteMT] = @CveFteMT AND [ActorId] = @ActorId", GxErrorMask.GX_NOMASK,prmT001O12)
+					,new GeneXus.Data.NTier.CursorDef("T001O13", "SELECT TOP 1 [CveFteMT], [ActorId], [MensajeId] FROM [TLMENSAJES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [ActorId] = @ActorId ",true, GxErrorMask.GX_NOMASK, false, this,prmT001O13,1, 0,true,true )
+					,new GeneXus.Data.NTier.CursorDef("T001O14", "SELECT TOP 1 [CveFteMT], [CveUsr], [ActorId] FROM [TLACTORUSUARIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [ActorId] = @ActorId ",true, GxErrorMask.GX_NOMASK, false, this,prmT001O14,1, 0,true,true )
+					,new GeneXus.Data.NTier.CursorDef("T001O15", "SELECT [CveFteMT], [ActorId] FROM [TLACTOR] WITH (NOLOCK) ORDER BY [CveFteMT], [ActorId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT001O15,100, 0,true,false )
 				}
 			;
 			}
