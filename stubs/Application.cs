@@ -30,6 +30,7 @@ namespace GeneXus.Application
       // The mode (INS, UPD, DLT, DSP) that a transaction is working in.
       string Gx_mode { get; set; }
       string sSOAPErrMsg { get; set; }
+      short nSOAPErr { get; set; }
       string UserId { get; set; }
       msglist GX_msglist { get; set; }
       LocalUtil localUtil { get; }
@@ -43,6 +44,7 @@ namespace GeneXus.Application
       short ResponseContentType( string type);
       short SetHeader( string name, string value);
       string BuildHTMLColor( int color);
+      int GetThemeColor( string theme, string name);
 
       void SendWebValueSpace( string s);
       void skipLines( int n);
@@ -148,6 +150,7 @@ namespace GeneXus.Application
       public string sCallerURL { get; set; } = "";
       public string Gx_mode { get; set; } = "";
       public string sSOAPErrMsg { get; set; } = "";
+      public short nSOAPErr { get; set; }
       public string UserId { get; set; } = "";
       public msglist GX_msglist { get; set; } = new msglist();
       public LocalUtil localUtil { get; } = new LocalUtil();
@@ -199,6 +202,8 @@ namespace GeneXus.Application
       }
 
       public string BuildHTMLColor( int color) => "#" + (color & 0xFFFFFF).ToString( "X6");
+      // No theme is installed on this machine (GetTheme is blank), so every themed color is white.
+      public int GetThemeColor( string theme, string name) => 0xFFFFFF;
 
       // The response that the page writes to, and the few settings of the running program's
       // language (Spanish, left to right) and theme that the pages read.
