@@ -18,27 +18,27 @@ public class tzonanotificacionversionx__default : GeneXus.Data.NTier.DataStoreHe
 	/// Built on the first getCursors call and held in a static field, so every instance shares the
 	/// same definitions afterwards.
 	/// </summary>
-	static GeneXus.Data.NTier.ADO.CursorDef[] def;
+	static GeneXus.Data.NTier.CursorDef[] def;
 	public GeneXus.Data.NTier.ICursor[] getCursors( )
 	{
 		cursorDefinitions();
 		// Array positions are the cursor numbers used by getResults and setParameters. Cursors 0–7
 		// and 11–12 return rows. Cursors 8–10 (insert, update, delete) return none, which is why
 		// getResults has no cases for them.
-		GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[13];
-		cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
-		cursors[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]);
-		cursors[2] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[2]);
-		cursors[3] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[3]);
-		cursors[4] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[4]);
-		cursors[5] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[5]);
-		cursors[6] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[6]);
-		cursors[7] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[7]);
-		cursors[8] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[8]);
-		cursors[9] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[9]);
-		cursors[10] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[10]);
-		cursors[11] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[11]);
-		cursors[12] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[12]);
+		GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[13];
+		cursors[0] = new GeneXus.Data.NTier.ForEachCursor(def[0]);
+		cursors[1] = new GeneXus.Data.NTier.ForEachCursor(def[1]);
+		cursors[2] = new GeneXus.Data.NTier.ForEachCursor(def[2]);
+		cursors[3] = new GeneXus.Data.NTier.ForEachCursor(def[3]);
+		cursors[4] = new GeneXus.Data.NTier.ForEachCursor(def[4]);
+		cursors[5] = new GeneXus.Data.NTier.ForEachCursor(def[5]);
+		cursors[6] = new GeneXus.Data.NTier.ForEachCursor(def[6]);
+		cursors[7] = new GeneXus.Data.NTier.ForEachCursor(def[7]);
+		cursors[8] = new GeneXus.Data.NTier.UpdateCursor(def[8]);
+		cursors[9] = new GeneXus.Data.NTier.UpdateCursor(def[9]);
+		cursors[10] = new GeneXus.Data.NTier.UpdateCursor(def[10]);
+		cursors[11] = new GeneXus.Data.NTier.ForEachCursor(def[11]);
+		cursors[12] = new GeneXus.Data.NTier.ForEachCursor(def[12]);
 		return cursors ;
 	}
 
@@ -160,20 +160,20 @@ public class tzonanotificacionversionx__default : GeneXus.Data.NTier.DataStoreHe
 			"onaNotificacionId] = @ZonaNotificacionId ";
 			 String cmdBufferT008C14;
 			 cmdBufferT008C14="SELECT [CveFteMT], [ZonaNotificacionId] FROM [ALZONANOTIFICACION] WITH (NOLOCK) ORDER BY [CveFteMT], [ZonaNotificacionId] ";
-			 def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("T008C2", cmdBufferT008C2,true,GxErrorMask.GX_NOMASK,false,this,prmT008C2,1,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T008C3", cmdBufferT008C3,true,GxErrorMask.GX_NOMASK,false,this,prmT008C3,1,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T008C4", cmdBufferT008C4,true,GxErrorMask.GX_NOMASK,false,this,prmT008C4,1,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T008C5", cmdBufferT008C5,true,GxErrorMask.GX_NOMASK,false,this,prmT008C5,100,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T008C6", cmdBufferT008C6,true,GxErrorMask.GX_NOMASK,false,this,prmT008C6,1,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T008C7", cmdBufferT008C7,true,GxErrorMask.GX_NOMASK,false,this,prmT008C7,1,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T008C8", cmdBufferT008C8,true,GxErrorMask.GX_NOMASK,false,this,prmT008C8,100,0,true,true )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T008C9", cmdBufferT008C9,true,GxErrorMask.GX_NOMASK,false,this,prmT008C9,100,0,true,true )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T008C10", cmdBufferT008C10, GxErrorMask.GX_NOMASK,prmT008C10)
-					,new GeneXus.Data.NTier.ADO.CursorDef("T008C11", cmdBufferT008C11, GxErrorMask.GX_NOMASK,prmT008C11)
-					,new GeneXus.Data.NTier.ADO.CursorDef("T008C12", cmdBufferT008C12, GxErrorMask.GX_NOMASK,prmT008C12)
-					,new GeneXus.Data.NTier.ADO.CursorDef("T008C13", cmdBufferT008C13,true,GxErrorMask.GX_NOMASK,false,this,prmT008C13,1,0,true,true )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T008C14", cmdBufferT008C14,true,GxErrorMask.GX_NOMASK,false,this,prmT008C14,100,0,true,false )
+			 def= new GeneXus.Data.NTier.CursorDef[] {
+					new GeneXus.Data.NTier.CursorDef("T008C2", cmdBufferT008C2,true,GxErrorMask.GX_NOMASK,false,this,prmT008C2,1,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T008C3", cmdBufferT008C3,true,GxErrorMask.GX_NOMASK,false,this,prmT008C3,1,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T008C4", cmdBufferT008C4,true,GxErrorMask.GX_NOMASK,false,this,prmT008C4,1,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T008C5", cmdBufferT008C5,true,GxErrorMask.GX_NOMASK,false,this,prmT008C5,100,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T008C6", cmdBufferT008C6,true,GxErrorMask.GX_NOMASK,false,this,prmT008C6,1,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T008C7", cmdBufferT008C7,true,GxErrorMask.GX_NOMASK,false,this,prmT008C7,1,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T008C8", cmdBufferT008C8,true,GxErrorMask.GX_NOMASK,false,this,prmT008C8,100,0,true,true )
+					,new GeneXus.Data.NTier.CursorDef("T008C9", cmdBufferT008C9,true,GxErrorMask.GX_NOMASK,false,this,prmT008C9,100,0,true,true )
+					,new GeneXus.Data.NTier.CursorDef("T008C10", cmdBufferT008C10, GxErrorMask.GX_NOMASK,prmT008C10)
+					,new GeneXus.Data.NTier.CursorDef("T008C11", cmdBufferT008C11, GxErrorMask.GX_NOMASK,prmT008C11)
+					,new GeneXus.Data.NTier.CursorDef("T008C12", cmdBufferT008C12, GxErrorMask.GX_NOMASK,prmT008C12)
+					,new GeneXus.Data.NTier.CursorDef("T008C13", cmdBufferT008C13,true,GxErrorMask.GX_NOMASK,false,this,prmT008C13,1,0,true,true )
+					,new GeneXus.Data.NTier.CursorDef("T008C14", cmdBufferT008C14,true,GxErrorMask.GX_NOMASK,false,this,prmT008C14,100,0,true,false )
 			};
 		}
 	}
