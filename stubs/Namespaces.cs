@@ -261,3 +261,12 @@ namespace GeneXus.Channels { internal class NamespaceMarker { } }
 namespace GeneXus.Optimization { internal class NamespaceMarker { } }
 namespace GeneXus.XBuilder { internal class NamespaceMarker { } }
 namespace GxObjectSupport { internal class NamespaceMarker { } }
+namespace GeneXus.SQLService { internal class NamespaceMarker { } }
+namespace GeneXus.Utils.SECURITY { internal class NamespaceMarker { } }
+namespace BussinessRule { internal class NamespaceMarker { } }
+namespace GeneXus.XMLSerialize { internal class NamespaceMarker { } }
+namespace GeneXus.XMLSerialize.Controls { internal class NamespaceMarker { } }
+namespace GeneXus.Timer { internal class NamespaceMarker { } }
+namespace GeneXus.Printer.GXPDFRpt { internal class NamespaceMarker { } }
+namespace GeneXus.Http.Exceptions { internal class NamespaceMarker { } }
+namespace GeneXus.XML.Canonical { internal class NamespaceMarker { } }

@@ -21,6 +21,7 @@ namespace GeneXus.Utils
       public static bool StrNotSame( string a, string b) => StrCmp( a, b) != 0;
       // The shorter text filled with blanks to the other's length, then compared: as StrCmp.
       public static int StringCompareFill( string a, string b) => StrCmp( a, b);
+      public static int StringCompare( string a, string b) => StrCmp( a, b);
       public static string RTrim( string s) => (s ?? "").TrimEnd( ' ');
       public static string LTrim( string s) => (s ?? "").TrimStart( ' ');
       public static string Trim( string s) => (s ?? "").Trim( ' ');
