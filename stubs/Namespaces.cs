@@ -270,3 +270,4 @@ namespace GeneXus.Timer { internal class NamespaceMarker { } }
 namespace GeneXus.Printer.GXPDFRpt { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Exceptions { internal class NamespaceMarker { } }
 namespace GeneXus.XML.Canonical { internal class NamespaceMarker { } }
+namespace GeneXus.XML.Xsd { internal class NamespaceMarker { } }
