@@ -260,6 +260,7 @@ namespace GeneXus.XML.Cryptography { internal class NamespaceMarker { } }
 namespace GeneXus.Channels { internal class NamespaceMarker { } }
 namespace GeneXus.Optimization { internal class NamespaceMarker { } }
 namespace GeneXus.XBuilder { internal class NamespaceMarker { } }
+namespace GeneXus.XFS { internal class NamespaceMarker { } }
 namespace GxObjectSupport { internal class NamespaceMarker { } }
 namespace GeneXus.SQLService { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.SECURITY { internal class NamespaceMarker { } }
