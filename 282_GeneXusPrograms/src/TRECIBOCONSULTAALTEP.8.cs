@@ -14,7 +14,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Messages;
 using GeneXus.Metadata;
-using GeneXus.Orm;
 using GeneXus.Programs;
 using GeneXus.Procedure;
 using GeneXus.Resources;

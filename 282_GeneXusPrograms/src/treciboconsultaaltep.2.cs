@@ -11,7 +11,6 @@ using GeneXus.Localization;
 using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
-using GeneXus.Useritems;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 namespace GeneXus.Programs

@@ -6,8 +6,6 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Webhook;
-using GeneXus.WebRequest;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -18,9 +16,7 @@ using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Encryption;
 using GeneXus.XML;
-using GxExternalSearch;
 using GeneXus.Search;
-using GeneXus.Selectors;
 namespace GeneXus.Programs {
    public partial class treciboconsultaaltep : GXDataArea
    {

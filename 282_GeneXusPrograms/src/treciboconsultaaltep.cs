@@ -13,7 +13,6 @@ using GeneXus.Http.Client;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Webservices;
 using GeneXus.Reorg;
 using GeneXus.Reports;
 using GeneXus.WebControls;
