@@ -14,8 +14,6 @@ namespace GeneXus.Programs {
    using GeneXus.Utils;
    using GeneXus.Web.Security;
    using GeneXus.Reorg;
-   using GeneXus.Events;
-   using GeneXus.Deploy.AzureCloudSearch;
    using GeneXus.WebControls;
    public partial class hscuotaminimageneral : GXWebComponent
    {

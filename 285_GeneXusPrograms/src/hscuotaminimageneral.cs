@@ -2,7 +2,6 @@ using System.Data;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
-using GeneXus.Application.Common;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.WebControls;
