@@ -459,6 +459,7 @@ namespace GeneXus.Utils
    public partial class LocalUtil
    {
       public DateTime ServerDate( IGxContext context, string dataStore) => DateTimeUtil.ServerDate( context, dataStore);
+      public DateTime YMDToD( int y, int m, int d) => DateTimeUtil.YMDToD( y, m, d);
       public string Format( DateTime value, string picture) => StringUtil.Format( value, picture);
       public string Format( decimal value, string picture) => StringUtil.Format( value, picture);
       public string NToC( decimal value, int len, int dec, string decSep, string thousandsSep) => StringUtil.NToC( value, len, dec, decSep, thousandsSep);

@@ -18,7 +18,6 @@ using GeneXus.Search ;
 using GeneXus.Resources ;
 using GeneXus.WebControls;
 using GeneXus.Encryption;
-using GeneXus.Http.HttpSoapHandler;
 namespace GeneXus.Programs {
    public partial class ttablavigencia : GXDataArea
    {
