@@ -26,6 +26,9 @@ public class Part290Tests
       var page = Site.Send( "hapcoatl04.aspx", Site.SignedIn, "_EventName=E'SEARCH'.&_CCVEFTEMT=f290b&_CCVEEJEMT=2026&nRC_Grid1=0").Body;
       Assert.Contains( "hconfiguracionpreferencias.aspx?F290B,2026,COATL", page);
       Assert.DoesNotContain( "?F290A,", page);
+      page = Site.Send( "hapcoatl04.aspx", Site.SignedIn, "_EventName=E'SEARCH'.&_CCVEFTEMT=&_CCVEEJEMT=2026&nRC_Grid1=0").Body;
+      Assert.Contains( "hconfiguracionpreferencias.aspx?F290A,2026,COATL", page);
+      Assert.DoesNotContain( "?F290A,2025,", page);
    }
 
    [Fact]

@@ -100,18 +100,16 @@ namespace GeneXus.Programs {
          }
       }
 
-      // Each filter that the statement names, in order.
+      // Each filter that the statement names, by its place in the parameter list.
       public void setParameters( int cursor ,
                                  IFieldSetter stmt ,
                                  Object[] parms )
       {
-         short sIdx = 0;
          for ( int i = 0 ; i < dynUnused.Length ; i++ )
          {
             if ( dynUnused[i] == 0 )
             {
-               sIdx = (short)(sIdx+1);
-               stmt.SetParameter(sIdx, dynValues[i]);
+               stmt.SetParameter(i+1, dynValues[i]);
             }
          }
       }
