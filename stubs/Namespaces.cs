@@ -254,3 +254,4 @@ namespace GeneXus.Channels { internal class NamespaceMarker { } }
 namespace GeneXus.Optimization { internal class NamespaceMarker { } }
 namespace GeneXus.XBuilder { internal class NamespaceMarker { } }
 namespace GxObjectSupport { internal class NamespaceMarker { } }
+namespace GeneXus.Designer { internal class NamespaceMarker { } }

@@ -14,6 +14,7 @@ public class Part205Data
    {
       Site.Exec( "DELETE FROM alnotario WHERE NotariaPaisId = 'Q05'; DELETE FROM alnotaria WHERE NotariaPaisId = 'Q05'; DELETE FROM ximunicipios WHERE CvePais = 'Q05';" +
             "DELETE FROM xientidadesfederativas WHERE CvePais = 'Q05'; DELETE FROM xipaises WHERE CvePais = 'Q05';" +
+            "INSERT INTO xi000003 (CveFteMT, NomFteMT) SELECT 'EVMEVAN', 'Fuente de prueba' WHERE NOT EXISTS (SELECT 1 FROM xi000003 WHERE CveFteMT = 'EVMEVAN');" +
             "INSERT INTO xipaises (CvePais, NombrePais) VALUES ('Q05', 'PAIS 205');" +
             "INSERT INTO xientidadesfederativas (CvePais, CveEntidadFederativa, NombreEntidadFederativa) VALUES ('Q05', 'E05', 'ESTADO 205');" +
             "INSERT INTO ximunicipios (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, NombreMunicipio) VALUES ('Q05', 'E05', '01', '01', 'M05', 'MUNICIPIO 205');" +

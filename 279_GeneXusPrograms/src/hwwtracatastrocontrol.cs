@@ -472,7 +472,7 @@ namespace GeneXus.Programs
       private short AV5IsAutho ;
       private short subGrid1_Titlebackstyle ;
       private int idxLst ;
-      private int Grid1_nFirstRecordOnPage ;
+      private long Grid1_nFirstRecordOnPage ;
       private int AV18K2BMax ;
       private int edtavK2bmaxpages_Visible ;
       private int edtavK2bhidefilters_Visible ;
@@ -487,7 +487,7 @@ namespace GeneXus.Programs
       private int lblK2bdarkbluemessage_Visible ;
       private int imgImportaciontransaccion_Visible ;
       private int edtavCurrentpage_Visible ;
-      private int Grid1_nCurrentRecord ;
+      private long Grid1_nCurrentRecord ;
       private int imgImagefilter_Visible ;
       private int AV30Void_I ;
       private int imgLast_Visible ;
