@@ -14,7 +14,7 @@ public class Part205Data
    {
       Site.Exec( "DELETE FROM alnotario WHERE NotariaPaisId = 'Q05'; DELETE FROM alnotaria WHERE NotariaPaisId = 'Q05'; DELETE FROM ximunicipios WHERE CvePais = 'Q05';" +
             "DELETE FROM xientidadesfederativas WHERE CvePais = 'Q05'; DELETE FROM xipaises WHERE CvePais = 'Q05';" +
-            "INSERT INTO xi000003 (CveFteMT, NomFteMT) SELECT 'EVMEVAN', 'Fuente de prueba' WHERE NOT EXISTS (SELECT 1 FROM xi000003 WHERE CveFteMT = 'EVMEVAN');" +
+            "INSERT INTO xi000003 (CveFteMT, NomFteMT) VALUES ('EVMEVAN', 'Fuente 205') ON CONFLICT DO NOTHING;" +
             "INSERT INTO xipaises (CvePais, NombrePais) VALUES ('Q05', 'PAIS 205');" +
             "INSERT INTO xientidadesfederativas (CvePais, CveEntidadFederativa, NombreEntidadFederativa) VALUES ('Q05', 'E05', 'ESTADO 205');" +
             "INSERT INTO ximunicipios (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, NombreMunicipio) VALUES ('Q05', 'E05', '01', '01', 'M05', 'MUNICIPIO 205');" +
@@ -60,7 +60,7 @@ public class Part205Tests : IClassFixture<Part205Data>
       fields["NOTARIATELEFONO2"] = "777";
       fields["NOTARIAEMAIL"] = "NOTARIA@205.MX";
       var first = Post( page, fields, "EENTER.");
-      Assert.Contains( "Confirme los datos.", first.Body);
+      Assert.Contains( "Confirme los datos.", Regex.Match( first.Body, "ErrorViewer\">(.*?)</span>").Groups[1].Value);
       Assert.Equal( HttpStatusCode.Found, Post( page, Fields( first.Body), "EENTER.").Status);
       Assert.Equal( "777", ((string)Scalar( "SELECT NotariaTelefono2", 1)).Trim());
       Assert.Equal( "AV 205", ((string)Scalar( "SELECT NotariaDireccion", 1)).Trim());
@@ -78,7 +78,7 @@ public class Part205Tests : IClassFixture<Part205Data>
       Assert.Null( Scalar( "SELECT NotariaId", 3));
       fields["NOTARIATELEFONO"] = "999";
       var first = Post( page, fields, "EENTER.");
-      Assert.Contains( "Confirme los datos.", first.Body);
+      Assert.Contains( "Confirme los datos.", Regex.Match( first.Body, "ErrorViewer\">(.*?)</span>").Groups[1].Value);
       Post( page, Fields( first.Body), "EENTER.");
       Assert.Equal( "LIC. NUEVO", ((string)Scalar( "SELECT NotariaResponsable", 3)).Trim());
    }
