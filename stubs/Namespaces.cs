@@ -262,3 +262,4 @@ namespace GeneXus.Optimization { internal class NamespaceMarker { } }
 namespace GeneXus.XBuilder { internal class NamespaceMarker { } }
 namespace GxObjectSupport { internal class NamespaceMarker { } }
 namespace GeneXus.Designer { internal class NamespaceMarker { } }
+namespace GeneXus.XML.Xsd { internal class NamespaceMarker { } }
