@@ -21,6 +21,8 @@ namespace GeneXus.Data
       static readonly Regex OptimizeFor = new Regex( @"\s*OPTION\s*\(\s*OPTIMIZE\s+FOR\s*\([^()]*\)\s*\)", RegexOptions.IgnoreCase);
       // A hint of how many rows to return first: "OPTION (FAST 1)".
       static readonly Regex FastHint = new Regex( @"\s*OPTION\s*\(\s*FAST\s+\d+\s*\)", RegexOptions.IgnoreCase);
+      // The same hint in the other dialect that some cursors are written in: "Optimize For 1 Row".
+      static readonly Regex OptimizeForRows = new Regex( @"\s*OPTIMIZE\s+FOR\s+\d+\s+ROWS?\b", RegexOptions.IgnoreCase);
       static readonly Regex Year = new Regex( @"\bYEAR\s*\(([^()]*)\)", RegexOptions.IgnoreCase);
       static readonly Regex Month = new Regex( @"\bMONTH\s*\(([^()]*)\)", RegexOptions.IgnoreCase);
       // The last identity value that the session made: "SELECT @@IDENTITY".
@@ -44,6 +46,7 @@ namespace GeneXus.Data
          sql = Len.Replace( sql, "LENGTH(");
          sql = OptimizeFor.Replace( sql, "");
          sql = FastHint.Replace( sql, "");
+         sql = OptimizeForRows.Replace( sql, "");
          sql = Year.Replace( sql, "EXTRACT(YEAR FROM $1)");
          sql = Month.Replace( sql, "EXTRACT(MONTH FROM $1)");
          sql = Identity.Replace( sql, "lastval()");

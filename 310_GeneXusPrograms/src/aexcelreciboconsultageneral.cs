@@ -502,7 +502,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// Holds the SQL and parameter definitions for the three cursors used by the report.
    /// </summary>
-   public class aexcelreciboconsultageneral__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class aexcelreciboconsultageneral__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {
