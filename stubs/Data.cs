@@ -148,6 +148,9 @@ namespace GeneXus.Data.NTier
       public string Stmt { get; }
       public object[] Parms { get; }
 
+      // The name of the i-th parameter (from 1).
+      public string ParameterName( int i) => Parms[i - 1] is ParDef ? ((ParDef)Parms[i - 1]).Name : (string)((object[])Parms[i - 1])[0];
+
       // An INSERT, UPDATE or DELETE: a name, its SQL and its parameters.
       public CursorDef( string name, string stmt, GxErrorMask errMask, object[] parms)
          : this( name, stmt, false, errMask, false, null, parms, 1, 0, false, false)
@@ -284,7 +287,7 @@ namespace GeneXus.Data.NTier
       {
          var def = cursors[cursor].Def;
          var ds = context.GetDataStore( "Default");
-         using ( var cmd = new NpgsqlCommand( SqlDialect.ToPostgres( def.Stmt), ds.Connection))
+         using ( var cmd = new NpgsqlCommand( SqlDialect.ToPostgres( SqlDialect.Placeholders( def.Stmt, def.ParameterName)), ds.Connection))
          {
             helper.setParameters( cursor, new FieldSetter( cmd, def), parms);
             if ( cursors[cursor] is ForEachCursor)
@@ -347,7 +350,7 @@ namespace GeneXus.Data.NTier
             this.def = def;
          }
 
-         string Name( int i) => def.Parms[i - 1] is ParDef ? ((ParDef)def.Parms[i - 1]).Name : (string)((object[])def.Parms[i - 1])[0];
+         string Name( int i) => def.ParameterName( i);
 
          public void SetParameter( int i, object value)
          {

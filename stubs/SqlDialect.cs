@@ -28,10 +28,14 @@ namespace GeneXus.Data
       // Strings joined with "+" after a cast to a character type: "CAST(y AS character(4)) + CAST(p AS character(2))".
       static readonly Regex CharCastConcat = new Regex( @"(\bAS\s+(character|char|varchar)\s*\(\s*\d+\s*\)\s*\))\s*\+", RegexOptions.IgnoreCase);
 
+      // Names quoted with backticks: "T1.`CveFteMT`".
+      static readonly Regex Backticks = new Regex( @"`([^`]+)`");
+
       public static string ToPostgres( string sql)
       {
          sql = LocalVariables( sql);
          sql = Brackets.Replace( sql, "$1");
+         sql = Backticks.Replace( sql, "$1");
          sql = StringConcat( sql);
          sql = CharCastConcat.Replace( sql, "$1 ||");
          sql = Hints.Replace( sql, "");
@@ -51,6 +55,27 @@ namespace GeneXus.Data
          if ( top.Success)
             sql = top.Groups[1].Value + sql.Substring( top.Length).TrimEnd() + " LIMIT " + top.Groups[3].Value;
          return sql;
+      }
+
+      // A "?" placeholder outside the string literals stands for the cursor's parameter of its place:
+      // the first "?" for the first parameter, and so on; it takes that parameter's name.
+      public static string Placeholders( string sql, Func<int, string> name)
+      {
+         if ( sql.IndexOf( '?') < 0)
+            return sql;
+         var text = new StringBuilder();
+         bool literal = false;
+         int place = 0;
+         foreach ( char c in sql)
+         {
+            if ( c == '\'')
+               literal = !literal;
+            if ( c == '?' && !literal)
+               text.Append( "@" + name( ++place).TrimStart( '@'));
+            else
+               text.Append( c);
+         }
+         return text.ToString();
       }
 
       // SQL Server joins strings with "+", PostgreSQL with "||": a "+" outside the string
