@@ -173,7 +173,7 @@ namespace GeneXus.Programs {
          if ( StringUtil.RTrim( AV19HTTPRe.Method) == "GET" )
          {
             AV18AuxStr = AV23CveFte;
-            new pk2bloadgridstate(context ).execute(  AV30Pgmnam, ref  AV18AuxStr, out  AV20GridSt) ;
+            new pk2bloadgridstate(context ).execute(  AV30Pgmnam,  AV18AuxStr, out  AV20GridSt) ;
             AV27Ordere = (short)(AV20GridSt.gxTpr_Orderedby);
             // State saved by S142 alone, or never saved, may hold fewer than three filter values.
             // In that case the filters keep their current values and only the order and page are
@@ -206,15 +206,15 @@ namespace GeneXus.Programs {
          // AV18AuxStr is passed by ref to the load and save procedures, so it is reset from
          // AV23CveFte before each use rather than reused.
          AV18AuxStr = AV23CveFte;
-         new pk2bloadgridstate(context ).execute(  AV30Pgmnam, ref  AV18AuxStr, out  AV20GridSt) ;
+         new pk2bloadgridstate(context ).execute(  AV30Pgmnam,  AV18AuxStr, out  AV20GridSt) ;
          AV20GridSt.gxTpr_Currentpage = AV14Curren;
-         new pk2bsavegridstate(context ).execute(  AV30Pgmnam, ref  AV18AuxStr, ref  AV20GridSt) ;
+         new pk2bsavegridstate(context ).execute(  AV30Pgmnam,  AV18AuxStr,  AV20GridSt) ;
       }
 
       protected void S132( )
       {
          AV18AuxStr = AV23CveFte;
-         new pk2bloadgridstate(context ).execute(  AV30Pgmnam, ref  AV18AuxStr, out  AV20GridSt) ;
+         new pk2bloadgridstate(context ).execute(  AV30Pgmnam,  AV18AuxStr, out  AV20GridSt) ;
          AV20GridSt.gxTpr_Currentpage = AV14Curren;
          AV20GridSt.gxTpr_Orderedby = AV27Ordere;
          // Clearing first means the state always holds exactly three filter values, in the fixed
@@ -231,7 +231,7 @@ namespace GeneXus.Programs {
          AV21GridSt = new SdtGridState_FilterValue(context);
          AV21GridSt.gxTpr_Value = DateTimeUtil.DToC( AV12ToPred, 2, "/");
          AV20GridSt.gxTpr_Filtervalues.Add(AV21GridSt, 0);
-         new pk2bsavegridstate(context ).execute(  AV30Pgmnam, ref  AV18AuxStr, ref  AV20GridSt) ;
+         new pk2bsavegridstate(context ).execute(  AV30Pgmnam,  AV18AuxStr,  AV20GridSt) ;
       }
 
       /// <summary>

@@ -226,7 +226,7 @@ namespace GeneXus.Programs {
 				ROClassString = ClassString;
 				gx_single_line_edit2( edtPredioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A3PredioId), 16, 0, ".", "")), 21, 16, 0, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, ROClassString, StringUtil.Format( (decimal)(A3PredioId), "ZZZZZZZZZZZZZZZ9"), "", 0, edtPredioId_Jsonclick, "", 57, 1, 1, "'HLP_HPredioZalvirexPredioHistoricoWC2.htm'");
 				WriteHtmlTextNl( "</tr>") ;
-				nGXsfl_57_idx = (int)(nGXsfl_57_idx+1);
+				nGXsfl_57_idx = (short)(nGXsfl_57_idx+1);
 				// The row suffix is zero-padded to 4 digits, so row 3 becomes "0003". This keeps
 				// each row's control names unique and predictable.
 				sGXsfl_57_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_57_idx), 4, 0), 4, "0");
@@ -580,7 +580,7 @@ namespace GeneXus.Programs {
 			}
 			// The counter advances for every record read, rendered or not, so it tracks the cursor
 			// position rather than the row number on the page.
-			Grid1_nCurrentRecord = (long)(Grid1_nCurrentRecord+1);
+			Grid1_nCurrentRecord = (int)(Grid1_nCurrentRecord+1);
 		}
 	}
 
