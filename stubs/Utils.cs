@@ -21,6 +21,7 @@ namespace GeneXus.Utils
       public static bool StrNotSame( string a, string b) => StrCmp( a, b) != 0;
       // The shorter text filled with blanks to the other's length, then compared: as StrCmp.
       public static int StringCompareFill( string a, string b) => StrCmp( a, b);
+      public static int StringCompare( string a, string b) => StrCmp( a, b);
       public static string RTrim( string s) => (s ?? "").TrimEnd( ' ');
       public static string LTrim( string s) => (s ?? "").TrimStart( ' ');
       public static string Trim( string s) => (s ?? "").Trim( ' ');
@@ -459,6 +460,7 @@ namespace GeneXus.Utils
    public partial class LocalUtil
    {
       public DateTime ServerDate( IGxContext context, string dataStore) => DateTimeUtil.ServerDate( context, dataStore);
+      public DateTime YMDToD( int y, int m, int d) => DateTimeUtil.YMDToD( y, m, d);
       public string Format( DateTime value, string picture) => StringUtil.Format( value, picture);
       public string Format( decimal value, string picture) => StringUtil.Format( value, picture);
       public string NToC( decimal value, int len, int dec, string decSep, string thousandsSep) => StringUtil.NToC( value, len, dec, decSep, thousandsSep);
