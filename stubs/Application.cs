@@ -35,6 +35,7 @@ namespace GeneXus.Application
       msglist GX_msglist { get; set; }
       LocalUtil localUtil { get; }
       string GetCookie( string name);
+      short SetCookie( string name, string value, string path, DateTime expires, string domain, int secure);
       string GetRequestMethod( );
       string GetReferer( );
       string GetPhysicalPath( );
@@ -159,6 +160,21 @@ namespace GeneXus.Application
       {
          var cookie = httpContext?.Request.Cookies[name];
          return cookie == null ? "" : HttpUtility.UrlDecode( cookie.Value ?? "");
+      }
+
+      // Sets the cookie on the answer and on this request, so that a later read in it sees the value.
+      public short SetCookie( string name, string value, string path, DateTime expires, string domain, int secure)
+      {
+         if ( httpContext == null)
+            return 1;
+         var cookie = new HttpCookie( name, HttpUtility.UrlEncode( value)) { Path = path, Secure = secure != 0 };
+         if ( expires != DateTime.MinValue)
+            cookie.Expires = expires;
+         if ( !string.IsNullOrEmpty( domain))
+            cookie.Domain = domain;
+         httpContext.Response.Cookies.Set( cookie);
+         httpContext.Request.Cookies.Set( cookie);
+         return 0;
       }
 
       public string GetRequestMethod( ) => httpContext?.Request.HttpMethod ?? "GET";

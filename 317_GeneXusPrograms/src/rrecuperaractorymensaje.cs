@@ -3,6 +3,7 @@ using System.Threading;
 using System.Xml.Serialization;
 using GeneXus;
 using GeneXus.Application;
+using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Graphics;
