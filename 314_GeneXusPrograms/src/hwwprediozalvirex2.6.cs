@@ -4,7 +4,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using GeneXus.Application;
 using GeneXus.Http;
-using GeneXus.Http.wrapper;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Utils;

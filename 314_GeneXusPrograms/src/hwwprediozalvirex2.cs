@@ -465,7 +465,7 @@ namespace GeneXus.Programs {
       private short AV14Curren ;
       private short subGrid1_Titlebackstyle ;
       private int idxLst ;
-      private int Grid1_nFirstRecordOnPage ;
+      private long Grid1_nFirstRecordOnPage ;
       private int AV15K2BMax ;
       private int edtavK2bmaxpages_Visible ;
       private int edtavK2bhidefilters_Visible ;
