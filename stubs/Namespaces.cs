@@ -261,6 +261,7 @@ namespace GeneXus.Channels { internal class NamespaceMarker { } }
 namespace GeneXus.Optimization { internal class NamespaceMarker { } }
 namespace GeneXus.XBuilder { internal class NamespaceMarker { } }
 namespace GxObjectSupport { internal class NamespaceMarker { } }
+namespace GeneXus.Designer { internal class NamespaceMarker { } }
 namespace GeneXus.SQLService { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.SECURITY { internal class NamespaceMarker { } }
 namespace BussinessRule { internal class NamespaceMarker { } }
