@@ -15,7 +15,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.Xml;
-using GeneXus.Web.UI;
 using GeneXus.Web.Security;
 using System.Diagnostics;
 namespace GeneXus.Programs
