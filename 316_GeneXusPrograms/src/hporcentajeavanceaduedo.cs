@@ -16,9 +16,6 @@ using System.Data;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.NTier.ADO.MSSQLServer;
-using GeneXus.Data.NTier.ADO.MySQL;
-using GeneXus.Data.NTier.ADO.ODBC;
 using GeneXus.Configuration;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
