@@ -261,3 +261,9 @@ namespace GeneXus.Channels { internal class NamespaceMarker { } }
 namespace GeneXus.Optimization { internal class NamespaceMarker { } }
 namespace GeneXus.XBuilder { internal class NamespaceMarker { } }
 namespace GxObjectSupport { internal class NamespaceMarker { } }
+namespace GeneXus.SOAP.Security { internal class NamespaceMarker { } }
+namespace GeneXus.SD.Procedures { internal class NamespaceMarker { } }
+namespace GeneXus.Web.GxChartControl { internal class NamespaceMarker { } }
+namespace GeneXus.Cursors { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.messages { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.valueschanged { internal class NamespaceMarker { } }

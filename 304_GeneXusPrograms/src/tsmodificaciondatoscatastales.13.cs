@@ -185,7 +185,7 @@ namespace GeneXus.Programs
 			context.GX_webresponse.AddString("new Array( new Array(");
 			// NToC with 4 digits and no decimals pads on the left. LTrim drops that padding, and
 			// EncodeJSConstant escapes the text so it fits inside the double quotes.
-			context.GX_webresponse.AddString( "\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A1966SModi), 4, 0, ".", ""))) + "\"");
+			context.GX_webresponse.AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A1966SModi), 4, 0, ".", ""))) + "\"");
 			context.GX_webresponse.AddString(")");
 			context.GX_webresponse.AddString(",");
 			context.GX_webresponse.AddString( "101");
@@ -206,7 +206,7 @@ namespace GeneXus.Programs
 			context.GX_webresponse.AppendHeader( "Content-Type", "text/plain;charset=utf-8");
 			wbTemp = (short)(context.SetHeader( "Cache-Control", "max-age=0")) ;
 			context.GX_webresponse.AddString("new Array( new Array(");
-			context.GX_webresponse.AddString( "\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A1555SModi), 8, 0, ".", ""))) + "\"");
+			context.GX_webresponse.AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A1555SModi), 8, 0, ".", ""))) + "\"");
 			context.GX_webresponse.AddString(")");
 			context.GX_webresponse.AddString(",");
 			context.GX_webresponse.AddString( "101");
@@ -230,7 +230,7 @@ namespace GeneXus.Programs
 			context.GX_webresponse.AppendHeader( "Content-Type", "text/plain;charset=utf-8");
 			wbTemp = (short)(context.SetHeader( "Cache-Control", "max-age=0")) ;
 			context.GX_webresponse.AddString("new Array( new Array(");
-			context.GX_webresponse.AddString( "\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A1555SModi), 8, 0, ".", ""))) + "\"");
+			context.GX_webresponse.AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A1555SModi), 8, 0, ".", ""))) + "\"");
 			context.GX_webresponse.AddString(")");
 			context.GX_webresponse.AddString(",");
 			context.GX_webresponse.AddString( "101");
@@ -253,7 +253,7 @@ namespace GeneXus.Programs
 			context.GX_webresponse.AddString("new Array( new Array(");
 			// The rate is sent with 8 digits and 4 decimals, so 0.0125 becomes "0.0125" and 1.5
 			// becomes "1.5000". The empty separator keeps larger values free of digit grouping.
-			context.GX_webresponse.AddString( "\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A1971SModi, 8, 4, ".", ""))) + "\"");
+			context.GX_webresponse.AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A1971SModi, 8, 4, ".", ""))) + "\"");
 			context.GX_webresponse.AddString(")");
 			context.GX_webresponse.AddString(",");
 			context.GX_webresponse.AddString( "101");

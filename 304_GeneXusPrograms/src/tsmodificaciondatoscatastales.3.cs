@@ -25,27 +25,6 @@ namespace GeneXus.Programs {
 	public partial class tsmodificaciondatoscatastales : GXDataArea
 	{
 
-		private int bttBtn_enterbutton_Enabled;
-		private int bttBtn_checkbutton_Enabled;
-		private string sStyleString ;
-		private string tblK2btabletrnfooter_Internalname ;
-		private string tblBottomactionscontainer_Internalname ;
-		private string TempTags ;
-		private string ClassString ;
-		private string StyleString ;
-		private string bttBtn_enterbutton_Internalname ;
-		private string bttBtn_enterbutton_Caption ;
-		private string bttBtn_enterbutton_Jsonclick ;
-		private string bttBtn_checkbutton_Internalname ;
-		private string bttBtn_checkbutton_Jsonclick ;
-		private string bttBtn_cancelbutton_Internalname ;
-		private string bttBtn_cancelbutton_Jsonclick ;
-		private string tblK2btabletrnborderseparatorend_Internalname ;
-		private string tblK2btabletrncontent_Internalname ;
-		private string tblK2btabletrnminheight_Internalname ;
-		private string tblK2btabletrndatacontent_Internalname ;
-		private string tblK2btabletrndataseparatorbottom_Internalname ;
-		private string tblK2btablegridcontaineravaluos_Internalname ;
 		/// <summary>
 		/// Opens the footer table and hands the single cell to wb_table15_80_33105, which writes
 		/// the buttons; the table is closed later by wb_table15_80_33105e. With wbgen false nothing
