@@ -267,3 +267,13 @@ namespace GeneXus.Web.GxChartControl { internal class NamespaceMarker { } }
 namespace GeneXus.Cursors { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.messages { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.valueschanged { internal class NamespaceMarker { } }
+namespace GeneXus.SQLService { internal class NamespaceMarker { } }
+namespace GeneXus.Utils.SECURITY { internal class NamespaceMarker { } }
+namespace BussinessRule { internal class NamespaceMarker { } }
+namespace GeneXus.XMLSerialize { internal class NamespaceMarker { } }
+namespace GeneXus.XMLSerialize.Controls { internal class NamespaceMarker { } }
+namespace GeneXus.Timer { internal class NamespaceMarker { } }
+namespace GeneXus.Printer.GXPDFRpt { internal class NamespaceMarker { } }
+namespace GeneXus.Http.Exceptions { internal class NamespaceMarker { } }
+namespace GeneXus.XML.Canonical { internal class NamespaceMarker { } }
+namespace GeneXus.XML.Xsd { internal class NamespaceMarker { } }
