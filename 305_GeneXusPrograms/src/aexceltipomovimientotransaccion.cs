@@ -372,6 +372,7 @@ namespace GeneXus.Programs
 		}
 
 	}
+#if PART305_K2B_COPIES
 	public class pisauthorized : GXProcedure
 	{
 		public pisauthorized( )
@@ -845,4 +846,5 @@ namespace GeneXus.Programs
 		private GxWebSession AV10Sessio ;
 	}
 
+#endif
 }
