@@ -267,6 +267,7 @@ namespace GeneXus.Web.GxChartControl { internal class NamespaceMarker { } }
 namespace GeneXus.Cursors { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.messages { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.valueschanged { internal class NamespaceMarker { } }
+namespace GeneXus.Designer { internal class NamespaceMarker { } }
 namespace GeneXus.SQLService { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.SECURITY { internal class NamespaceMarker { } }
 namespace BussinessRule { internal class NamespaceMarker { } }
