@@ -272,3 +272,13 @@ namespace GeneXus.Printer.GXPDFRpt { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Exceptions { internal class NamespaceMarker { } }
 namespace GeneXus.XML.Canonical { internal class NamespaceMarker { } }
 namespace GeneXus.XML.Xsd { internal class NamespaceMarker { } }
+namespace GeneXus.DB { internal class NamespaceMarker { } }
+namespace GeneXus.Http.HttpResponseElements { internal class NamespaceMarker { } }
+namespace GeneXus.Http.HttpMultiParts { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.MailHandler { internal class NamespaceMarker { } }
+namespace GeneXus.Application.Encryption { internal class NamespaceMarker { } }
+namespace GeneXus.Application.Security { internal class NamespaceMarker { } }
+namespace GeneXus.Http.HttpServices { internal class NamespaceMarker { } }
+namespace GeneXus.Buttons { internal class NamespaceMarker { } }
+namespace GeneXusWorkflow { internal class NamespaceMarker { } }
+namespace GeneXusWorkflow.Engine { internal class NamespaceMarker { } }

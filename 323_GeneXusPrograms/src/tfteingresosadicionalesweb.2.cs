@@ -19,9 +19,7 @@ namespace GeneXus.Programs
 	{
 		protected void wb_table24_5_2J91( bool wbgen )
 		{
-			// Writes the empty bordered table only when wbgen is false. Otherwise only the closing
-			// routine runs.
-			if ( ! wbgen )
+			if ( wbgen )
 			{
 				context.WriteHtmlText( "<table") ;
 				if ( StringUtil.StrCmp(StringUtil.RTrim( tblK2btablepageborderbottom_Internalname), "") != 0 )
