@@ -283,3 +283,4 @@ namespace GeneXus.Http.HttpServices { internal class NamespaceMarker { } }
 namespace GeneXus.Buttons { internal class NamespaceMarker { } }
 namespace GeneXusWorkflow { internal class NamespaceMarker { } }
 namespace GeneXusWorkflow.Engine { internal class NamespaceMarker { } }
+namespace GeneXus.Application.ExternalProviders { internal class NamespaceMarker { } }
