@@ -1,5 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Classes;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
