@@ -11,7 +11,7 @@ namespace GeneXus.Programs {
    /// </summary>
    public class pobtienevaloresrecibotrasladodomrangofec__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
-      private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+      private static GeneXus.Data.NTier.CursorDef[] def;
       /// <summary>
       /// Builds the receipt query text for cursor 0. Key values are written into the text, so
       /// setParameters binds nothing for this cursor. A date bound is added only when its argument
@@ -90,9 +90,9 @@ namespace GeneXus.Programs {
             new Object[] {"@CveSerFol",SqlDbType.Char,3,0} ,
             new Object[] {"@CveFolio",SqlDbType.Decimal,10,0}
             } ;
-            def = new GeneXus.Data.NTier.ADO.CursorDef[] {
-                new GeneXus.Data.NTier.ADO.CursorDef("P00ZO2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00ZO2, 100,0, true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("P00ZO3", "SELECT [CveFteMT], [CveCaja], [CveFecAsi], [CveSerFol], [CveFolio], [CveDetFolio], [ReciboDetImpAntesDev] FROM [COQRECIBODETALLE] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveCaja] = @CveCaja AND [CveFecAsi] = @CveFecAsi AND [CveSerFol] = @CveSerFol AND [CveFolio] = @CveFolio ORDER BY [CveFteMT], [CveCaja], [CveFecAsi], [CveSerFol], [CveFolio] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00ZO3, 100,0, true,false )
+            def = new GeneXus.Data.NTier.CursorDef[] {
+                new GeneXus.Data.NTier.CursorDef("P00ZO2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00ZO2, 100,0, true,false )
+               ,new GeneXus.Data.NTier.CursorDef("P00ZO3", "SELECT [CveFteMT], [CveCaja], [CveFecAsi], [CveSerFol], [CveFolio], [CveDetFolio], [ReciboDetImpAntesDev] FROM [COQRECIBODETALLE] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveCaja] = @CveCaja AND [CveFecAsi] = @CveFecAsi AND [CveSerFol] = @CveSerFol AND [CveFolio] = @CveFolio ORDER BY [CveFteMT], [CveCaja], [CveFecAsi], [CveSerFol], [CveFolio] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00ZO3, 100,0, true,false )
             };
          }
       }
