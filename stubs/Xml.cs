@@ -300,6 +300,19 @@ namespace GeneXus.Utils
       public void Add( object item) => List.Add( item);
       public void RemoveItem( int i) => List.RemoveAt( i - 1);
 
+      // Orders the items by the named member (gxTpr_<name>, any case), ascending; equal items keep their order.
+      public void Sort( string memberName)
+      {
+         var items = new System.Collections.Generic.List<object>();
+         foreach ( object item in List)
+            items.Add( item);
+         var ordered = System.Linq.Enumerable.ToList( System.Linq.Enumerable.OrderBy( items, item => (IComparable)item.GetType().GetProperty( "gxTpr_" + memberName.Trim(),
+            System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase).GetValue( item, null)));
+         List.Clear();
+         foreach ( object item in ordered)
+            List.Add( item);
+      }
+
       public string ToXml( string name, string ns)
       {
          var sw = new StringWriter();
