@@ -262,6 +262,12 @@ namespace GeneXus.Optimization { internal class NamespaceMarker { } }
 namespace GeneXus.XBuilder { internal class NamespaceMarker { } }
 namespace GeneXus.XFS { internal class NamespaceMarker { } }
 namespace GxObjectSupport { internal class NamespaceMarker { } }
+namespace GeneXus.SOAP.Security { internal class NamespaceMarker { } }
+namespace GeneXus.SD.Procedures { internal class NamespaceMarker { } }
+namespace GeneXus.Web.GxChartControl { internal class NamespaceMarker { } }
+namespace GeneXus.Cursors { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.messages { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.valueschanged { internal class NamespaceMarker { } }
 namespace GeneXus.Designer { internal class NamespaceMarker { } }
 namespace GeneXus.SQLService { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.SECURITY { internal class NamespaceMarker { } }
