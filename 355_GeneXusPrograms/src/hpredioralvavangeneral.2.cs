@@ -14,7 +14,6 @@ using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Http.Server;
 using GeneXus.Mail;
-using GeneXus.WebRemoting;
 using GeneXus.Printer;
 using GeneXus.Storage;
 namespace GeneXus.Programs

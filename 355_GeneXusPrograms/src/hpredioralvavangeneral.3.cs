@@ -6,7 +6,6 @@ using GeneXus.Data.Types;
 using GeneXus.Http.Server;
 using GeneXus.Configuration;
 using GeneXus.WebControls;
-using GeneXus.Setup;
 using GeneXus.Security;
 using GeneXus.Reorg;
 using GeneXus.Xml;

@@ -6,7 +6,6 @@ namespace GeneXus.Programs {
    using GeneXus.Cache;
    using GeneXus.Procedure;
    using GeneXus.Programs;
-   using GeneXus.Programs.wwpbaseobjects;
    using GeneXus.Utils;
    using GeneXus.Http;
    using GeneXus.Http.Client;
