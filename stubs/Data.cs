@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Data;
 using Npgsql;
 using GeneXus.Application;
+using GeneXus.Data.ADO;
 
 namespace GeneXus.Data
 {
@@ -14,7 +15,10 @@ namespace GeneXus.Data
       GxDataStore Db { get; }
       NpgsqlConnection Connection { get; }
    }
+}
 
+namespace GeneXus.Data.ADO
+{
    // One connection a data store, opened on first use, in autocommit.
    public partial class GxDataStore : IGxDataStore
    {
@@ -26,7 +30,10 @@ namespace GeneXus.Data
 
       public GxDataStore Db => this;
 
-      public NpgsqlConnection Connection
+      // The connection as the code reads it: its setting and its server.
+      public GxConnection Connection => new GxConnection( ConnectionString);
+
+      NpgsqlConnection IGxDataStore.Connection
       {
          get
          {
@@ -46,6 +53,21 @@ namespace GeneXus.Data
       }
    }
 
+   public class GxConnection
+   {
+      public GxConnection( string data)
+      {
+         Data = data;
+      }
+
+      public string Data { get; }
+
+      public string DataSourceName => new NpgsqlConnectionStringBuilder( Data).Host;
+   }
+}
+
+namespace GeneXus.Data
+{
    public partial class DataStores
    {
       readonly Dictionary<string, GxDataStore> stores = new Dictionary<string, GxDataStore>( StringComparer.OrdinalIgnoreCase);

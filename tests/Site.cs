@@ -51,7 +51,7 @@ public static class Site
 
    public static void Exec( string sql)
    {
-      using ( var connection = new NpgsqlConnection( GeneXus.Data.GxDataStore.ConnectionString))
+      using ( var connection = new NpgsqlConnection( GeneXus.Data.ADO.GxDataStore.ConnectionString))
       {
          connection.Open();
          using ( var cmd = new NpgsqlCommand( sql, connection))
@@ -61,7 +61,7 @@ public static class Site
 
    public static object Scalar( string sql)
    {
-      using ( var connection = new NpgsqlConnection( GeneXus.Data.GxDataStore.ConnectionString))
+      using ( var connection = new NpgsqlConnection( GeneXus.Data.ADO.GxDataStore.ConnectionString))
       {
          connection.Open();
          using ( var cmd = new NpgsqlCommand( sql, connection))
