@@ -538,6 +538,9 @@ namespace GeneXus.Http
       protected virtual void INITENV( )
       {
       }
+
+      // The error code of the last statement, the context's own.
+      protected int Gx_err { get { return context.Gx_err; } set { context.Gx_err = value; } }
    }
 
    public partial class GXMasterPage : GXHttpHandler
@@ -623,6 +626,52 @@ namespace GeneXus.Http
    // The standard controls written on a context.
    public static partial class GxWebStd
    {
+      // A combo box written on the context: a select with the entry of sValue selected, or, when
+      // disabled, the hidden field that posts it and the text of its entry.
+      public static void gx_combobox_ctrl( IGxContext context, GXCombobox cmb, string sCtrlName, string sValue, string sType, int nVisible, int nEnabled, int nRows, short nFormat, string sStyleString, string sClassString, string sFormatedValue, int nJScriptCode, string sUserOnClickCode, string sEventName, string sTags, string sCallerPgm)
+      {
+         string style = sStyleString + (nVisible != 0 ? "" : ";display:none;");
+         string attrs = (StringUtil.Len( sClassString) > 0 ? " class=\"" + sClassString + "\"" : "") + (StringUtil.Len( style) > 0 ? " style=\"" + style + "\"" : "");
+         if ( nEnabled == 0)
+         {
+            gx_hidden_field( context, sCtrlName, sValue);
+            string text = sValue;
+            for ( int i = 1; i <= cmb.ItemCount; i++)
+               if ( cmb.getItemValue( i).TrimEnd( ' ') == (sValue ?? "").TrimEnd( ' '))
+                  text = cmb.getItemText( i);
+            context.WriteHtmlText( "<span id=\"span_" + sCtrlName + "\"" + attrs + ">");
+            context.SendWebValueSpace( text);
+            context.WriteHtmlText( "</span>");
+            return;
+         }
+         context.WriteHtmlText( "<select id=\"" + sCtrlName + "\" name=\"" + sCtrlName + "\" size=\"1\"" + attrs + (sTags ?? "") + ">");
+         for ( int i = 1; i <= cmb.ItemCount; i++)
+         {
+            context.WriteHtmlText( "<option value=\"");
+            context.SendWebValue( cmb.getItemValue( i));
+            context.WriteHtmlText( "\"" + (cmb.getItemValue( i).TrimEnd( ' ') == (sValue ?? "").TrimEnd( ' ') ? " selected" : "") + ">");
+            context.SendWebValue( cmb.getItemText( i));
+            context.WriteHtmlText( "</option>");
+         }
+         context.WriteHtmlText( "</select>");
+      }
+
+      // The messages of the request written on the context: display mode 2 one a line, otherwise a list.
+      public static void gx_msg_list2( IGxContext context, string sCtrlName, int nDisplayMode, string sStyleString, string sClassString, bool bUseClasses)
+      {
+         var list = context.GX_msglist;
+         if ( list.ItemCount == 0)
+            return;
+         context.WriteHtmlText( "<span" + (StringUtil.Len( sClassString) > 0 ? " class=\"" + sClassString + "\"" : "") + (StringUtil.Len( sStyleString) > 0 ? " style=\"" + sStyleString + "\"" : "") + ">" + (nDisplayMode == 2 ? "" : "<menu>"));
+         for ( int i = 1; i <= list.ItemCount; i++)
+         {
+            string text = (bUseClasses ? "<span class=\"" + (list.getItemType( i) == 1 ? "ErrorMessages" : "WarningMessages") + "\">" : "") + HttpUtility.HtmlEncode( list.getItemText( i)) + (bUseClasses ? "</span>" : "");
+            context.WriteHtmlText( nDisplayMode == 2 ? text + "<br/>" : "<li>" + text + "</li>");
+         }
+         context.WriteHtmlText( (nDisplayMode == 2 ? "" : "</menu>") + "</span>");
+         list.removeAllItems();
+      }
+
       // The page's client scripts poll its load and keys where a browser asked for the page.
       public static bool gx_polling_active( IGxContext context) => context.HttpContext != null;
 

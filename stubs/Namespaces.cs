@@ -272,3 +272,4 @@ namespace GeneXus.Printer.GXPDFRpt { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Exceptions { internal class NamespaceMarker { } }
 namespace GeneXus.XML.Canonical { internal class NamespaceMarker { } }
 namespace GeneXus.XML.Xsd { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.geral { internal class NamespaceMarker { } }

@@ -400,7 +400,7 @@ namespace GeneXus.Programs
 		tblImportes_Visible = 1;
 		// Shows the amounts table, which the Start event hides. The tax is computed over the whole
 		// range from the initial year and period to the final year and period.
-		new rcalculaimpuestopredialporperiodoboca(context ).execute(  AV23CveFte,  AV21Predio,  AV19Ejerci,  AV20Ejerci,  AV25Period,  AV26Period, out  AV27Impues) ;
+		new rcalculaimpuestopredialporperiodoqro(context ).execute(  AV23CveFte,  AV21Predio,  AV19Ejerci,  AV20Ejerci,  AV25Period,  AV26Period, out  AV27Impues) ;
 		GXt_decimal9 = AV28SPagoP;
 		// The rate is looked up for the server's current year (AV29SPagoP, set in the Start
 		// event), not for the years the user chose.
