@@ -185,6 +185,7 @@ namespace GeneXus.Programs {
       private SdtWWSolicitudNotificacionlIGHTSDT_WWSolicitudNotificacionlIGHTSDTItem AV10Asigna ;
    }
 
+#if PART357_REQ_HELPER_COPY
    /// <summary>
    /// SQL for the header routine. Cursor 0 is the locked select and cursor 1 is the update,
    /// matching the indexes passed to pr_default.
@@ -284,4 +285,5 @@ namespace GeneXus.Programs {
 
  }
 
+#endif
 }
