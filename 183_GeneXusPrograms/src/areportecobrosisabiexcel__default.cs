@@ -10,7 +10,8 @@ namespace GeneXus.Programs {
    /// The cursors of areportecobrosisabiexcel, written from the report: the description of the
    /// operation type (P011B2); the active receipts of a source, group and procedure, by payment
    /// date (P011B3); the transfer a receipt pays, with its parcel, colony, notary, buyer and
-   /// operation type, by the report's filters (P011B4).
+   /// operation type, by the report's filters (P011B4). Built by dynParam: each filter only when given;
+   /// every value is a parameter.
    /// </summary>
    public class areportecobrosisabiexcel__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -37,25 +38,38 @@ namespace GeneXus.Programs {
          return base.getDynamicStatement(cursor, dynConstraints);
       }
 
-      static String DateLiteral( DateTime d )
-      {
-         return (d > DateTimeUtil.CToD( "01/01/1753", 3) ? "convert( DATETIME,'" + DateTimeUtil.DToC( d, 0, "-") + "',102)" : "convert( DATETIME, '17530101', 112 )");
-      }
+      // The filter values that the last dynParam of cursors 1 and 2 gave, and whether each
+      // statement names them (1 = left out).
+      private Object[] dynValues1 ;
+      private short[] dynUnused1 ;
+      private Object[] dynValues2 ;
+      private short[] dynUnused2 ;
 
       protected String conditional_P011B3( DateTime AV47pFecha ,
                                            DateTime AV48pFecha )
       {
+         short[] GXv_int1 = new short[2];
          String scmdbuf = "SELECT [CveFteMT], [EdoRec], [ReciboTramiteId], [ReciboGrupoId], [CveFecAsi], [CveSerFol], [CveFolio], [ReciboSolicitudId], [CveCaja] FROM [COQRECIBOS] WITH (NOLOCK)";
          scmdbuf = scmdbuf + " WHERE ([CveFteMT] = @AV70CveFte and [ReciboGrupoId] = @AV49pGrupo and [ReciboTramiteId] = @AV50pTrami) AND ([EdoRec] = 'A')";
          if ( ! ( DateTime.MinValue == AV47pFecha ) )
          {
-            scmdbuf = scmdbuf + " and ([CveFecAsi] >= " + DateLiteral( AV47pFecha) + ")";
+            scmdbuf = scmdbuf + " and ([CveFecAsi] >= @AV47pFecha)";
+         }
+         else
+         {
+            GXv_int1[0] = 1;
          }
          if ( ! ( DateTime.MinValue == AV48pFecha ) )
          {
-            scmdbuf = scmdbuf + " and ([CveFecAsi] <= " + DateLiteral( AV48pFecha) + ")";
+            scmdbuf = scmdbuf + " and ([CveFecAsi] <= @AV48pFecha)";
+         }
+         else
+         {
+            GXv_int1[1] = 1;
          }
          scmdbuf = scmdbuf + " ORDER BY [CveFteMT], [CveCaja], [CveFecAsi], [CveSerFol], [CveFolio]";
+         dynValues1 = new Object[] {AV47pFecha, AV48pFecha};
+         dynUnused1 = GXv_int1;
          return scmdbuf ;
       }
 
@@ -67,40 +81,42 @@ namespace GeneXus.Programs {
                                            DateTime AV59pFecha ,
                                            String AV60pPredi )
       {
+         short[] GXv_int2 = new short[7];
          String scmdbuf = "SELECT T1.[PredioId], T2.[PredioPaisId], T2.[PredioEntidadFederativaId], T2.[PredioRegionId], T2.[PredioDistritoId], T2.[PredioMunicipioId], T2.[PredioLocalidadId], T2.[PredioColoniaId], T1.[NotariaPaisId], T1.[NotariaMunicipioId], T1.[NotariaRegionId], T1.[NotariaDistritoId], T1.[NotarioId], T1.[STrasladoDominioCompradorId] AS STrasladoDominioCompradorId, T1.[CveFteMT], T2.[PredioCveCatastral], T1.[STrasladoDominioOperacionFecha], T1.[NotariaId], T1.[NotariaEntidadFederativaId], T1.[STrasladoDominioColindaZofemat], T1.[TipoOperacionTrasDomId], T1.[STrasladoDominioId], T3.[NombreColonia] AS PredioColoniaNombre, T2.[PredioLoteCUP], T2.[PredioManzanaCUP], T2.[PredioNumInt], T2.[PredioNumExt], T2.[PredioCalle], T2.[PredioTipo], T1.[STrasladoDominioFecha], T2.[EstadoFisicoId], T1.[STrasladoDominioEjercicio], T5.[NombreCompletoPersona] AS STrasladoDominioCompradorNombre, T4.[NotarioNombre], T6.[TipoOperacionTrasDomDescripcion]";
          scmdbuf = scmdbuf + " FROM ((((([ALSTRASLADODOMINIO] T1 WITH (NOLOCK) INNER JOIN [ALPREDIO] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[PredioId] = T1.[PredioId]) LEFT JOIN [XICOLONIAS] T3 WITH (NOLOCK) ON T3.[CvePais] = T2.[PredioPaisId] AND T3.[CveEntidadFederativa] = T2.[PredioEntidadFederativaId] AND T3.[CveRegion] = T2.[PredioRegionId] AND T3.[CveDistrito] = T2.[PredioDistritoId] AND T3.[CveMunicipio] = T2.[PredioMunicipioId] AND T3.[CveLocalidad] = T2.[PredioLocalidadId] AND T3.[CveColonia] = T2.[PredioColoniaId])";
          scmdbuf = scmdbuf + " INNER JOIN [ALNOTARIO] T4 WITH (NOLOCK) ON T4.[CveFteMT] = T1.[CveFteMT] AND T4.[NotariaPaisId] = T1.[NotariaPaisId] AND T4.[NotariaEntidadFederativaId] = T1.[NotariaEntidadFederativaId] AND T4.[NotariaMunicipioId] = T1.[NotariaMunicipioId] AND T4.[NotariaRegionId] = T1.[NotariaRegionId] AND T4.[NotariaDistritoId] = T1.[NotariaDistritoId] AND T4.[NotariaId] = T1.[NotariaId] AND T4.[NotarioId] = T1.[NotarioId])";
          scmdbuf = scmdbuf + " LEFT JOIN [XIPERSONAS] T5 WITH (NOLOCK) ON T5.[CveFteMT] = T1.[CveFteMT] AND T5.[CvePersona] = T1.[STrasladoDominioCompradorId]) INNER JOIN [COQTIPOOPERACIONTRASDOM] T6 WITH (NOLOCK) ON T6.[CveFteMT] = T1.[CveFteMT] AND T6.[TipoOperacionTrasDomId] = T1.[TipoOperacionTrasDomId])";
          scmdbuf = scmdbuf + " WHERE (T1.[CveFteMT] = @CveFteMT and T1.[STrasladoDominioId] = @AV53Recibo)";
-         if ( ! ( AV45pTipoO == 0 ) )
+         String[] conditions = new String[] {
+            " and (T1.[TipoOperacionTrasDomId] = @AV45pTipoO)",
+            " and (T1.[STrasladoDominioColindaZofemat] = @AV56pColin)",
+            " and (T1.[NotariaEntidadFederativaId] = @AV55pCveEn)",
+            " and (T1.[NotariaId] = @AV57pNotar)",
+            " and (T1.[STrasladoDominioOperacionFecha] >= @AV58pFecha)",
+            " and (T1.[STrasladoDominioOperacionFecha] <= @AV59pFecha)",
+            " and (T2.[PredioCveCatastral] like @lV60pPredi)"};
+         bool[] given = new bool[] {
+            ! ( AV45pTipoO == 0 ),
+            ! ( StringUtil.StrCmp("", StringUtil.RTrim( AV56pColin)) == 0 ),
+            ! ( StringUtil.StrCmp("", StringUtil.RTrim( AV55pCveEn)) == 0 ),
+            ! ( AV57pNotar == 0 ),
+            ! ( DateTime.MinValue == AV58pFecha ),
+            ! ( DateTime.MinValue == AV59pFecha ),
+            ! ( StringUtil.StrCmp("", StringUtil.RTrim( AV60pPredi)) == 0 )};
+         for ( int i = 0 ; i < conditions.Length ; i++ )
          {
-            scmdbuf = scmdbuf + " and (T1.[TipoOperacionTrasDomId] = " + StringUtil.Str( (decimal)(AV45pTipoO), 4, 0) + ")";
-         }
-         if ( ! ( StringUtil.StrCmp("", StringUtil.RTrim( AV56pColin)) == 0 ) )
-         {
-            scmdbuf = scmdbuf + " and (T1.[STrasladoDominioColindaZofemat] = '" + StringUtil.RTrim( StringUtil.StringReplace( AV56pColin, "'", "''")) + "')";
-         }
-         if ( ! ( StringUtil.StrCmp("", StringUtil.RTrim( AV55pCveEn)) == 0 ) )
-         {
-            scmdbuf = scmdbuf + " and (T1.[NotariaEntidadFederativaId] = '" + StringUtil.RTrim( StringUtil.StringReplace( AV55pCveEn, "'", "''")) + "')";
-         }
-         if ( ! ( AV57pNotar == 0 ) )
-         {
-            scmdbuf = scmdbuf + " and (T1.[NotariaId] = " + StringUtil.Str( (decimal)(AV57pNotar), 4, 0) + ")";
-         }
-         if ( ! ( DateTime.MinValue == AV58pFecha ) )
-         {
-            scmdbuf = scmdbuf + " and (T1.[STrasladoDominioOperacionFecha] >= " + DateLiteral( AV58pFecha) + ")";
-         }
-         if ( ! ( DateTime.MinValue == AV59pFecha ) )
-         {
-            scmdbuf = scmdbuf + " and (T1.[STrasladoDominioOperacionFecha] <= " + DateLiteral( AV59pFecha) + ")";
-         }
-         if ( ! ( StringUtil.StrCmp("", StringUtil.RTrim( AV60pPredi)) == 0 ) )
-         {
-            scmdbuf = scmdbuf + " and (T2.[PredioCveCatastral] like '" + StringUtil.PadR( StringUtil.RTrim( StringUtil.StringReplace( AV60pPredi, "'", "''")), 25, "%") + "')";
+            if ( given[i] )
+            {
+               scmdbuf = scmdbuf + conditions[i];
+            }
+            else
+            {
+               GXv_int2[i] = 1;
+            }
          }
          scmdbuf = scmdbuf + " ORDER BY T1.[CveFteMT], T1.[STrasladoDominioId]";
+         dynValues2 = new Object[] {AV45pTipoO, StringUtil.RTrim( AV56pColin), StringUtil.RTrim( AV55pCveEn), AV57pNotar, AV58pFecha, AV59pFecha, StringUtil.PadR( StringUtil.RTrim( AV60pPredi), 25, "%")};
+         dynUnused2 = GXv_int2;
          return scmdbuf ;
       }
 
@@ -118,12 +134,21 @@ namespace GeneXus.Programs {
             prmP011B3 = new Object[] {
             new Object[] {"@AV70CveFte",SqlDbType.Char,10,0} ,
             new Object[] {"@AV49pGrupo",SqlDbType.Int,6,0} ,
-            new Object[] {"@AV50pTrami",SqlDbType.Int,6,0}
+            new Object[] {"@AV50pTrami",SqlDbType.Int,6,0} ,
+            new Object[] {"@AV47pFecha",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@AV48pFecha",SqlDbType.DateTime,8,0}
             } ;
             Object[] prmP011B4;
             prmP011B4 = new Object[] {
             new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
-            new Object[] {"@AV53Recibo",SqlDbType.Decimal,16,0}
+            new Object[] {"@AV53Recibo",SqlDbType.Decimal,16,0} ,
+            new Object[] {"@AV45pTipoO",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@AV56pColin",SqlDbType.Char,1,0} ,
+            new Object[] {"@AV55pCveEn",SqlDbType.VarChar,3,0} ,
+            new Object[] {"@AV57pNotar",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@AV58pFecha",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@AV59pFecha",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@lV60pPredi",SqlDbType.VarChar,25,0}
             } ;
             def= new CursorDef[] {
                 new CursorDef("P011B2", "SELECT TOP 1 [TipoOperacionTrasDomId], [CveFteMT], [TipoOperacionTrasDomDescripcion] FROM [COQTIPOOPERACIONTRASDOM] WITH (NOLOCK) WHERE [CveFteMT] = @AV70CveFte and [TipoOperacionTrasDomId] = @AV45pTipoO ORDER BY [CveFteMT], [TipoOperacionTrasDomId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP011B2,1, 0,false,true )
@@ -215,10 +240,24 @@ namespace GeneXus.Programs {
                stmt.SetParameter(1, (String)parms[0]);
                stmt.SetParameter(2, (int)parms[1]);
                stmt.SetParameter(3, (int)parms[2]);
+               for ( int i = 0 ; i < dynUnused1.Length ; i++ )
+               {
+                  if ( dynUnused1[i] == 0 )
+                  {
+                     stmt.SetParameter(i+4, dynValues1[i]);
+                  }
+               }
                return;
             case 2 :
                stmt.SetParameter(1, (String)parms[0]);
                stmt.SetParameter(2, (long)parms[1]);
+               for ( int i = 0 ; i < dynUnused2.Length ; i++ )
+               {
+                  if ( dynUnused2[i] == 0 )
+                  {
+                     stmt.SetParameter(i+3, dynValues2[i]);
+                  }
+               }
                return;
          }
       }

@@ -10,7 +10,8 @@ namespace GeneXus.Programs {
    /// The cursors of areporteoperacionesisabiexcel, written from the report: the notary named by
    /// the filters (P014F2); the transfer requests of a source with their notary, parcel, buyer and
    /// the notary's state and municipality names, by operation date, registration date, cadastral
-   /// key, notary office and notary (P014F3, as 183's helper builds its own); a person's full name (P014F4).
+   /// key, notary office and notary (P014F3, as 183's helper builds its own, every value a
+   /// parameter); a person's full name (P014F4).
    /// </summary>
    public class areporteoperacionesisabiexcel__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -35,10 +36,10 @@ namespace GeneXus.Programs {
          return base.getDynamicStatement(cursor, dynConstraints);
       }
 
-      static String DateLiteral( DateTime d )
-      {
-         return (d > DateTimeUtil.CToD( "01/01/1753", 3) ? "convert( DATETIME,'" + DateTimeUtil.DToC( d, 0, "-") + "',102)" : "convert( DATETIME, '17530101', 112 )");
-      }
+      // The filter values that the last dynParam of cursor 1 gave, and whether the statement
+      // names each of them (1 = left out).
+      private Object[] dynValues1 ;
+      private short[] dynUnused1 ;
 
       protected String conditional_P014F3( DateTime AV44FechaO ,
                                            DateTime AV45FechaO ,
@@ -55,35 +56,37 @@ namespace GeneXus.Programs {
          scmdbuf = scmdbuf + " LEFT JOIN [XIMUNICIPIOS] T5 WITH (NOLOCK) ON T5.[CvePais] = T2.[NotariaPaisId] AND T5.[CveEntidadFederativa] = T2.[NotariaEntidadFederativaId] AND T5.[CveRegion] = T2.[NotariaRegionId] AND T5.[CveDistrito] = T2.[NotariaDistritoId] AND T5.[CveMunicipio] = T2.[NotariaMunicipioId])";
          scmdbuf = scmdbuf + " LEFT JOIN [XIPERSONAS] T6 WITH (NOLOCK) ON T6.[CveFteMT] = T1.[CveFteMT] AND T6.[CvePersona] = T1.[STrasladoDominioCompradorId]";
          scmdbuf = scmdbuf + " WHERE (T1.[CveFteMT] = @AV43CveFte)";
-         if ( ! ( DateTime.MinValue == AV44FechaO ) )
+         String[] conditions = new String[] {
+            " and (T1.[STrasladoDominioOperacionFecha] >= @AV44FechaO)",
+            " and (T1.[STrasladoDominioOperacionFecha] <= @AV45FechaO)",
+            " and (T1.[STrasladoDominioFecha] >= @AV46FechaA)",
+            " and (T1.[STrasladoDominioFecha] <= @AV47FechaA)",
+            " and (T3.[PredioCveCatastral] = @AV48ClaveC)",
+            " and (T1.[NotariaId] = @AV51Notari)",
+            " and (T1.[NotarioId] = @AV52Notari)"};
+         bool[] given = new bool[] {
+            ! ( DateTime.MinValue == AV44FechaO ),
+            ! ( DateTime.MinValue == AV45FechaO ),
+            ! ( DateTime.MinValue == AV46FechaA ),
+            ! ( DateTime.MinValue == AV47FechaA ),
+            ! ( StringUtil.StrCmp("", StringUtil.RTrim( AV48ClaveC)) == 0 ),
+            ! ( AV51Notari == 0 ),
+            ! ( AV52Notari == 0 )};
+         short[] GXv_int1 = new short[7];
+         for ( int i = 0 ; i < conditions.Length ; i++ )
          {
-            scmdbuf = scmdbuf + " and (T1.[STrasladoDominioOperacionFecha] >= " + DateLiteral( AV44FechaO) + ")";
-         }
-         if ( ! ( DateTime.MinValue == AV45FechaO ) )
-         {
-            scmdbuf = scmdbuf + " and (T1.[STrasladoDominioOperacionFecha] <= " + DateLiteral( AV45FechaO) + ")";
-         }
-         if ( ! ( DateTime.MinValue == AV46FechaA ) )
-         {
-            scmdbuf = scmdbuf + " and (T1.[STrasladoDominioFecha] >= " + DateLiteral( AV46FechaA) + ")";
-         }
-         if ( ! ( DateTime.MinValue == AV47FechaA ) )
-         {
-            scmdbuf = scmdbuf + " and (T1.[STrasladoDominioFecha] <= " + DateLiteral( AV47FechaA) + ")";
-         }
-         if ( ! ( StringUtil.StrCmp("", StringUtil.RTrim( AV48ClaveC)) == 0 ) )
-         {
-            scmdbuf = scmdbuf + " and (T3.[PredioCveCatastral] = '" + StringUtil.RTrim( StringUtil.StringReplace( AV48ClaveC, "'", "''")) + "')";
-         }
-         if ( ! ( AV51Notari == 0 ) )
-         {
-            scmdbuf = scmdbuf + " and (T1.[NotariaId] = " + StringUtil.Str( (decimal)(AV51Notari), 4, 0) + ")";
-         }
-         if ( ! ( AV52Notari == 0 ) )
-         {
-            scmdbuf = scmdbuf + " and (T1.[NotarioId] = " + StringUtil.Str( (decimal)(AV52Notari), 4, 0) + ")";
+            if ( given[i] )
+            {
+               scmdbuf = scmdbuf + conditions[i];
+            }
+            else
+            {
+               GXv_int1[i] = 1;
+            }
          }
          scmdbuf = scmdbuf + " ORDER BY T1.[CveFteMT], T1.[STrasladoDominioId]";
+         dynValues1 = new Object[] {AV44FechaO, AV45FechaO, AV46FechaA, AV47FechaA, StringUtil.RTrim( AV48ClaveC), AV51Notari, AV52Notari};
+         dynUnused1 = GXv_int1;
          return scmdbuf ;
       }
 
@@ -102,7 +105,14 @@ namespace GeneXus.Programs {
             } ;
             Object[] prmP014F3;
             prmP014F3 = new Object[] {
-            new Object[] {"@AV43CveFte",SqlDbType.Char,10,0}
+            new Object[] {"@AV43CveFte",SqlDbType.Char,10,0} ,
+            new Object[] {"@AV44FechaO",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@AV45FechaO",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@AV46FechaA",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@AV47FechaA",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@AV48ClaveC",SqlDbType.VarChar,25,0} ,
+            new Object[] {"@AV51Notari",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@AV52Notari",SqlDbType.SmallInt,4,0}
             } ;
             Object[] prmP014F4;
             prmP014F4 = new Object[] {
@@ -187,6 +197,13 @@ namespace GeneXus.Programs {
                return;
             case 1 :
                stmt.SetParameter(1, (String)parms[0]);
+               for ( int i = 0 ; i < dynUnused1.Length ; i++ )
+               {
+                  if ( dynUnused1[i] == 0 )
+                  {
+                     stmt.SetParameter(i+2, dynValues1[i]);
+                  }
+               }
                return;
             case 2 :
                stmt.SetParameter(1, (String)parms[0]);
