@@ -279,3 +279,5 @@ namespace GeneXus.Printer.GXPDFRpt { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Exceptions { internal class NamespaceMarker { } }
 namespace GeneXus.XML.Canonical { internal class NamespaceMarker { } }
 namespace GeneXus.XML.Xsd { internal class NamespaceMarker { } }
+namespace GeneXus.WebControls.ClientSide { internal class NamespaceMarker { } }
+namespace GeneXus.Http.Server.GxWebSession { internal class NamespaceMarker { } }
