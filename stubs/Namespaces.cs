@@ -281,3 +281,14 @@ namespace GeneXus.XML.Canonical { internal class NamespaceMarker { } }
 namespace GeneXus.XML.Xsd { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.ClientSide { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Server.GxWebSession { internal class NamespaceMarker { } }
+namespace GeneXus.DB { internal class NamespaceMarker { } }
+namespace GeneXus.Http.HttpResponseElements { internal class NamespaceMarker { } }
+namespace GeneXus.Http.HttpMultiParts { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.MailHandler { internal class NamespaceMarker { } }
+namespace GeneXus.Application.Encryption { internal class NamespaceMarker { } }
+namespace GeneXus.Application.Security { internal class NamespaceMarker { } }
+namespace GeneXus.Http.HttpServices { internal class NamespaceMarker { } }
+namespace GeneXus.Buttons { internal class NamespaceMarker { } }
+namespace GeneXusWorkflow { internal class NamespaceMarker { } }
+namespace GeneXusWorkflow.Engine { internal class NamespaceMarker { } }
+namespace GeneXus.Application.ExternalProviders { internal class NamespaceMarker { } }
