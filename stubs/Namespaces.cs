@@ -292,3 +292,5 @@ namespace GeneXus.Buttons { internal class NamespaceMarker { } }
 namespace GeneXusWorkflow { internal class NamespaceMarker { } }
 namespace GeneXusWorkflow.Engine { internal class NamespaceMarker { } }
 namespace GeneXus.Application.ExternalProviders { internal class NamespaceMarker { } }
+namespace GeneXus.Webtransaction { internal class NamespaceMarker { } }
+namespace AjaxPro { internal class NamespaceMarker { } }
