@@ -281,6 +281,7 @@ namespace GeneXus.XML.Canonical { internal class NamespaceMarker { } }
 namespace GeneXus.XML.Xsd { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.ClientSide { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Server.GxWebSession { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.geral { internal class NamespaceMarker { } }
 namespace GeneXus.DB { internal class NamespaceMarker { } }
 namespace GeneXus.Http.HttpResponseElements { internal class NamespaceMarker { } }
 namespace GeneXus.Http.HttpMultiParts { internal class NamespaceMarker { } }
