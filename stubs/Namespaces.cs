@@ -279,6 +279,8 @@ namespace GeneXus.Printer.GXPDFRpt { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Exceptions { internal class NamespaceMarker { } }
 namespace GeneXus.XML.Canonical { internal class NamespaceMarker { } }
 namespace GeneXus.XML.Xsd { internal class NamespaceMarker { } }
+namespace GeneXus.WebControls.ClientSide { internal class NamespaceMarker { } }
+namespace GeneXus.Http.Server.GxWebSession { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.geral { internal class NamespaceMarker { } }
 namespace GeneXus.DB { internal class NamespaceMarker { } }
 namespace GeneXus.Http.HttpResponseElements { internal class NamespaceMarker { } }
@@ -291,3 +293,5 @@ namespace GeneXus.Buttons { internal class NamespaceMarker { } }
 namespace GeneXusWorkflow { internal class NamespaceMarker { } }
 namespace GeneXusWorkflow.Engine { internal class NamespaceMarker { } }
 namespace GeneXus.Application.ExternalProviders { internal class NamespaceMarker { } }
+namespace GeneXus.Webtransaction { internal class NamespaceMarker { } }
+namespace AjaxPro { internal class NamespaceMarker { } }
