@@ -279,6 +279,7 @@ namespace GeneXus.Printer.GXPDFRpt { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Exceptions { internal class NamespaceMarker { } }
 namespace GeneXus.XML.Canonical { internal class NamespaceMarker { } }
 namespace GeneXus.XML.Xsd { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.geral { internal class NamespaceMarker { } }
 namespace GeneXus.DB { internal class NamespaceMarker { } }
 namespace GeneXus.Http.HttpResponseElements { internal class NamespaceMarker { } }
 namespace GeneXus.Http.HttpMultiParts { internal class NamespaceMarker { } }
