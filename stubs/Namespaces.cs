@@ -43,6 +43,7 @@ namespace GeneXus.Service { internal class NamespaceMarker { } }
 namespace GeneXus.Services { internal class NamespaceMarker { } }
 namespace GeneXus.Security { internal class NamespaceMarker { } }
 namespace GeneXus.Search { internal class NamespaceMarker { } }
+namespace GeneXus.VPN { internal class NamespaceMarker { } }
 namespace GeneXus.Management { internal class NamespaceMarker { } }
 namespace GeneXus.DataAccess { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Notifications { internal class NamespaceMarker { } }
