@@ -551,6 +551,7 @@ namespace GeneXus.Programs {
 
 	}
 
+#if PART371_PISAUTHORIZED_COPY
 	public class pisauthorized : GXProcedure
 	{
 		/// <summary>
@@ -674,4 +675,5 @@ namespace GeneXus.Programs {
 		private SdtContext AV12Contex ;
 	}
 
+#endif
 }
