@@ -219,10 +219,10 @@ namespace GeneXus.XML
 
       // Reads the request's body; the first Read stands on its outermost element. A body that is
       // no document leaves no nodes (Read answers 0) and sets ErrCode.
+      public short OpenRequest( GxHttpRequest request) => Open( request.Body);
+
       // Reads the answer of a web-service call the same way.
       public short OpenResponse( GeneXus.Http.Client.GxHttpClient client) => Open( client.ToString());
-
-      public short OpenRequest( GxHttpRequest request) => Open( request.Body);
 
       short Open( string xml)
       {

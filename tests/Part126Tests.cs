@@ -43,7 +43,6 @@ public class SolidarityDebtData
    public static string Marks( ) => Convert.ToString( Site.Scalar( "SELECT string_agg(PredioId || ':' || PredioSeleccionado, ' ' ORDER BY PredioId) FROM alpredio WHERE CveFteMT = 'P126'"));
 }
 
-[Collection( "EmptiesSharedTables")]
 public class Part126Tests : IClassFixture<SolidarityDebtData>
 {
    [Fact]

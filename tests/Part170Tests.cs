@@ -4,15 +4,10 @@ using Xunit;
 
 // Part 170: the batch that rebuilds the temporary property-tax debt (ALTEMPORALADEUDOPREDIAL), which
 // no page in any part calls, run in process through its caller pguardatemporaladeudopredial001 for
-// the source P170. It empties the table that 110's, 128's and 130's tests fill, so it runs in a
-// collection of its own, after the parallel ones. Parcel 1701 (active, last paid 2025/6) owes 2026/1
+// the source P170. It empties the table that 110's, 128's and 130's tests fill; the tests run
+// one class at a time (Site.cs), so each of those puts its rows in again. Parcel 1701 (active, last paid 2025/6) owes 2026/1
 // (250, due in a month) and 2025/6 (80, a back year); its last paid request is 1701. Parcel 1702 is
 // not active.
-// 126's batch empties the solidarity table that 009's tests read, so it runs here too.
-[CollectionDefinition( "EmptiesSharedTables", DisableParallelization = true)]
-public class EmptiesSharedTablesCollection { }
-
-[Collection( "EmptiesSharedTables")]
 public class Part170Tests
 {
    public Part170Tests( )
