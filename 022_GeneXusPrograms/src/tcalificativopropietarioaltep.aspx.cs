@@ -3,7 +3,6 @@ using System.Data;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using List_KeyPair = System.Collections.Generic.List<GeneXus.Utils.KeyValuePair<string,string>>;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Holds the SQL text, parameter layouts and row readers for ALCALIFICATIVOPROPIETARIO. Every

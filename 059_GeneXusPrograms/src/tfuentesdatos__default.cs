@@ -23,7 +23,7 @@ namespace GeneXus.Programs {
 		/// helper in the process. The CursorDef entries keep a reference to the instance that first
 		/// built them, passed as this, and not to later instances.
 		/// </summary>
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 
 		/// <summary>
 		/// Returns a new set of 133 cursor objects on each call, one per definition, after making
