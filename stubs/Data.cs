@@ -170,12 +170,19 @@ namespace GeneXus.Data.NTier
       public string Stmt { get; }
       public object[] Parms { get; }
 
-      // The name of the i-th parameter (from 1).
-      public string ParameterName( int i) => Parms[i - 1] is ParDef ? ((ParDef)Parms[i - 1]).Name : (string)((object[])Parms[i - 1])[0];
+      // The name of the i-th parameter (from 1); a cursor given no definition of it (an empty list)
+      // names it by its place.
+      public string ParameterName( int i) => i > Parms.Length ? "@p" + i : Parms[i - 1] is ParDef ? ((ParDef)Parms[i - 1]).Name : (string)((object[])Parms[i - 1])[0];
 
       // An INSERT, UPDATE or DELETE: a name, its SQL and its parameters.
       public CursorDef( string name, string stmt, GxErrorMask errMask, object[] parms)
          : this( name, stmt, false, errMask, false, null, parms, 1, 0, false, false)
+      {
+      }
+
+      // A SELECT given with its parameter definitions alone.
+      public CursorDef( string name, string stmt, bool generic, GxErrorMask errMask, bool hold, IDataStoreHelper helper, object[] parms)
+         : this( name, stmt, generic, errMask, hold, helper, parms, 1, 0, false, false)
       {
       }
 
@@ -244,6 +251,8 @@ namespace GeneXus.Data.NTier
       DateTime getGXDate( int i);
       DateTime getGXDateTime( int i);
       bool wasNull( int i);
+      // Whether the column read last was null.
+      bool wasNull( );
       string getBLOBFile( int i, string extension, string name);
    }
 
@@ -377,7 +386,7 @@ namespace GeneXus.Data.NTier
          public void SetParameter( int i, object value)
          {
             // A text given for a parameter declared as an image is the path of a stored file.
-            if ( value is string && def.Parms[i - 1] is object[] && Equals( ((object[])def.Parms[i - 1])[1], SqlDbType.Image))
+            if ( value is string && i <= def.Parms.Length && def.Parms[i - 1] is object[] && Equals( ((object[])def.Parms[i - 1])[1], SqlDbType.Image))
             {
                SetParameterBlob( i, (string)value, false);
                return;
@@ -409,8 +418,10 @@ namespace GeneXus.Data.NTier
             this.row = row;
          }
 
-         object Value( int i) => row[i - 1] is DBNull ? null : row[i - 1];
+         int last = 1;
+         object Value( int i) => row[(last = i) - 1] is DBNull ? null : row[i - 1];
          public bool wasNull( int i) => row[i - 1] is DBNull;
+         public bool wasNull( ) => wasNull( last);
          public string getString( int i, int len) => (Convert.ToString( Value( i)) ?? "").PadRight( len);
          public string getVarchar( int i) => Convert.ToString( Value( i)) ?? "";
          public string getLongVarchar( int i) => getVarchar( i);

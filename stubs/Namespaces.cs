@@ -14,6 +14,9 @@ namespace GeneXus.Resources { internal class NamespaceMarker { } }
 namespace GeneXus.Web { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Security { internal class NamespaceMarker { } }
 namespace GeneXus.XML { internal class NamespaceMarker { } }
+namespace GeneXus.XML.Xsl { internal class NamespaceMarker { } }
+namespace GeneXus.XML.XPath { internal class NamespaceMarker { } }
+namespace GeneXus.XML.XSLT { internal class NamespaceMarker { } }
 namespace GeneXus.Application { internal class NamespaceMarker { } }
 namespace GeneXus.Data { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTier { internal class NamespaceMarker { } }

@@ -725,36 +725,36 @@ namespace GeneXus.Programs {
                 ((string[]) buf[5])[0] = rslt.getString(6, 200);
                 ((string[]) buf[6])[0] = rslt.getString(7, 2097152);
                 ((string[]) buf[7])[0] = rslt.getString(8, 10);
-                ((int[]) buf[8])[0] = rslt.getInt(9);
-                ((string[]) buf[9])[0] = rslt.getString(10, 10);
-                ((string[]) buf[10])[0] = rslt.getString(11, 120);
+                ((int[]) buf[8])[0] = rslt.getInt(8);
+                ((string[]) buf[9])[0] = rslt.getString(9, 10);
+                ((string[]) buf[10])[0] = rslt.getString(10, 120);
                 ((bool[]) buf[11])[0] = rslt.wasNull();
-                ((string[]) buf[12])[0] = rslt.getString(12, 200);
+                ((string[]) buf[12])[0] = rslt.getString(11, 200);
                 ((bool[]) buf[13])[0] = rslt.wasNull();
-                ((short[]) buf[14])[0] = rslt.getShort(13);
+                ((short[]) buf[14])[0] = rslt.getShort(14);
                 ((bool[]) buf[15])[0] = rslt.wasNull();
-                ((string[]) buf[16])[0] = rslt.getString(14, 3);
+                ((string[]) buf[16])[0] = rslt.getString(15, 3);
                 ((bool[]) buf[17])[0] = rslt.wasNull();
-                ((int[]) buf[18])[0] = rslt.getInt(15);
+                ((int[]) buf[18])[0] = rslt.getInt(16);
                 ((bool[]) buf[19])[0] = rslt.wasNull();
-                ((string[]) buf[20])[0] = rslt.getString(16, 15);
+                ((string[]) buf[20])[0] = rslt.getString(17, 15);
                 ((bool[]) buf[21])[0] = rslt.wasNull();
-                ((string[]) buf[22])[0] = rslt.getString(17, 15);
+                ((string[]) buf[22])[0] = rslt.getString(18, 15);
                 ((bool[]) buf[23])[0] = rslt.wasNull();
-                ((string[]) buf[24])[0] = rslt.getString(18, 25);
-                ((DateTime[]) buf[25])[0] = rslt.getGXDate(19);
-                ((decimal[]) buf[26])[0] = rslt.getDecimal(20);
-                ((decimal[]) buf[27])[0] = rslt.getDecimal(21);
-                ((decimal[]) buf[28])[0] = rslt.getDecimal(22);
-                ((decimal[]) buf[29])[0] = rslt.getDecimal(23);
-                ((decimal[]) buf[30])[0] = rslt.getDecimal(24);
-                ((decimal[]) buf[31])[0] = rslt.getDecimal(25);
-                ((string[]) buf[32])[0] = rslt.getString(26, 2);
+                ((string[]) buf[24])[0] = rslt.getString(19, 25);
+                ((DateTime[]) buf[25])[0] = rslt.getGXDate(20);
+                ((decimal[]) buf[26])[0] = rslt.getDecimal(21);
+                ((decimal[]) buf[27])[0] = rslt.getDecimal(22);
+                ((decimal[]) buf[28])[0] = rslt.getDecimal(23);
+                ((decimal[]) buf[29])[0] = rslt.getDecimal(24);
+                ((decimal[]) buf[30])[0] = rslt.getDecimal(25);
+                ((decimal[]) buf[31])[0] = rslt.getDecimal(26);
+                ((string[]) buf[32])[0] = rslt.getString(27, 2);
                 ((bool[]) buf[33])[0] = rslt.wasNull();
-                ((decimal[]) buf[34])[0] = rslt.getDecimal(27);
-                ((decimal[]) buf[35])[0] = rslt.getDecimal(28);
-                ((decimal[]) buf[36])[0] = rslt.getDecimal(29);
-                ((string[]) buf[37])[0] = rslt.getString(30, 25);
+                ((decimal[]) buf[34])[0] = rslt.getDecimal(28);
+                ((decimal[]) buf[35])[0] = rslt.getDecimal(29);
+                ((decimal[]) buf[36])[0] = rslt.getDecimal(30);
+                ((string[]) buf[37])[0] = rslt.getString(31, 25);
                 ((string[]) buf[38])[0] = rslt.getString(31, 200);
                 ((string[]) buf[39])[0] = rslt.getString(32, 200);
                 ((bool[]) buf[40])[0] = rslt.wasNull();
@@ -773,6 +773,23 @@ namespace GeneXus.Programs {
     /// <summary>
     /// Neither cursor returns blob columns, so there is nothing to read here.
     /// </summary>
+    public void setParameters( int cursor ,
+                               IFieldSetter stmt ,
+                               Object[] parms )
+    {
+       switch ( cursor )
+       {
+             case 0 :
+                stmt.SetParameter(1, (string)parms[0]);
+                stmt.SetParameter(2, (int)parms[1]);
+                return;
+             case 1 :
+                stmt.SetParameter(1, (string)parms[0]);
+                stmt.SetParameter(2, (int)parms[1]);
+                return;
+       }
+    }
+
     public void getResultsBlob( int cursor ,
                                 IFieldGetter rslt ,
                                 Object[] buf )
