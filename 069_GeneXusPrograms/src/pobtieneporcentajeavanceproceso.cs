@@ -7,135 +7,135 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
-   /// <summary>
-   /// The percentage of a long process's progress row (COQPORCENTAJEAVANCEPROCESOS), as
-   /// pactualizaporcentajeavanceproceso records it; zero when there is no such row. Written from
-   /// its caller (the progress component of part 069 reads it on each load).
-   /// </summary>
-   public class pobtieneporcentajeavanceproceso : GXProcedure
-   {
-      public pobtieneporcentajeavanceproceso( )
-      {
-         context = new GxContext( );
-         DataStoreUtil.LoadDataStores( context);
-         IsMain = true;
-      }
+	/// <summary>
+	/// The percentage of a long process's progress row (COQPORCENTAJEAVANCEPROCESOS), as
+	/// pactualizaporcentajeavanceproceso records it; zero when there is no such row. Written from
+	/// its caller (the progress component of part 069 reads it on each load).
+	/// </summary>
+	public class pobtieneporcentajeavanceproceso : GXProcedure
+	{
+		public pobtieneporcentajeavanceproceso( )
+		{
+			context = new GxContext( );
+			DataStoreUtil.LoadDataStores( context);
+			IsMain = true;
+		}
 
-      public pobtieneporcentajeavanceproceso( IGxContext context )
-      {
-         this.context = context;
-         IsMain = false;
-      }
+		public pobtieneporcentajeavanceproceso( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+		}
 
-      public void release( )
-      {
-      }
+		public void release( )
+		{
+		}
 
-      public void execute( int aP0_PorcentajeAvanceProcesosId ,
-                           out decimal aP1_PorcentajeAvanceProcesosPorcentaje )
-      {
-         this.A3604Porce = aP0_PorcentajeAvanceProcesosId;
-         this.AV8Porcent = 0;
-         initialize();
-         executePrivate();
-         aP1_PorcentajeAvanceProcesosPorcentaje=this.AV8Porcent;
-      }
+		public void execute( int aP0_PorcentajeAvanceProcesosId ,
+		                     out decimal aP1_PorcentajeAvanceProcesosPorcentaje )
+		{
+			this.A3604Porce = aP0_PorcentajeAvanceProcesosId;
+			this.AV8Porcent = 0;
+			initialize();
+			executePrivate();
+			aP1_PorcentajeAvanceProcesosPorcentaje=this.AV8Porcent;
+		}
 
-      private void executePrivate( )
-      {
-         /* Using cursor P014N2 */
-         pr_default.execute(0, new Object[] {A3604Porce});
-         if ( (pr_default.getStatus(0) != 101) )
-         {
-            AV8Porcent = P014N2_A3594Porce[0];
-         }
-         pr_default.close(0);
-         cleanup();
-      }
+		private void executePrivate( )
+		{
+			/* Using cursor P014N2 */
+			pr_default.execute(0, new Object[] {A3604Porce});
+			if ( (pr_default.getStatus(0) != 101) )
+			{
+				AV8Porcent = P014N2_A3594Porce[0];
+			}
+			pr_default.close(0);
+			cleanup();
+		}
 
-      protected void cleanup( )
-      {
-         CloseOpenCursors();
-         if ( IsMain )
-         {
-            context.CloseConnections();
-         }
-         exitApplication();
-      }
+		protected void cleanup( )
+		{
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			exitApplication();
+		}
 
-      protected void CloseOpenCursors( )
-      {
-      }
+		protected void CloseOpenCursors( )
+		{
+		}
 
-      public override void initialize( )
-      {
-         P014N2_A3604Porce = new int[1] ;
-         P014N2_A3594Porce = new decimal[1] ;
-         pr_default = new DataStoreProvider(context, new pobtieneporcentajeavanceproceso__default(),
-            new Object[][] {
-                new Object[] {
-               P014N2_A3604Porce, P014N2_A3594Porce
-               }
-            }
-         );
-         context.Gx_err = 0;
-      }
+		public override void initialize( )
+		{
+			P014N2_A3604Porce = new int[1] ;
+			P014N2_A3594Porce = new decimal[1] ;
+			pr_default = new DataStoreProvider(context, new pobtieneporcentajeavanceproceso__default(),
+				new Object[][] {
+					 new Object[] {
+					P014N2_A3604Porce, P014N2_A3594Porce
+					}
+				}
+			);
+			context.Gx_err = 0;
+		}
 
-      private int A3604Porce ;
-      private decimal AV8Porcent ;
-      private int[] P014N2_A3604Porce ;
-      private decimal[] P014N2_A3594Porce ;
-      private IDataStoreProvider pr_default ;
-   }
+		private int A3604Porce ;
+		private decimal AV8Porcent ;
+		private int[] P014N2_A3604Porce ;
+		private decimal[] P014N2_A3594Porce ;
+		private IDataStoreProvider pr_default ;
+	}
 
-   public class pobtieneporcentajeavanceproceso__default : DataStoreHelperBase, IDataStoreHelper
-   {
-      public ICursor[] getCursors( )
-      {
-         cursorDefinitions();
-         return new Cursor[] {
-             new ForEachCursor(def[0])
-         };
-      }
+	public class pobtieneporcentajeavanceproceso__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+				 new ForEachCursor(def[0])
+			};
+		}
 
-      private static CursorDef[] def;
-      private void cursorDefinitions( )
-      {
-         if ( def == null )
-         {
-             Object[] prmP014N2;
-             prmP014N2 = new Object[] {
-             new Object[] {"@A3604Porce",SqlDbType.Int,6,0}
-             };
-             def= new CursorDef[] {
-                 new CursorDef("P014N2", "SELECT TOP 1 [PorcentajeAvanceProcesosId], [PorcentajeAvanceProcesosPorcentaje] FROM [COQPORCENTAJEAVANCEPROCESOS] WITH (NOLOCK) WHERE [PorcentajeAvanceProcesosId] = @A3604Porce ORDER BY [PorcentajeAvanceProcesosId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP014N2,1, 0,false,true )
-             };
-         }
-      }
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				 Object[] prmP014N2;
+				 prmP014N2 = new Object[] {
+				 new Object[] {"@A3604Porce",SqlDbType.Int,6,0}
+				 };
+				 def= new CursorDef[] {
+					  new CursorDef("P014N2", "SELECT TOP 1 [PorcentajeAvanceProcesosId], [PorcentajeAvanceProcesosPorcentaje] FROM [COQPORCENTAJEAVANCEPROCESOS] WITH (NOLOCK) WHERE [PorcentajeAvanceProcesosId] = @A3604Porce ORDER BY [PorcentajeAvanceProcesosId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP014N2,1, 0,false,true )
+				 };
+			}
+		}
 
-      public void getResults( int cursor ,
-                              IFieldGetter rslt ,
-                              Object[] buf )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  ((int[]) buf[0])[0] = rslt.getInt(1);
-                  ((decimal[]) buf[1])[0] = rslt.getDecimal(2);
-                  return;
-         }
-      }
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+					case 0 :
+						((int[]) buf[0])[0] = rslt.getInt(1);
+						((decimal[]) buf[1])[0] = rslt.getDecimal(2);
+						return;
+			}
+		}
 
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (int)parms[0]);
-                  return;
-         }
-      }
-   }
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+					case 0 :
+						stmt.SetParameter(1, (int)parms[0]);
+						return;
+			}
+		}
+	}
 }
