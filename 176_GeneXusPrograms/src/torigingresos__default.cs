@@ -131,9 +131,6 @@ namespace GeneXus.Programs {
             case 10 :
                stmt.SetParameter(1, (string)parms[0]);
                return;
-               stmt.SetParameter(1, (string)parms[0]);
-               stmt.SetParameter(2, (string)parms[1]);
-               return;
             case 7 :
                stmt.SetParameter(1, (string)parms[0]);
                stmt.SetParameter(2, (string)parms[1]);
