@@ -55,6 +55,9 @@ public class Part122Tests : IClassFixture<ParcelDebtData>
       Assert.Equal( new long[] { 12201, 12202 }, Ids( html));
       Assert.Contains( "name=\"CALIFICATIVOPROPIETARIONOMBRE_0001\" value=\"VIUDA 122\"", html);
       Assert.Contains( "name=\"PREDIOADEUDOIMPORTE_0002\" value=\"3000.00\"", html);
+      // The key opens the parcel's account periods, 198's page.
+      Assert.Contains( "<a href=\"hpredioedocuentarequerimienweltalio.aspx?EVMEVAN,12201\">RAD122-01</a>", html);
+      Assert.Contains( "value=\"RAD122-01\"", Site.Send( "hpredioedocuentarequerimienweltalio.aspx?EVMEVAN,12201", Site.SignedIn).Body);
    }
 
    [Fact]

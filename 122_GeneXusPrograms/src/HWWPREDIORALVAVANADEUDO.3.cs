@@ -229,7 +229,7 @@ namespace GeneXus.Programs
       private void E20972( )
       {
          /* Grid1_Load Routine */
-         edtPredioCveCatastral_Link = formatLink("hpredioedocuentarequerimiento.aspx") + "?" + UrlEncode(StringUtil.RTrim(A42CveFteM)) + "," + UrlEncode("" +A3PredioId);
+         edtPredioCveCatastral_Link = formatLink("hpredioedocuentarequerimienweltalio.aspx") + "?" + UrlEncode(StringUtil.RTrim(A42CveFteM)) + "," + UrlEncode("" +A3PredioId);
          AV17Select = 0;
          if ( ( wbStart != -1 ) )
          {

@@ -561,7 +561,7 @@ namespace GeneXus.Programs {
       /// leaves the report address in context.wjLoc, which WEJD2 then redirects to. The steps below
       /// run in order and later ones overwrite wjLoc: first the C branch, then the else branch for
       /// every other type, then the C-with-comparison block, then the F block. For F the last
-      /// assignment wins, so F always ends on hreppdf.aspx and never on the spreadsheet page set in
+      /// assignment wins, so F always ends on hreportepdf.aspx and never on the spreadsheet page set in
       /// the else branch.
       /// </summary>
       protected void E13JD2( )
@@ -596,9 +596,9 @@ namespace GeneXus.Programs {
             if ( ! AV20Compar.TrimEnd(' ').Equals( "S") )
             {
                // The whole report address is URL-encoded again as the single parameter of
-               // hreppdf.aspx. Its own "?" and commas therefore travel as one value and are not
-               // read as parameters of hreppdf.aspx.
-               context.wjLoc = formatLink("hreppdf.aspx") + "?" + UrlEncode(StringUtil.RTrim(AV17Direcc));
+               // hreportepdf.aspx. Its own "?" and commas therefore travel as one value and are not
+               // read as parameters of hreportepdf.aspx.
+               context.wjLoc = formatLink("hreportepdf.aspx") + "?" + UrlEncode(StringUtil.RTrim(AV17Direcc));
             }
          }
          else
@@ -606,7 +606,7 @@ namespace GeneXus.Programs {
             // Reached for every type except C. For D this spreadsheet page is the final target. It
             // gets only the Cveftemt value and the user's start and end dates, without the title
             // or Cveejemt.
-            context.wjLoc = formatLink("aexcelpagorealizados.aspx") + "?" + UrlEncode(StringUtil.RTrim(AV14Contex.gxTpr_Cveftemt)) + "," + UrlEncode(DateTimeUtil.FormatDateParm( AV15Inicia)) + "," + UrlEncode(DateTimeUtil.FormatDateParm( AV18FinalF));
+            context.wjLoc = formatLink("aexcelpagorealizadosv2.aspx") + "?" + UrlEncode(StringUtil.RTrim(AV14Contex.gxTpr_Cveftemt)) + "," + UrlEncode(DateTimeUtil.FormatDateParm( AV15Inicia)) + "," + UrlEncode(DateTimeUtil.FormatDateParm( AV18FinalF));
          }
          new pk2bstackgoback(context ).execute( out  AV11K2BUrl) ;
          // Comparison applies only to type C. For D and F the Comparativo value is ignored even
@@ -620,7 +620,7 @@ namespace GeneXus.Programs {
             // Seven parameters: the five of the plain report, followed by the comparison start and
             // end dates.
             AV26Direcc = formatLink("oreporteimpuestopredialtipoprediocomparativo.aspx") + "?" + UrlEncode(StringUtil.RTrim(AV14Contex.gxTpr_Cveftemt)) + "," + UrlEncode("" + AV14Contex.gxTpr_Cveejemt) + "," + UrlEncode(StringUtil.RTrim(AV16Titulo)) + "," + UrlEncode(DateTimeUtil.FormatDateParm( AV15Inicia)) + "," + UrlEncode(DateTimeUtil.FormatDateParm( AV18FinalF)) + "," + UrlEncode(DateTimeUtil.FormatDateParm( AV21Inicia)) + "," + UrlEncode(DateTimeUtil.FormatDateParm( AV22FinalF));
-            context.wjLoc = formatLink("hreppdf.aspx") + "?" + UrlEncode(StringUtil.RTrim(AV26Direcc));
+            context.wjLoc = formatLink("hreportepdf.aspx") + "?" + UrlEncode(StringUtil.RTrim(AV26Direcc));
          }
          // This block must stay after the else branch at 501. For F it replaces the spreadsheet
          // target that branch set.
@@ -629,7 +629,7 @@ namespace GeneXus.Programs {
             // The fixed range is sent twice, in both the main and the comparison slots. This
             // report therefore receives the same seven-parameter layout as the comparative one.
             AV29Direcc = formatLink("oreporteimpuestopredialfomun.aspx") + "?" + UrlEncode(StringUtil.RTrim(AV14Contex.gxTpr_Cveftemt)) + "," + UrlEncode("" + AV14Contex.gxTpr_Cveejemt) + "," + UrlEncode(StringUtil.RTrim(AV16Titulo)) + "," + UrlEncode(DateTimeUtil.FormatDateParm( AV30Inicia)) + "," + UrlEncode(DateTimeUtil.FormatDateParm( AV31FinalF)) + "," + UrlEncode(DateTimeUtil.FormatDateParm( AV30Inicia)) + "," + UrlEncode(DateTimeUtil.FormatDateParm( AV31FinalF));
-            context.wjLoc = formatLink("hreppdf.aspx") + "?" + UrlEncode(StringUtil.RTrim(AV29Direcc));
+            context.wjLoc = formatLink("hreportepdf.aspx") + "?" + UrlEncode(StringUtil.RTrim(AV29Direcc));
          }
       }
 

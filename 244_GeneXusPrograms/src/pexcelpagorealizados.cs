@@ -12,7 +12,7 @@ using System;
 			using GeneXus.Utils;
 			using GeneXus.Data.NTier.ADO;
 			/// <summary>
-			/// A thin wrapper that runs aexcelpagorealizados by name with the fuente key and the
+			/// A thin wrapper that runs aexcelpagorealizadosv2 by name with the fuente key and the
 			/// date range.
 			/// </summary>
 			public class pexcelpagorealizados : GXProcedure
@@ -86,7 +86,7 @@ using System;
 					   args= new Object[] {(string)AV2CveFteM,(DateTime)AV3Inicial,(DateTime)AV4FinalFe} ;
 					   // The class is resolved from its name at run time. A rename or a change to
 					   // its execute parameters fails only when this runs, not at compile time.
-					   ClassLoader.Execute("aexcelpagorealizados","GeneXus.Programs.aexcelpagorealizados", new Object[] {context}, "execute", args);
+					   ClassLoader.Execute("aexcelpagorealizadosv2","GeneXus.Programs.aexcelpagorealizadosv2", new Object[] {context}, "execute", args);
 					  // Values are copied back only when the array still holds exactly three
 					  // entries, so the ref parameters carry any changes the callee made.
 					  if (args!=null && args.Length == 3)
