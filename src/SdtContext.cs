@@ -167,11 +167,6 @@ namespace GeneXus.Programs {
 				gxTv_SdtContext_Usuario = (string)(value);
 			}
 		}
-		public void gxTv_SdtContext_Usuario_SetNull()
-		{
-			gxTv_SdtContext_Usuario = "";
-			return  ;
-		}
 
 		public string gxTpr_Cveftemt
 		{
@@ -181,11 +176,6 @@ namespace GeneXus.Programs {
 			set {
 				gxTv_SdtContext_Cveftemt = (string)(value);
 			}
-		}
-		public void gxTv_SdtContext_Cveftemt_SetNull()
-		{
-			gxTv_SdtContext_Cveftemt = "";
-			return  ;
 		}
 
 		public short gxTpr_Cveejemt
@@ -197,11 +187,6 @@ namespace GeneXus.Programs {
 				gxTv_SdtContext_Cveejemt = (short)(value);
 			}
 		}
-		public void gxTv_SdtContext_Cveejemt_SetNull()
-		{
-			gxTv_SdtContext_Cveejemt = 0;
-			return  ;
-		}
 
 		public int gxTpr_Cvenue
 		{
@@ -212,11 +197,6 @@ namespace GeneXus.Programs {
 				gxTv_SdtContext_Cvenue = (int)(value);
 			}
 		}
-		public void gxTv_SdtContext_Cvenue_SetNull()
-		{
-			gxTv_SdtContext_Cvenue = 0;
-			return  ;
-		}
 
 		public DateTime gxTpr_Fechatrabajo
 		{
@@ -226,11 +206,6 @@ namespace GeneXus.Programs {
 			set {
 				gxTv_SdtContext_Fechatrabajo = (DateTime)(value);
 			}
-		}
-		public void gxTv_SdtContext_Fechatrabajo_SetNull()
-		{
-			gxTv_SdtContext_Fechatrabajo = (DateTime)(DateTime.MinValue);
-			return  ;
 		}
 
 		/// <summary>

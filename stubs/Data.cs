@@ -89,11 +89,6 @@ namespace GeneXus.Data
          foreach ( var ds in stores.Values)
             ds.Close();
       }
-
-      // Every statement commits as it runs (see CommitAll), so no change is left pending to undo.
-      public void RollbackAll( )
-      {
-      }
    }
 }
 

@@ -43,8 +43,9 @@ namespace GeneXus.Http
    using System.Web.Hosting;
 
    // The host: Debian's xsp4 does not start on this Mono (its TLS classes are gone from
-   // Mono.Security), so this small server runs the site folder in ASP.NET instead, one request at a
-   // time through HttpRuntime. Start: mono site/bin/GeneXus.Stubs.dll --root site --port 8080
+   // Mono.Security), so this small server runs the site folder in ASP.NET instead: it takes each
+   // request off the listener and hands it to the thread pool, which runs it through HttpRuntime.
+   // Start: mono site/bin/GeneXus.Stubs.dll --root site --port 8080
    public partial class GxHost : MarshalByRefObject
    {
       public static void Main( string[] args)

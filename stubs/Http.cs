@@ -85,21 +85,6 @@ namespace GeneXus.Resources
          }
       }
 
-      // The messages a transaction gives without arguments, in the site's language.
-      static readonly Dictionary<string, string> Texts = new Dictionary<string, string>
-      {
-         { "mustconfirm", "Confirme los datos" },
-         { "confdelete", "Confirme la eliminación de los datos" },
-         { "sucadded", "Los datos han sido agregados" },
-         { "noupdate", "El registro ya existe" },
-         { "noinsert", "El registro no existe" },
-         { "recdeleted", "El registro fue eliminado" },
-         { "getbeforeupd", "Recupere el registro antes de modificarlo" },
-         { "getbeforedlt", "Recupere el registro antes de eliminarlo" },
-         { "badnum", "El valor no representa un número correcto" },
-         { "unexp", "Error inesperado" },
-      };
-
       // The messages that a transaction shows while it finds, checks and saves a record.
       static readonly Dictionary<string, string> TransactionMessages = new Dictionary<string, string>
       {

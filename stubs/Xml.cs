@@ -209,10 +209,6 @@ namespace GeneXus.XML
 
       public const short ELEMENT_NODE = 1;
 
-      // For each node, whether it is an element that holds elements (it has an end node later);
-      // worked out once, from the end nodes: each closes the latest open element of its name.
-      bool[] holdsElements;
-
       // The error of the last document opened: 0 and "" when it was read, else 1 and what was wrong.
       public short ErrCode { get; private set; }
       public string ErrDescription { get; private set; } = "";
