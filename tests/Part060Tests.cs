@@ -68,4 +68,21 @@ public class Part060Tests : IClassFixture<TransferInfoData>
       Assert.Equal( 500m, adicional);
       Assert.Equal( 0m, none);
    }
+
+   // Its view hviewtrasladodominio (218's list links to it) draws the transfer with its notary, place and operation.
+   [Fact]
+   public void ItsViewDrawsTheTransfer( )
+   {
+      Site.Exec( "DELETE FROM coqtrasladodominio WHERE CveFteMT = 'P060'; DELETE FROM alnotario WHERE CveFteMT = 'P060';" +
+            "DELETE FROM coqtipooperaciontrasdom WHERE CveFteMT = 'P060'; DELETE FROM ximunicipios WHERE CvePais = 'P60';" +
+            "INSERT INTO ximunicipios (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, NombreMunicipio) VALUES ('P60', 'E60', 'R60', 'D60', 'M60', 'MUNICIPIO 60');" +
+            "INSERT INTO coqtipooperaciontrasdom (CveFteMT, TipoOperacionTrasDomId, TipoOperacionTrasDomDescripcion) VALUES ('P060', 60, 'COMPRAVENTA 60');" +
+            "INSERT INTO alnotario (CveFteMT, NotariaPaisId, NotariaEntidadFederativaId, NotariaMunicipioId, NotariaRegionId, NotariaDistritoId, NotariaId, NotarioId, NotarioNombre)" +
+            " VALUES ('P060', 'P60', 'E60', 'M60', 'R60', 'D60', 6, 1, 'NOTARIO SESENTA');" +
+            "INSERT INTO coqtrasladodominio (CveFteMT, TrasladoDominioFolio, NotariaPaisId, NotariaEntidadFederativaId, NotariaMunicipioId, NotariaRegionId, NotariaDistritoId," +
+            " NotariaId, NotarioId, TipoOperacionTrasDomId, TrasladoDominioComprador) VALUES ('P060', 6002, 'P60', 'E60', 'M60', 'R60', 'D60', 6, 1, 60, 'COMPRADOR SESENTA');");
+      string page = Site.Send( "hviewtrasladodominio.aspx?P060,6002", Site.SignedIn).Body;
+      Assert.Contains( "<title>Traslado Dominio</title>", page);
+      Assert.Contains( "COMPRADOR SESENTA", page);
+   }
 }

@@ -79,4 +79,13 @@ public class Part063Tests : IClassFixture<ReceiptData>
       Assert.Contains( "999.00", html);
       Assert.Contains( "span_W0010RECIBOGRUPOID", html);
    }
+
+   // Its view hviewreciboconsulta (060's transfer links to it, tab General) draws it.
+   [Fact]
+   public void ItsViewDrawsTheReceipt( )
+   {
+      string page = Site.Send( "hviewreciboconsulta.aspx?P063,6,20261210,R63,6301,General", Site.SignedIn).Body;
+      Assert.Contains( "<title>Consulta de recibos</title>", page);
+      Assert.Contains( "CONTRIBUYENTE 63", page);
+   }
 }

@@ -76,4 +76,13 @@ public class Part072Tests : IClassFixture<CadastralTransactionData>
       Assert.Contains( "otracatastrogeneral.aspx?P072,7201,2", html);
       Assert.Contains( "span_W0010MOVTRA", html);
    }
+
+   // Its view hviewtracatastro (099's list links to it) draws it on its one tab, General.
+   [Fact]
+   public void ItsViewDrawsTheTransaction( )
+   {
+      string page = Site.Send( "hviewtracatastro.aspx?P072,7201,1", Site.SignedIn).Body;
+      Assert.Contains( "<title>Transaccione de Catastro</title>", page);
+      Assert.Contains( "PROPIETARIO 72", page);
+   }
 }

@@ -6,6 +6,8 @@ using System.Web.Hosting;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
+using System.Linq;
+using System.Text.RegularExpressions;
 using Xunit;
 
 // Part 085: the parcel component hpredioralvavanpatternsgeneral. No part holds the page that
@@ -123,5 +125,18 @@ public class Part085Tests : IClassFixture<ParcelComponentData>
       {
          HttpContext.Current = null;
       }
+   }
+
+   // Its view hviewpredioralvavanpatterns draws it; Modificar and Eliminar go to tpredioralvavanpatterns (375).
+   [Fact]
+   public void ItsViewDrawsTheParcelAndItsButtonsGoToTheTransaction( )
+   {
+      string page = Site.Send( "hviewpredioralvavanpatterns.aspx?P085,85001", Site.SignedIn).Body;
+      Assert.Contains( "<title>Predio Ralvavan Patterns</title>", page);
+      Assert.Contains( "MENDEZ OCHENTA CINCO", page);
+      string form = string.Join( "&", Regex.Matches( page, "<input type=\"(?:text|hidden)\"(?: id=\"[^\"]*\")? name=\"([^\"]+)\" value=\"([^\"]*)\"").Cast<Match>()
+         .Select( m => m.Groups[1].Value + "=" + Uri.EscapeDataString( WebUtility.HtmlDecode( m.Groups[2].Value)))) + "&_EventName=W0027E'";
+      Assert.Contains( "tpredioralvavanpatterns.aspx?UPD,P085,85001", Site.Send( "hviewpredioralvavanpatterns.aspx?P085,85001", Site.SignedIn, form + "UPDATE'.").Location);
+      Assert.Contains( "tpredioralvavanpatterns.aspx?DLT,P085,85001", Site.Send( "hviewpredioralvavanpatterns.aspx?P085,85001", Site.SignedIn, form + "DELETE'.").Location);
    }
 }

@@ -109,4 +109,13 @@ public class Part101Tests : IClassFixture<ParcelChangeRequestData>
       Assert.DoesNotContain( Hidden, html);
       Assert.Contains( "span_W0010CVEFTEMT", html);
    }
+
+   // Its view hviewsmodificacionprediogto (359's list links to it) draws it.
+   [Fact]
+   public void ItsViewDrawsTheRequest( )
+   {
+      string page = Site.Send( "hviewsmodificacionprediogto.aspx?P101,10101", Site.SignedIn).Body;
+      Assert.Contains( "<title>Mofidicación de predio</title>", page);
+      Assert.Contains( "RAMIREZ CIENTO UNO", page);
+   }
 }

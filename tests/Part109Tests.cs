@@ -126,4 +126,13 @@ public class Part109Tests : IClassFixture<IncorporationRequestData>
       Assert.DoesNotContain( Hidden, html);
       Assert.Contains( "span_W0012CVEFTEMT", html);
    }
+
+   // Its view hviewsincorporaciongto draws it on its one tab, General.
+   [Fact]
+   public void ItsViewDrawsTheRequest( )
+   {
+      string page = Site.Send( "hviewsincorporaciongto.aspx?P109,10901", Site.SignedIn).Body;
+      Assert.Contains( "<title>solicitud de incorporación</title>", page);
+      Assert.Contains( "osincorporaciongtogeneral.aspx?P109,10901", page);
+   }
 }

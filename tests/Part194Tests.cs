@@ -54,4 +54,13 @@ public class Part194Tests
       Assert.Contains( "SIN CALIFICATIVO", html);
       Assert.DoesNotContain( "JUBILADO", html);
    }
+
+   // Its view hviewpagodatospredio draws it on its one tab, General.
+   [Fact]
+   public void ItsViewDrawsThePaymentData( )
+   {
+      string page = Site.Send( "hviewpagodatospredio.aspx?P194,19401", Site.SignedIn).Body;
+      Assert.Contains( "<title>Pago Datos Predio</title>", page);
+      Assert.Contains( "PEDRO PAGADOR", page);
+   }
 }

@@ -55,4 +55,13 @@ public class Part241Tests
       // A request that isn't there draws the component with none of them.
       Assert.DoesNotContain( "COMPRADOR DOSCUATRO", Draw( 24199));
    }
+
+   // Its view hviewstrasladodominioqroo (173's list links to it) draws it.
+   [Fact]
+   public void ItsViewDrawsTheRequest( )
+   {
+      string page = Site.Send( "hviewstrasladodominioqroo.aspx?P241,24101", Site.SignedIn).Body;
+      Assert.Contains( "<title>Traslado de dominio</title>", page);
+      Assert.Contains( "COMPRADOR DOSCUATRO", page);
+   }
 }

@@ -3,6 +3,8 @@ using System.IO;
 using System.Net;
 using System.Web;
 using GeneXus.Programs;
+using System.Linq;
+using System.Text.RegularExpressions;
 using Xunit;
 
 // Part 253: the notary component hnotariogeneral. No part holds a page that draws it, so it is reached
@@ -54,5 +56,18 @@ public class Part253Tests
       html = Draw( 2);
       Assert.Contains( "ESTADO NOTARIAL", html);
       Assert.DoesNotContain( "LUCIA FEDATARIA", html);
+   }
+
+   // Its view hviewnotario draws it; Modificar and Eliminar go to tnotario with the signed-in source.
+   [Fact]
+   public void ItsViewDrawsTheNotaryAndItsButtonsGoToTheTransaction( )
+   {
+      string page = Site.Send( "hviewnotario.aspx?P253,P53,E53,25,1", Site.SignedIn).Body;
+      Assert.Contains( "<title>Notario</title>", page);
+      Assert.Contains( "LUCIA FEDATARIA", page);
+      string form = string.Join( "&", Regex.Matches( page, "<input type=\"(?:text|hidden)\"(?: id=\"[^\"]*\")? name=\"([^\"]+)\" value=\"([^\"]*)\"").Cast<Match>()
+         .Select( m => m.Groups[1].Value + "=" + Uri.EscapeDataString( WebUtility.HtmlDecode( m.Groups[2].Value)))) + "&_EventName=W0027E'";
+      Assert.Contains( "tnotario.aspx?UPD,EVMEVAN,P53,E53,", Site.Send( "hviewnotario.aspx?P253,P53,E53,25,1", Site.SignedIn, form + "UPDATE'.").Location);
+      Assert.Contains( "tnotario.aspx?DLT,EVMEVAN,P53,E53,", Site.Send( "hviewnotario.aspx?P253,P53,E53,25,1", Site.SignedIn, form + "DELETE'.").Location);
    }
 }

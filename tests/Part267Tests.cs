@@ -3,6 +3,8 @@ using System.IO;
 using System.Net;
 using System.Web;
 using GeneXus.Programs;
+using System.Linq;
+using System.Text.RegularExpressions;
 using Xunit;
 
 // Part 267: the sales report line component hreporteventasprediogeneral. Its page
@@ -76,5 +78,18 @@ public class Part267Tests : IClassFixture<SalesReportLineData>
       Assert.DoesNotContain( "VENDEDOR DOSSESENTA", html);
       Assert.DoesNotContain( Hidden, html);
       Assert.Contains( "span_W0010CVEFTEMT", html);
+   }
+
+   // Its view hviewreporteventaspredio draws it; Modificar and Eliminar go to treporteventaspredio (280).
+   [Fact]
+   public void ItsViewDrawsTheLineAndItsButtonsGoToTheTransaction( )
+   {
+      string page = Site.Send( "hviewreporteventaspredio.aspx?P267,26701,1", Site.SignedIn).Body;
+      Assert.Contains( "<title>predios con reporte de venta</title>", page);
+      Assert.Contains( "VENDEDOR DOSSESENTA", page);
+      string form = string.Join( "&", Regex.Matches( page, "<input type=\"(?:text|hidden)\"(?: id=\"[^\"]*\")? name=\"([^\"]+)\" value=\"([^\"]*)\"").Cast<Match>()
+         .Select( m => m.Groups[1].Value + "=" + Uri.EscapeDataString( WebUtility.HtmlDecode( m.Groups[2].Value)))) + "&_EventName=W0027E'";
+      Assert.Contains( "treporteventaspredio.aspx?UPD,P267,26701,1", Site.Send( "hviewreporteventaspredio.aspx?P267,26701,1", Site.SignedIn, form + "UPDATE'.").Location);
+      Assert.Contains( "treporteventaspredio.aspx?DLT,P267,26701,1", Site.Send( "hviewreporteventaspredio.aspx?P267,26701,1", Site.SignedIn, form + "DELETE'.").Location);
    }
 }

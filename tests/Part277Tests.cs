@@ -74,4 +74,13 @@ public class Part277Tests : IClassFixture<Part277Data>
       Assert.Contains( "ESTADO 277", html);
       Assert.Contains( "span_W0012NOTARIAPAISID", html);
    }
+
+   // Its view hviewnotariazalvirex draws it on its one tab, General.
+   [Fact]
+   public void ItsViewDrawsTheOffice( )
+   {
+      string page = Site.Send( "hviewnotariazalvirex.aspx?EVMEVAN,Q77,E77,01,01,M77,1", Site.SignedIn).Body;
+      Assert.Contains( "<title>Notaria</title>", page);
+      Assert.Contains( "ESTADO 277", page);
+   }
 }

@@ -54,4 +54,13 @@ public class Part285Tests
       // A request that does not exist draws none of these.
       Assert.DoesNotContain( "Luis Perez 285", Draw( 28502));
    }
+
+   // Its view hviewscuotaminima draws it on its one tab, General.
+   [Fact]
+   public void ItsViewDrawsTheRequest( )
+   {
+      string page = Site.Send( "hviewscuotaminima.aspx?P285,28501", Site.SignedIn).Body;
+      Assert.Contains( "<title>Solicitud de beneficios de cuota mínima</title>", page);
+      Assert.Contains( "PENSIONADOS 285", page);
+   }
 }

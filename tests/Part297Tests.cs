@@ -52,4 +52,13 @@ public class Part297Tests
       Assert.Contains( "SECTOR NORTE", html);
       Assert.DoesNotContain( "SUBSECTOR CENTRO", html);
    }
+
+   // Its view hviewsubsectorweb draws it on its one tab, General.
+   [Fact]
+   public void ItsViewDrawsTheSubsector( )
+   {
+      string page = Site.Send( "hviewsubsectorweb.aspx?P297,29,7", Site.SignedIn).Body;
+      Assert.Contains( "<title>Subsector</title>", page);
+      Assert.Contains( "SUBSECTOR CENTRO", page);
+   }
 }

@@ -3,6 +3,8 @@ using System.IO;
 using System.Net;
 using System.Web;
 using GeneXus.Programs;
+using System.Linq;
+using System.Text.RegularExpressions;
 using Xunit;
 
 // Part 299: the operation type component htipooperaciontrasdomqroogeneral, whose cursor is written in
@@ -55,5 +57,18 @@ public class Part299Tests
       Assert.Contains( "PERMUTA SIN FUENTE", html);
       Assert.DoesNotContain( "DERECHOS DE TRASLADO 299", html);
       Assert.DoesNotContain( "DONACION ENTRE PARIENTES", Draw( 31));
+   }
+
+   // Its view hviewtipooperaciontrasdomqroo draws it; Modificar and Eliminar go to ttipooperaciontrasdomqroo.
+   [Fact]
+   public void ItsViewDrawsTheTypeAndItsButtonsGoToTheTransaction( )
+   {
+      string page = Site.Send( "hviewtipooperaciontrasdomqroo.aspx?P299,29", Site.SignedIn).Body;
+      Assert.Contains( "<title>Tipo operación para el traslado de dominio</title>", page);
+      Assert.Contains( "DONACION ENTRE PARIENTES", page);
+      string form = string.Join( "&", Regex.Matches( page, "<input type=\"(?:text|hidden)\"(?: id=\"[^\"]*\")? name=\"([^\"]+)\" value=\"([^\"]*)\"").Cast<Match>()
+         .Select( m => m.Groups[1].Value + "=" + Uri.EscapeDataString( WebUtility.HtmlDecode( m.Groups[2].Value)))) + "&_EventName=W0027E'";
+      Assert.Contains( "ttipooperaciontrasdomqroo.aspx?UPD,EVMEVAN,29", Site.Send( "hviewtipooperaciontrasdomqroo.aspx?P299,29", Site.SignedIn, form + "UPDATE'.").Location);
+      Assert.Contains( "ttipooperaciontrasdomqroo.aspx?DLT,EVMEVAN,29", Site.Send( "hviewtipooperaciontrasdomqroo.aspx?P299,29", Site.SignedIn, form + "DELETE'.").Location);
    }
 }

@@ -51,4 +51,13 @@ public class Part301Tests
       Assert.DoesNotContain( "OTRO PREDIO 301", html);
       Assert.DoesNotContain( "CAMBIO DE USO 301", Draw( 3013));
    }
+
+   // Its view hviewprediohistorico (the component's rows link to it) draws the parcel's history.
+   [Fact]
+   public void ItsViewDrawsTheParcelsHistory( )
+   {
+      string page = Site.Send( "hviewprediohistorico.aspx?P301,3011,1", Site.SignedIn).Body;
+      Assert.Contains( "<title>Predio Historico</title>", page);
+      Assert.Contains( "CAMBIO DE USO 301", page);
+   }
 }
