@@ -3,8 +3,8 @@ using System.Net;
 using GeneXus.Programs;
 using Xunit;
 
-// Part 060: the transfer info component htrasladodominiogeneral. No page in the repo holds it, so
-// it is reached the one other way the program offers: directly at its URL, where its own
+// Part 060: the transfer info component htrasladodominiogeneral. Its view hviewtrasladodominio
+// (written) draws it; directly at its URL its own
 // webExecute runs its start (the minimum wage, the component name, the context and the
 // transfer's transaction context) and then refuses to draw alone; a start that failed on the
 // schema would answer with its own error in place of the refusal. The two procedures written for

@@ -6,8 +6,8 @@ using GeneXus.Programs;
 using Xunit;
 
 // Part 063: the receipt component hreciboconsultageneral. The page that holds it,
-// hviewreciboconsulta (the receipt folio of htrasladodominiogeneral links to it), stands in no
-// part, so it is reached the one other way the program offers: directly at its URL, where its own
+// hviewreciboconsulta (the receipt folio of htrasladodominiogeneral links to it), is written and
+// draws it; directly at its URL its own
 // webExecute runs its start (the receipt's total, the component name, the context and the
 // receipt's transaction context) and then refuses to draw alone. The draw that a holding page
 // makes (componentprepare, componentdraw) runs in process, on a request of the test's own.

@@ -6,8 +6,8 @@ using GeneXus.Programs;
 using Xunit;
 
 // Part 072: the cadastral transaction component htracatastrogeneral. The page that holds it,
-// hviewtracatastro (part 099's list links to it), stands in no part, so it is reached the one
-// other way the program offers: directly at its URL, where its own webExecute runs its start (the
+// hviewtracatastro (part 099's list links to it), is written and draws it; directly at its URL
+// its own webExecute runs its start (the
 // component name, the context and the transaction context of TTraCatastro) and then refuses to
 // draw alone. The draw that a holding page makes (componentprepare, componentdraw) runs in
 // process, on a request of the test's own.

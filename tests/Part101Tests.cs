@@ -5,9 +5,9 @@ using System.Web;
 using GeneXus.Programs;
 using Xunit;
 
-// Part 101: the parcel-change request component hsmodificacionprediogtogeneral. No part holds the
-// page that shows it (`hviewsmodificacionprediogto`), so it is reached as 085's is: directly at its
-// URL, where its own webExecute runs its start (component name, context, transaction context) and
+// Part 101: the parcel-change request component hsmodificacionprediogtogeneral. The page that
+// shows it, `hviewsmodificacionprediogto`, is written and draws it; directly at its
+// URL its own webExecute runs its start (component name, context, transaction context) and
 // then refuses to draw alone; the draw that a holding page makes runs in process. Request 10101 of
 // source P101 names parcel 10101 with its address, state, use and the address it is notified at.
 public class ParcelChangeRequestData

@@ -5,8 +5,8 @@ using System.Web;
 using GeneXus.Programs;
 using Xunit;
 
-// Part 194: the property payment data component hpagodatospredio. No part holds a page that draws
-// it, so it is reached directly at its URL, where it refuses to draw alone, and drawn in process as
+// Part 194: the property payment data component hpagodatospredio. Its view hviewpagodatospredio
+// (written) draws it; directly at its URL it refuses to draw alone, and drawn in process as
 // a holding page would draw it, on the properties 19401 and 19402 of the source 'P194'.
 public class Part194Tests
 {

@@ -5,8 +5,8 @@ using System.Web;
 using GeneXus.Programs;
 using Xunit;
 
-// Part 241: the ownership-transfer request component hstrasladodominioqroogeneral. No part holds a
-// page that draws it, so it is reached directly at its URL, where it refuses to draw alone, and
+// Part 241: the ownership-transfer request component hstrasladodominioqroogeneral. Its view
+// hviewstrasladodominioqroo (written) draws it; directly at its URL it refuses to draw alone, and
 // drawn in process as a holding page would draw it, on the request 24101 of the source 'P241'.
 public class Part241Tests
 {

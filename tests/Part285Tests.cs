@@ -5,8 +5,8 @@ using System.Web;
 using GeneXus.Programs;
 using Xunit;
 
-// Part 285: the minimum-quota request component hscuotaminimageneral. No part holds a page that
-// draws it, so it is reached at its URL, where it refuses to draw alone, and drawn in process as a
+// Part 285: the minimum-quota request component hscuotaminimageneral. Its view hviewscuotaminima
+// (written) draws it; at its URL it refuses to draw alone, and drawn in process as a
 // holding page would draw it (194's way), on the request 28501 of the source 'P285'.
 public class Part285Tests
 {

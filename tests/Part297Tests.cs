@@ -5,8 +5,8 @@ using System.Web;
 using GeneXus.Programs;
 using Xunit;
 
-// Part 297: the subsector component hsubsectorwebgeneral. No part holds a page that draws it, so it is
-// reached directly at its URL, where it refuses to draw alone, and drawn in process as a holding page
+// Part 297: the subsector component hsubsectorwebgeneral. Its view hviewsubsectorweb (written) draws it;
+// directly at its URL it refuses to draw alone, and drawn in process as a holding page
 // would draw it, on the subsector 7 of the sector 29 of the source 'P297'.
 public class Part297Tests
 {

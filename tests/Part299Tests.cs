@@ -8,8 +8,8 @@ using System.Text.RegularExpressions;
 using Xunit;
 
 // Part 299: the operation type component htipooperaciontrasdomqroogeneral, whose cursor is written in
-// another database's SQL (backtick names, "?" placeholders, the views of db/299.sql). No part holds a
-// page that draws it, so it is reached directly at its URL, where it refuses to draw alone, and drawn in
+// another database's SQL (backtick names, "?" placeholders, the views of db/299.sql). Its view
+// hviewtipooperaciontrasdomqroo (written) draws it; directly at its URL it refuses to draw alone, and drawn in
 // process as a holding page would draw it, on the type 29 of the source 'P299'.
 public class Part299Tests
 {
