@@ -3,8 +3,8 @@ using System.Net;
 using GeneXus.Programs;
 using Xunit;
 
-// Part 060: the transfer info component htrasladodominiogeneral. No page in the repo holds it, so
-// it is reached the one other way the program offers: directly at its URL, where its own
+// Part 060: the transfer info component htrasladodominiogeneral. Its view hviewtrasladodominio
+// (written) draws it; directly at its URL its own
 // webExecute runs its start (the minimum wage, the component name, the context and the
 // transfer's transaction context) and then refuses to draw alone; a start that failed on the
 // schema would answer with its own error in place of the refusal. The two procedures written for
@@ -67,5 +67,22 @@ public class Part060Tests : IClassFixture<TransferInfoData>
       new rcalculatrasladodominioadicional().execute( 5000m, "P060", 2025, out none);
       Assert.Equal( 500m, adicional);
       Assert.Equal( 0m, none);
+   }
+
+   // Its view hviewtrasladodominio (218's list links to it) draws the transfer with its notary, place and operation.
+   [Fact]
+   public void ItsViewDrawsTheTransfer( )
+   {
+      Site.Exec( "DELETE FROM coqtrasladodominio WHERE CveFteMT = 'P060'; DELETE FROM alnotario WHERE CveFteMT = 'P060';" +
+            "DELETE FROM coqtipooperaciontrasdom WHERE CveFteMT = 'P060'; DELETE FROM ximunicipios WHERE CvePais = 'P60';" +
+            "INSERT INTO ximunicipios (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, NombreMunicipio) VALUES ('P60', 'E60', 'R60', 'D60', 'M60', 'MUNICIPIO 60');" +
+            "INSERT INTO coqtipooperaciontrasdom (CveFteMT, TipoOperacionTrasDomId, TipoOperacionTrasDomDescripcion) VALUES ('P060', 60, 'COMPRAVENTA 60');" +
+            "INSERT INTO alnotario (CveFteMT, NotariaPaisId, NotariaEntidadFederativaId, NotariaMunicipioId, NotariaRegionId, NotariaDistritoId, NotariaId, NotarioId, NotarioNombre)" +
+            " VALUES ('P060', 'P60', 'E60', 'M60', 'R60', 'D60', 6, 1, 'NOTARIO SESENTA');" +
+            "INSERT INTO coqtrasladodominio (CveFteMT, TrasladoDominioFolio, NotariaPaisId, NotariaEntidadFederativaId, NotariaMunicipioId, NotariaRegionId, NotariaDistritoId," +
+            " NotariaId, NotarioId, TipoOperacionTrasDomId, TrasladoDominioComprador) VALUES ('P060', 6002, 'P60', 'E60', 'M60', 'R60', 'D60', 6, 1, 60, 'COMPRADOR SESENTA');");
+      string page = Site.Send( "hviewtrasladodominio.aspx?P060,6002", Site.SignedIn).Body;
+      Assert.Contains( "<title>Traslado Dominio</title>", page);
+      Assert.Contains( "COMPRADOR SESENTA", page);
    }
 }

@@ -5,8 +5,8 @@ using System.Web;
 using GeneXus.Programs;
 using Xunit;
 
-// Part 194: the property payment data component hpagodatospredio. No part holds a page that draws
-// it, so it is reached directly at its URL, where it refuses to draw alone, and drawn in process as
+// Part 194: the property payment data component hpagodatospredio. Its view hviewpagodatospredio
+// (written) draws it; directly at its URL it refuses to draw alone, and drawn in process as
 // a holding page would draw it, on the properties 19401 and 19402 of the source 'P194'.
 public class Part194Tests
 {
@@ -53,5 +53,14 @@ public class Part194Tests
       html = Draw( 19402);
       Assert.Contains( "SIN CALIFICATIVO", html);
       Assert.DoesNotContain( "JUBILADO", html);
+   }
+
+   // Its view hviewpagodatospredio draws it on its one tab, General.
+   [Fact]
+   public void ItsViewDrawsThePaymentData( )
+   {
+      string page = Site.Send( "hviewpagodatospredio.aspx?P194,19401", Site.SignedIn).Body;
+      Assert.Contains( "<title>Pago Datos Predio</title>", page);
+      Assert.Contains( "PEDRO PAGADOR", page);
    }
 }

@@ -5,8 +5,8 @@ using System.Web;
 using GeneXus.Programs;
 using Xunit;
 
-// Part 241: the ownership-transfer request component hstrasladodominioqroogeneral. No part holds a
-// page that draws it, so it is reached directly at its URL, where it refuses to draw alone, and
+// Part 241: the ownership-transfer request component hstrasladodominioqroogeneral. Its view
+// hviewstrasladodominioqroo (written) draws it; directly at its URL it refuses to draw alone, and
 // drawn in process as a holding page would draw it, on the request 24101 of the source 'P241'.
 public class Part241Tests
 {
@@ -54,5 +54,14 @@ public class Part241Tests
       Assert.Contains( "AV JUAREZ # 241 - B M: 3 L: 7", html);
       // A request that isn't there draws the component with none of them.
       Assert.DoesNotContain( "COMPRADOR DOSCUATRO", Draw( 24199));
+   }
+
+   // Its view hviewstrasladodominioqroo (173's list links to it) draws it.
+   [Fact]
+   public void ItsViewDrawsTheRequest( )
+   {
+      string page = Site.Send( "hviewstrasladodominioqroo.aspx?P241,24101", Site.SignedIn).Body;
+      Assert.Contains( "<title>Traslado de dominio</title>", page);
+      Assert.Contains( "COMPRADOR DOSCUATRO", page);
    }
 }

@@ -5,8 +5,8 @@ using System.Web;
 using GeneXus.Programs;
 using Xunit;
 
-// Part 277: the notary office component hnotariazalvirexgeneral. No part holds the page that shows
-// it, so it is reached as 109's is: directly at its URL, where its own webExecute runs its lookups
+// Part 277: the notary office component hnotariazalvirexgeneral. Its view hviewnotariazalvirex
+// (written) draws it; directly at its URL its own webExecute runs its lookups
 // and start and then refuses to draw alone; the draw that a holding page makes runs in process.
 // Country Q77 with office 1 of source EVMEVAN is this test's own.
 public class Part277Data
@@ -73,5 +73,14 @@ public class Part277Tests : IClassFixture<Part277Data>
       Assert.DoesNotContain( "LIC. TITULAR 277", html);
       Assert.Contains( "ESTADO 277", html);
       Assert.Contains( "span_W0012NOTARIAPAISID", html);
+   }
+
+   // Its view hviewnotariazalvirex draws it on its one tab, General.
+   [Fact]
+   public void ItsViewDrawsTheOffice( )
+   {
+      string page = Site.Send( "hviewnotariazalvirex.aspx?EVMEVAN,Q77,E77,01,01,M77,1", Site.SignedIn).Body;
+      Assert.Contains( "<title>Notaria</title>", page);
+      Assert.Contains( "ESTADO 277", page);
    }
 }

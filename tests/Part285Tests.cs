@@ -5,8 +5,8 @@ using System.Web;
 using GeneXus.Programs;
 using Xunit;
 
-// Part 285: the minimum-quota request component hscuotaminimageneral. No part holds a page that
-// draws it, so it is reached at its URL, where it refuses to draw alone, and drawn in process as a
+// Part 285: the minimum-quota request component hscuotaminimageneral. Its view hviewscuotaminima
+// (written) draws it; at its URL it refuses to draw alone, and drawn in process as a
 // holding page would draw it (194's way), on the request 28501 of the source 'P285'.
 public class Part285Tests
 {
@@ -53,5 +53,14 @@ public class Part285Tests
       Assert.Contains( "oscuotaminimageneral.aspx?P285,28501", html);
       // A request that does not exist draws none of these.
       Assert.DoesNotContain( "Luis Perez 285", Draw( 28502));
+   }
+
+   // Its view hviewscuotaminima draws it on its one tab, General.
+   [Fact]
+   public void ItsViewDrawsTheRequest( )
+   {
+      string page = Site.Send( "hviewscuotaminima.aspx?P285,28501", Site.SignedIn).Body;
+      Assert.Contains( "<title>Solicitud de beneficios de cuota mínima</title>", page);
+      Assert.Contains( "PENSIONADOS 285", page);
    }
 }

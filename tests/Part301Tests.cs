@@ -6,7 +6,7 @@ using GeneXus.Programs;
 using Xunit;
 
 // Part 301: a parcel's history component hprediozalvirexprediohistoricowc2 (its moves, dates, users and
-// descriptions, paged). No part holds a page that draws it, so it is reached directly at its URL, where it
+// descriptions, paged). Its view hviewprediohistorico (written) draws it; directly at its URL it
 // refuses to draw alone, and drawn in process as a holding page would draw it, on parcel 3011 of the source 'P301'.
 public class Part301Tests
 {
@@ -50,5 +50,14 @@ public class Part301Tests
       Assert.Contains( "LUIS301", html);
       Assert.DoesNotContain( "OTRO PREDIO 301", html);
       Assert.DoesNotContain( "CAMBIO DE USO 301", Draw( 3013));
+   }
+
+   // Its view hviewprediohistorico (the component's rows link to it) draws the parcel's history.
+   [Fact]
+   public void ItsViewDrawsTheParcelsHistory( )
+   {
+      string page = Site.Send( "hviewprediohistorico.aspx?P301,3011,1", Site.SignedIn).Body;
+      Assert.Contains( "<title>Predio Historico</title>", page);
+      Assert.Contains( "CAMBIO DE USO 301", page);
    }
 }
