@@ -426,6 +426,10 @@ namespace GeneXus.Programs {
 
 	}
 
+}
+// plocpreferencia is built once, from part 042; this copy stays out of the build.
+#if PART233_PLOCPREFERENCIA_COPY
+namespace GeneXus.Programs {
 	/// <summary>
 	/// Looks up one preference by source, year, module and preference code, and returns its text,
 	/// numeric and option values plus an exists flag.
@@ -697,3 +701,5 @@ namespace GeneXus.Programs {
 	}
 
 }
+
+#endif
