@@ -219,6 +219,8 @@ namespace GeneXus.Data.NTier
    // A SELECT whose rows the code reads one by one.
    public partial class ForEachCursor : Cursor
    {
+      // The generated helpers set how many intervals a cursor fetches in; the stand-in reads all rows at once.
+      public int intervalsCount;
       public ForEachCursor( CursorDef def) : base( def)
       {
       }

@@ -8,6 +8,7 @@ using GeneXus.Programs;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
+using GeneXus.Procedure;
 using System.Data;
 namespace GeneXus.Programs {
    public class pverificaarchivoreporteventas : GXProcedure

@@ -1,0 +1,61 @@
+using System;
+using GeneXus.Programs;
+using Xunit;
+
+// Part 237: the cash pass's procedures that only its page nornemex calls (the page is not in the build), run in process.
+public class Part237Tests
+{
+   static readonly int Year = DateTime.Today.Year;
+
+   [Fact]
+   public void ParcelWithNoPersonTakesItsOwnIdAsPerson( )
+   {
+      Site.Exec( "DELETE FROM alpredio WHERE CveFteMT = 'P237';" +
+         "INSERT INTO alpredio (CveFteMT, PredioId, PredioCveCatastral, CvePersona) VALUES ('P237', 23701, '237-001', 0), ('P237', 23702, '237-002', 55);");
+      new pvalidacvepersonanula().execute( "P237", 23701L);
+      new pvalidacvepersonanula().execute( "P237", 23702L);
+      Assert.Equal( 23701, Site.Scalar( "SELECT CvePersona FROM alpredio WHERE CveFteMT = 'P237' AND PredioId = 23701"));
+      Assert.Equal( 55, Site.Scalar( "SELECT CvePersona FROM alpredio WHERE CveFteMT = 'P237' AND PredioId = 23702"));
+   }
+
+   [Fact]
+   public void OnlyAnOpenPeriodOfTheStatementCounts( )
+   {
+      Site.Exec( "DELETE FROM almovedopre WHERE CveFteMT = 'P237';" +
+         "INSERT INTO almovedopre (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaEstatus) VALUES ('P237', 23701, 2026, 1, 'NVO'), ('P237', 23701, 2026, 2, 'PAG');");
+      string open, paid;
+      new pvalidaedocuentacvecatastralpase().execute( "P237", 23701L, 2026, 1, out open);
+      new pvalidaedocuentacvecatastralpase().execute( "P237", 23701L, 2026, 2, out paid);
+      Assert.Equal( ("S", "N"), (open, paid));
+   }
+
+   [Fact]
+   public void PassIsLoggedWithTheParcelsUserControl( )
+   {
+      Site.Exec( "DELETE FROM albitacorahistoricopasespredio WHERE CveFteMT = 'P237'; DELETE FROM alcontrolusuariospredio WHERE CveFteMT = 'P237';" +
+         "INSERT INTO albitacorahistoricopasespredio (CveFteMT, PredioId, BitacoraHistoricoPasesPredioId) VALUES ('P237', 23701, 4);" +
+         "INSERT INTO alcontrolusuariospredio (CveFteMT, PredioId, ControlUsuariosPredioId, ControlUsuariosPredioPermiteCtrl, ControlUsuariosPredioNomUsuarios) VALUES ('P237', 23701, 1, 'S', 'ANA Y BETO');");
+      new pcreahistoricopasecajacontrolusuarios().execute( "P237", 23701L, "cajero", 3, 12, 4567L, 1);
+      Assert.Equal( "cajero|E|S|ANA Y BETO|PC|3-12-4567 (Sistema)", Site.Scalar( "SELECT rtrim(BitacoraHistoricoPasesPredioUsrMov) || '|' || rtrim(BitacoraHistoricoPasesPredioTipo) || '|' || rtrim(BitacoraHistoricoPasesPredioControlSiNo) || '|' || rtrim(BitacoraHistoricoPasesPredioNomUsuarios) || '|' || rtrim(BitacoraHistoricoPasesPredioSubtipo) || '|' || rtrim(BitacoraHistoricoPasesPredioNoPaseCaja) FROM albitacorahistoricopasespredio WHERE CveFteMT = 'P237' AND BitacoraHistoricoPasesPredioId = 5"));
+   }
+
+   [Fact]
+   public void TaxComponentsComeFromTheParcelsCalculation( )
+   {
+      Site.Exec( "DELETE FROM almovedopre WHERE CveFteMT = 'P23C'; DELETE FROM alpredio WHERE CveFteMT = 'P23C'; DELETE FROM altasaimpuestopredial WHERE CveFteMT = 'P23C';" +
+         "INSERT INTO alpredio (CveFteMT, PredioId, PredioCveCatastral, PredioTipo, EstadoFisicoId, PredioStatus, PredioCatastralImporte, PredioTerrenoImporte, PredioConstruccionImporte, CalificativoPropietarioId, PredioArticulo, CvePersona, CatastroPoblacionId, PredioContribuyenteNombre, PredioAltaFecha, PredioUltimoEjericicioPagado, PredioUltimoPeriodoPagado)" +
+         " VALUES ('P23C', 23703, '237-003', 'URB237', 1, 'A', 600000, 400000, 200000, 'NORMAL', 'N', 0, 1, 'ana', '2026-02-10', " + (Year - 1) + ", 5);" +
+         "INSERT INTO altasaimpuestopredial (CveFteMT, TasaImpuestoPredialEjericicio, TasaImpuestoPredialTipoPredio, CatastroPoblacionId, EstadoFisicoId, TasaImpuestoPredialTasa) VALUES ('P23C', " + Year + ", 'URB237', 1, 1, 0.002);" +
+         "INSERT INTO almovedopre (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaEstatus, PredioEdoCuentaSaldo, PredioEdoCuentaVencimientoFecha, PredioEdoCuentaCatastralImporte)" +
+         " VALUES ('P23C', 23703, " + (Year - 1) + ", 6, 'NVO', 200, make_date(" + (Year - 1) + ", 12, 31), 600000), ('P23C', 23703, " + Year + ", 1, 'NVO', 200, CURRENT_DATE - 1, 600000);");
+      short last = (short)Year, first = (short)(Year - 1);
+      decimal net, sub, round, extra, lot, fine;
+      new rcalculaimpuestonetopredialqro().execute( "P23C", 23703L, first, last, 1, 1, out net);
+      new rcalculaimpuestopredialsubtotalqro().execute( "P23C", 23703L, first, last, 1, 1, out sub);
+      new rcalculaimpuestopredialredondeoqro().execute( "P23C", 23703L, first, last, 1, 1, out round);
+      new rcalculaadicionalpredialralvavanporperiodo().execute( "P23C", 23703L, first, last, 1, 1, out extra);
+      new rcalculaadicionalbaldioralvavanporperiodo().execute( "P23C", 23703L, first, last, 1, 1, out lot);
+      new rcalculamultaadicionalpredialralvavanporperiodo().execute( "P23C", 23703L, first, last, 1, 1, 0m, out fine);
+      Assert.Equal( "400.00 800.00 0 200.00 0 0", string.Join( " ", net, sub, round, extra, lot, fine));
+   }
+}

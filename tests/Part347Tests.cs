@@ -1,0 +1,21 @@
+using GeneXus.Programs;
+using Xunit;
+
+// Part 347: the preference writer of the preferences handler (the handler is not in the build), run in process.
+public class Part347Tests
+{
+   [Fact]
+   public void PreferenceIsInsertedAndAnExistingOneUpdated( )
+   {
+      Site.Exec( "DELETE FROM XI000005 WHERE CveFteMT = 'P347';");
+      var preference = new SdtSDTPreferencia();
+      preference.gxTpr_Cvepref = "REDONDEARP";
+      preference.gxTpr_Valopcpref = "S";
+      preference.gxTpr_Valnumpref = 2m;
+      new pcrearactualizarpreferencia().execute( "P347", 2026, "COATL", preference);
+      preference.gxTpr_Valopcpref = "N";
+      new pcrearactualizarpreferencia().execute( "P347", 2026, "COATL", preference);
+      Assert.Equal( 1L, Site.Scalar( "SELECT count(*) FROM XI000005 WHERE CveFteMT = 'P347'"));
+      Assert.Equal( "N", Site.Scalar( "SELECT ValOpcPref FROM XI000005 WHERE CveFteMT = 'P347' AND CveEjeMT = 2026 AND CveModApl = 'COATL' AND CvePref = 'REDONDEARP'"));
+   }
+}
