@@ -19,4 +19,15 @@ public class Part350Tests
       Assert.Equal( 2L, Site.Scalar( "SELECT count(*) FROM ALREPORTEVENTASPREDIOS WHERE CveFteMT = 'P350' AND ReporteVentasId = 7"));
       Assert.Equal( "350-001|Hidalgo|27|14|850000.50|Ana Ruiz|2026-03-15", Site.Scalar( "SELECT ReporteVentasCveCatastral || '|' || ReporteVentasCalle || '|' || ReporteVentasManzana || '|' || ReporteVentasLote || '|' || ReporteVentasOperacionImporte || '|' || rtrim(ReporteVentasAdquiriente) || '|' || ReporteVentasFecha::date FROM ALREPORTEVENTASPREDIOS WHERE CveFteMT = 'P350' AND ReporteVentasPredioId = 1"));
    }
+
+   [Fact]
+   public void SourceNameIsReadByItsKey( )
+   {
+      Site.Exec( "DELETE FROM ADFUENTES WHERE CveFteM = 'P350';" +
+         "INSERT INTO ADFUENTES (CveFteM, NomFteM) VALUES ('P350', 'Tesoreria de prueba');");
+      string name, none;
+      new robtienenombreftemt().execute( "P350", out name);
+      new robtienenombreftemt().execute( "P35X", out none);
+      Assert.Equal( ("Tesoreria de prueba", ""), (name.TrimEnd(), none));
+   }
 }

@@ -8,6 +8,7 @@ using GeneXus.Programs;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
+using GeneXus.Procedure;
 using System.Data;
 namespace GeneXus.Programs {
    public class robtienenombreftemt : GXProcedure
@@ -158,10 +159,19 @@ namespace GeneXus.Programs {
                               Object[] buf )
       {
          /* Using cursor R00FU2 */
-         if ( rslt.next() )
+         ((string[]) buf[0])[0] = rslt.getString(1, 10);
+         ((string[]) buf[1])[0] = rslt.getString(2, 35);
+      }
+
+      public void setParameters( int cursor ,
+                                 IFieldSetter stmt ,
+                                 Object[] parms )
+      {
+         switch ( cursor )
          {
-            buf[0] = rslt.getString(1, 10);
-            buf[1] = rslt.getString(2, 35);
+            case 0 :
+               stmt.SetParameter(1, (string)parms[0]);
+               return;
          }
       }
 
