@@ -78,6 +78,7 @@ namespace GeneXus.Webpanels { internal class NamespaceMarker { } }
 namespace GeneXus.Db.Predicates { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Controls { internal class NamespaceMarker { } }
 namespace GeneXus.Messaging { internal class NamespaceMarker { } }
+namespace GeneXus.Messaging.Common { internal class NamespaceMarker { } }
 namespace GeneXus.Localization { internal class NamespaceMarker { } }
 namespace GeneXus.Drawing { internal class NamespaceMarker { } }
 namespace GeneXus.Controller { internal class NamespaceMarker { } }

@@ -16,7 +16,7 @@ namespace GeneXus.Http
       {
          var request = context.Request;
          var response = context.Response;
-         string to = request["to"] ?? "hreporterecaudacionpredialv2.aspx";
+         string to = request["to"] ?? "hmenuprincipal.aspx";
          if ( request.HttpMethod == "POST")
          {
             foreach ( var field in Fields)
