@@ -297,3 +297,8 @@ namespace GeneXusWorkflow.Engine { internal class NamespaceMarker { } }
 namespace GeneXus.Application.ExternalProviders { internal class NamespaceMarker { } }
 namespace GeneXus.Webtransaction { internal class NamespaceMarker { } }
 namespace AjaxPro { internal class NamespaceMarker { } }
+namespace GeneXus.XMLSchema { internal class NamespaceMarker { } }
+namespace GeneXus.Webservices { internal class NamespaceMarker { } }
+namespace GeneXus.Preferences { internal class NamespaceMarker { } }
+namespace GeneXus.Classes { internal class NamespaceMarker { } }
+namespace GeneXus.Data.ADO.ADOMetaData { internal class NamespaceMarker { } }
