@@ -81,6 +81,7 @@ namespace GeneXus.Webpanels { internal class NamespaceMarker { } }
 namespace GeneXus.Db.Predicates { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Controls { internal class NamespaceMarker { } }
 namespace GeneXus.Messaging { internal class NamespaceMarker { } }
+namespace GeneXus.Messaging.Common { internal class NamespaceMarker { } }
 namespace GeneXus.Localization { internal class NamespaceMarker { } }
 namespace GeneXus.Drawing { internal class NamespaceMarker { } }
 namespace GeneXus.Controller { internal class NamespaceMarker { } }
@@ -299,3 +300,8 @@ namespace GeneXusWorkflow.Engine { internal class NamespaceMarker { } }
 namespace GeneXus.Application.ExternalProviders { internal class NamespaceMarker { } }
 namespace GeneXus.Webtransaction { internal class NamespaceMarker { } }
 namespace AjaxPro { internal class NamespaceMarker { } }
+namespace GeneXus.XMLSchema { internal class NamespaceMarker { } }
+namespace GeneXus.Webservices { internal class NamespaceMarker { } }
+namespace GeneXus.Preferences { internal class NamespaceMarker { } }
+namespace GeneXus.Classes { internal class NamespaceMarker { } }
+namespace GeneXus.Data.ADO.ADOMetaData { internal class NamespaceMarker { } }
