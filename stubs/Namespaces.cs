@@ -36,6 +36,7 @@ namespace GeneXus.Window { internal class NamespaceMarker { } }
 namespace GeneXus.Mail { internal class NamespaceMarker { } }
 namespace GeneXus.Mime { internal class NamespaceMarker { } }
 namespace GeneXus.Printer { internal class NamespaceMarker { } }
+namespace GeneXus.Publisher { internal class NamespaceMarker { } }
 namespace GeneXus.WebReference { internal class NamespaceMarker { } }
 namespace GeneXus.WebServices { internal class NamespaceMarker { } }
 namespace GeneXus.Storage { internal class NamespaceMarker { } }

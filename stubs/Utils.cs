@@ -331,6 +331,13 @@ namespace GeneXus.Utils
       // A date and time in a URL parameter: yyyyMMddHHmmss.
       public static string FormatDateTimeParm( DateTime d) => d == DateTime.MinValue ? "" : d.ToString( "yyyyMMddHHmmss", CultureInfo.InvariantCulture);
 
+      // Back from a URL parameter: yyyyMMddHHmmss, or a date alone; empty or unreadable is no date.
+      public static DateTime ParseDTimeParm( string s)
+      {
+         DateTime d;
+         return DateTime.TryParseExact( (s ?? "").Trim(), new[] { "yyyyMMddHHmmss", "yyyyMMdd", "yyyy-MM-ddTHH:mm:ss", "yyyy-MM-dd" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out d) ? d : DateTime.MinValue;
+      }
+
       public static DateTime ParseDateParm( string s)
       {
          DateTime d;
