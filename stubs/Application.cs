@@ -255,9 +255,8 @@ namespace GeneXus.Application
 
       public GxHttpResponse GX_webresponse => new GxHttpResponse( httpContext.Response);
 
-      // The data stores run in autocommit, as CommitDataStores does: each statement is already
-      // final when it returns, so there is nothing left open to undo.
-      public void RollbackDataStores( string caller) => DataStores.CommitAll();
+      // Undoes every change of the context's data stores since their last commit.
+      public void RollbackDataStores( string caller) => DataStores.RollbackAll();
 
       public string convertURL( string url) => url;
       // A client script or style sheet that the site serves from its root.

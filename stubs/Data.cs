@@ -1,6 +1,7 @@
 // Stand-in for the generated code's runtime (no registry serves it): the data layer. Each cursor's
-// given SQL Server SQL runs on PostgreSQL through Npgsql, adapted by SqlDialect as it runs; rows are
-// read whole on execute, so cursors may nest on one connection. Written from the built parts' calls.
+// given SQL Server SQL runs on PostgreSQL through Npgsql, adapted by SqlDialect as it runs, in the
+// data store's open transaction; rows are read whole on execute, so cursors may nest on one
+// connection. Written from the built parts' calls.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -19,10 +20,12 @@ namespace GeneXus.Data
 
 namespace GeneXus.Data.ADO
 {
-   // One connection a data store, opened on first use, in autocommit.
+   // One connection a data store, opened on first use, with one transaction open on it from its
+   // first statement until the code commits or rolls back; closing it undoes what is uncommitted.
    public partial class GxDataStore : IGxDataStore
    {
       NpgsqlConnection connection;
+      internal NpgsqlTransaction Transaction;
 
       // The connection setting: GX_CONNECTION, else the local database that README's start makes.
       public static string ConnectionString =>
@@ -42,12 +45,28 @@ namespace GeneXus.Data.ADO
                connection = new NpgsqlConnection( ConnectionString);
                connection.Open();
             }
+            if ( Transaction == null)
+               Transaction = connection.BeginTransaction();
             return connection;
          }
       }
 
+      public void Commit( )
+      {
+         Transaction?.Commit();
+         Transaction = null;
+      }
+
+      public void Rollback( )
+      {
+         Transaction?.Rollback();
+         Transaction = null;
+      }
+
       public void Close( )
       {
+         Transaction?.Dispose();
+         Transaction = null;
          connection?.Dispose();
          connection = null;
       }
@@ -82,6 +101,8 @@ namespace GeneXus.Data
 
       public void CommitAll( )
       {
+         foreach ( var ds in stores.Values)
+            ds.Commit();
       }
 
       public void CloseAll( )
@@ -90,9 +111,11 @@ namespace GeneXus.Data
             ds.Close();
       }
 
-      // Every statement commits as it runs (see CommitAll), so no change is left pending to undo.
+      // Undoes every change since the last commit.
       public void RollbackAll( )
       {
+         foreach ( var ds in stores.Values)
+            ds.Rollback();
       }
    }
 }
@@ -328,14 +351,19 @@ namespace GeneXus.Data.NTier
             }
             else
             {
-               // A row whose key is already there answers status 1, which the code checks for.
+               // A row whose key is already there answers status 1, which the code checks for;
+               // as in SQL Server, the failed statement leaves the transaction's other changes.
+               var tx = ds.Db.Transaction;
+               tx.Save( "gxstmt");
                try
                {
                   cmd.ExecuteNonQuery();
+                  tx.Release( "gxstmt");
                   status[cursor] = 0;
                }
                catch ( PostgresException e) when ( e.SqlState == "23505")
                {
+                  tx.Rollback( "gxstmt");
                   status[cursor] = 1;
                }
             }

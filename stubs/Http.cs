@@ -276,7 +276,16 @@ namespace GeneXus.Http
             httpContext.Session.Remove( GxContext.MessagesLeft);
             context.GX_msglist = left;
          }
-         webExecute();
+         // The request is the unit of work: what the code has not committed when it ends is
+         // undone, as closing a SQL Server connection does, and its locks go with it.
+         try
+         {
+            webExecute();
+         }
+         finally
+         {
+            context.CloseConnections();
+         }
       }
 
       public virtual void webExecute( )

@@ -32,12 +32,16 @@ namespace GeneXus.Data
 
       // Names quoted with backticks: "T1.`CveFteMT`".
       static readonly Regex Backticks = new Regex( @"`([^`]+)`");
+      // SQL Server's default collation compares text without regard to case, so its LIKE is
+      // PostgreSQL's ILIKE; a string literal is matched whole so that a LIKE in it stays.
+      static readonly Regex Like = new Regex( @"'(?:[^']|'')*'|\bLIKE\b", RegexOptions.IgnoreCase);
 
       public static string ToPostgres( string sql)
       {
          sql = LocalVariables( sql);
          sql = Brackets.Replace( sql, "$1");
          sql = Backticks.Replace( sql, "$1");
+         sql = Like.Replace( sql, m => m.Value[0] == '\'' ? m.Value : "ILIKE");
          sql = StringConcat( sql);
          sql = CharCastConcat.Replace( sql, "$1 ||");
          sql = Hints.Replace( sql, "");

@@ -7,7 +7,8 @@ using Xunit;
 // The list of waste-charge changes of part 048 (hwwmodificaredocuentabasura.aspx), run through the
 // host as a user reaches it. The page lists every row of ALMODIFICAREDOCUENTABASURA, whatever its
 // source, so the fixture empties the table and puts in 25 changes of the last ten days (20 on
-// parcel 4801, 4 on 4802, one on 4803, whose owner is not on file) and one of 60 days ago.
+// parcel 4801, 4 on 4802, one on 4803, whose owner is not on file) and one of 60 days ago, whose
+// user is stored in lower case.
 public class WasteChangeListData
 {
    public WasteChangeListData( )
@@ -26,7 +27,7 @@ public class WasteChangeListData
             "INSERT INTO almodificaredocuentabasura (CveFteMT, ModificarEdoCuentaBasuraId, ModificarEdoCuentaBasuraEdoCuentaFecha, ModificarEdoCuentaBasuraUsuario, ModificarEdoCuentaBasuraObservaciones," +
             " ModificarEdoCuentaBasuraInicialEjercicio, ModificarEdoCuentaBasuraInicialPeriodo, ModificarEdoCuentaBasuraFinalEjercicio, ModificarEdoCuentaBasuraFinalPeriodo," +
             " ModificarEdoCuentaBasuraEstatusMod, ModificarEdoCuentaBasuraModificarImp, ModificarEdoCuentaBasuraNuevoImp, ModificarEdoCuentaBasuraNuevoEstatus, PredioId)" +
-            " VALUES ('EV48', 26, current_date - 60, 'VIEJO', 'fuera del rango', 2025, 1, 2025, 2, 'NVO', 2, 10, 'PAG', 4801);");
+            " VALUES ('EV48', 26, current_date - 60, 'viejo', 'fuera del rango', 2025, 1, 2025, 2, 'NVO', 2, 10, 'PAG', 4801);");
    }
 }
 
@@ -135,8 +136,9 @@ public class Part048Tests : IClassFixture<WasteChangeListData>
       Assert.Equal( Enumerable.Range( 1, 20), Sorted( Send( Post( "E'GENERALEVENT'.", Page1))));
    }
 
+   // The page asks for its user in capitals, and SQL Server's LIKE finds "viejo" by "VIEJO".
    [Fact]
-   public void WithoutDatesTheOldChangeIsListedToo( )
+   public void WithoutDatesTheOldChangeIsListedTooWhateverTheCaseOfItsUser( )
    {
       Assert.Contains( ">Página 1 de 2<", Send( Post( "E'SEARCH'.", Page1, parcel: "4801", from: "", to: "")));
       Assert.Equal( new[] { 26 }, Sorted( Send( Post( "E'SEARCH'.", Page1, user: "viejo", from: "", to: ""))));

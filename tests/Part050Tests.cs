@@ -75,8 +75,12 @@ public class Part050Tests : IClassFixture<DiscountPassData>
    [Fact]
    public void NotificationToAuthorizeCreatesItsActorOnceAndNumbersTheMessages( )
    {
-      new pnotificadescuentoautorizar().execute( "P050", 41, 2, 1);
-      new pnotificadescuentoautorizar().execute( "P050", 42, 2, 1);
+      // It commits its actor, and leaves its message to the caller's commit.
+      var context = new GeneXus.Application.GxContext();
+      new pnotificadescuentoautorizar( context).execute( "P050", 41, 2, 1);
+      new pnotificadescuentoautorizar( context).execute( "P050", 42, 2, 1);
+      context.CommitDataStores( "");
+      context.CloseConnections();
       Assert.Equal( 1L, Site.Scalar( "SELECT count(*) FROM tlactor WHERE CveFteMT = 'P050' AND ActorId = 204"));
       Assert.Equal( "catastro/tSPagoPredialZalvirexDescuentoPase.ASPX?UPD,P050,42,2,1", Site.Scalar( "SELECT MensajeURL FROM tlmensajes WHERE CveFteMT = 'P050' AND ActorId = 204 AND MensajeId = 2"));
       Assert.Equal( "Se creo la solicitud de descuento predial        42Favor de autorizar o recharzar la solicitud", Site.Scalar( "SELECT MensajeDescripcion FROM tlmensajes WHERE CveFteMT = 'P050' AND ActorId = 204 AND MensajeId = 2"));

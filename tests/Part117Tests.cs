@@ -72,10 +72,11 @@ public class Part117Tests
    }
 
    [Fact]
-   public void NewDebtsBeforeTheRangeKeepTheAccountAsItIs( )
+   public void NewDebtsBeforeTheRangeKeepTheAccountAsItIsAndUndoTheRequest( )
    {
       var second = Press( Request( "2025", "3", "2025", "6").Body, "EENTER.");
       Assert.EndsWith( "No es posible actualizar los estados de cuenta ya que se ha detectado que existen registros en estatus NUEVO que no están contemplados dentro del rango inicial", Messages( second.Body));
       Assert.Equal( "NVO,NVO,NVO,NVO,NVO,NVO,NVO,NVO,NVO,NVO,NVO,NVO", States( ));
+      Assert.Equal( "0", Column( "SELECT count(*) FROM alsmodificacionaduedos WHERE CveFteMT = 'P117FTE'"));
    }
 }

@@ -123,6 +123,7 @@ namespace GeneXus.Programs {
 
       protected void cleanup( )
       {
+         context.CommitDataStores("pcreaactualizaeliminadetalleadicional");
          CloseOpenCursors();
          if ( IsMain )
          {

@@ -48,6 +48,7 @@ namespace GeneXus.Programs {
          /* Using cursor P00FI3 */
          pr_default.execute(1, new Object[] {AV8CveFteMT, AV10Trasla, AV12Histo, AV9Modo, AV11Usuario, DateTime.Now});
          pr_default.close(1);
+         context.CommitDataStores("pllenahistoricofuspredhgo");
       }
 
       public override void initialize( )

@@ -83,6 +83,7 @@ namespace GeneXus.Programs {
 
       protected void cleanup( )
       {
+         context.CommitDataStores("pguardarsolicitudtlaniamodificarbasurapredial");
          CloseOpenCursors();
          if ( IsMain )
          {

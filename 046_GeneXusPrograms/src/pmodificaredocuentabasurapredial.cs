@@ -111,6 +111,7 @@ namespace GeneXus.Programs {
 
       protected void cleanup( )
       {
+         context.CommitDataStores("pmodificaredocuentabasurapredial");
          CloseOpenCursors();
          if ( IsMain )
          {

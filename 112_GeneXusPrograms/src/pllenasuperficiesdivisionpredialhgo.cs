@@ -48,6 +48,7 @@ namespace GeneXus.Programs {
          /* Using cursor P00FM3 */
          pr_default.execute(1, new Object[] {AV8CveFteMT, AV9Trasla, AV10SupTer, AV11SupHab, AV12SupCom, AV13SupInd, AV14TotCon});
          pr_default.close(1);
+         context.CommitDataStores("pllenasuperficiesdivisionpredialhgo");
       }
 
       public override void initialize( )

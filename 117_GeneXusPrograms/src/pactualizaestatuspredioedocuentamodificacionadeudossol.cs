@@ -75,6 +75,7 @@ namespace GeneXus.Programs {
 
       protected void cleanup( )
       {
+         context.CommitDataStores("pactualizaestatuspredioedocuentamodificacionadeudossol");
          CloseOpenCursors();
          if ( IsMain )
          {

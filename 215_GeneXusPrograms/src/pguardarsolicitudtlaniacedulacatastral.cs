@@ -81,6 +81,7 @@ namespace GeneXus.Programs {
 
       protected void cleanup( )
       {
+         context.CommitDataStores("pguardarsolicitudtlaniacedulacatastral");
          CloseOpenCursors();
          if ( IsMain )
          {
