@@ -12,8 +12,12 @@ public class Part237Tests
    {
       Site.Exec( "DELETE FROM alpredio WHERE CveFteMT = 'P237';" +
          "INSERT INTO alpredio (CveFteMT, PredioId, PredioCveCatastral, CvePersona) VALUES ('P237', 23701, '237-001', 0), ('P237', 23702, '237-002', 55);");
-      new pvalidacvepersonanula().execute( "P237", 23701L);
-      new pvalidacvepersonanula().execute( "P237", 23702L);
+      // It leaves its writes to the caller's commit.
+      var context = new GeneXus.Application.GxContext();
+      new pvalidacvepersonanula( context).execute( "P237", 23701L);
+      new pvalidacvepersonanula( context).execute( "P237", 23702L);
+      context.CommitDataStores( "");
+      context.CloseConnections();
       Assert.Equal( 23701, Site.Scalar( "SELECT CvePersona FROM alpredio WHERE CveFteMT = 'P237' AND PredioId = 23701"));
       Assert.Equal( 55, Site.Scalar( "SELECT CvePersona FROM alpredio WHERE CveFteMT = 'P237' AND PredioId = 23702"));
    }

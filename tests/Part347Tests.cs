@@ -12,9 +12,13 @@ public class Part347Tests
       preference.gxTpr_Cvepref = "REDONDEARP";
       preference.gxTpr_Valopcpref = "S";
       preference.gxTpr_Valnumpref = 2m;
-      new pcrearactualizarpreferencia().execute( "P347", 2026, "COATL", preference);
+      // It leaves its writes to the caller's commit.
+      var context = new GeneXus.Application.GxContext();
+      new pcrearactualizarpreferencia( context).execute( "P347", 2026, "COATL", preference);
       preference.gxTpr_Valopcpref = "N";
-      new pcrearactualizarpreferencia().execute( "P347", 2026, "COATL", preference);
+      new pcrearactualizarpreferencia( context).execute( "P347", 2026, "COATL", preference);
+      context.CommitDataStores( "");
+      context.CloseConnections();
       Assert.Equal( 1L, Site.Scalar( "SELECT count(*) FROM XI000005 WHERE CveFteMT = 'P347'"));
       Assert.Equal( "N", Site.Scalar( "SELECT ValOpcPref FROM XI000005 WHERE CveFteMT = 'P347' AND CveEjeMT = 2026 AND CveModApl = 'COATL' AND CvePref = 'REDONDEARP'"));
    }
