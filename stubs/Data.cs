@@ -180,6 +180,12 @@ namespace GeneXus.Data.NTier
       {
       }
 
+      // A SELECT given without whether it reads the first row only.
+      public CursorDef( string name, string stmt, bool generic, GxErrorMask errMask, bool hold, IDataStoreHelper helper, object[] parms, int blockSize, int timeout, bool hasNested)
+         : this( name, stmt, generic, errMask, hold, helper, parms, blockSize, timeout, hasNested, false)
+      {
+      }
+
       // A SELECT given with its parameter definitions alone.
       public CursorDef( string name, string stmt, bool generic, GxErrorMask errMask, bool hold, IDataStoreHelper helper, object[] parms)
          : this( name, stmt, generic, errMask, hold, helper, parms, 1, 0, false, false)

@@ -1584,16 +1584,30 @@ namespace GeneXus.Programs {
              case 1 :
                 ((long[]) buf[0])[0] = rslt.getLong(1);
                 ((String[]) buf[1])[0] = rslt.getString(2, 18);
-                ((String[]) buf[2])[0] = rslt.getString(3, 100);
-                ((String[]) buf[3])[0] = rslt.getString(4, 100);
-                ((String[]) buf[4])[0] = rslt.getString(5, 100);
-                ((short[]) buf[5])[0] = rslt.getShort(6);
-                ((short[]) buf[6])[0] = rslt.getShort(7);
-                ((short[]) buf[7])[0] = rslt.getShort(8);
-                ((String[]) buf[8])[0] = rslt.getVarchar(9);
+                ((String[]) buf[3])[0] = rslt.getString(3, 100);
+                ((String[]) buf[4])[0] = rslt.getString(4, 100);
+                ((short[]) buf[5])[0] = rslt.getShort(8);
+                ((short[]) buf[6])[0] = rslt.getShort(11);
+                ((short[]) buf[7])[0] = rslt.getShort(7);
+                ((String[]) buf[8])[0] = rslt.getVarchar(5);
                 ((String[]) buf[9])[0] = rslt.getVarchar(10);
-                ((short[]) buf[10])[0] = rslt.getShort(11);
+                ((short[]) buf[10])[0] = rslt.getShort(6);
                 ((decimal[]) buf[11])[0] = rslt.getDecimal(12);
+                return;
+       }
+    }
+
+    public void setParameters( int cursor ,
+                               IFieldSetter stmt ,
+                               Object[] parms )
+    {
+       switch ( cursor )
+       {
+             case 0 :
+                stmt.SetParameter(1, (String)parms[0]);
+                return;
+             case 1 :
+                stmt.SetParameter(1, (long)parms[0]);
                 return;
        }
     }

@@ -913,6 +913,104 @@ namespace GeneXus.Programs
 				def[1] = new CursorDef("P00QQ3", "SELECT T1.[PredioId], T2.[Predio_Estado], T1.[SDevoluciones_ZalvirexId], T1.[CveFteM], T1.[SDevoluciones_ZalvirexSPago_PredialId], T1.[SDevoluciones_ZalvirexSPago_PredialFecha], T2.[Predio_Status], T2.[Predio_Adeudo], T2.[Predio_ClavePredial], T2.[Predio_Colonia], T2.[Predio_Direccion], T2.[Predio_NombreContribuyente], T2.[Predio_CodigoPostal], T2.[Predio_Pais], T2.[Predio_Entidad], T2.[Predio_Region], T2.[Predio_Distrito], T2.[Predio_Municipio], T2.[Predio_Localidad], T2.[Predio_Colonia1], T2.[Predio_Calle1], T2.[Predio_NumeroInterior], T2.[Predio_NumeroExterior], T2.[Predio_DireccionCompleta], T2.[Predio_SecCUP], T2.[Predio_SubSecCUP], T2.[Predio_TipoCUP], T2.[Predio_EtapaCUP], T2.[Predio_SeccionCUP], T2.[Predio_ManzanaCUP], T2.[Predio_LoteCUP], T2.[Predio_DivisionCUP], T2.[Predio_Tipo], T2.[Predio_FechaAvaluo], T2.[Predio_ValorFiscal], T2.[Predio_TasaActual], T1.[Predio_TenenciaTipoCve], T3.[Predio_TenenciaTipoDescripcion], T1.[ClavedePersona], T4.[Persona_ApellidoPaterno], T4.[Persona_ApellidoMaterno], T4.[Persona_Nombre], T4.[Persona_RFC], T4.[Persona_CURP], T6.[Persona_Domic_Calle], T6.[Persona_Domic_NumExt], T6.[Persona_Domic_NumInt], T1.[SDevoluciones_ZalvirexSPago_PredialTotal] FROM ((((([SDevoluciones_Zalvirex] T1 WITH (NOLOCK) INNER JOIN [Predio] T2 WITH (NOLOCK) ON T2.[PredioId] = T1.[PredioId]) LEFT JOIN [Predio_TenenciaTipo] T3 WITH (NOLOCK) ON T3.[Predio_TenenciaTipoCve] = T1.[Predio_TenenciaTipoCve]) LEFT JOIN [Persona] T4 WITH (NOLOCK) ON T4.[Persona_ClavedePersona] = T1.[ClavedePersona]) LEFT JOIN [DomicilioFiscalPersonal] T5 WITH (NOLOCK) ON T5.[ClavedePersona] = T4.[Persona_ClavedePersona]) LEFT JOIN [DomicilioFiscal] T6 WITH (NOLOCK) ON T6.[DomicilioFiscal] = T5.[DomicilioFiscal]) WHERE T1.[CveFteM] = ( @AV8CveFteM) and T1.[SDevoluciones_ZalvirexId] = ( @AV9SDevolu) ORDER BY T1.[CveFteM], T1.[SDevoluciones_ZalvirexId] ",false, GxErrorMask.GX_NOMASK, false, this,prmP00QQ3,1, GxCacheFrequency.OFF ,false,false );
 			}
 		}
+
+		/// <summary>
+		/// Copies the current row of a cursor into its buffers, each column into the buffer of its
+		/// name. P00QQ3 selects the parcel's full address, which no buffer takes.
+		/// </summary>
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((long[]) buf[1])[0] = rslt.getLong(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 3);
+					((string[]) buf[3])[0] = rslt.getVarchar(4);
+					((string[]) buf[4])[0] = rslt.getVarchar(5);
+					((string[]) buf[5])[0] = rslt.getVarchar(6);
+					return;
+				case 1 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((int[]) buf[1])[0] = rslt.getInt(2);
+					((long[]) buf[2])[0] = rslt.getLong(3);
+					((string[]) buf[3])[0] = rslt.getString(4, 3);
+					((long[]) buf[4])[0] = rslt.getLong(5);
+					((DateTime[]) buf[5])[0] = rslt.getGXDate(6);
+					((string[]) buf[6])[0] = rslt.getVarchar(7);
+					((string[]) buf[7])[0] = rslt.getVarchar(8);
+					((string[]) buf[8])[0] = rslt.getVarchar(9);
+					((bool[]) buf[9])[0] = rslt.wasNull(9);
+					((string[]) buf[10])[0] = rslt.getVarchar(10);
+					((bool[]) buf[11])[0] = rslt.wasNull(10);
+					((string[]) buf[12])[0] = rslt.getVarchar(11);
+					((string[]) buf[13])[0] = rslt.getVarchar(12);
+					((int[]) buf[14])[0] = rslt.getInt(13);
+					((string[]) buf[15])[0] = rslt.getVarchar(14);
+					((string[]) buf[16])[0] = rslt.getVarchar(15);
+					((string[]) buf[17])[0] = rslt.getVarchar(16);
+					((string[]) buf[18])[0] = rslt.getVarchar(17);
+					((string[]) buf[19])[0] = rslt.getVarchar(18);
+					((string[]) buf[20])[0] = rslt.getVarchar(19);
+					((string[]) buf[21])[0] = rslt.getVarchar(20);
+					((string[]) buf[22])[0] = rslt.getVarchar(21);
+					((string[]) buf[23])[0] = rslt.getVarchar(23);
+					((string[]) buf[24])[0] = rslt.getVarchar(22);
+					((string[]) buf[25])[0] = rslt.getVarchar(25);
+					((bool[]) buf[26])[0] = rslt.wasNull(25);
+					((string[]) buf[27])[0] = rslt.getVarchar(26);
+					((bool[]) buf[28])[0] = rslt.wasNull(26);
+					((string[]) buf[29])[0] = rslt.getVarchar(27);
+					((bool[]) buf[30])[0] = rslt.wasNull(27);
+					((string[]) buf[31])[0] = rslt.getVarchar(28);
+					((bool[]) buf[32])[0] = rslt.wasNull(28);
+					((string[]) buf[33])[0] = rslt.getVarchar(29);
+					((bool[]) buf[34])[0] = rslt.wasNull(29);
+					((string[]) buf[35])[0] = rslt.getVarchar(30);
+					((bool[]) buf[36])[0] = rslt.wasNull(30);
+					((string[]) buf[37])[0] = rslt.getVarchar(31);
+					((bool[]) buf[38])[0] = rslt.wasNull(31);
+					((string[]) buf[39])[0] = rslt.getVarchar(32);
+					((bool[]) buf[40])[0] = rslt.wasNull(32);
+					((string[]) buf[41])[0] = rslt.getVarchar(33);
+					((DateTime[]) buf[42])[0] = rslt.getGXDate(34);
+					((bool[]) buf[43])[0] = rslt.wasNull(34);
+					((decimal[]) buf[44])[0] = rslt.getDecimal(35);
+					((bool[]) buf[45])[0] = rslt.wasNull(35);
+					((decimal[]) buf[46])[0] = rslt.getDecimal(36);
+					((int[]) buf[47])[0] = rslt.getInt(37);
+					((bool[]) buf[48])[0] = rslt.wasNull(37);
+					((string[]) buf[49])[0] = rslt.getVarchar(38);
+					((bool[]) buf[50])[0] = rslt.wasNull(38);
+					((int[]) buf[51])[0] = rslt.getInt(39);
+					((string[]) buf[52])[0] = rslt.getVarchar(40);
+					((string[]) buf[53])[0] = rslt.getVarchar(41);
+					((string[]) buf[54])[0] = rslt.getVarchar(42);
+					((string[]) buf[55])[0] = rslt.getVarchar(43);
+					((string[]) buf[56])[0] = rslt.getVarchar(44);
+					((string[]) buf[57])[0] = rslt.getVarchar(45);
+					((string[]) buf[58])[0] = rslt.getVarchar(46);
+					((string[]) buf[59])[0] = rslt.getVarchar(47);
+					((decimal[]) buf[60])[0] = rslt.getDecimal(48);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+				case 1 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					return;
+			}
+		}
 	}
 
 }

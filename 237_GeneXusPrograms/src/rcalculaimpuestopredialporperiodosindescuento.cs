@@ -685,6 +685,26 @@ namespace GeneXus.Programs {
        }
     }
 
+    public void setParameters( int cursor ,
+                               IFieldSetter stmt ,
+                               Object[] parms )
+    {
+       switch ( cursor )
+       {
+             case 0 :
+             case 1 :
+             case 2 :
+             case 3 :
+             case 4 :
+                stmt.SetParameter(1, (string)parms[0]);
+                return;
+             case 5 :
+                stmt.SetParameter(1, (string)parms[0]);
+                stmt.SetParameter(2, (long)parms[1]);
+                return;
+       }
+    }
+
  }
 
 }

@@ -606,15 +606,15 @@ namespace GeneXus.Programs
 						((string[]) buf[19])[0] = rslt.getVarchar(17);
 						((string[]) buf[20])[0] = rslt.getVarchar(18);
 						((string[]) buf[21])[0] = rslt.getVarchar(19);
-						((int[]) buf[22])[0] = rslt.getInt(20);
-						((string[]) buf[23])[0] = rslt.getString(21, 50);
-						((string[]) buf[24])[0] = rslt.getString(22, 20);
-						((short[]) buf[25])[0] = rslt.getShort(23);
-						((short[]) buf[26])[0] = rslt.getShort(24);
-						((short[]) buf[27])[0] = rslt.getShort(25);
-						((short[]) buf[28])[0] = rslt.getShort(26);
-						((string[]) buf[29])[0] = rslt.getString(27, 50);
-						((string[]) buf[30])[0] = rslt.getString(28, 1);
+						((int[]) buf[22])[0] = rslt.getInt(23);
+						((string[]) buf[23])[0] = rslt.getString(24, 50);
+						((string[]) buf[24])[0] = rslt.getString(25, 20);
+						((short[]) buf[25])[0] = rslt.getShort(26);
+						((short[]) buf[26])[0] = rslt.getShort(27);
+						((short[]) buf[27])[0] = rslt.getShort(28);
+						((short[]) buf[28])[0] = rslt.getShort(29);
+						((string[]) buf[29])[0] = rslt.getString(30, 50);
+						((string[]) buf[30])[0] = rslt.getString(31, 1);
 						return;
 			}
 		}
