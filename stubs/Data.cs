@@ -473,6 +473,8 @@ namespace GeneXus.Data.NTier
       public GXType Type { get; }
       public int Size { get; }
       public int Scale { get; }
+      // Whether the parameter may be given as null (its setter then calls setNull).
+      public bool Nullable { get; set; }
    }
 
    // How long the rows of a cursor may be kept; the data layer keeps none.
