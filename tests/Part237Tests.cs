@@ -2,7 +2,7 @@ using System;
 using GeneXus.Programs;
 using Xunit;
 
-// Part 237: the cash pass's procedures that only its page nornemex calls (the page is not in the build), run in process.
+// Part 237: the cash pass's procedures that only its page nornemex calls, and the tax without discount that only pages out of the build call (the page is not in the build), run in process.
 public class Part237Tests
 {
    static readonly int Year = DateTime.Today.Year;
@@ -61,5 +61,17 @@ public class Part237Tests
       new rcalculaadicionalbaldioralvavanporperiodo().execute( "P23C", 23703L, first, last, 1, 1, out lot);
       new rcalculamultaadicionalpredialralvavanporperiodo().execute( "P23C", 23703L, first, last, 1, 1, 0m, out fine);
       Assert.Equal( "400.00 800.00 0 200.00 0 0", string.Join( " ", net, sub, round, extra, lot, fine));
+   }
+
+   // rcalculaimpuestopredialporperiodosindescuento: its charge-line cursor reads the one column Predio of PredioAdeudoLin
+   // as the line's year, period and amount, so a line "3" is year 3, period 3, amount 3.
+   [Fact]
+   public void TheLinesWithinTheYearsAndPeriodsAskedForAddUp( )
+   {
+      Site.Exec( "DELETE FROM PredioAdeudoLin WHERE CveFteM = 'P237'; DELETE FROM Predial WHERE CveFteM = 'P237';" +
+            "INSERT INTO PredioAdeudoLin VALUES ('P237', 2371, '3'), ('P237', 2371, '5'), ('P237', 2371, '9'), ('P237', 2372, '4');");
+      decimal amount;
+      new rcalculaimpuestopredialporperiodosindescuento().execute( "P237", 2371, 0, 8, 1, 6, "SIN", out amount);
+      Assert.Equal( 8m, amount);
    }
 }
