@@ -58,4 +58,15 @@ public class Part237Tests
       new rcalculamultaadicionalpredialralvavanporperiodo().execute( "P23C", 23703L, first, last, 1, 1, 0m, out fine);
       Assert.Equal( "400.00 800.00 0 200.00 0 0", string.Join( " ", net, sub, round, extra, lot, fine));
    }
+
+   [Fact]
+   public void DiscountRateInForceTodayIsFound( )
+   {
+      Site.Exec( "DELETE FROM alpredialdescuentos WHERE CveFteMT = 'P237';" +
+         "INSERT INTO alpredialdescuentos (CveFteMT, PredialDescuentoId, PredialDescuentoTipoId, PredialDescuentoInicialFecha, PredialDescuentoFinalFecha, PredialDescuentoTasa) VALUES" +
+         " ('P237', 1, 'IMP', CURRENT_DATE - 40, CURRENT_DATE - 20, 30), ('P237', 2, 'IMP', CURRENT_DATE - 10, CURRENT_DATE, 15), ('P237', 3, 'REC', CURRENT_DATE - 10, CURRENT_DATE + 10, 50);");
+      decimal rate;
+      new rbuscadescuentofecha().execute( "P237", "IMP", out rate);
+      Assert.Equal( 15m, rate);
+   }
 }
