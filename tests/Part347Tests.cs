@@ -1,4 +1,5 @@
 using GeneXus.Programs;
+using GeneXus.Utils;
 using Xunit;
 
 // Part 347: the preference writer of the preferences handler (the handler is not in the build), run in process.
@@ -17,5 +18,20 @@ public class Part347Tests
       new pcrearactualizarpreferencia().execute( "P347", 2026, "COATL", preference);
       Assert.Equal( 1L, Site.Scalar( "SELECT count(*) FROM XI000005 WHERE CveFteMT = 'P347'"));
       Assert.Equal( "N", Site.Scalar( "SELECT ValOpcPref FROM XI000005 WHERE CveFteMT = 'P347' AND CveEjeMT = 2026 AND CveModApl = 'COATL' AND CvePref = 'REDONDEARP'"));
+   }
+
+   [Fact]
+   public void ReportTitlesComeWithTheirStoredValueOrAsNew( )
+   {
+      Site.Exec( "DELETE FROM XI000005 WHERE CveFteMT = 'P347';" +
+         "INSERT INTO XI000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValTexPref) VALUES ('P347', 2026, 'COATL', 'TIT2REPORT', 'Tesoreria');");
+      string source = "P347", module = "COATL";
+      short year = 2026;
+      GxObjectCollection titles;
+      int count;
+      new pcargarsdtpreferencias().execute( ref source, ref year, ref module, out titles, out count);
+      var second = (SdtSDTAsistentePreferencias_SDTAsistentePreferenciasItem)titles.Item( 2);
+      var first = (SdtSDTAsistentePreferencias_SDTAsistentePreferenciasItem)titles.Item( 1);
+      Assert.Equal( (3, "S", "N", "Tesoreria"), (count, first.gxTpr_Nueva, second.gxTpr_Nueva, second.gxTpr_Valtexprefactual.Trim()));
    }
 }
