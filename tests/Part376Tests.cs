@@ -22,4 +22,17 @@ public class Part376Tests
          "INSERT INTO XIPERSONAS (CveFteMT, CvePersona, RFCPersona) VALUES ('P376', 1, 'GOMA" + old + "0101AB1'), ('P376', 2, 'RUPE" + young + "0101AB1');");
       Assert.Equal( ("S", "N"), (Senior( 1), Senior( 2)));
    }
+
+   [Fact]
+   public void FixedBenefitGivesItsAmountAYearAndASixthABimester( )
+   {
+      Site.Exec( "DELETE FROM ALTIPOSBENEFICIOSPREDIALGTO WHERE CveFteMT = 'P376';" +
+         "INSERT INTO ALTIPOSBENEFICIOSPREDIALGTO (CveFteMT, TiposBeneficiosPredialId, TiposBeneficiosPredialImp) VALUES ('P376', '162A', 600);");
+      string bare = "N";
+      decimal year, bimester, d1, d2, d3, d4, d5, d6, d7, d8, d9, d10, d11, d12, d13, d14, d15, d16;
+      long option;
+      new pcalculaimportescuotaminimarespaldo().execute( "P376", "162A", "", 100000m, 0m, 3761L, ref bare, out year, out bimester, out d1, out d2, out d3,
+         out d4, out d5, out d6, out d7, out d8, out option, out d9, out d10, out d11, out d12, out d13, out d14, out d15, out d16);
+      Assert.Equal( (600m, 100m), (year, bimester));
+   }
 }
