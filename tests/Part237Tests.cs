@@ -74,4 +74,15 @@ public class Part237Tests
       new rcalculaimpuestopredialporperiodosindescuento().execute( "P237", 2371, 0, 8, 1, 6, "SIN", out amount);
       Assert.Equal( 8m, amount);
    }
+
+   [Fact]
+   public void DiscountRateInForceTodayIsFound( )
+   {
+      Site.Exec( "DELETE FROM alpredialdescuentos WHERE CveFteMT = 'P237';" +
+         "INSERT INTO alpredialdescuentos (CveFteMT, PredialDescuentoId, PredialDescuentoTipoId, PredialDescuentoInicialFecha, PredialDescuentoFinalFecha, PredialDescuentoTasa) VALUES" +
+         " ('P237', 1, 'IMP', CURRENT_DATE - 40, CURRENT_DATE - 20, 30), ('P237', 2, 'IMP', CURRENT_DATE - 10, CURRENT_DATE, 15), ('P237', 3, 'REC', CURRENT_DATE - 10, CURRENT_DATE + 10, 50);");
+      decimal rate;
+      new rbuscadescuentofecha().execute( "P237", "IMP", out rate);
+      Assert.Equal( 15m, rate);
+   }
 }
