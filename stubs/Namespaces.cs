@@ -302,3 +302,7 @@ namespace GeneXus.Webservices { internal class NamespaceMarker { } }
 namespace GeneXus.Preferences { internal class NamespaceMarker { } }
 namespace GeneXus.Classes { internal class NamespaceMarker { } }
 namespace GeneXus.Data.ADO.ADOMetaData { internal class NamespaceMarker { } }
+namespace GeneXus.Legacy { internal class NamespaceMarker { } }
+namespace GeneXus.WebServices.WSSecurity { internal class NamespaceMarker { } }
+namespace EncryptionProvider { internal class NamespaceMarker { } }
+namespace GeneXus.Web.Services { internal class NamespaceMarker { } }

@@ -1,36 +1,32 @@
 using System;
-using GeneXus.Programs;
 using Xunit;
 
-// Part 218's pcopiarfoliotrasladodominio copies an ownership transfer under the source's next folio
-// (rnuevotrasladodominio), as new and dated today, recalculated; its page renvotix is out of the
-// build, so the tests run it in process. Its rows are those of the source T218.
+// Part 218: the ownership-transfer list renvotix (group, procedure), on the folios 21801 (rejected, with a
+// cancellation reason) and 21802 (new) of the signed-in source, paid today.
 public class Part218Tests
 {
+   const string Page = "renvotix.aspx?10,10";
+   const string Rows = "&nRC_Grid1=2&CVEFTEMT_0001=EVMEVAN&TRASLADODOMINIOFOLIO_0001=21801&CVEFTEMT_0002=EVMEVAN&TRASLADODOMINIOFOLIO_0002=21802";
+
    public Part218Tests( )
    {
-      Site.Exec( "DELETE FROM coqtrasladodominio WHERE CveFteMT = 'T218'; DELETE FROM coqtipooperaciontrasdom WHERE CveFteMT = 'T218';" +
-            "INSERT INTO coqtipooperaciontrasdom (CveFteMT, TipoOperacionTrasDomId, TipoOperacionTrasDomDescripcion, TipoOperacionTrasDomNumMes, TipoOperacionTrasDomUsarFechaAplicacion) VALUES ('T218', 3, 'Compraventa', 0, 'N');" +
-            "INSERT INTO coqtrasladodominio (CveFteMT, TrasladoDominioFolio, TipoOperacionTrasDomId, TrasladoDominioClaveCatastral, TrasladoDominioComprador, TrasladoDominioEstado, TrasladoDominioFechaOperacion, TrasladoDominioValorOperacion) VALUES" +
-            " ('T218', 21801, 3, '010020003', 'ANA PEREZ', 'C', '2026-01-15', 500000), ('T218', 21805, 3, '010020004', 'LUIS DIAZ', 'P', '2026-02-01', 1000);");
+      Site.Exec( "DELETE FROM coqtrasladodominio WHERE CveFteMT = 'EVMEVAN' AND TrasladoDominioFolio IN (21801, 21802);" +
+            "DELETE FROM coqtipooperaciontrasdom WHERE CveFteMT = 'EVMEVAN' AND TipoOperacionTrasDomId = 218;" +
+            "INSERT INTO coqtipooperaciontrasdom (CveFteMT, TipoOperacionTrasDomId, TipoOperacionTrasDomDescripcion) VALUES ('EVMEVAN', 218, 'COMPRAVENTA 218');" +
+            "INSERT INTO coqtrasladodominio (CveFteMT, TrasladoDominioFolio, TipoOperacionTrasDomId, TrasladoDominioClaveCatastral, TrasladoDominioEstado, MotivoCancelacionTDId, TrasladoDominioFechaPago)" +
+            " VALUES ('EVMEVAN', 21801, 218, 'CAT21801', 'R', 'M1', current_date), ('EVMEVAN', 21802, 218, 'CAT21802', 'N', NULL, current_date);");
    }
 
-   static string Row( long folio) => Convert.ToString( Site.Scalar( "SELECT COALESCE(max(TrasladoDominioClaveCatastral || '/' || TrasladoDominioComprador || '/' || TrasladoDominioEstado || '/' || TrasladoDominioFolioCopiado), '') FROM coqtrasladodominio WHERE CveFteMT = 'T218' AND TrasladoDominioFolio = " + folio));
-
    [Fact]
-   public void CopiesTheTransferUnderTheNextFolioAsNew( )
+   public void ListsTheTransfersActivatesTheCheckedRejectedOneAndOpensARowsAction( )
    {
-      new pcopiarfoliotrasladodominio().execute( "T218", 21801);
-      Assert.Equal( "010020003/ANA PEREZ/N/21801", Row( 21806));
-      Assert.Equal( "C", Site.Scalar( "SELECT TrasladoDominioEstado FROM coqtrasladodominio WHERE CveFteMT = 'T218' AND TrasladoDominioFolio = 21801"));
-      Assert.Equal( DateTime.Today, Site.Scalar( "SELECT TrasladoDominioFechaPago FROM coqtrasladodominio WHERE CveFteMT = 'T218' AND TrasladoDominioFolio = 21806"));
-   }
-
-   // A folio that the source does not hold copies nothing.
-   [Fact]
-   public void AnUnknownFolioCopiesNothing( )
-   {
-      new pcopiarfoliotrasladodominio().execute( "T218", 21899);
-      Assert.Equal( 2L, Site.Scalar( "SELECT count(*) FROM coqtrasladodominio WHERE CveFteMT = 'T218'"));
+      string html = Site.Send( Page, Site.SignedIn).Body;
+      Assert.Contains( "<title>Trabajar con Traslado de Dominio</title>", html);
+      Assert.Contains( "name=\"TRASLADODOMINIOFOLIO_0001\" value=\"21801\"", html);
+      Assert.Contains( "name=\"TRASLADODOMINIOFOLIO_0002\" value=\"21802\"", html);
+      Assert.Contains( "Error : Debe seleccionar alguna linea", Site.Send( Page, Site.SignedIn, "_EventName=EACTIONSELECTORTAREAS.CLICK.&_TAREAS=4" + Rows).Body);
+      Site.Send( Page, Site.SignedIn, "_EventName=EACTIONSELECTORTAREAS.CLICK.&_TAREAS=4&_SELECTED_0001=1" + Rows);
+      Assert.Equal( "N", Site.Scalar( "SELECT TrasladoDominioEstado || coalesce(MotivoCancelacionTDId, '') FROM coqtrasladodominio WHERE CveFteMT = 'EVMEVAN' AND TrasladoDominioFolio = 21801"));
+      Assert.Equal( "haempadronar.aspx?EVMEVAN,21802", Site.Send( Page, Site.SignedIn, "_EventName=E_EMPADRONAR.CLICK.0002" + Rows).Location.TrimStart( '/'));
    }
 }
