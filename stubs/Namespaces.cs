@@ -141,6 +141,7 @@ namespace com.k2b.Entities { internal class NamespaceMarker { } }
 namespace GxClasses.Web { internal class NamespaceMarker { } }
 namespace GeneXus.Resorces { internal class NamespaceMarker { } }
 namespace com.genexus.db.web { internal class NamespaceMarker { } }
+namespace com.genexus.db.driver { internal class NamespaceMarker { } }
 namespace GeneXus.Artech.Application { internal class NamespaceMarker { } }
 namespace GeneXus.Artech.Application.Synchronizer { internal class NamespaceMarker { } }
 namespace GeneXus.Artech.Security { internal class NamespaceMarker { } }

@@ -5,50 +5,61 @@ using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
 
-// The persons transaction of part 185 (tpersonasweb.aspx), run through the host as a user works it,
-// on the persons of the source PER185, which no other test uses.
-public class Part185Tests
+// A transaction page as a browser holds it: each post sends back the fields that the last answer
+// drew (text and hidden inputs, the selected option of each list); Do answers the messages shown.
+public class TrnForm
 {
-   const string Url = "tpersonasweb.aspx";
-   Dictionary<string, string> fields;
+   readonly string url;
+   public Dictionary<string, string> Fields;
    string body;
+
+   public TrnForm( string url)
+   {
+      this.url = url;
+      Read( Site.Send( url, Site.SignedIn));
+   }
 
    void Read( Site.Answer answer)
    {
       body = answer.Body;
-      fields = Regex.Matches( body, "<input type=\"(?:text|hidden)\"(?: id=\"[^\"]*\")? name=\"([^\"]+)\" value=\"([^\"]*)\"")
+      Fields = Regex.Matches( body, "<input type=\"(?:text|hidden)\"(?: id=\"[^\"]*\")? name=\"([^\"]+)\" value=\"([^\"]*)\"")
          .Cast<Match>().ToDictionary( m => m.Groups[1].Value, m => WebUtility.HtmlDecode( m.Groups[2].Value));
       foreach ( Match m in Regex.Matches( body, "<select[^>]*name=\"([^\"]+)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
-         fields[m.Groups[1].Value] = Regex.Match( m.Groups[2].Value, "<option value=\"([^\"]*)\" selected").Groups[1].Value;
+         Fields[m.Groups[1].Value] = Regex.Match( m.Groups[2].Value, "<option value=\"([^\"]*)\" selected").Groups[1].Value;
    }
 
-   string Do( string evt, params string[] changes)
+   public string Do( string evt, params string[] changes)
    {
-      var form = new Dictionary<string, string>( fields) { ["_EventName"] = evt };
+      var form = new Dictionary<string, string>( Fields) { ["_EventName"] = evt };
       for ( int i = 0; i < changes.Length; i += 2)
          form[changes[i]] = changes[i + 1];
-      Read( Site.Send( Url, Site.SignedIn, string.Join( "&", form.Select( kv => kv.Key + "=" + Uri.EscapeDataString( kv.Value)))));
+      Read( Site.Send( url, Site.SignedIn, string.Join( "&", form.Select( kv => kv.Key + "=" + Uri.EscapeDataString( kv.Value)))));
       return string.Join( "|", Regex.Matches( body, "<li>(.*?)</li>").Cast<Match>().Select( m => WebUtility.HtmlDecode( m.Groups[1].Value)));
    }
+}
 
+// The persons transaction of part 185 (tpersonasweb.aspx), run through the host as a user works it,
+// on the persons of the source PER185, which no other test uses.
+public class Part185Tests
+{
    static object Row( ) => Site.Scalar( "SELECT max(rtrim(NombrePersona) || '/' || rtrim(ApellidoPaternoPersona) || '/' || GeneroPersona) FROM xipersonas WHERE CveFteMT = 'PER185' AND CvePersona = 7");
 
    [Fact]
    public void InsertAPersonReadItBackChangeItAndDeleteIt( )
    {
       Site.Exec( "DELETE FROM xipersonas WHERE CveFteMT = 'PER185'; DELETE FROM xi000003 WHERE CveFteMT = 'PER185'; INSERT INTO xi000003 (CveFteMT) VALUES ('PER185');");
-      Read( Site.Send( Url, Site.SignedIn));
-      Assert.Equal( "Confirme los datos.", Do( "EENTER.", "CVEFTEMT", "PER185", "CVEPERSONA", "7", "TIPOPERSONA", "F", "APELLIDOPATERNOPERSONA", "lopez", "NOMBREPERSONA", "ana", "GENEROPERSONA", "F"));
-      Assert.Equal( "Los datos fueron agregados.", Do( "EENTER."));
+      var page = new TrnForm( "tpersonasweb.aspx");
+      Assert.Equal( "Confirme los datos.", page.Do( "EENTER.", "CVEFTEMT", "PER185", "CVEPERSONA", "7", "TIPOPERSONA", "F", "APELLIDOPATERNOPERSONA", "lopez", "NOMBREPERSONA", "ana", "GENEROPERSONA", "F"));
+      Assert.Equal( "Los datos fueron agregados.", page.Do( "EENTER."));
       Assert.Equal( "ANA/LOPEZ/F", Row());
-      Do( "EGET.", "CVEFTEMT", "PER185", "CVEPERSONA", "7");
-      Assert.Equal( "UPD|ANA|LOPEZ", fields["Mode"] + "|" + fields["NOMBREPERSONA"] + "|" + fields["APELLIDOPATERNOPERSONA"]);
-      Assert.Equal( "Campo Tipo de persona fuera de rango", Do( "EENTER.", "TIPOPERSONA", "X"));
-      Do( "EENTER.", "TIPOPERSONA", "F", "NOMBREPERSONA", "ana maria");
-      Assert.Equal( "Los datos fueron modificados.", Do( "EENTER."));
+      page.Do( "EGET.", "CVEFTEMT", "PER185", "CVEPERSONA", "7");
+      Assert.Equal( "UPD|ANA|LOPEZ", page.Fields["Mode"] + "|" + page.Fields["NOMBREPERSONA"] + "|" + page.Fields["APELLIDOPATERNOPERSONA"]);
+      Assert.Equal( "Campo Tipo de persona fuera de rango", page.Do( "EENTER.", "TIPOPERSONA", "X"));
+      page.Do( "EENTER.", "TIPOPERSONA", "F", "NOMBREPERSONA", "ana maria");
+      Assert.Equal( "Los datos fueron modificados.", page.Do( "EENTER."));
       Assert.Equal( "ANA MARIA/LOPEZ/F", Row());
-      Assert.Equal( "Confirme la eliminación de los datos.", Do( "EDELETE."));
-      Assert.Equal( "Los datos fueron eliminados.", Do( "EDELETE."));
+      Assert.Equal( "Confirme la eliminación de los datos.", page.Do( "EDELETE."));
+      Assert.Equal( "Los datos fueron eliminados.", page.Do( "EDELETE."));
       Assert.Null( Row() as string);
    }
 }
