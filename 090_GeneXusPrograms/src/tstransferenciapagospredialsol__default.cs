@@ -58,33 +58,38 @@ namespace GeneXus.Programs {
     {
        if ( def == null )
        {
-          Object[] prmKey;
-          prmKey = new Object[] {
+          Object[] prmT003J2;
+          prmT003J2 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
           new Object[] {"@STransferenciaPagosPredialId",SqlDbType.Decimal,16,0}
           };
-          Object[] prmKeyIdFirst;
-          prmKeyIdFirst = new Object[] {
-          new Object[] {"@STransferenciaPagosPredialId",SqlDbType.Decimal,16,0} ,
-          new Object[] {"@CveFteMT",SqlDbType.Char,10,0}
+          Object[] prmT003J3;
+          prmT003J3 = new Object[] {
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+          new Object[] {"@STransferenciaPagosPredialId",SqlDbType.Decimal,16,0}
           };
-          Object[] prmPrimer;
-          prmPrimer = new Object[] {
+          Object[] prmT003J4;
+          prmT003J4 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
           new Object[] {"@STransferenciaPagosPredialPrimerPredioId",SqlDbType.Decimal,16,0}
           };
-          Object[] prmSegundo;
-          prmSegundo = new Object[] {
-          new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
-          new Object[] {"@STransferenciaPagosPredialSegundoPredioId",SqlDbType.Decimal,16,0}
-          };
-          Object[] prmPersona;
-          prmPersona = new Object[] {
+          Object[] prmT003J5;
+          prmT003J5 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
           new Object[] {"@CvePersona",SqlDbType.Int,8,0}
           };
-          Object[] prmColonia;
-          prmColonia = new Object[] {
+          Object[] prmT003J6;
+          prmT003J6 = new Object[] {
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+          new Object[] {"@STransferenciaPagosPredialSegundoPredioId",SqlDbType.Decimal,16,0}
+          };
+          Object[] prmT003J7;
+          prmT003J7 = new Object[] {
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+          new Object[] {"@CvePersona",SqlDbType.Int,8,0}
+          };
+          Object[] prmT003J8;
+          prmT003J8 = new Object[] {
           new Object[] {"@PredioPaisId",SqlDbType.VarChar,10,0} ,
           new Object[] {"@PredioEntidadFederativaId",SqlDbType.VarChar,10,0} ,
           new Object[] {"@PredioRegionId",SqlDbType.VarChar,10,0} ,
@@ -92,6 +97,56 @@ namespace GeneXus.Programs {
           new Object[] {"@PredioMunicipioId",SqlDbType.VarChar,10,0} ,
           new Object[] {"@PredioLocalidadId",SqlDbType.VarChar,10,0} ,
           new Object[] {"@PredioColoniaId",SqlDbType.Char,10,0}
+          };
+          Object[] prmT003J9;
+          prmT003J9 = new Object[] {
+          new Object[] {"@STransferenciaPagosPredialId",SqlDbType.Decimal,16,0} ,
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0}
+          };
+          Object[] prmT003J10;
+          prmT003J10 = new Object[] {
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+          new Object[] {"@STransferenciaPagosPredialPrimerPredioId",SqlDbType.Decimal,16,0}
+          };
+          Object[] prmT003J11;
+          prmT003J11 = new Object[] {
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+          new Object[] {"@CvePersona",SqlDbType.Int,8,0}
+          };
+          Object[] prmT003J12;
+          prmT003J12 = new Object[] {
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+          new Object[] {"@STransferenciaPagosPredialSegundoPredioId",SqlDbType.Decimal,16,0}
+          };
+          Object[] prmT003J13;
+          prmT003J13 = new Object[] {
+          new Object[] {"@PredioPaisId",SqlDbType.VarChar,10,0} ,
+          new Object[] {"@PredioEntidadFederativaId",SqlDbType.VarChar,10,0} ,
+          new Object[] {"@PredioRegionId",SqlDbType.VarChar,10,0} ,
+          new Object[] {"@PredioDistritoId",SqlDbType.VarChar,10,0} ,
+          new Object[] {"@PredioMunicipioId",SqlDbType.VarChar,10,0} ,
+          new Object[] {"@PredioLocalidadId",SqlDbType.VarChar,10,0} ,
+          new Object[] {"@PredioColoniaId",SqlDbType.Char,10,0}
+          };
+          Object[] prmT003J14;
+          prmT003J14 = new Object[] {
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+          new Object[] {"@CvePersona",SqlDbType.Int,8,0}
+          };
+          Object[] prmT003J15;
+          prmT003J15 = new Object[] {
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+          new Object[] {"@STransferenciaPagosPredialId",SqlDbType.Decimal,16,0}
+          };
+          Object[] prmT003J16;
+          prmT003J16 = new Object[] {
+          new Object[] {"@STransferenciaPagosPredialId",SqlDbType.Decimal,16,0} ,
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0}
+          };
+          Object[] prmT003J17;
+          prmT003J17 = new Object[] {
+          new Object[] {"@STransferenciaPagosPredialId",SqlDbType.Decimal,16,0} ,
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0}
           };
           Object[] prmT003J18;
           prmT003J18 = new Object[] {
@@ -123,39 +178,69 @@ namespace GeneXus.Programs {
           new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
           new Object[] {"@STransferenciaPagosPredialId",SqlDbType.Decimal,16,0}
           };
+          Object[] prmT003J20;
+          prmT003J20 = new Object[] {
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+          new Object[] {"@STransferenciaPagosPredialId",SqlDbType.Decimal,16,0}
+          };
+          Object[] prmT003J21;
+          prmT003J21 = new Object[] {
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+          new Object[] {"@STransferenciaPagosPredialPrimerPredioId",SqlDbType.Decimal,16,0}
+          };
+          Object[] prmT003J22;
+          prmT003J22 = new Object[] {
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+          new Object[] {"@CvePersona",SqlDbType.Int,8,0}
+          };
+          Object[] prmT003J23;
+          prmT003J23 = new Object[] {
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+          new Object[] {"@STransferenciaPagosPredialSegundoPredioId",SqlDbType.Decimal,16,0}
+          };
+          Object[] prmT003J24;
+          prmT003J24 = new Object[] {
+          new Object[] {"@PredioPaisId",SqlDbType.VarChar,10,0} ,
+          new Object[] {"@PredioEntidadFederativaId",SqlDbType.VarChar,10,0} ,
+          new Object[] {"@PredioRegionId",SqlDbType.VarChar,10,0} ,
+          new Object[] {"@PredioDistritoId",SqlDbType.VarChar,10,0} ,
+          new Object[] {"@PredioMunicipioId",SqlDbType.VarChar,10,0} ,
+          new Object[] {"@PredioLocalidadId",SqlDbType.VarChar,10,0} ,
+          new Object[] {"@PredioColoniaId",SqlDbType.Char,10,0}
+          };
+          Object[] prmT003J25;
+          prmT003J25 = new Object[] {
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+          new Object[] {"@CvePersona",SqlDbType.Int,8,0}
+          };
           Object[] prmT003J26;
           prmT003J26 = new Object[] {
           };
-          string sRow = "[STransferenciaPagosPredialId], [STransferenciaPagosPredialUsuario], [STransferenciaPagosPredialFecha], [STransferenciaPagosPredialInicialPeriodo], [STransferenciaPagosPredialInicialEjercicio], [STransferenciaPagosPredialFinalPeriodo], [STransferenciaPagosPredialFinalEjercicio], [STransferenciaPagosPredialImporte], [STransferenciaPagosPredialPagoFecha], [CveFteMT], [STransferenciaPagosPredialPrimerPredioId], [STransferenciaPagosPredialSegundoPredioId] FROM [ALSTRANSFERENCIAPAGOSPREDIAL]";
-          string sPrimer = "SELECT [PredioCveCatastral] AS STransferenciaPagosPredialPrimerCveCatastral, [PredioCalle] AS STransferenciaPagosPredialPrimerCalle, [PredioNumExt] AS STransferenciaPagosPredialPrimerNumExt, [PredioNumInt] AS STransferenciaPagosPredialPrimerNumInt, [PredioLoteCUP], [PredioManzanaCUP], [CvePersona] AS STransferenciaPagosPredialPrimerPersonaId FROM [ALPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @STransferenciaPagosPredialPrimerPredioId ";
-          string sPersona = "SELECT [NombreCompletoPersona] FROM [XIPERSONAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @CvePersona ";
-          string sSegundo = "SELECT [PredioPaisId], [PredioEntidadFederativaId], [PredioRegionId], [PredioDistritoId], [PredioMunicipioId], [PredioLocalidadId], [PredioColoniaId], [PredioCveCatastral] AS STransferenciaPagosPredialSegundoPredioCveCatastral, [PredioCalle] AS STransferenciaPagosPredialSegundoCalle, [PredioNumExt] AS STransferenciaPagosPredialSegundoNumExt, [PredioNumInt] AS STransferenciaPagosPredialSegundoNumInt, [CvePersona] AS STransferenciaPagosPredialSegundoPersonaId FROM [ALPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @STransferenciaPagosPredialSegundoPredioId ";
-          string sColonia = "SELECT [NombreColonia] AS PredioColoniaNombre FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId AND [CveColonia] = @PredioColoniaId ";
           def= new CursorDef[] {
-              new CursorDef("T003J2", "SELECT " + sRow + " WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [STransferenciaPagosPredialId] = @STransferenciaPagosPredialId ",true, GxErrorMask.GX_NOMASK, false, this,prmKey,1, 0,true,false )
-             ,new CursorDef("T003J3", "SELECT " + sRow + " WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [STransferenciaPagosPredialId] = @STransferenciaPagosPredialId ",true, GxErrorMask.GX_NOMASK, false, this,prmKey,1, 0,true,false )
-             ,new CursorDef("T003J4", sPrimer,true, GxErrorMask.GX_NOMASK, false, this,prmPrimer,1, 0,true,false )
-             ,new CursorDef("T003J5", sPersona,true, GxErrorMask.GX_NOMASK, false, this,prmPersona,1, 0,true,false )
-             ,new CursorDef("T003J6", sSegundo,true, GxErrorMask.GX_NOMASK, false, this,prmSegundo,1, 0,true,false )
-             ,new CursorDef("T003J7", sPersona,true, GxErrorMask.GX_NOMASK, false, this,prmPersona,1, 0,true,false )
-             ,new CursorDef("T003J8", sColonia,true, GxErrorMask.GX_NOMASK, false, this,prmColonia,1, 0,true,false )
-             ,new CursorDef("T003J9", "SELECT T4.[PredioPaisId], T4.[PredioEntidadFederativaId], T4.[PredioRegionId], T4.[PredioDistritoId], T4.[PredioMunicipioId], T4.[PredioLocalidadId], T4.[PredioColoniaId], TM1.[STransferenciaPagosPredialId], TM1.[STransferenciaPagosPredialUsuario], TM1.[STransferenciaPagosPredialFecha], T2.[PredioCveCatastral] AS STransferenciaPagosPredialPrimerCveCatastral, T2.[PredioCalle] AS STransferenciaPagosPredialPrimerCalle, T2.[PredioNumExt] AS STransferenciaPagosPredialPrimerNumExt, T2.[PredioNumInt] AS STransferenciaPagosPredialPrimerNumInt, T3.[NombreCompletoPersona] AS STransferenciaPagosPredialPrimerPersonaNombreCompleto, T4.[PredioCveCatastral] AS STransferenciaPagosPredialSegundoPredioCveCatastral, T4.[PredioCalle] AS STransferenciaPagosPredialSegundoCalle, T4.[PredioNumExt] AS STransferenciaPagosPredialSegundoNumExt, T4.[PredioNumInt] AS STransferenciaPagosPredialSegundoNumInt, T6.[NombreCompletoPersona] AS STransferenciaPagosPredialSegundoPersonaNombreCompleto, TM1.[STransferenciaPagosPredialInicialPeriodo], TM1.[STransferenciaPagosPredialInicialEjercicio], TM1.[STransferenciaPagosPredialFinalPeriodo], TM1.[STransferenciaPagosPredialFinalEjercicio], TM1.[STransferenciaPagosPredialImporte], TM1.[STransferenciaPagosPredialPagoFecha], T5.[NombreColonia] AS PredioColoniaNombre, T2.[PredioLoteCUP], T2.[PredioManzanaCUP], TM1.[CveFteMT], TM1.[STransferenciaPagosPredialPrimerPredioId], T2.[CvePersona] AS STransferenciaPagosPredialPrimerPersonaId, TM1.[STransferenciaPagosPredialSegundoPredioId], T4.[CvePersona] AS STransferenciaPagosPredialSegundoPersonaId FROM ((((([ALSTRANSFERENCIAPAGOSPREDIAL] TM1 WITH (NOLOCK) INNER JOIN [ALPREDIO] T2 WITH (NOLOCK) ON T2.[CveFteMT] = TM1.[CveFteMT] AND T2.[PredioId] = TM1.[STransferenciaPagosPredialPrimerPredioId]) LEFT JOIN [XIPERSONAS] T3 WITH (NOLOCK) ON T3.[CveFteMT] = TM1.[CveFteMT] AND T3.[CvePersona] = T2.[CvePersona]) INNER JOIN [ALPREDIO] T4 WITH (NOLOCK) ON T4.[CveFteMT] = TM1.[CveFteMT] AND T4.[PredioId] = TM1.[STransferenciaPagosPredialSegundoPredioId]) LEFT JOIN [XICOLONIAS] T5 WITH (NOLOCK) ON T5.[CvePais] = T4.[PredioPaisId] AND T5.[CveEntidadFederativa] = T4.[PredioEntidadFederativaId] AND T5.[CveRegion] = T4.[PredioRegionId] AND T5.[CveDistrito] = T4.[PredioDistritoId] AND T5.[CveMunicipio] = T4.[PredioMunicipioId] AND T5.[CveLocalidad] = T4.[PredioLocalidadId] AND T5.[CveColonia] = T4.[PredioColoniaId]) LEFT JOIN [XIPERSONAS] T6 WITH (NOLOCK) ON T6.[CveFteMT] = TM1.[CveFteMT] AND T6.[CvePersona] = T4.[CvePersona]) WHERE TM1.[STransferenciaPagosPredialId] = @STransferenciaPagosPredialId and TM1.[CveFteMT] = @CveFteMT ORDER BY TM1.[CveFteMT], TM1.[STransferenciaPagosPredialId] ",true, GxErrorMask.GX_NOMASK, false, this,prmKeyIdFirst,100, 0,true,false )
-             ,new CursorDef("T003J10", sPrimer,true, GxErrorMask.GX_NOMASK, false, this,prmPrimer,1, 0,true,false )
-             ,new CursorDef("T003J11", sPersona,true, GxErrorMask.GX_NOMASK, false, this,prmPersona,1, 0,true,false )
-             ,new CursorDef("T003J12", sSegundo,true, GxErrorMask.GX_NOMASK, false, this,prmSegundo,1, 0,true,false )
-             ,new CursorDef("T003J13", sColonia,true, GxErrorMask.GX_NOMASK, false, this,prmColonia,1, 0,true,false )
-             ,new CursorDef("T003J14", sPersona,true, GxErrorMask.GX_NOMASK, false, this,prmPersona,1, 0,true,false )
-             ,new CursorDef("T003J15", "SELECT [CveFteMT], [STransferenciaPagosPredialId] FROM [ALSTRANSFERENCIAPAGOSPREDIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [STransferenciaPagosPredialId] = @STransferenciaPagosPredialId ",true, GxErrorMask.GX_NOMASK, false, this,prmKey,1, 0,true,false )
-             ,new CursorDef("T003J16", "SELECT TOP 1 [STransferenciaPagosPredialId], [CveFteMT] FROM [ALSTRANSFERENCIAPAGOSPREDIAL] WITH (NOLOCK) WHERE ( [STransferenciaPagosPredialId] > @STransferenciaPagosPredialId or [STransferenciaPagosPredialId] = @STransferenciaPagosPredialId and [CveFteMT] > @CveFteMT) ORDER BY [STransferenciaPagosPredialId], [CveFteMT] ",true, GxErrorMask.GX_NOMASK, false, this,prmKeyIdFirst,100, 0,true,true )
-             ,new CursorDef("T003J17", "SELECT TOP 1 [STransferenciaPagosPredialId], [CveFteMT] FROM [ALSTRANSFERENCIAPAGOSPREDIAL] WITH (NOLOCK) WHERE ( [STransferenciaPagosPredialId] < @STransferenciaPagosPredialId or [STransferenciaPagosPredialId] = @STransferenciaPagosPredialId and [CveFteMT] < @CveFteMT) ORDER BY [STransferenciaPagosPredialId] DESC, [CveFteMT] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmKeyIdFirst,100, 0,true,true )
+              new CursorDef("T003J2", "SELECT [STransferenciaPagosPredialId], [STransferenciaPagosPredialUsuario], [STransferenciaPagosPredialFecha], [STransferenciaPagosPredialInicialPeriodo], [STransferenciaPagosPredialInicialEjercicio], [STransferenciaPagosPredialFinalPeriodo], [STransferenciaPagosPredialFinalEjercicio], [STransferenciaPagosPredialImporte], [STransferenciaPagosPredialPagoFecha], [CveFteMT], [STransferenciaPagosPredialPrimerPredioId], [STransferenciaPagosPredialSegundoPredioId] FROM [ALSTRANSFERENCIAPAGOSPREDIAL] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [STransferenciaPagosPredialId] = @STransferenciaPagosPredialId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003J2,1, 0,true,false )
+             ,new CursorDef("T003J3", "SELECT [STransferenciaPagosPredialId], [STransferenciaPagosPredialUsuario], [STransferenciaPagosPredialFecha], [STransferenciaPagosPredialInicialPeriodo], [STransferenciaPagosPredialInicialEjercicio], [STransferenciaPagosPredialFinalPeriodo], [STransferenciaPagosPredialFinalEjercicio], [STransferenciaPagosPredialImporte], [STransferenciaPagosPredialPagoFecha], [CveFteMT], [STransferenciaPagosPredialPrimerPredioId], [STransferenciaPagosPredialSegundoPredioId] FROM [ALSTRANSFERENCIAPAGOSPREDIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [STransferenciaPagosPredialId] = @STransferenciaPagosPredialId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003J3,1, 0,true,false )
+             ,new CursorDef("T003J4", "SELECT [PredioCveCatastral] AS STransferenciaPagosPredialPrimerCveCatastral, [PredioCalle] AS STransferenciaPagosPredialPrimerCalle, [PredioNumExt] AS STransferenciaPagosPredialPrimerNumExt, [PredioNumInt] AS STransferenciaPagosPredialPrimerNumInt, [PredioLoteCUP], [PredioManzanaCUP], [CvePersona] AS STransferenciaPagosPredialPrimerPersonaId FROM [ALPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @STransferenciaPagosPredialPrimerPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003J4,1, 0,true,false )
+             ,new CursorDef("T003J5", "SELECT [NombreCompletoPersona] FROM [XIPERSONAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @CvePersona ",true, GxErrorMask.GX_NOMASK, false, this,prmT003J5,1, 0,true,false )
+             ,new CursorDef("T003J6", "SELECT [PredioPaisId], [PredioEntidadFederativaId], [PredioRegionId], [PredioDistritoId], [PredioMunicipioId], [PredioLocalidadId], [PredioColoniaId], [PredioCveCatastral] AS STransferenciaPagosPredialSegundoPredioCveCatastral, [PredioCalle] AS STransferenciaPagosPredialSegundoCalle, [PredioNumExt] AS STransferenciaPagosPredialSegundoNumExt, [PredioNumInt] AS STransferenciaPagosPredialSegundoNumInt, [CvePersona] AS STransferenciaPagosPredialSegundoPersonaId FROM [ALPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @STransferenciaPagosPredialSegundoPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003J6,1, 0,true,false )
+             ,new CursorDef("T003J7", "SELECT [NombreCompletoPersona] FROM [XIPERSONAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @CvePersona ",true, GxErrorMask.GX_NOMASK, false, this,prmT003J7,1, 0,true,false )
+             ,new CursorDef("T003J8", "SELECT [NombreColonia] AS PredioColoniaNombre FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId AND [CveColonia] = @PredioColoniaId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003J8,1, 0,true,false )
+             ,new CursorDef("T003J9", "SELECT T4.[PredioPaisId], T4.[PredioEntidadFederativaId], T4.[PredioRegionId], T4.[PredioDistritoId], T4.[PredioMunicipioId], T4.[PredioLocalidadId], T4.[PredioColoniaId], TM1.[STransferenciaPagosPredialId], TM1.[STransferenciaPagosPredialUsuario], TM1.[STransferenciaPagosPredialFecha], T2.[PredioCveCatastral] AS STransferenciaPagosPredialPrimerCveCatastral, T2.[PredioCalle] AS STransferenciaPagosPredialPrimerCalle, T2.[PredioNumExt] AS STransferenciaPagosPredialPrimerNumExt, T2.[PredioNumInt] AS STransferenciaPagosPredialPrimerNumInt, T3.[NombreCompletoPersona] AS STransferenciaPagosPredialPrimerPersonaNombreCompleto, T4.[PredioCveCatastral] AS STransferenciaPagosPredialSegundoPredioCveCatastral, T4.[PredioCalle] AS STransferenciaPagosPredialSegundoCalle, T4.[PredioNumExt] AS STransferenciaPagosPredialSegundoNumExt, T4.[PredioNumInt] AS STransferenciaPagosPredialSegundoNumInt, T6.[NombreCompletoPersona] AS STransferenciaPagosPredialSegundoPersonaNombreCompleto, TM1.[STransferenciaPagosPredialInicialPeriodo], TM1.[STransferenciaPagosPredialInicialEjercicio], TM1.[STransferenciaPagosPredialFinalPeriodo], TM1.[STransferenciaPagosPredialFinalEjercicio], TM1.[STransferenciaPagosPredialImporte], TM1.[STransferenciaPagosPredialPagoFecha], T5.[NombreColonia] AS PredioColoniaNombre, T2.[PredioLoteCUP], T2.[PredioManzanaCUP], TM1.[CveFteMT], TM1.[STransferenciaPagosPredialPrimerPredioId], T2.[CvePersona] AS STransferenciaPagosPredialPrimerPersonaId, TM1.[STransferenciaPagosPredialSegundoPredioId], T4.[CvePersona] AS STransferenciaPagosPredialSegundoPersonaId FROM ((((([ALSTRANSFERENCIAPAGOSPREDIAL] TM1 WITH (NOLOCK) INNER JOIN [ALPREDIO] T2 WITH (NOLOCK) ON T2.[CveFteMT] = TM1.[CveFteMT] AND T2.[PredioId] = TM1.[STransferenciaPagosPredialPrimerPredioId]) LEFT JOIN [XIPERSONAS] T3 WITH (NOLOCK) ON T3.[CveFteMT] = TM1.[CveFteMT] AND T3.[CvePersona] = T2.[CvePersona]) INNER JOIN [ALPREDIO] T4 WITH (NOLOCK) ON T4.[CveFteMT] = TM1.[CveFteMT] AND T4.[PredioId] = TM1.[STransferenciaPagosPredialSegundoPredioId]) LEFT JOIN [XICOLONIAS] T5 WITH (NOLOCK) ON T5.[CvePais] = T4.[PredioPaisId] AND T5.[CveEntidadFederativa] = T4.[PredioEntidadFederativaId] AND T5.[CveRegion] = T4.[PredioRegionId] AND T5.[CveDistrito] = T4.[PredioDistritoId] AND T5.[CveMunicipio] = T4.[PredioMunicipioId] AND T5.[CveLocalidad] = T4.[PredioLocalidadId] AND T5.[CveColonia] = T4.[PredioColoniaId]) LEFT JOIN [XIPERSONAS] T6 WITH (NOLOCK) ON T6.[CveFteMT] = TM1.[CveFteMT] AND T6.[CvePersona] = T4.[CvePersona]) WHERE TM1.[STransferenciaPagosPredialId] = @STransferenciaPagosPredialId and TM1.[CveFteMT] = @CveFteMT ORDER BY TM1.[CveFteMT], TM1.[STransferenciaPagosPredialId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT003J9,100, 0,true,false )
+             ,new CursorDef("T003J10", "SELECT [PredioCveCatastral] AS STransferenciaPagosPredialPrimerCveCatastral, [PredioCalle] AS STransferenciaPagosPredialPrimerCalle, [PredioNumExt] AS STransferenciaPagosPredialPrimerNumExt, [PredioNumInt] AS STransferenciaPagosPredialPrimerNumInt, [PredioLoteCUP], [PredioManzanaCUP], [CvePersona] AS STransferenciaPagosPredialPrimerPersonaId FROM [ALPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @STransferenciaPagosPredialPrimerPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003J10,1, 0,true,false )
+             ,new CursorDef("T003J11", "SELECT [NombreCompletoPersona] FROM [XIPERSONAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @CvePersona ",true, GxErrorMask.GX_NOMASK, false, this,prmT003J11,1, 0,true,false )
+             ,new CursorDef("T003J12", "SELECT [PredioPaisId], [PredioEntidadFederativaId], [PredioRegionId], [PredioDistritoId], [PredioMunicipioId], [PredioLocalidadId], [PredioColoniaId], [PredioCveCatastral] AS STransferenciaPagosPredialSegundoPredioCveCatastral, [PredioCalle] AS STransferenciaPagosPredialSegundoCalle, [PredioNumExt] AS STransferenciaPagosPredialSegundoNumExt, [PredioNumInt] AS STransferenciaPagosPredialSegundoNumInt, [CvePersona] AS STransferenciaPagosPredialSegundoPersonaId FROM [ALPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @STransferenciaPagosPredialSegundoPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003J12,1, 0,true,false )
+             ,new CursorDef("T003J13", "SELECT [NombreColonia] AS PredioColoniaNombre FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId AND [CveColonia] = @PredioColoniaId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003J13,1, 0,true,false )
+             ,new CursorDef("T003J14", "SELECT [NombreCompletoPersona] FROM [XIPERSONAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @CvePersona ",true, GxErrorMask.GX_NOMASK, false, this,prmT003J14,1, 0,true,false )
+             ,new CursorDef("T003J15", "SELECT [CveFteMT], [STransferenciaPagosPredialId] FROM [ALSTRANSFERENCIAPAGOSPREDIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [STransferenciaPagosPredialId] = @STransferenciaPagosPredialId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003J15,1, 0,true,false )
+             ,new CursorDef("T003J16", "SELECT TOP 1 [STransferenciaPagosPredialId], [CveFteMT] FROM [ALSTRANSFERENCIAPAGOSPREDIAL] WITH (NOLOCK) WHERE ( [STransferenciaPagosPredialId] > @STransferenciaPagosPredialId or [STransferenciaPagosPredialId] = @STransferenciaPagosPredialId and [CveFteMT] > @CveFteMT) ORDER BY [STransferenciaPagosPredialId], [CveFteMT] ",true, GxErrorMask.GX_NOMASK, false, this,prmT003J16,100, 0,true,true )
+             ,new CursorDef("T003J17", "SELECT TOP 1 [STransferenciaPagosPredialId], [CveFteMT] FROM [ALSTRANSFERENCIAPAGOSPREDIAL] WITH (NOLOCK) WHERE ( [STransferenciaPagosPredialId] < @STransferenciaPagosPredialId or [STransferenciaPagosPredialId] = @STransferenciaPagosPredialId and [CveFteMT] < @CveFteMT) ORDER BY [STransferenciaPagosPredialId] DESC, [CveFteMT] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmT003J17,100, 0,true,true )
              ,new CursorDef("T003J18", "INSERT INTO [ALSTRANSFERENCIAPAGOSPREDIAL] ([STransferenciaPagosPredialId], [STransferenciaPagosPredialUsuario], [STransferenciaPagosPredialFecha], [STransferenciaPagosPredialInicialPeriodo], [STransferenciaPagosPredialInicialEjercicio], [STransferenciaPagosPredialFinalPeriodo], [STransferenciaPagosPredialFinalEjercicio], [STransferenciaPagosPredialImporte], [STransferenciaPagosPredialPagoFecha], [CveFteMT], [STransferenciaPagosPredialPrimerPredioId], [STransferenciaPagosPredialSegundoPredioId]) VALUES (@STransferenciaPagosPredialId, @STransferenciaPagosPredialUsuario, @STransferenciaPagosPredialFecha, @STransferenciaPagosPredialInicialPeriodo, @STransferenciaPagosPredialInicialEjercicio, @STransferenciaPagosPredialFinalPeriodo, @STransferenciaPagosPredialFinalEjercicio, @STransferenciaPagosPredialImporte, @STransferenciaPagosPredialPagoFecha, @CveFteMT, @STransferenciaPagosPredialPrimerPredioId, @STransferenciaPagosPredialSegundoPredioId)", GxErrorMask.GX_NOMASK,prmT003J18)
              ,new CursorDef("T003J19", "UPDATE [ALSTRANSFERENCIAPAGOSPREDIAL] SET [STransferenciaPagosPredialUsuario]=@STransferenciaPagosPredialUsuario, [STransferenciaPagosPredialFecha]=@STransferenciaPagosPredialFecha, [STransferenciaPagosPredialInicialPeriodo]=@STransferenciaPagosPredialInicialPeriodo, [STransferenciaPagosPredialInicialEjercicio]=@STransferenciaPagosPredialInicialEjercicio, [STransferenciaPagosPredialFinalPeriodo]=@STransferenciaPagosPredialFinalPeriodo, [STransferenciaPagosPredialFinalEjercicio]=@STransferenciaPagosPredialFinalEjercicio, [STransferenciaPagosPredialImporte]=@STransferenciaPagosPredialImporte, [STransferenciaPagosPredialPagoFecha]=@STransferenciaPagosPredialPagoFecha, [STransferenciaPagosPredialPrimerPredioId]=@STransferenciaPagosPredialPrimerPredioId, [STransferenciaPagosPredialSegundoPredioId]=@STransferenciaPagosPredialSegundoPredioId  WHERE [CveFteMT] = @CveFteMT AND [STransferenciaPagosPredialId] = @STransferenciaPagosPredialId", GxErrorMask.GX_NOMASK,prmT003J19)
-             ,new CursorDef("T003J20", "DELETE FROM [ALSTRANSFERENCIAPAGOSPREDIAL]  WHERE [CveFteMT] = @CveFteMT AND [STransferenciaPagosPredialId] = @STransferenciaPagosPredialId", GxErrorMask.GX_NOMASK,prmKey)
-             ,new CursorDef("T003J21", sPrimer,true, GxErrorMask.GX_NOMASK, false, this,prmPrimer,1, 0,true,false )
-             ,new CursorDef("T003J22", sPersona,true, GxErrorMask.GX_NOMASK, false, this,prmPersona,1, 0,true,false )
-             ,new CursorDef("T003J23", sSegundo,true, GxErrorMask.GX_NOMASK, false, this,prmSegundo,1, 0,true,false )
-             ,new CursorDef("T003J24", sColonia,true, GxErrorMask.GX_NOMASK, false, this,prmColonia,1, 0,true,false )
-             ,new CursorDef("T003J25", sPersona,true, GxErrorMask.GX_NOMASK, false, this,prmPersona,1, 0,true,false )
+             ,new CursorDef("T003J20", "DELETE FROM [ALSTRANSFERENCIAPAGOSPREDIAL]  WHERE [CveFteMT] = @CveFteMT AND [STransferenciaPagosPredialId] = @STransferenciaPagosPredialId", GxErrorMask.GX_NOMASK,prmT003J20)
+             ,new CursorDef("T003J21", "SELECT [PredioCveCatastral] AS STransferenciaPagosPredialPrimerCveCatastral, [PredioCalle] AS STransferenciaPagosPredialPrimerCalle, [PredioNumExt] AS STransferenciaPagosPredialPrimerNumExt, [PredioNumInt] AS STransferenciaPagosPredialPrimerNumInt, [PredioLoteCUP], [PredioManzanaCUP], [CvePersona] AS STransferenciaPagosPredialPrimerPersonaId FROM [ALPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @STransferenciaPagosPredialPrimerPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003J21,1, 0,true,false )
+             ,new CursorDef("T003J22", "SELECT [NombreCompletoPersona] FROM [XIPERSONAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @CvePersona ",true, GxErrorMask.GX_NOMASK, false, this,prmT003J22,1, 0,true,false )
+             ,new CursorDef("T003J23", "SELECT [PredioPaisId], [PredioEntidadFederativaId], [PredioRegionId], [PredioDistritoId], [PredioMunicipioId], [PredioLocalidadId], [PredioColoniaId], [PredioCveCatastral] AS STransferenciaPagosPredialSegundoPredioCveCatastral, [PredioCalle] AS STransferenciaPagosPredialSegundoCalle, [PredioNumExt] AS STransferenciaPagosPredialSegundoNumExt, [PredioNumInt] AS STransferenciaPagosPredialSegundoNumInt, [CvePersona] AS STransferenciaPagosPredialSegundoPersonaId FROM [ALPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @STransferenciaPagosPredialSegundoPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003J23,1, 0,true,false )
+             ,new CursorDef("T003J24", "SELECT [NombreColonia] AS PredioColoniaNombre FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId AND [CveColonia] = @PredioColoniaId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003J24,1, 0,true,false )
+             ,new CursorDef("T003J25", "SELECT [NombreCompletoPersona] FROM [XIPERSONAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @CvePersona ",true, GxErrorMask.GX_NOMASK, false, this,prmT003J25,1, 0,true,false )
              ,new CursorDef("T003J26", "SELECT [CveFteMT], [STransferenciaPagosPredialId] FROM [ALSTRANSFERENCIAPAGOSPREDIAL] WITH (NOLOCK) ORDER BY [CveFteMT], [STransferenciaPagosPredialId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT003J26,100, 0,true,false )
           };
        }
@@ -332,6 +417,6 @@ namespace GeneXus.Programs {
        }
     }
 
- }
+   }
 
 }

@@ -58,33 +58,38 @@ namespace GeneXus.Programs {
     {
        if ( def == null )
        {
-          Object[] prmKey;
-          prmKey = new Object[] {
+          Object[] prmT002Y2;
+          prmT002Y2 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
           new Object[] {"@STrasnferenciaCobroPredialId",SqlDbType.Decimal,16,0}
           };
-          Object[] prmKeyIdFirst;
-          prmKeyIdFirst = new Object[] {
-          new Object[] {"@STrasnferenciaCobroPredialId",SqlDbType.Decimal,16,0} ,
-          new Object[] {"@CveFteMT",SqlDbType.Char,10,0}
+          Object[] prmT002Y3;
+          prmT002Y3 = new Object[] {
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+          new Object[] {"@STrasnferenciaCobroPredialId",SqlDbType.Decimal,16,0}
           };
-          Object[] prmSegundo;
-          prmSegundo = new Object[] {
+          Object[] prmT002Y4;
+          prmT002Y4 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
           new Object[] {"@STrasnferenciaCobroPredialSegundoPredioId",SqlDbType.Decimal,16,0}
           };
-          Object[] prmPrimer;
-          prmPrimer = new Object[] {
-          new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
-          new Object[] {"@STransferenciaCobroPredialPrimerPredioId",SqlDbType.Decimal,16,0}
-          };
-          Object[] prmPersona;
-          prmPersona = new Object[] {
+          Object[] prmT002Y5;
+          prmT002Y5 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
           new Object[] {"@CvePersona",SqlDbType.Int,8,0}
           };
-          Object[] prmColonia;
-          prmColonia = new Object[] {
+          Object[] prmT002Y6;
+          prmT002Y6 = new Object[] {
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+          new Object[] {"@STransferenciaCobroPredialPrimerPredioId",SqlDbType.Decimal,16,0}
+          };
+          Object[] prmT002Y7;
+          prmT002Y7 = new Object[] {
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+          new Object[] {"@CvePersona",SqlDbType.Int,8,0}
+          };
+          Object[] prmT002Y8;
+          prmT002Y8 = new Object[] {
           new Object[] {"@PredioPaisId",SqlDbType.VarChar,10,0} ,
           new Object[] {"@PredioEntidadFederativaId",SqlDbType.VarChar,10,0} ,
           new Object[] {"@PredioRegionId",SqlDbType.VarChar,10,0} ,
@@ -92,6 +97,56 @@ namespace GeneXus.Programs {
           new Object[] {"@PredioMunicipioId",SqlDbType.VarChar,10,0} ,
           new Object[] {"@PredioLocalidadId",SqlDbType.VarChar,10,0} ,
           new Object[] {"@PredioColoniaId",SqlDbType.Char,10,0}
+          };
+          Object[] prmT002Y9;
+          prmT002Y9 = new Object[] {
+          new Object[] {"@STrasnferenciaCobroPredialId",SqlDbType.Decimal,16,0} ,
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0}
+          };
+          Object[] prmT002Y10;
+          prmT002Y10 = new Object[] {
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+          new Object[] {"@STrasnferenciaCobroPredialSegundoPredioId",SqlDbType.Decimal,16,0}
+          };
+          Object[] prmT002Y11;
+          prmT002Y11 = new Object[] {
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+          new Object[] {"@CvePersona",SqlDbType.Int,8,0}
+          };
+          Object[] prmT002Y12;
+          prmT002Y12 = new Object[] {
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+          new Object[] {"@STransferenciaCobroPredialPrimerPredioId",SqlDbType.Decimal,16,0}
+          };
+          Object[] prmT002Y13;
+          prmT002Y13 = new Object[] {
+          new Object[] {"@PredioPaisId",SqlDbType.VarChar,10,0} ,
+          new Object[] {"@PredioEntidadFederativaId",SqlDbType.VarChar,10,0} ,
+          new Object[] {"@PredioRegionId",SqlDbType.VarChar,10,0} ,
+          new Object[] {"@PredioDistritoId",SqlDbType.VarChar,10,0} ,
+          new Object[] {"@PredioMunicipioId",SqlDbType.VarChar,10,0} ,
+          new Object[] {"@PredioLocalidadId",SqlDbType.VarChar,10,0} ,
+          new Object[] {"@PredioColoniaId",SqlDbType.Char,10,0}
+          };
+          Object[] prmT002Y14;
+          prmT002Y14 = new Object[] {
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+          new Object[] {"@CvePersona",SqlDbType.Int,8,0}
+          };
+          Object[] prmT002Y15;
+          prmT002Y15 = new Object[] {
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+          new Object[] {"@STrasnferenciaCobroPredialId",SqlDbType.Decimal,16,0}
+          };
+          Object[] prmT002Y16;
+          prmT002Y16 = new Object[] {
+          new Object[] {"@STrasnferenciaCobroPredialId",SqlDbType.Decimal,16,0} ,
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0}
+          };
+          Object[] prmT002Y17;
+          prmT002Y17 = new Object[] {
+          new Object[] {"@STrasnferenciaCobroPredialId",SqlDbType.Decimal,16,0} ,
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0}
           };
           Object[] prmT002Y18;
           prmT002Y18 = new Object[] {
@@ -123,39 +178,69 @@ namespace GeneXus.Programs {
           new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
           new Object[] {"@STrasnferenciaCobroPredialId",SqlDbType.Decimal,16,0}
           };
+          Object[] prmT002Y20;
+          prmT002Y20 = new Object[] {
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+          new Object[] {"@STrasnferenciaCobroPredialId",SqlDbType.Decimal,16,0}
+          };
+          Object[] prmT002Y21;
+          prmT002Y21 = new Object[] {
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+          new Object[] {"@STrasnferenciaCobroPredialSegundoPredioId",SqlDbType.Decimal,16,0}
+          };
+          Object[] prmT002Y22;
+          prmT002Y22 = new Object[] {
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+          new Object[] {"@CvePersona",SqlDbType.Int,8,0}
+          };
+          Object[] prmT002Y23;
+          prmT002Y23 = new Object[] {
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+          new Object[] {"@STransferenciaCobroPredialPrimerPredioId",SqlDbType.Decimal,16,0}
+          };
+          Object[] prmT002Y24;
+          prmT002Y24 = new Object[] {
+          new Object[] {"@PredioPaisId",SqlDbType.VarChar,10,0} ,
+          new Object[] {"@PredioEntidadFederativaId",SqlDbType.VarChar,10,0} ,
+          new Object[] {"@PredioRegionId",SqlDbType.VarChar,10,0} ,
+          new Object[] {"@PredioDistritoId",SqlDbType.VarChar,10,0} ,
+          new Object[] {"@PredioMunicipioId",SqlDbType.VarChar,10,0} ,
+          new Object[] {"@PredioLocalidadId",SqlDbType.VarChar,10,0} ,
+          new Object[] {"@PredioColoniaId",SqlDbType.Char,10,0}
+          };
+          Object[] prmT002Y25;
+          prmT002Y25 = new Object[] {
+          new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+          new Object[] {"@CvePersona",SqlDbType.Int,8,0}
+          };
           Object[] prmT002Y26;
           prmT002Y26 = new Object[] {
           };
-          string sRow = "[STrasnferenciaCobroPredialId], [STrasnferenciaCobroPredialFecha], [STrasnferenciaCobroPredialUsuario], [STrasnferenciaCobroPredialUltimoPago], [STrasnferenciaCobroPredialSolicitudUltimoPago], [STrasnferenciaCobroPredialPrimerPeriodo], [STrasnferenciaCobroPredialPrimerEjercicio], [STrasnferenciaCobroPredialUltimoPeriodo], [STrasnferenciaCobroPredialUltimoEjercicio], [CveFteMT], [STrasnferenciaCobroPredialSegundoPredioId], [STransferenciaCobroPredialPrimerPredioId] FROM [ALSTRASNFERENCIACOBROPREDIAL]";
-          string sSegundo = "SELECT [PredioCveCatastral] AS STrasnferenciaCobroPredialSegundoCveCatastral, [PredioCodigoPostal] AS STrasnferenciaCobroPredialSegundoPredioCodigoPostal, [PredioCalle] AS STrasnferenciaCobroPredialSegundoCalle, [PredioNumExt] AS STrasnferenciaCobroPredialSegundoNumExt, [PredioNumInt] AS STrasnferenciaCobroPredialSegundoNumInt, [PredioLoteCUP], [PredioManzanaCUP], [CvePersona] AS STrasnferenciaCobroPredialSegundoPersonaId FROM [ALPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @STrasnferenciaCobroPredialSegundoPredioId ";
-          string sPersona = "SELECT [NombreCompletoPersona], [RFCPersona] FROM [XIPERSONAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @CvePersona ";
-          string sPrimer = "SELECT [PredioPaisId], [PredioEntidadFederativaId], [PredioRegionId], [PredioDistritoId], [PredioMunicipioId], [PredioLocalidadId], [PredioColoniaId], [PredioCveCatastral] AS STransferenciaCobroPredialPrimerCveCatastral, [PredioCalle] AS STransferenciaCobroPredialPrimerCalle, [PredioNumExt] AS STransferenciaCobroPredialPrimerNumExt, [PredioNumInt] AS STransferenciaCobroPredialPrimerNumInt, [PredioCodigoPostal] AS STransferenciaCobroPredialPrimerPredioCodigoPostal, [CvePersona] AS STransferenciaCobroPredialPrimerPersonaId FROM [ALPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @STransferenciaCobroPredialPrimerPredioId ";
-          string sColonia = "SELECT [NombreColonia] AS PredioColoniaNombre FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId AND [CveColonia] = @PredioColoniaId ";
           def= new CursorDef[] {
-              new CursorDef("T002Y2", "SELECT " + sRow + " WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [STrasnferenciaCobroPredialId] = @STrasnferenciaCobroPredialId ",true, GxErrorMask.GX_NOMASK, false, this,prmKey,1, 0,true,false )
-             ,new CursorDef("T002Y3", "SELECT " + sRow + " WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [STrasnferenciaCobroPredialId] = @STrasnferenciaCobroPredialId ",true, GxErrorMask.GX_NOMASK, false, this,prmKey,1, 0,true,false )
-             ,new CursorDef("T002Y4", sSegundo,true, GxErrorMask.GX_NOMASK, false, this,prmSegundo,1, 0,true,false )
-             ,new CursorDef("T002Y5", sPersona,true, GxErrorMask.GX_NOMASK, false, this,prmPersona,1, 0,true,false )
-             ,new CursorDef("T002Y6", sPrimer,true, GxErrorMask.GX_NOMASK, false, this,prmPrimer,1, 0,true,false )
-             ,new CursorDef("T002Y7", sPersona,true, GxErrorMask.GX_NOMASK, false, this,prmPersona,1, 0,true,false )
-             ,new CursorDef("T002Y8", sColonia,true, GxErrorMask.GX_NOMASK, false, this,prmColonia,1, 0,true,false )
-             ,new CursorDef("T002Y9", "SELECT T4.[PredioPaisId], T4.[PredioEntidadFederativaId], T4.[PredioRegionId], T4.[PredioDistritoId], T4.[PredioMunicipioId], T4.[PredioLocalidadId], T4.[PredioColoniaId], TM1.[STrasnferenciaCobroPredialId], TM1.[STrasnferenciaCobroPredialFecha], TM1.[STrasnferenciaCobroPredialUsuario], T2.[PredioCveCatastral] AS STrasnferenciaCobroPredialSegundoCveCatastral, T2.[PredioCodigoPostal] AS STrasnferenciaCobroPredialSegundoPredioCodigoPostal, T3.[NombreCompletoPersona] AS STrasnferenciaCobroPredialSegundoPersonaNombre, T3.[RFCPersona] AS STrasnferenciaCobroPredialSegundoPersonaRFC, T2.[PredioCalle] AS STrasnferenciaCobroPredialSegundoCalle, T2.[PredioNumExt] AS STrasnferenciaCobroPredialSegundoNumExt, T2.[PredioNumInt] AS STrasnferenciaCobroPredialSegundoNumInt, T4.[PredioCveCatastral] AS STransferenciaCobroPredialPrimerCveCatastral, T4.[PredioCalle] AS STransferenciaCobroPredialPrimerCalle, T4.[PredioNumExt] AS STransferenciaCobroPredialPrimerNumExt, T4.[PredioNumInt] AS STransferenciaCobroPredialPrimerNumInt, T4.[PredioCodigoPostal] AS STransferenciaCobroPredialPrimerPredioCodigoPostal, T6.[NombreCompletoPersona] AS STransferenciaCobroPredialPrimerPersonaNombre, T6.[RFCPersona] AS STransferenciaCobroPredialPrimerPersonaRFC, TM1.[STrasnferenciaCobroPredialUltimoPago], TM1.[STrasnferenciaCobroPredialSolicitudUltimoPago], TM1.[STrasnferenciaCobroPredialPrimerPeriodo], TM1.[STrasnferenciaCobroPredialPrimerEjercicio], TM1.[STrasnferenciaCobroPredialUltimoPeriodo], TM1.[STrasnferenciaCobroPredialUltimoEjercicio], T5.[NombreColonia] AS PredioColoniaNombre, T2.[PredioLoteCUP], T2.[PredioManzanaCUP], TM1.[CveFteMT], TM1.[STrasnferenciaCobroPredialSegundoPredioId], T2.[CvePersona] AS STrasnferenciaCobroPredialSegundoPersonaId, TM1.[STransferenciaCobroPredialPrimerPredioId], T4.[CvePersona] AS STransferenciaCobroPredialPrimerPersonaId FROM ((((([ALSTRASNFERENCIACOBROPREDIAL] TM1 WITH (NOLOCK) INNER JOIN [ALPREDIO] T2 WITH (NOLOCK) ON T2.[CveFteMT] = TM1.[CveFteMT] AND T2.[PredioId] = TM1.[STrasnferenciaCobroPredialSegundoPredioId]) LEFT JOIN [XIPERSONAS] T3 WITH (NOLOCK) ON T3.[CveFteMT] = TM1.[CveFteMT] AND T3.[CvePersona] = T2.[CvePersona]) INNER JOIN [ALPREDIO] T4 WITH (NOLOCK) ON T4.[CveFteMT] = TM1.[CveFteMT] AND T4.[PredioId] = TM1.[STransferenciaCobroPredialPrimerPredioId]) LEFT JOIN [XICOLONIAS] T5 WITH (NOLOCK) ON T5.[CvePais] = T4.[PredioPaisId] AND T5.[CveEntidadFederativa] = T4.[PredioEntidadFederativaId] AND T5.[CveRegion] = T4.[PredioRegionId] AND T5.[CveDistrito] = T4.[PredioDistritoId] AND T5.[CveMunicipio] = T4.[PredioMunicipioId] AND T5.[CveLocalidad] = T4.[PredioLocalidadId] AND T5.[CveColonia] = T4.[PredioColoniaId]) LEFT JOIN [XIPERSONAS] T6 WITH (NOLOCK) ON T6.[CveFteMT] = TM1.[CveFteMT] AND T6.[CvePersona] = T4.[CvePersona]) WHERE TM1.[STrasnferenciaCobroPredialId] = @STrasnferenciaCobroPredialId and TM1.[CveFteMT] = @CveFteMT ORDER BY TM1.[CveFteMT], TM1.[STrasnferenciaCobroPredialId] ",true, GxErrorMask.GX_NOMASK, false, this,prmKeyIdFirst,100, 0,true,false )
-             ,new CursorDef("T002Y10", sSegundo,true, GxErrorMask.GX_NOMASK, false, this,prmSegundo,1, 0,true,false )
-             ,new CursorDef("T002Y11", sPersona,true, GxErrorMask.GX_NOMASK, false, this,prmPersona,1, 0,true,false )
-             ,new CursorDef("T002Y12", sPrimer,true, GxErrorMask.GX_NOMASK, false, this,prmPrimer,1, 0,true,false )
-             ,new CursorDef("T002Y13", sColonia,true, GxErrorMask.GX_NOMASK, false, this,prmColonia,1, 0,true,false )
-             ,new CursorDef("T002Y14", sPersona,true, GxErrorMask.GX_NOMASK, false, this,prmPersona,1, 0,true,false )
-             ,new CursorDef("T002Y15", "SELECT [CveFteMT], [STrasnferenciaCobroPredialId] FROM [ALSTRASNFERENCIACOBROPREDIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [STrasnferenciaCobroPredialId] = @STrasnferenciaCobroPredialId ",true, GxErrorMask.GX_NOMASK, false, this,prmKey,1, 0,true,false )
-             ,new CursorDef("T002Y16", "SELECT TOP 1 [STrasnferenciaCobroPredialId], [CveFteMT] FROM [ALSTRASNFERENCIACOBROPREDIAL] WITH (NOLOCK) WHERE ( [STrasnferenciaCobroPredialId] > @STrasnferenciaCobroPredialId or [STrasnferenciaCobroPredialId] = @STrasnferenciaCobroPredialId and [CveFteMT] > @CveFteMT) ORDER BY [STrasnferenciaCobroPredialId], [CveFteMT] ",true, GxErrorMask.GX_NOMASK, false, this,prmKeyIdFirst,100, 0,true,true )
-             ,new CursorDef("T002Y17", "SELECT TOP 1 [STrasnferenciaCobroPredialId], [CveFteMT] FROM [ALSTRASNFERENCIACOBROPREDIAL] WITH (NOLOCK) WHERE ( [STrasnferenciaCobroPredialId] < @STrasnferenciaCobroPredialId or [STrasnferenciaCobroPredialId] = @STrasnferenciaCobroPredialId and [CveFteMT] < @CveFteMT) ORDER BY [STrasnferenciaCobroPredialId] DESC, [CveFteMT] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmKeyIdFirst,100, 0,true,true )
+              new CursorDef("T002Y2", "SELECT [STrasnferenciaCobroPredialId], [STrasnferenciaCobroPredialFecha], [STrasnferenciaCobroPredialUsuario], [STrasnferenciaCobroPredialUltimoPago], [STrasnferenciaCobroPredialSolicitudUltimoPago], [STrasnferenciaCobroPredialPrimerPeriodo], [STrasnferenciaCobroPredialPrimerEjercicio], [STrasnferenciaCobroPredialUltimoPeriodo], [STrasnferenciaCobroPredialUltimoEjercicio], [CveFteMT], [STrasnferenciaCobroPredialSegundoPredioId], [STransferenciaCobroPredialPrimerPredioId] FROM [ALSTRASNFERENCIACOBROPREDIAL] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [STrasnferenciaCobroPredialId] = @STrasnferenciaCobroPredialId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002Y2,1, 0,true,false )
+             ,new CursorDef("T002Y3", "SELECT [STrasnferenciaCobroPredialId], [STrasnferenciaCobroPredialFecha], [STrasnferenciaCobroPredialUsuario], [STrasnferenciaCobroPredialUltimoPago], [STrasnferenciaCobroPredialSolicitudUltimoPago], [STrasnferenciaCobroPredialPrimerPeriodo], [STrasnferenciaCobroPredialPrimerEjercicio], [STrasnferenciaCobroPredialUltimoPeriodo], [STrasnferenciaCobroPredialUltimoEjercicio], [CveFteMT], [STrasnferenciaCobroPredialSegundoPredioId], [STransferenciaCobroPredialPrimerPredioId] FROM [ALSTRASNFERENCIACOBROPREDIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [STrasnferenciaCobroPredialId] = @STrasnferenciaCobroPredialId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002Y3,1, 0,true,false )
+             ,new CursorDef("T002Y4", "SELECT [PredioCveCatastral] AS STrasnferenciaCobroPredialSegundoCveCatastral, [PredioCodigoPostal] AS STrasnferenciaCobroPredialSegundoPredioCodigoPostal, [PredioCalle] AS STrasnferenciaCobroPredialSegundoCalle, [PredioNumExt] AS STrasnferenciaCobroPredialSegundoNumExt, [PredioNumInt] AS STrasnferenciaCobroPredialSegundoNumInt, [PredioLoteCUP], [PredioManzanaCUP], [CvePersona] AS STrasnferenciaCobroPredialSegundoPersonaId FROM [ALPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @STrasnferenciaCobroPredialSegundoPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002Y4,1, 0,true,false )
+             ,new CursorDef("T002Y5", "SELECT [NombreCompletoPersona], [RFCPersona] FROM [XIPERSONAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @CvePersona ",true, GxErrorMask.GX_NOMASK, false, this,prmT002Y5,1, 0,true,false )
+             ,new CursorDef("T002Y6", "SELECT [PredioPaisId], [PredioEntidadFederativaId], [PredioRegionId], [PredioDistritoId], [PredioMunicipioId], [PredioLocalidadId], [PredioColoniaId], [PredioCveCatastral] AS STransferenciaCobroPredialPrimerCveCatastral, [PredioCalle] AS STransferenciaCobroPredialPrimerCalle, [PredioNumExt] AS STransferenciaCobroPredialPrimerNumExt, [PredioNumInt] AS STransferenciaCobroPredialPrimerNumInt, [PredioCodigoPostal] AS STransferenciaCobroPredialPrimerPredioCodigoPostal, [CvePersona] AS STransferenciaCobroPredialPrimerPersonaId FROM [ALPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @STransferenciaCobroPredialPrimerPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002Y6,1, 0,true,false )
+             ,new CursorDef("T002Y7", "SELECT [NombreCompletoPersona], [RFCPersona] FROM [XIPERSONAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @CvePersona ",true, GxErrorMask.GX_NOMASK, false, this,prmT002Y7,1, 0,true,false )
+             ,new CursorDef("T002Y8", "SELECT [NombreColonia] AS PredioColoniaNombre FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId AND [CveColonia] = @PredioColoniaId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002Y8,1, 0,true,false )
+             ,new CursorDef("T002Y9", "SELECT T4.[PredioPaisId], T4.[PredioEntidadFederativaId], T4.[PredioRegionId], T4.[PredioDistritoId], T4.[PredioMunicipioId], T4.[PredioLocalidadId], T4.[PredioColoniaId], TM1.[STrasnferenciaCobroPredialId], TM1.[STrasnferenciaCobroPredialFecha], TM1.[STrasnferenciaCobroPredialUsuario], T2.[PredioCveCatastral] AS STrasnferenciaCobroPredialSegundoCveCatastral, T2.[PredioCodigoPostal] AS STrasnferenciaCobroPredialSegundoPredioCodigoPostal, T3.[NombreCompletoPersona] AS STrasnferenciaCobroPredialSegundoPersonaNombre, T3.[RFCPersona] AS STrasnferenciaCobroPredialSegundoPersonaRFC, T2.[PredioCalle] AS STrasnferenciaCobroPredialSegundoCalle, T2.[PredioNumExt] AS STrasnferenciaCobroPredialSegundoNumExt, T2.[PredioNumInt] AS STrasnferenciaCobroPredialSegundoNumInt, T4.[PredioCveCatastral] AS STransferenciaCobroPredialPrimerCveCatastral, T4.[PredioCalle] AS STransferenciaCobroPredialPrimerCalle, T4.[PredioNumExt] AS STransferenciaCobroPredialPrimerNumExt, T4.[PredioNumInt] AS STransferenciaCobroPredialPrimerNumInt, T4.[PredioCodigoPostal] AS STransferenciaCobroPredialPrimerPredioCodigoPostal, T6.[NombreCompletoPersona] AS STransferenciaCobroPredialPrimerPersonaNombre, T6.[RFCPersona] AS STransferenciaCobroPredialPrimerPersonaRFC, TM1.[STrasnferenciaCobroPredialUltimoPago], TM1.[STrasnferenciaCobroPredialSolicitudUltimoPago], TM1.[STrasnferenciaCobroPredialPrimerPeriodo], TM1.[STrasnferenciaCobroPredialPrimerEjercicio], TM1.[STrasnferenciaCobroPredialUltimoPeriodo], TM1.[STrasnferenciaCobroPredialUltimoEjercicio], T5.[NombreColonia] AS PredioColoniaNombre, T2.[PredioLoteCUP], T2.[PredioManzanaCUP], TM1.[CveFteMT], TM1.[STrasnferenciaCobroPredialSegundoPredioId], T2.[CvePersona] AS STrasnferenciaCobroPredialSegundoPersonaId, TM1.[STransferenciaCobroPredialPrimerPredioId], T4.[CvePersona] AS STransferenciaCobroPredialPrimerPersonaId FROM ((((([ALSTRASNFERENCIACOBROPREDIAL] TM1 WITH (NOLOCK) INNER JOIN [ALPREDIO] T2 WITH (NOLOCK) ON T2.[CveFteMT] = TM1.[CveFteMT] AND T2.[PredioId] = TM1.[STrasnferenciaCobroPredialSegundoPredioId]) LEFT JOIN [XIPERSONAS] T3 WITH (NOLOCK) ON T3.[CveFteMT] = TM1.[CveFteMT] AND T3.[CvePersona] = T2.[CvePersona]) INNER JOIN [ALPREDIO] T4 WITH (NOLOCK) ON T4.[CveFteMT] = TM1.[CveFteMT] AND T4.[PredioId] = TM1.[STransferenciaCobroPredialPrimerPredioId]) LEFT JOIN [XICOLONIAS] T5 WITH (NOLOCK) ON T5.[CvePais] = T4.[PredioPaisId] AND T5.[CveEntidadFederativa] = T4.[PredioEntidadFederativaId] AND T5.[CveRegion] = T4.[PredioRegionId] AND T5.[CveDistrito] = T4.[PredioDistritoId] AND T5.[CveMunicipio] = T4.[PredioMunicipioId] AND T5.[CveLocalidad] = T4.[PredioLocalidadId] AND T5.[CveColonia] = T4.[PredioColoniaId]) LEFT JOIN [XIPERSONAS] T6 WITH (NOLOCK) ON T6.[CveFteMT] = TM1.[CveFteMT] AND T6.[CvePersona] = T4.[CvePersona]) WHERE TM1.[STrasnferenciaCobroPredialId] = @STrasnferenciaCobroPredialId and TM1.[CveFteMT] = @CveFteMT ORDER BY TM1.[CveFteMT], TM1.[STrasnferenciaCobroPredialId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT002Y9,100, 0,true,false )
+             ,new CursorDef("T002Y10", "SELECT [PredioCveCatastral] AS STrasnferenciaCobroPredialSegundoCveCatastral, [PredioCodigoPostal] AS STrasnferenciaCobroPredialSegundoPredioCodigoPostal, [PredioCalle] AS STrasnferenciaCobroPredialSegundoCalle, [PredioNumExt] AS STrasnferenciaCobroPredialSegundoNumExt, [PredioNumInt] AS STrasnferenciaCobroPredialSegundoNumInt, [PredioLoteCUP], [PredioManzanaCUP], [CvePersona] AS STrasnferenciaCobroPredialSegundoPersonaId FROM [ALPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @STrasnferenciaCobroPredialSegundoPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002Y10,1, 0,true,false )
+             ,new CursorDef("T002Y11", "SELECT [NombreCompletoPersona], [RFCPersona] FROM [XIPERSONAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @CvePersona ",true, GxErrorMask.GX_NOMASK, false, this,prmT002Y11,1, 0,true,false )
+             ,new CursorDef("T002Y12", "SELECT [PredioPaisId], [PredioEntidadFederativaId], [PredioRegionId], [PredioDistritoId], [PredioMunicipioId], [PredioLocalidadId], [PredioColoniaId], [PredioCveCatastral] AS STransferenciaCobroPredialPrimerCveCatastral, [PredioCalle] AS STransferenciaCobroPredialPrimerCalle, [PredioNumExt] AS STransferenciaCobroPredialPrimerNumExt, [PredioNumInt] AS STransferenciaCobroPredialPrimerNumInt, [PredioCodigoPostal] AS STransferenciaCobroPredialPrimerPredioCodigoPostal, [CvePersona] AS STransferenciaCobroPredialPrimerPersonaId FROM [ALPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @STransferenciaCobroPredialPrimerPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002Y12,1, 0,true,false )
+             ,new CursorDef("T002Y13", "SELECT [NombreColonia] AS PredioColoniaNombre FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId AND [CveColonia] = @PredioColoniaId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002Y13,1, 0,true,false )
+             ,new CursorDef("T002Y14", "SELECT [NombreCompletoPersona], [RFCPersona] FROM [XIPERSONAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @CvePersona ",true, GxErrorMask.GX_NOMASK, false, this,prmT002Y14,1, 0,true,false )
+             ,new CursorDef("T002Y15", "SELECT [CveFteMT], [STrasnferenciaCobroPredialId] FROM [ALSTRASNFERENCIACOBROPREDIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [STrasnferenciaCobroPredialId] = @STrasnferenciaCobroPredialId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002Y15,1, 0,true,false )
+             ,new CursorDef("T002Y16", "SELECT TOP 1 [STrasnferenciaCobroPredialId], [CveFteMT] FROM [ALSTRASNFERENCIACOBROPREDIAL] WITH (NOLOCK) WHERE ( [STrasnferenciaCobroPredialId] > @STrasnferenciaCobroPredialId or [STrasnferenciaCobroPredialId] = @STrasnferenciaCobroPredialId and [CveFteMT] > @CveFteMT) ORDER BY [STrasnferenciaCobroPredialId], [CveFteMT] ",true, GxErrorMask.GX_NOMASK, false, this,prmT002Y16,100, 0,true,true )
+             ,new CursorDef("T002Y17", "SELECT TOP 1 [STrasnferenciaCobroPredialId], [CveFteMT] FROM [ALSTRASNFERENCIACOBROPREDIAL] WITH (NOLOCK) WHERE ( [STrasnferenciaCobroPredialId] < @STrasnferenciaCobroPredialId or [STrasnferenciaCobroPredialId] = @STrasnferenciaCobroPredialId and [CveFteMT] < @CveFteMT) ORDER BY [STrasnferenciaCobroPredialId] DESC, [CveFteMT] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmT002Y17,100, 0,true,true )
              ,new CursorDef("T002Y18", "INSERT INTO [ALSTRASNFERENCIACOBROPREDIAL] ([STrasnferenciaCobroPredialId], [STrasnferenciaCobroPredialFecha], [STrasnferenciaCobroPredialUsuario], [STrasnferenciaCobroPredialUltimoPago], [STrasnferenciaCobroPredialSolicitudUltimoPago], [STrasnferenciaCobroPredialPrimerPeriodo], [STrasnferenciaCobroPredialPrimerEjercicio], [STrasnferenciaCobroPredialUltimoPeriodo], [STrasnferenciaCobroPredialUltimoEjercicio], [CveFteMT], [STrasnferenciaCobroPredialSegundoPredioId], [STransferenciaCobroPredialPrimerPredioId]) VALUES (@STrasnferenciaCobroPredialId, @STrasnferenciaCobroPredialFecha, @STrasnferenciaCobroPredialUsuario, @STrasnferenciaCobroPredialUltimoPago, @STrasnferenciaCobroPredialSolicitudUltimoPago, @STrasnferenciaCobroPredialPrimerPeriodo, @STrasnferenciaCobroPredialPrimerEjercicio, @STrasnferenciaCobroPredialUltimoPeriodo, @STrasnferenciaCobroPredialUltimoEjercicio, @CveFteMT, @STrasnferenciaCobroPredialSegundoPredioId, @STransferenciaCobroPredialPrimerPredioId)", GxErrorMask.GX_NOMASK,prmT002Y18)
              ,new CursorDef("T002Y19", "UPDATE [ALSTRASNFERENCIACOBROPREDIAL] SET [STrasnferenciaCobroPredialFecha]=@STrasnferenciaCobroPredialFecha, [STrasnferenciaCobroPredialUsuario]=@STrasnferenciaCobroPredialUsuario, [STrasnferenciaCobroPredialUltimoPago]=@STrasnferenciaCobroPredialUltimoPago, [STrasnferenciaCobroPredialSolicitudUltimoPago]=@STrasnferenciaCobroPredialSolicitudUltimoPago, [STrasnferenciaCobroPredialPrimerPeriodo]=@STrasnferenciaCobroPredialPrimerPeriodo, [STrasnferenciaCobroPredialPrimerEjercicio]=@STrasnferenciaCobroPredialPrimerEjercicio, [STrasnferenciaCobroPredialUltimoPeriodo]=@STrasnferenciaCobroPredialUltimoPeriodo, [STrasnferenciaCobroPredialUltimoEjercicio]=@STrasnferenciaCobroPredialUltimoEjercicio, [STrasnferenciaCobroPredialSegundoPredioId]=@STrasnferenciaCobroPredialSegundoPredioId, [STransferenciaCobroPredialPrimerPredioId]=@STransferenciaCobroPredialPrimerPredioId  WHERE [CveFteMT] = @CveFteMT AND [STrasnferenciaCobroPredialId] = @STrasnferenciaCobroPredialId", GxErrorMask.GX_NOMASK,prmT002Y19)
-             ,new CursorDef("T002Y20", "DELETE FROM [ALSTRASNFERENCIACOBROPREDIAL]  WHERE [CveFteMT] = @CveFteMT AND [STrasnferenciaCobroPredialId] = @STrasnferenciaCobroPredialId", GxErrorMask.GX_NOMASK,prmKey)
-             ,new CursorDef("T002Y21", sSegundo,true, GxErrorMask.GX_NOMASK, false, this,prmSegundo,1, 0,true,false )
-             ,new CursorDef("T002Y22", sPersona,true, GxErrorMask.GX_NOMASK, false, this,prmPersona,1, 0,true,false )
-             ,new CursorDef("T002Y23", sPrimer,true, GxErrorMask.GX_NOMASK, false, this,prmPrimer,1, 0,true,false )
-             ,new CursorDef("T002Y24", sColonia,true, GxErrorMask.GX_NOMASK, false, this,prmColonia,1, 0,true,false )
-             ,new CursorDef("T002Y25", sPersona,true, GxErrorMask.GX_NOMASK, false, this,prmPersona,1, 0,true,false )
+             ,new CursorDef("T002Y20", "DELETE FROM [ALSTRASNFERENCIACOBROPREDIAL]  WHERE [CveFteMT] = @CveFteMT AND [STrasnferenciaCobroPredialId] = @STrasnferenciaCobroPredialId", GxErrorMask.GX_NOMASK,prmT002Y20)
+             ,new CursorDef("T002Y21", "SELECT [PredioCveCatastral] AS STrasnferenciaCobroPredialSegundoCveCatastral, [PredioCodigoPostal] AS STrasnferenciaCobroPredialSegundoPredioCodigoPostal, [PredioCalle] AS STrasnferenciaCobroPredialSegundoCalle, [PredioNumExt] AS STrasnferenciaCobroPredialSegundoNumExt, [PredioNumInt] AS STrasnferenciaCobroPredialSegundoNumInt, [PredioLoteCUP], [PredioManzanaCUP], [CvePersona] AS STrasnferenciaCobroPredialSegundoPersonaId FROM [ALPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @STrasnferenciaCobroPredialSegundoPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002Y21,1, 0,true,false )
+             ,new CursorDef("T002Y22", "SELECT [NombreCompletoPersona], [RFCPersona] FROM [XIPERSONAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @CvePersona ",true, GxErrorMask.GX_NOMASK, false, this,prmT002Y22,1, 0,true,false )
+             ,new CursorDef("T002Y23", "SELECT [PredioPaisId], [PredioEntidadFederativaId], [PredioRegionId], [PredioDistritoId], [PredioMunicipioId], [PredioLocalidadId], [PredioColoniaId], [PredioCveCatastral] AS STransferenciaCobroPredialPrimerCveCatastral, [PredioCalle] AS STransferenciaCobroPredialPrimerCalle, [PredioNumExt] AS STransferenciaCobroPredialPrimerNumExt, [PredioNumInt] AS STransferenciaCobroPredialPrimerNumInt, [PredioCodigoPostal] AS STransferenciaCobroPredialPrimerPredioCodigoPostal, [CvePersona] AS STransferenciaCobroPredialPrimerPersonaId FROM [ALPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @STransferenciaCobroPredialPrimerPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002Y23,1, 0,true,false )
+             ,new CursorDef("T002Y24", "SELECT [NombreColonia] AS PredioColoniaNombre FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId AND [CveColonia] = @PredioColoniaId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002Y24,1, 0,true,false )
+             ,new CursorDef("T002Y25", "SELECT [NombreCompletoPersona], [RFCPersona] FROM [XIPERSONAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @CvePersona ",true, GxErrorMask.GX_NOMASK, false, this,prmT002Y25,1, 0,true,false )
              ,new CursorDef("T002Y26", "SELECT [CveFteMT], [STrasnferenciaCobroPredialId] FROM [ALSTRASNFERENCIACOBROPREDIAL] WITH (NOLOCK) ORDER BY [CveFteMT], [STrasnferenciaCobroPredialId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT002Y26,100, 0,true,false )
           };
        }
@@ -355,6 +440,6 @@ namespace GeneXus.Programs {
        }
     }
 
- }
+   }
 
 }
