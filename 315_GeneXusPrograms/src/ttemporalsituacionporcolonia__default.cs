@@ -1,9 +1,9 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
-	using System;
-	using System.Data;
-	using GeneXus.Data;
-	using GeneXus.Data.NTier;
-	using GeneXus.Data.NTier.ADO;
 	/// <summary>
 	/// Data store helper of ttemporalsituacionporcolonia, written from the transaction's calls in the
 	/// style of 245's tzona__default: the property-tax situation of a neighbourhood in
@@ -14,62 +14,99 @@ namespace GeneXus.Programs {
 	/// </summary>
 	public class ttemporalsituacionporcolonia__default : DataStoreHelperBase, IDataStoreHelper
 	{
-		private static CursorDef[] def;
-		public  ICursor[] getCursors( )
+		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			Cursor[] cmd = new Cursor[10];
-			for ( int i = 0; i < 10; i++)
-				cmd[i] = ( i >= 6 && i <= 8 ) ? (Cursor)new UpdateCursor(def[i]) : new ForEachCursor(def[i]);
-			return cmd ;
+			return new Cursor[] {
+				 new ForEachCursor(def[0])
+				,new ForEachCursor(def[1])
+				,new ForEachCursor(def[2])
+				,new ForEachCursor(def[3])
+				,new ForEachCursor(def[4])
+				,new ForEachCursor(def[5])
+				,new UpdateCursor(def[6])
+				,new UpdateCursor(def[7])
+				,new UpdateCursor(def[8])
+				,new ForEachCursor(def[9])
+			};
 		}
 
-		private  void  cursorDefinitions( )
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
 		{
-			if (def == null) {
-				Object[] prmKey = new Object[] {
-					new Object[] {"@NombreDeColonia",SqlDbType.VarChar,40,0}
-				} ;
-				Object[] prmT007M11 = new Object[] {
-					new Object[] {"@NombreDeColonia",SqlDbType.VarChar,40,0} ,
-					new Object[] {"@TotalPredios",SqlDbType.Decimal,10,0} ,
-					new Object[] {"@PrediosCompleto",SqlDbType.Decimal,10,0} ,
-					new Object[] {"@ImporteCompleto",SqlDbType.Decimal,18,2} ,
-					new Object[] {"@PrediosCorriente",SqlDbType.Decimal,10,0} ,
-					new Object[] {"@ImporteCorriente",SqlDbType.Decimal,18,2} ,
-					new Object[] {"@PrediosRezagados",SqlDbType.Decimal,10,0} ,
-					new Object[] {"@ImporteRezagados",SqlDbType.Decimal,18,2}
-				} ;
-				Object[] prmT007M12 = new Object[] {
-					new Object[] {"@TotalPredios",SqlDbType.Decimal,10,0} ,
-					new Object[] {"@PrediosCompleto",SqlDbType.Decimal,10,0} ,
-					new Object[] {"@ImporteCompleto",SqlDbType.Decimal,18,2} ,
-					new Object[] {"@PrediosCorriente",SqlDbType.Decimal,10,0} ,
-					new Object[] {"@ImporteCorriente",SqlDbType.Decimal,18,2} ,
-					new Object[] {"@PrediosRezagados",SqlDbType.Decimal,10,0} ,
-					new Object[] {"@ImporteRezagados",SqlDbType.Decimal,18,2} ,
-					new Object[] {"@NombreDeColonia",SqlDbType.VarChar,40,0}
-				} ;
-				String sCols = "[NombreDeColonia], [TotalPredios], [PrediosCompleto], [ImporteCompleto], [PrediosCorriente], [ImporteCorriente], [PrediosRezagados], [ImporteRezagados]" ;
-				String sKey = "[NombreDeColonia] = @NombreDeColonia" ;
-				def = new CursorDef[] {
-					new CursorDef("T007M2", "SELECT "+sCols+" FROM [COQTEMPORALSITUACIONPORCOLONIA] WITH (UPDLOCK) WHERE "+sKey+" ",true, GxErrorMask.GX_NOMASK, false, this,prmKey,1, 0,true,false )
-					,new CursorDef("T007M3", "SELECT "+sCols+" FROM [COQTEMPORALSITUACIONPORCOLONIA] WITH (NOLOCK) WHERE "+sKey+" ",true, GxErrorMask.GX_NOMASK, false, this,prmKey,1, 0,true,false )
-					,new CursorDef("T007M4", "SELECT TM1.[NombreDeColonia], TM1.[TotalPredios], TM1.[PrediosCompleto], TM1.[ImporteCompleto], TM1.[PrediosCorriente], TM1.[ImporteCorriente], TM1.[PrediosRezagados], TM1.[ImporteRezagados] FROM [COQTEMPORALSITUACIONPORCOLONIA] TM1 WITH (NOLOCK) WHERE TM1.[NombreDeColonia] = @NombreDeColonia ORDER BY TM1.[NombreDeColonia] ",true, GxErrorMask.GX_NOMASK, false, this,prmKey,100, 0,true,false )
-					,new CursorDef("T007M5", "SELECT [NombreDeColonia] FROM [COQTEMPORALSITUACIONPORCOLONIA] WITH (NOLOCK) WHERE "+sKey+" ",true, GxErrorMask.GX_NOMASK, false, this,prmKey,1, 0,true,false )
-					,new CursorDef("T007M6", "SELECT TOP 1 [NombreDeColonia] FROM [COQTEMPORALSITUACIONPORCOLONIA] WITH (NOLOCK) WHERE ( [NombreDeColonia] > @NombreDeColonia) ORDER BY [NombreDeColonia] ",true, GxErrorMask.GX_NOMASK, false, this,prmKey,1, 0,true,true )
-					,new CursorDef("T007M7", "SELECT TOP 1 [NombreDeColonia] FROM [COQTEMPORALSITUACIONPORCOLONIA] WITH (NOLOCK) WHERE ( [NombreDeColonia] < @NombreDeColonia) ORDER BY [NombreDeColonia] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmKey,1, 0,true,true )
-					,new CursorDef("T007M11", "INSERT INTO [COQTEMPORALSITUACIONPORCOLONIA] ("+sCols+") VALUES (@NombreDeColonia, @TotalPredios, @PrediosCompleto, @ImporteCompleto, @PrediosCorriente, @ImporteCorriente, @PrediosRezagados, @ImporteRezagados)", GxErrorMask.GX_NOMASK,prmT007M11)
-					,new CursorDef("T007M12", "UPDATE [COQTEMPORALSITUACIONPORCOLONIA] SET [TotalPredios]=@TotalPredios, [PrediosCompleto]=@PrediosCompleto, [ImporteCompleto]=@ImporteCompleto, [PrediosCorriente]=@PrediosCorriente, [ImporteCorriente]=@ImporteCorriente, [PrediosRezagados]=@PrediosRezagados, [ImporteRezagados]=@ImporteRezagados  WHERE "+sKey, GxErrorMask.GX_NOMASK,prmT007M12)
-					,new CursorDef("T007M13", "DELETE FROM [COQTEMPORALSITUACIONPORCOLONIA]  WHERE "+sKey, GxErrorMask.GX_NOMASK,prmKey)
-					,new CursorDef("T007M14", "SELECT [NombreDeColonia] FROM [COQTEMPORALSITUACIONPORCOLONIA] WITH (NOLOCK) ORDER BY [NombreDeColonia] ",true, GxErrorMask.GX_NOMASK, false, this,new Object[] {},100, 0,true,false )
+			if ( def == null )
+			{
+				Object[] prmT007M2;
+				prmT007M2 = new Object[] {
+				new Object[] {"@NombreDeColonia",SqlDbType.VarChar,40,0}
+				};
+				Object[] prmT007M3;
+				prmT007M3 = new Object[] {
+				new Object[] {"@NombreDeColonia",SqlDbType.VarChar,40,0}
+				};
+				Object[] prmT007M4;
+				prmT007M4 = new Object[] {
+				new Object[] {"@NombreDeColonia",SqlDbType.VarChar,40,0}
+				};
+				Object[] prmT007M5;
+				prmT007M5 = new Object[] {
+				new Object[] {"@NombreDeColonia",SqlDbType.VarChar,40,0}
+				};
+				Object[] prmT007M6;
+				prmT007M6 = new Object[] {
+				new Object[] {"@NombreDeColonia",SqlDbType.VarChar,40,0}
+				};
+				Object[] prmT007M7;
+				prmT007M7 = new Object[] {
+				new Object[] {"@NombreDeColonia",SqlDbType.VarChar,40,0}
+				};
+				Object[] prmT007M11;
+				prmT007M11 = new Object[] {
+				new Object[] {"@NombreDeColonia",SqlDbType.VarChar,40,0} ,
+				new Object[] {"@TotalPredios",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@PrediosCompleto",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@ImporteCompleto",SqlDbType.Decimal,18,2} ,
+				new Object[] {"@PrediosCorriente",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@ImporteCorriente",SqlDbType.Decimal,18,2} ,
+				new Object[] {"@PrediosRezagados",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@ImporteRezagados",SqlDbType.Decimal,18,2}
+				};
+				Object[] prmT007M12;
+				prmT007M12 = new Object[] {
+				new Object[] {"@TotalPredios",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@PrediosCompleto",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@ImporteCompleto",SqlDbType.Decimal,18,2} ,
+				new Object[] {"@PrediosCorriente",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@ImporteCorriente",SqlDbType.Decimal,18,2} ,
+				new Object[] {"@PrediosRezagados",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@ImporteRezagados",SqlDbType.Decimal,18,2} ,
+				new Object[] {"@NombreDeColonia",SqlDbType.VarChar,40,0}
+				};
+				Object[] prmT007M13;
+				prmT007M13 = new Object[] {
+				new Object[] {"@NombreDeColonia",SqlDbType.VarChar,40,0}
+				};
+				Object[] prmT007M14;
+				prmT007M14 = new Object[] {
+				};
+				def= new CursorDef[] {
+					new CursorDef("T007M2", "SELECT [NombreDeColonia], [TotalPredios], [PrediosCompleto], [ImporteCompleto], [PrediosCorriente], [ImporteCorriente], [PrediosRezagados], [ImporteRezagados] FROM [COQTEMPORALSITUACIONPORCOLONIA] WITH (UPDLOCK) WHERE [NombreDeColonia] = @NombreDeColonia ",true, GxErrorMask.GX_NOMASK, false, this,prmT007M2,1, 0,true,false )
+					,new CursorDef("T007M3", "SELECT [NombreDeColonia], [TotalPredios], [PrediosCompleto], [ImporteCompleto], [PrediosCorriente], [ImporteCorriente], [PrediosRezagados], [ImporteRezagados] FROM [COQTEMPORALSITUACIONPORCOLONIA] WITH (NOLOCK) WHERE [NombreDeColonia] = @NombreDeColonia ",true, GxErrorMask.GX_NOMASK, false, this,prmT007M3,1, 0,true,false )
+					,new CursorDef("T007M4", "SELECT TM1.[NombreDeColonia], TM1.[TotalPredios], TM1.[PrediosCompleto], TM1.[ImporteCompleto], TM1.[PrediosCorriente], TM1.[ImporteCorriente], TM1.[PrediosRezagados], TM1.[ImporteRezagados] FROM [COQTEMPORALSITUACIONPORCOLONIA] TM1 WITH (NOLOCK) WHERE TM1.[NombreDeColonia] = @NombreDeColonia ORDER BY TM1.[NombreDeColonia] ",true, GxErrorMask.GX_NOMASK, false, this,prmT007M4,100, 0,true,false )
+					,new CursorDef("T007M5", "SELECT [NombreDeColonia] FROM [COQTEMPORALSITUACIONPORCOLONIA] WITH (NOLOCK) WHERE [NombreDeColonia] = @NombreDeColonia ",true, GxErrorMask.GX_NOMASK, false, this,prmT007M5,1, 0,true,false )
+					,new CursorDef("T007M6", "SELECT TOP 1 [NombreDeColonia] FROM [COQTEMPORALSITUACIONPORCOLONIA] WITH (NOLOCK) WHERE ( [NombreDeColonia] > @NombreDeColonia) ORDER BY [NombreDeColonia] ",true, GxErrorMask.GX_NOMASK, false, this,prmT007M6,1, 0,true,true )
+					,new CursorDef("T007M7", "SELECT TOP 1 [NombreDeColonia] FROM [COQTEMPORALSITUACIONPORCOLONIA] WITH (NOLOCK) WHERE ( [NombreDeColonia] < @NombreDeColonia) ORDER BY [NombreDeColonia] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmT007M7,1, 0,true,true )
+					,new CursorDef("T007M11", "INSERT INTO [COQTEMPORALSITUACIONPORCOLONIA] ([NombreDeColonia], [TotalPredios], [PrediosCompleto], [ImporteCompleto], [PrediosCorriente], [ImporteCorriente], [PrediosRezagados], [ImporteRezagados]) VALUES (@NombreDeColonia, @TotalPredios, @PrediosCompleto, @ImporteCompleto, @PrediosCorriente, @ImporteCorriente, @PrediosRezagados, @ImporteRezagados)", GxErrorMask.GX_NOMASK,prmT007M11)
+					,new CursorDef("T007M12", "UPDATE [COQTEMPORALSITUACIONPORCOLONIA] SET [TotalPredios]=@TotalPredios, [PrediosCompleto]=@PrediosCompleto, [ImporteCompleto]=@ImporteCompleto, [PrediosCorriente]=@PrediosCorriente, [ImporteCorriente]=@ImporteCorriente, [PrediosRezagados]=@PrediosRezagados, [ImporteRezagados]=@ImporteRezagados  WHERE [NombreDeColonia] = @NombreDeColonia", GxErrorMask.GX_NOMASK,prmT007M12)
+					,new CursorDef("T007M13", "DELETE FROM [COQTEMPORALSITUACIONPORCOLONIA]  WHERE [NombreDeColonia] = @NombreDeColonia", GxErrorMask.GX_NOMASK,prmT007M13)
+					,new CursorDef("T007M14", "SELECT [NombreDeColonia] FROM [COQTEMPORALSITUACIONPORCOLONIA] WITH (NOLOCK) ORDER BY [NombreDeColonia] ",true, GxErrorMask.GX_NOMASK, false, this,prmT007M14,100, 0,true,false )
 				};
 			}
 		}
 
-		public  void getResults( int cursor ,
-		                         IFieldGetter rslt ,
-		                         Object[] buf )
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
 		{
 			switch ( cursor )
 			{
@@ -94,9 +131,9 @@ namespace GeneXus.Programs {
 			}
 		}
 
-		public  void setParameters( int cursor ,
-		                            IFieldSetter stmt ,
-		                            Object[] parms )
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
 		{
 			switch ( cursor )
 			{
@@ -131,5 +168,7 @@ namespace GeneXus.Programs {
 					return;
 			}
 		}
+
 	}
+
 }
