@@ -1,8 +1,8 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
-	using System;
-	using System.Data;
-	using GeneXus.Data;
-	using GeneXus.Data.NTier;
 	/// <summary>
 	/// Data store helper of paplicamodificacionimporte, written from the procedure's calls: 0 the
 	/// amount change (ALSMODIFICACIONIMPORTE; its columns named as the page tsmodificacionimportesp's
@@ -16,7 +16,7 @@ namespace GeneXus.Programs {
 		{
 			cursorDefinitions();
 			return new Cursor[] {
-				new ForEachCursor(def[0])
+				 new ForEachCursor(def[0])
 				,new UpdateCursor(def[1])
 				,new UpdateCursor(def[2])
 				,new ForEachCursor(def[3])
@@ -31,59 +31,76 @@ namespace GeneXus.Programs {
 		{
 			if ( def == null )
 			{
-				Object[] prmP00CX2 = new Object[] {
-					new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
-					new Object[] {"@SModificacionImporteId",SqlDbType.Decimal,12,0}
-				} ;
-				Object[] prmP00CX3 = new Object[] {
-					new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
-					new Object[] {"@PredioId",SqlDbType.Decimal,16,0} ,
-					new Object[] {"@PredioEdoCuentaEjercicio",SqlDbType.SmallInt,4,0} ,
-					new Object[] {"@PredioEdoCuentaPeriodo",SqlDbType.SmallInt,2,0} ,
-					new Object[] {"@PredioEdoCuentaMovId",SqlDbType.Int,6,0} ,
-					new Object[] {"@PredioEdoCuentaMovFecha",SqlDbType.DateTime,8,0} ,
-					new Object[] {"@PredioEdoCuentaMovUsuario",SqlDbType.Char,8,0} ,
-					new Object[] {"@PredioEdoCuentaMovTasa",SqlDbType.Decimal,8,4} ,
-					new Object[] {"@PredioEdoCuentaMovValorCat",SqlDbType.Decimal,18,2}
-				} ;
-				Object[] prmP00CX4 = new Object[] {
-					new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
-					new Object[] {"@PredioId",SqlDbType.Decimal,16,0} ,
-					new Object[] {"@PredioEdoCuentaEjercicio",SqlDbType.SmallInt,4,0} ,
-					new Object[] {"@PredioEdoCuentaPeriodo",SqlDbType.SmallInt,2,0} ,
-					new Object[] {"@PredioEdoCuentaImporte",SqlDbType.Decimal,18,2} ,
-					new Object[] {"@PredioEdoCuentaVencimientoFecha",SqlDbType.DateTime,8,0} ,
-					new Object[] {"@PredioEdoCuentaActualizacionFecha",SqlDbType.DateTime,8,0} ,
-					new Object[] {"@PredioEdoCuentaSaldo",SqlDbType.Decimal,18,2} ,
-					new Object[] {"@PredioEdoCuentaEstatus",SqlDbType.Char,3,0}
-				} ;
-				Object[] prmP00CX5 = new Object[] {
-					new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
-					new Object[] {"@PredioId",SqlDbType.Decimal,16,0} ,
-					new Object[] {"@PredioEdoCuentaEjercicio",SqlDbType.SmallInt,4,0} ,
-					new Object[] {"@PredioEdoCuentaPeriodo",SqlDbType.SmallInt,2,0}
-				} ;
-				Object[] prmP00CX7 = new Object[] {
-					new Object[] {"@PredioEdoCuentaActualizacionFecha",SqlDbType.DateTime,8,0} ,
-					new Object[] {"@PredioEdoCuentaImporte",SqlDbType.Decimal,18,2} ,
-					new Object[] {"@PredioEdoCuentaSaldo",SqlDbType.Decimal,18,2} ,
-					new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
-					new Object[] {"@PredioId",SqlDbType.Decimal,16,0} ,
-					new Object[] {"@PredioEdoCuentaEjercicio",SqlDbType.SmallInt,4,0} ,
-					new Object[] {"@PredioEdoCuentaPeriodo",SqlDbType.SmallInt,2,0}
-				} ;
-				Object[] prmP00CX8 = new Object[] {
-					new Object[] {"@SModificacionDividirPeriodos",SqlDbType.Char,1,0} ,
-					new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
-					new Object[] {"@SModificacionImporteId",SqlDbType.Decimal,12,0}
-				} ;
-				String sMovimiento = "INSERT INTO [ALPREDIOEDOCUENTAMOV] ([CveFteMT], [PredioId], [PredioEdoCuentaEjercicio], [PredioEdoCuentaPeriodo], [PredioEdoCuentaMovId], [PredioEdoCuentaMovFecha], [PredioEdoCuentaMovUsuario], [PredioEdoCuentaMovTasa], [PredioEdoCuentaMovValorCat]) VALUES (@CveFteMT, @PredioId, @PredioEdoCuentaEjercicio, @PredioEdoCuentaPeriodo, @PredioEdoCuentaMovId, @PredioEdoCuentaMovFecha, @PredioEdoCuentaMovUsuario, @PredioEdoCuentaMovTasa, @PredioEdoCuentaMovValorCat)" ;
+				Object[] prmP00CX2;
+				prmP00CX2 = new Object[] {
+				new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+				new Object[] {"@SModificacionImporteId",SqlDbType.Decimal,12,0}
+				};
+				Object[] prmP00CX3;
+				prmP00CX3 = new Object[] {
+				new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+				new Object[] {"@PredioId",SqlDbType.Decimal,16,0} ,
+				new Object[] {"@PredioEdoCuentaEjercicio",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@PredioEdoCuentaPeriodo",SqlDbType.SmallInt,2,0} ,
+				new Object[] {"@PredioEdoCuentaMovId",SqlDbType.Int,6,0} ,
+				new Object[] {"@PredioEdoCuentaMovFecha",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@PredioEdoCuentaMovUsuario",SqlDbType.Char,8,0} ,
+				new Object[] {"@PredioEdoCuentaMovTasa",SqlDbType.Decimal,8,4} ,
+				new Object[] {"@PredioEdoCuentaMovValorCat",SqlDbType.Decimal,18,2}
+				};
+				Object[] prmP00CX4;
+				prmP00CX4 = new Object[] {
+				new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+				new Object[] {"@PredioId",SqlDbType.Decimal,16,0} ,
+				new Object[] {"@PredioEdoCuentaEjercicio",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@PredioEdoCuentaPeriodo",SqlDbType.SmallInt,2,0} ,
+				new Object[] {"@PredioEdoCuentaImporte",SqlDbType.Decimal,18,2} ,
+				new Object[] {"@PredioEdoCuentaVencimientoFecha",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@PredioEdoCuentaActualizacionFecha",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@PredioEdoCuentaSaldo",SqlDbType.Decimal,18,2} ,
+				new Object[] {"@PredioEdoCuentaEstatus",SqlDbType.Char,3,0}
+				};
+				Object[] prmP00CX5;
+				prmP00CX5 = new Object[] {
+				new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+				new Object[] {"@PredioId",SqlDbType.Decimal,16,0} ,
+				new Object[] {"@PredioEdoCuentaEjercicio",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@PredioEdoCuentaPeriodo",SqlDbType.SmallInt,2,0}
+				};
+				Object[] prmP00CX6;
+				prmP00CX6 = new Object[] {
+				new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+				new Object[] {"@PredioId",SqlDbType.Decimal,16,0} ,
+				new Object[] {"@PredioEdoCuentaEjercicio",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@PredioEdoCuentaPeriodo",SqlDbType.SmallInt,2,0} ,
+				new Object[] {"@PredioEdoCuentaMovId",SqlDbType.Int,6,0} ,
+				new Object[] {"@PredioEdoCuentaMovFecha",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@PredioEdoCuentaMovUsuario",SqlDbType.Char,8,0} ,
+				new Object[] {"@PredioEdoCuentaMovTasa",SqlDbType.Decimal,8,4} ,
+				new Object[] {"@PredioEdoCuentaMovValorCat",SqlDbType.Decimal,18,2}
+				};
+				Object[] prmP00CX7;
+				prmP00CX7 = new Object[] {
+				new Object[] {"@PredioEdoCuentaActualizacionFecha",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@PredioEdoCuentaImporte",SqlDbType.Decimal,18,2} ,
+				new Object[] {"@PredioEdoCuentaSaldo",SqlDbType.Decimal,18,2} ,
+				new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+				new Object[] {"@PredioId",SqlDbType.Decimal,16,0} ,
+				new Object[] {"@PredioEdoCuentaEjercicio",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@PredioEdoCuentaPeriodo",SqlDbType.SmallInt,2,0}
+				};
+				Object[] prmP00CX8;
+				prmP00CX8 = new Object[] {
+				new Object[] {"@SModificacionDividirPeriodos",SqlDbType.Char,1,0} ,
+				new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+				new Object[] {"@SModificacionImporteId",SqlDbType.Decimal,12,0}
+				};
 				def= new CursorDef[] {
-					new CursorDef("P00CX2", "SELECT TOP 1 [CveFteMT], [SModificacionImporteId], [PredioId], [SModificacionImporteInicialEjercicio], [SModificacionImporteInicialPeriodo], [SModificacionImporteFinalEjercicio], [SModificacionImporteFinalPeriodo], [SModificacionImporte], [SModificacionImporteUsuario] FROM [ALSMODIFICACIONIMPORTE] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [SModificacionImporteId] = @SModificacionImporteId ORDER BY [CveFteMT], [SModificacionImporteId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00CX2,1, 0 ,true,true )
-					,new CursorDef("P00CX3", sMovimiento, GxErrorMask.GX_NOMASK,prmP00CX3)
+					new CursorDef("P00CX2", "SELECT TOP 1 [CveFteMT], [SModificacionImporteId], [PredioId], [SModificacionImporteInicialEjercicio], [SModificacionImporteInicialPeriodo], [SModificacionImporteFinalEjercicio], [SModificacionImporteFinalPeriodo], [SModificacionImporte], [SModificacionImporteUsuario] FROM [ALSMODIFICACIONIMPORTE] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [SModificacionImporteId] = @SModificacionImporteId ORDER BY [CveFteMT], [SModificacionImporteId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00CX2,1, 0,true,true )
+					,new CursorDef("P00CX3", "INSERT INTO [ALPREDIOEDOCUENTAMOV] ([CveFteMT], [PredioId], [PredioEdoCuentaEjercicio], [PredioEdoCuentaPeriodo], [PredioEdoCuentaMovId], [PredioEdoCuentaMovFecha], [PredioEdoCuentaMovUsuario], [PredioEdoCuentaMovTasa], [PredioEdoCuentaMovValorCat]) VALUES (@CveFteMT, @PredioId, @PredioEdoCuentaEjercicio, @PredioEdoCuentaPeriodo, @PredioEdoCuentaMovId, @PredioEdoCuentaMovFecha, @PredioEdoCuentaMovUsuario, @PredioEdoCuentaMovTasa, @PredioEdoCuentaMovValorCat)", GxErrorMask.GX_NOMASK,prmP00CX3)
 					,new CursorDef("P00CX4", "INSERT INTO [ALPREDIOEDOCUENTA] ([CveFteMT], [PredioId], [PredioEdoCuentaEjercicio], [PredioEdoCuentaPeriodo], [PredioEdoCuentaImporte], [PredioEdoCuentaVencimientoFecha], [PredioEdoCuentaActualizacionFecha], [PredioEdoCuentaSaldo], [PredioEdoCuentaEstatus]) VALUES (@CveFteMT, @PredioId, @PredioEdoCuentaEjercicio, @PredioEdoCuentaPeriodo, @PredioEdoCuentaImporte, @PredioEdoCuentaVencimientoFecha, @PredioEdoCuentaActualizacionFecha, @PredioEdoCuentaSaldo, @PredioEdoCuentaEstatus)", GxErrorMask.GX_NOMASK,prmP00CX4)
-					,new CursorDef("P00CX5", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioEdoCuentaEjercicio], [PredioEdoCuentaPeriodo], [PredioEdoCuentaEstatus], [PredioEdoCuentaActualizacionFecha], [PredioEdoCuentaImporte], [PredioEdoCuentaSaldo] FROM [ALPREDIOEDOCUENTA] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT and [PredioId] = @PredioId and [PredioEdoCuentaEjercicio] = @PredioEdoCuentaEjercicio and [PredioEdoCuentaPeriodo] = @PredioEdoCuentaPeriodo ORDER BY [CveFteMT], [PredioId], [PredioEdoCuentaEjercicio], [PredioEdoCuentaPeriodo] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00CX5,1, 0 ,true,true )
-					,new CursorDef("P00CX6", sMovimiento, GxErrorMask.GX_NOMASK,prmP00CX3)
+					,new CursorDef("P00CX5", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioEdoCuentaEjercicio], [PredioEdoCuentaPeriodo], [PredioEdoCuentaEstatus], [PredioEdoCuentaActualizacionFecha], [PredioEdoCuentaImporte], [PredioEdoCuentaSaldo] FROM [ALPREDIOEDOCUENTA] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT and [PredioId] = @PredioId and [PredioEdoCuentaEjercicio] = @PredioEdoCuentaEjercicio and [PredioEdoCuentaPeriodo] = @PredioEdoCuentaPeriodo ORDER BY [CveFteMT], [PredioId], [PredioEdoCuentaEjercicio], [PredioEdoCuentaPeriodo] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00CX5,1, 0,true,true )
+					,new CursorDef("P00CX6", "INSERT INTO [ALPREDIOEDOCUENTAMOV] ([CveFteMT], [PredioId], [PredioEdoCuentaEjercicio], [PredioEdoCuentaPeriodo], [PredioEdoCuentaMovId], [PredioEdoCuentaMovFecha], [PredioEdoCuentaMovUsuario], [PredioEdoCuentaMovTasa], [PredioEdoCuentaMovValorCat]) VALUES (@CveFteMT, @PredioId, @PredioEdoCuentaEjercicio, @PredioEdoCuentaPeriodo, @PredioEdoCuentaMovId, @PredioEdoCuentaMovFecha, @PredioEdoCuentaMovUsuario, @PredioEdoCuentaMovTasa, @PredioEdoCuentaMovValorCat)", GxErrorMask.GX_NOMASK,prmP00CX6)
 					,new CursorDef("P00CX7", "UPDATE [ALPREDIOEDOCUENTA] SET [PredioEdoCuentaActualizacionFecha]=@PredioEdoCuentaActualizacionFecha, [PredioEdoCuentaImporte]=@PredioEdoCuentaImporte, [PredioEdoCuentaSaldo]=@PredioEdoCuentaSaldo  WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId AND [PredioEdoCuentaEjercicio] = @PredioEdoCuentaEjercicio AND [PredioEdoCuentaPeriodo] = @PredioEdoCuentaPeriodo", GxErrorMask.GX_NOMASK,prmP00CX7)
 					,new CursorDef("P00CX8", "UPDATE [ALSMODIFICACIONIMPORTE] SET [SModificacionDividirPeriodos]=@SModificacionDividirPeriodos  WHERE [CveFteMT] = @CveFteMT AND [SModificacionImporteId] = @SModificacionImporteId", GxErrorMask.GX_NOMASK,prmP00CX8)
 				};
