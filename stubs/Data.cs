@@ -3,6 +3,7 @@
 // read whole on execute, so cursors may nest on one connection. Written from the built parts' calls.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Data;
 using Npgsql;
 using GeneXus.Application;
@@ -170,9 +171,10 @@ namespace GeneXus.Data.NTier
       public string Stmt { get; }
       public object[] Parms { get; }
 
-      // The name of the i-th parameter (from 1); a cursor given no definition of it (an empty list)
-      // names it by its place.
-      public string ParameterName( int i) => i > Parms.Length ? "@p" + i : Parms[i - 1] is ParDef ? ((ParDef)Parms[i - 1]).Name : (string)((object[])Parms[i - 1])[0];
+      // The name of the i-th parameter (from 1); for a cursor given no definition of it, the i-th
+      // @name that its SQL writes, or, where it writes "?", a name by its place.
+      public string ParameterName( int i) => i <= Parms.Length ? (Parms[i - 1] is ParDef ? ((ParDef)Parms[i - 1]).Name : (string)((object[])Parms[i - 1])[0]) :
+         System.Text.RegularExpressions.Regex.Matches( Stmt, @"@\w+").Cast<System.Text.RegularExpressions.Match>().Select( m => m.Value).Distinct().ElementAtOrDefault( i - 1) ?? "@p" + i;
 
       // An INSERT, UPDATE or DELETE: a name, its SQL and its parameters.
       public CursorDef( string name, string stmt, GxErrorMask errMask, object[] parms)
@@ -183,6 +185,12 @@ namespace GeneXus.Data.NTier
       // A SELECT given without whether it reads the first row only.
       public CursorDef( string name, string stmt, bool generic, GxErrorMask errMask, bool hold, IDataStoreHelper helper, object[] parms, int blockSize, int timeout, bool hasNested)
          : this( name, stmt, generic, errMask, hold, helper, parms, blockSize, timeout, hasNested, false)
+      {
+      }
+
+      // A SELECT given with no parameter definitions: its SQL names its parameters.
+      public CursorDef( string name, string stmt, bool generic, GxErrorMask errMask, bool hold, IDataStoreHelper helper, int blockSize, bool hasNested)
+         : this( name, stmt, generic, errMask, hold, helper, null, blockSize, 0, hasNested, false)
       {
       }
 

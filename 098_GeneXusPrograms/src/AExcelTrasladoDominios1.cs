@@ -1295,6 +1295,20 @@ namespace GeneXus.Programs
 			}
 		}
 
+		public void setParameters( int cursor ,
+                                 IFieldSetter stmt ,
+                                 Object[] parms )
+		{
+			switch ( cursor )
+			{
+					case 0 :
+					case 1 :
+						stmt.SetParameter(1, (String)parms[0]);
+						stmt.SetParameter(2, (long)parms[1]);
+						return;
+			}
+		}
+
 	}
 
 }
