@@ -188,6 +188,12 @@ namespace GeneXus.Data.NTier
       {
       }
 
+      // A SELECT given with no parameter definitions, its block size and timeout.
+      public CursorDef( string name, string stmt, bool generic, GxErrorMask errMask, bool hold, IDataStoreHelper helper, int blockSize, int timeout, bool hasNested)
+         : this( name, stmt, generic, errMask, hold, helper, null, blockSize, timeout, hasNested, false)
+      {
+      }
+
       // A SELECT given with no parameter definitions: its SQL names its parameters.
       public CursorDef( string name, string stmt, bool generic, GxErrorMask errMask, bool hold, IDataStoreHelper helper, int blockSize, bool hasNested)
          : this( name, stmt, generic, errMask, hold, helper, null, blockSize, 0, hasNested, false)

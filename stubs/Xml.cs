@@ -430,6 +430,7 @@ namespace GeneXus.Utils
 
       // Index 0 appends; n puts the item at position n (from 1).
       public void Add( object item, int index) => collection.Add( item, index);
+      public string ToXml( string name, string nameSpace) => collection.ToXml( name, nameSpace);
    }
 
    // A collection as a grid's load and read-back loops name it: the item that the loop stands on.

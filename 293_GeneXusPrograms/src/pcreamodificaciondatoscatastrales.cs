@@ -481,7 +481,14 @@ namespace GeneXus.Programs {
 		/// Result columns are 1-based. The length given to getString is the column width used when
 		/// reading.
 		/// </summary>
-		public override void getResults( int cursor ,
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			getResults( cursor, rslt, buf, false, 0);
+		}
+
+		public void getResults( int cursor ,
 											IFieldGetter rslt ,
 											Object[] buf ,
 											bool isForFirstRow ,
