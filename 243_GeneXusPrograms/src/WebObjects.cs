@@ -194,6 +194,7 @@ namespace GeneXus.Programs {
 		}
 	}
 
+#if PART243_K2B_COPIES
 	public class pgetpagecountcaption : GXProcedure
 	{
 		public pgetpagecountcaption( )
@@ -690,4 +691,5 @@ namespace GeneXus.Programs {
 		private string AV9Session ;
 		private GxWebSession AV10Sessio ;
 	}
+#endif
 }

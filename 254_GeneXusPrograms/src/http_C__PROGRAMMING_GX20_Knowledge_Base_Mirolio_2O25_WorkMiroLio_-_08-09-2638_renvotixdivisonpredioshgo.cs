@@ -89,6 +89,7 @@ namespace GeneXus.Programs {
 
 	}
 
+#if PART254_K2B_SESSION_COPIES
 	/// <summary>
 	/// Returns the web session value stored under the given item name.
 	/// </summary>
@@ -268,6 +269,9 @@ namespace GeneXus.Programs {
 		private GxWebSession AV10Sessio ;
 	}
 
+#endif
+
+#if PART254_ORIGENDIVPRED
 	/// <summary>
 	/// Recalculates the origin parcel's land, construction and cadastral values and its tax base.
 	/// It writes them to ALPREDIO, updates the parcel's tax account, and returns the values along
@@ -620,4 +624,5 @@ namespace GeneXus.Programs {
 
 	}
 
+#endif
 }
