@@ -306,3 +306,4 @@ namespace GeneXus.Legacy { internal class NamespaceMarker { } }
 namespace GeneXus.WebServices.WSSecurity { internal class NamespaceMarker { } }
 namespace EncryptionProvider { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Services { internal class NamespaceMarker { } }
+namespace GeneXus.XIPC { internal class NamespaceMarker { } }

@@ -194,6 +194,8 @@ namespace GeneXus.Programs {
 		}
 	}
 
+	// pgetpagecountcaption, pisauthorized, pk2bgetcontext, pk2bsessionget and pk2bsessionset are built once, from 129, 017 and 027; these copies stay out of the build.
+#if PART243_COPIES
 	public class pgetpagecountcaption : GXProcedure
 	{
 		public pgetpagecountcaption( )
@@ -690,4 +692,5 @@ namespace GeneXus.Programs {
 		private string AV9Session ;
 		private GxWebSession AV10Sessio ;
 	}
+#endif
 }
