@@ -194,7 +194,8 @@ namespace GeneXus.Programs {
 		}
 	}
 
-#if PART243_K2B_COPIES
+	// pgetpagecountcaption, pisauthorized, pk2bgetcontext, pk2bsessionget and pk2bsessionset are built once, from 129, 017 and 027; these copies stay out of the build.
+#if PART243_COPIES
 	public class pgetpagecountcaption : GXProcedure
 	{
 		public pgetpagecountcaption( )
