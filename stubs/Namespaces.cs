@@ -13,6 +13,8 @@ namespace GeneXus.Reports { internal class NamespaceMarker { } }
 namespace GeneXus.Resources { internal class NamespaceMarker { } }
 namespace GeneXus.Web { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Security { internal class NamespaceMarker { } }
+namespace GeneXus.Web.Security.SecurityUtil { internal class NamespaceMarker { } }
+namespace GeneXus.Buffers { internal class NamespaceMarker { } }
 namespace GeneXus.XML { internal class NamespaceMarker { } }
 namespace GeneXus.XML.Xsl { internal class NamespaceMarker { } }
 namespace GeneXus.XML.XPath { internal class NamespaceMarker { } }

@@ -191,7 +191,7 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "sParms = \"?\";"+context.sNewLine) ;
             context.WriteHtmlText( "sParms = sParms + (gxurlvalue(P0)) + \",\";"+context.sNewLine) ;
             context.WriteHtmlText( "sParms = sParms + (gxurlvalue(P1));"+context.sNewLine) ;
-            context.WriteHtmlText( "wHSeleccionarPersona=open(\""+"hseleccionarpersona.aspx"+"\" + sParms, '', 'toolbar=no,location=no,directories=no,status=yes,menubar=no,scrollbars=yes,resizable=yes,copyhistory=no');") ;
+            context.WriteHtmlText( "wHSeleccionarPersona=open(\""+"hseleccionarpersonagto.aspx"+"\" + sParms, '', 'toolbar=no,location=no,directories=no,status=yes,menubar=no,scrollbars=yes,resizable=yes,copyhistory=no');") ;
             context.WriteHtmlText( "}"+context.sNewLine) ;
             context.WriteHtmlText( "wHSeleccionarPersona.focus();"+context.sNewLine) ;
             context.WriteHtmlText( "if (isMod != null) GXSetRowModified(isMod);"+context.sNewLine) ;

@@ -103,7 +103,7 @@ namespace GeneXus.Programs {
 				// open("page.aspx" + sParms, '', features). The empty window name opens a new
 				// unnamed window each time, so reuse depends only on the stored handle.
 				WriteHtmlText( "wHSeleccionarPersona=open(\"");
-				WriteHtmlText( "hseleccionarpersona.aspx");
+				WriteHtmlText( "hseleccionarpersonagto.aspx");
 				WriteHtmlText( "\" + sParms, '', 'toolbar=no,location=no,directories=no,status=yes,menubar=no,scrollbars=yes,resizable=yes,copyhistory=no');") ;
 				WriteHtmlTextNl( "}") ;
 				WriteHtmlTextNl( "wHSeleccionarPersona.focus();") ;

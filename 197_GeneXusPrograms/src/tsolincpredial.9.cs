@@ -193,7 +193,7 @@ namespace GeneXus.Programs {
             WriteHtmlTextNl( "sParms = sParms + (gxurlvalue(P0)) + \",\";");
             WriteHtmlTextNl( "sParms = sParms + (gxurlvalue(P1));");
             WriteHtmlText( "wHSeleccionarPersona=open(\"");
-            WriteHtmlText( "hseleccionarpersona.aspx");
+            WriteHtmlText( "hseleccionarpersonagto.aspx");
             WriteHtmlText( "\" + sParms, '', 'toolbar=no,location=no,directories=no,status=yes,menubar=no,scrollbars=yes,resizable=yes,copyhistory=no');");
             WriteHtmlTextNl( "}");
             WriteHtmlTextNl( "wHSeleccionarPersona.focus();");

@@ -7,6 +7,7 @@ using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Utils;
+using GeneXus.Resources;
 using GeneXus.WebControls;
 using System.Web;
 using System.Web.SessionState;

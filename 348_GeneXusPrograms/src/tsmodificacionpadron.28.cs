@@ -315,7 +315,7 @@ namespace GeneXus.Programs
 				this.WriteHtmlTextNl( "sParms = sParms + (gxurlvalue(P0)) + \",\";") ;
 				this.WriteHtmlTextNl( "sParms = sParms + (gxurlvalue(P1));") ;
 				this.WriteHtmlText( "wHSeleccionarPersona=open(\"") ;
-				this.WriteHtmlText( "hseleccionarpersona.aspx") ;
+				this.WriteHtmlText( "hseleccionarpersonagto.aspx") ;
 				this.WriteHtmlText( "\" + sParms, '', 'toolbar=no,location=no,directories=no,status=yes,menubar=no,scrollbars=yes,resizable=yes,copyhistory=no');") ;
 				this.WriteHtmlTextNl( "}") ;
 				this.WriteHtmlTextNl( "wHSeleccionarPersona.focus();") ;
