@@ -1,4 +1,4 @@
--- Part 280: the sales reports of a source (350's treporteventas, not in the build) and their
+-- Part 280: the sales reports of a source (350's treporteventas) and their
 -- parcels, as treporteventaspredio__default reads and writes them.
 CREATE TABLE IF NOT EXISTS alreporteventas (
    CveFteMT                    char(10)   NOT NULL,

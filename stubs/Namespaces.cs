@@ -306,3 +306,7 @@ namespace GeneXus.Webservices { internal class NamespaceMarker { } }
 namespace GeneXus.Preferences { internal class NamespaceMarker { } }
 namespace GeneXus.Classes { internal class NamespaceMarker { } }
 namespace GeneXus.Data.ADO.ADOMetaData { internal class NamespaceMarker { } }
+namespace GeneXus.Http.Server.Native { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.SmtpProvider { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.SmtpProviderRESTServices { internal class NamespaceMarker { } }
+namespace GeneXus.Props { internal class NamespaceMarker { } }
