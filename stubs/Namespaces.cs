@@ -314,3 +314,7 @@ namespace GeneXus.WebServices.WSSecurity { internal class NamespaceMarker { } }
 namespace EncryptionProvider { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Services { internal class NamespaceMarker { } }
 namespace GeneXus.XIPC { internal class NamespaceMarker { } }
+namespace GeneXus.Http.Server.Native { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.SmtpProvider { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.SmtpProviderRESTServices { internal class NamespaceMarker { } }
+namespace GeneXus.Props { internal class NamespaceMarker { } }
