@@ -6,7 +6,7 @@ using System.Text.RegularExpressions;
 using Xunit;
 
 // A transaction page as a browser holds it: each post sends back the fields that the last answer
-// drew (text and hidden inputs, the selected option of each list); Do answers the messages shown.
+// drew (text and hidden inputs, the checked boxes, the selected option of each list); Do answers the messages shown.
 public class TrnForm
 {
    readonly string url;
@@ -22,8 +22,10 @@ public class TrnForm
    void Read( Site.Answer answer)
    {
       body = answer.Body;
-      Fields = Regex.Matches( body, "<input type=\"(?:text|hidden)\"(?: id=\"[^\"]*\")? name=\"([^\"]+)\" value=\"([^\"]*)\"")
+      Fields = Regex.Matches( body, "<input type=\"(?:text|hidden)\"[^>]*? name=\"([^\"]+)\"[^>]*? value=\"([^\"]*)\"")
          .Cast<Match>().ToDictionary( m => m.Groups[1].Value, m => WebUtility.HtmlDecode( m.Groups[2].Value));
+      foreach ( Match m in Regex.Matches( body, "<input type=\"checkbox\" checked\\s+name=\"([^\"]+)\""))
+         Fields[m.Groups[1].Value] = "1";
       foreach ( Match m in Regex.Matches( body, "<select[^>]*name=\"([^\"]+)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
          Fields[m.Groups[1].Value] = Regex.Match( m.Groups[2].Value, "<option value=\"([^\"]*)\" selected").Groups[1].Value;
    }

@@ -20,7 +20,7 @@ namespace GeneXus.Programs {
       /// Entry N carries the name T0004 followed by N + 2, so entry 0 is T00042, entry 137 is
       /// T0004139 and entry 154 is T0004156.
       /// </summary>
-      private static GeneXus.Data.NTier.ADO.CursorDef[] def ;
+      private static GeneXus.Data.NTier.CursorDef[] def ;
 
       /// <summary>
       /// Returns a new cursor array on each call, built over the shared static definitions. The
@@ -37,181 +37,181 @@ namespace GeneXus.Programs {
          // The length 155 must equal the number of entries in def. If def grows and this does not,
          // its extra statements can never be reached. If def shrinks, the later def[...] reads
          // throw IndexOutOfRangeException.
-         GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[155];
+         GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[155];
          // Positions 0 to 7 read one fiscal-year row or one source row, or step to the
          // neighbouring source key.
-         cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
-         cursors[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]);
-         cursors[2] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[2]);
-         cursors[3] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[3]);
-         cursors[4] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[4]);
-         cursors[5] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[5]);
-         cursors[6] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[6]);
-         cursors[7] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[7]);
+         cursors[0] = new GeneXus.Data.NTier.ForEachCursor(def[0]);
+         cursors[1] = new GeneXus.Data.NTier.ForEachCursor(def[1]);
+         cursors[2] = new GeneXus.Data.NTier.ForEachCursor(def[2]);
+         cursors[3] = new GeneXus.Data.NTier.ForEachCursor(def[3]);
+         cursors[4] = new GeneXus.Data.NTier.ForEachCursor(def[4]);
+         cursors[5] = new GeneXus.Data.NTier.ForEachCursor(def[5]);
+         cursors[6] = new GeneXus.Data.NTier.ForEachCursor(def[6]);
+         cursors[7] = new GeneXus.Data.NTier.ForEachCursor(def[7]);
          // Positions 8 to 10 insert, update and delete a row of XI000003. They return no rows,
          // which is why getResults has no case for them.
-         cursors[8] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[8]);
-         cursors[9] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[9]);
-         cursors[10] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[10]);
+         cursors[8] = new GeneXus.Data.NTier.UpdateCursor(def[8]);
+         cursors[9] = new GeneXus.Data.NTier.UpdateCursor(def[9]);
+         cursors[10] = new GeneXus.Data.NTier.UpdateCursor(def[10]);
          // Positions 11 to 133 are the checks run before a source is deleted. Each reads at most
          // one row, with TOP 1, from a table that holds CveFteMT. One row found is enough to block
          // the delete; an empty result means that table has no reference to the key.
-         cursors[11] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[11]);
-         cursors[12] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[12]);
-         cursors[13] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[13]);
-         cursors[14] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[14]);
-         cursors[15] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[15]);
-         cursors[16] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[16]);
-         cursors[17] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[17]);
-         cursors[18] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[18]);
-         cursors[19] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[19]);
-         cursors[20] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[20]);
-         cursors[21] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[21]);
-         cursors[22] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[22]);
-         cursors[23] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[23]);
-         cursors[24] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[24]);
-         cursors[25] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[25]);
-         cursors[26] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[26]);
-         cursors[27] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[27]);
-         cursors[28] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[28]);
-         cursors[29] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[29]);
-         cursors[30] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[30]);
-         cursors[31] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[31]);
-         cursors[32] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[32]);
-         cursors[33] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[33]);
-         cursors[34] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[34]);
-         cursors[35] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[35]);
-         cursors[36] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[36]);
-         cursors[37] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[37]);
-         cursors[38] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[38]);
-         cursors[39] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[39]);
-         cursors[40] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[40]);
-         cursors[41] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[41]);
-         cursors[42] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[42]);
-         cursors[43] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[43]);
-         cursors[44] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[44]);
-         cursors[45] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[45]);
-         cursors[46] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[46]);
-         cursors[47] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[47]);
-         cursors[48] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[48]);
-         cursors[49] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[49]);
-         cursors[50] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[50]);
-         cursors[51] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[51]);
-         cursors[52] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[52]);
-         cursors[53] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[53]);
-         cursors[54] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[54]);
-         cursors[55] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[55]);
-         cursors[56] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[56]);
-         cursors[57] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[57]);
-         cursors[58] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[58]);
-         cursors[59] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[59]);
-         cursors[60] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[60]);
-         cursors[61] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[61]);
-         cursors[62] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[62]);
-         cursors[63] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[63]);
-         cursors[64] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[64]);
-         cursors[65] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[65]);
-         cursors[66] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[66]);
-         cursors[67] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[67]);
-         cursors[68] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[68]);
-         cursors[69] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[69]);
-         cursors[70] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[70]);
-         cursors[71] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[71]);
-         cursors[72] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[72]);
-         cursors[73] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[73]);
-         cursors[74] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[74]);
-         cursors[75] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[75]);
-         cursors[76] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[76]);
-         cursors[77] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[77]);
-         cursors[78] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[78]);
-         cursors[79] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[79]);
-         cursors[80] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[80]);
-         cursors[81] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[81]);
-         cursors[82] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[82]);
-         cursors[83] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[83]);
-         cursors[84] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[84]);
-         cursors[85] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[85]);
-         cursors[86] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[86]);
-         cursors[87] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[87]);
-         cursors[88] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[88]);
-         cursors[89] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[89]);
-         cursors[90] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[90]);
-         cursors[91] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[91]);
-         cursors[92] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[92]);
-         cursors[93] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[93]);
-         cursors[94] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[94]);
-         cursors[95] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[95]);
-         cursors[96] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[96]);
-         cursors[97] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[97]);
-         cursors[98] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[98]);
-         cursors[99] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[99]);
-         cursors[100] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[100]);
-         cursors[101] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[101]);
-         cursors[102] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[102]);
-         cursors[103] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[103]);
-         cursors[104] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[104]);
-         cursors[105] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[105]);
-         cursors[106] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[106]);
-         cursors[107] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[107]);
-         cursors[108] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[108]);
-         cursors[109] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[109]);
-         cursors[110] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[110]);
-         cursors[111] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[111]);
-         cursors[112] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[112]);
-         cursors[113] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[113]);
-         cursors[114] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[114]);
-         cursors[115] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[115]);
-         cursors[116] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[116]);
-         cursors[117] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[117]);
-         cursors[118] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[118]);
-         cursors[119] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[119]);
-         cursors[120] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[120]);
-         cursors[121] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[121]);
-         cursors[122] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[122]);
-         cursors[123] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[123]);
-         cursors[124] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[124]);
-         cursors[125] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[125]);
-         cursors[126] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[126]);
-         cursors[127] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[127]);
-         cursors[128] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[128]);
-         cursors[129] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[129]);
-         cursors[130] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[130]);
-         cursors[131] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[131]);
-         cursors[132] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[132]);
-         cursors[133] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[133]);
+         cursors[11] = new GeneXus.Data.NTier.ForEachCursor(def[11]);
+         cursors[12] = new GeneXus.Data.NTier.ForEachCursor(def[12]);
+         cursors[13] = new GeneXus.Data.NTier.ForEachCursor(def[13]);
+         cursors[14] = new GeneXus.Data.NTier.ForEachCursor(def[14]);
+         cursors[15] = new GeneXus.Data.NTier.ForEachCursor(def[15]);
+         cursors[16] = new GeneXus.Data.NTier.ForEachCursor(def[16]);
+         cursors[17] = new GeneXus.Data.NTier.ForEachCursor(def[17]);
+         cursors[18] = new GeneXus.Data.NTier.ForEachCursor(def[18]);
+         cursors[19] = new GeneXus.Data.NTier.ForEachCursor(def[19]);
+         cursors[20] = new GeneXus.Data.NTier.ForEachCursor(def[20]);
+         cursors[21] = new GeneXus.Data.NTier.ForEachCursor(def[21]);
+         cursors[22] = new GeneXus.Data.NTier.ForEachCursor(def[22]);
+         cursors[23] = new GeneXus.Data.NTier.ForEachCursor(def[23]);
+         cursors[24] = new GeneXus.Data.NTier.ForEachCursor(def[24]);
+         cursors[25] = new GeneXus.Data.NTier.ForEachCursor(def[25]);
+         cursors[26] = new GeneXus.Data.NTier.ForEachCursor(def[26]);
+         cursors[27] = new GeneXus.Data.NTier.ForEachCursor(def[27]);
+         cursors[28] = new GeneXus.Data.NTier.ForEachCursor(def[28]);
+         cursors[29] = new GeneXus.Data.NTier.ForEachCursor(def[29]);
+         cursors[30] = new GeneXus.Data.NTier.ForEachCursor(def[30]);
+         cursors[31] = new GeneXus.Data.NTier.ForEachCursor(def[31]);
+         cursors[32] = new GeneXus.Data.NTier.ForEachCursor(def[32]);
+         cursors[33] = new GeneXus.Data.NTier.ForEachCursor(def[33]);
+         cursors[34] = new GeneXus.Data.NTier.ForEachCursor(def[34]);
+         cursors[35] = new GeneXus.Data.NTier.ForEachCursor(def[35]);
+         cursors[36] = new GeneXus.Data.NTier.ForEachCursor(def[36]);
+         cursors[37] = new GeneXus.Data.NTier.ForEachCursor(def[37]);
+         cursors[38] = new GeneXus.Data.NTier.ForEachCursor(def[38]);
+         cursors[39] = new GeneXus.Data.NTier.ForEachCursor(def[39]);
+         cursors[40] = new GeneXus.Data.NTier.ForEachCursor(def[40]);
+         cursors[41] = new GeneXus.Data.NTier.ForEachCursor(def[41]);
+         cursors[42] = new GeneXus.Data.NTier.ForEachCursor(def[42]);
+         cursors[43] = new GeneXus.Data.NTier.ForEachCursor(def[43]);
+         cursors[44] = new GeneXus.Data.NTier.ForEachCursor(def[44]);
+         cursors[45] = new GeneXus.Data.NTier.ForEachCursor(def[45]);
+         cursors[46] = new GeneXus.Data.NTier.ForEachCursor(def[46]);
+         cursors[47] = new GeneXus.Data.NTier.ForEachCursor(def[47]);
+         cursors[48] = new GeneXus.Data.NTier.ForEachCursor(def[48]);
+         cursors[49] = new GeneXus.Data.NTier.ForEachCursor(def[49]);
+         cursors[50] = new GeneXus.Data.NTier.ForEachCursor(def[50]);
+         cursors[51] = new GeneXus.Data.NTier.ForEachCursor(def[51]);
+         cursors[52] = new GeneXus.Data.NTier.ForEachCursor(def[52]);
+         cursors[53] = new GeneXus.Data.NTier.ForEachCursor(def[53]);
+         cursors[54] = new GeneXus.Data.NTier.ForEachCursor(def[54]);
+         cursors[55] = new GeneXus.Data.NTier.ForEachCursor(def[55]);
+         cursors[56] = new GeneXus.Data.NTier.ForEachCursor(def[56]);
+         cursors[57] = new GeneXus.Data.NTier.ForEachCursor(def[57]);
+         cursors[58] = new GeneXus.Data.NTier.ForEachCursor(def[58]);
+         cursors[59] = new GeneXus.Data.NTier.ForEachCursor(def[59]);
+         cursors[60] = new GeneXus.Data.NTier.ForEachCursor(def[60]);
+         cursors[61] = new GeneXus.Data.NTier.ForEachCursor(def[61]);
+         cursors[62] = new GeneXus.Data.NTier.ForEachCursor(def[62]);
+         cursors[63] = new GeneXus.Data.NTier.ForEachCursor(def[63]);
+         cursors[64] = new GeneXus.Data.NTier.ForEachCursor(def[64]);
+         cursors[65] = new GeneXus.Data.NTier.ForEachCursor(def[65]);
+         cursors[66] = new GeneXus.Data.NTier.ForEachCursor(def[66]);
+         cursors[67] = new GeneXus.Data.NTier.ForEachCursor(def[67]);
+         cursors[68] = new GeneXus.Data.NTier.ForEachCursor(def[68]);
+         cursors[69] = new GeneXus.Data.NTier.ForEachCursor(def[69]);
+         cursors[70] = new GeneXus.Data.NTier.ForEachCursor(def[70]);
+         cursors[71] = new GeneXus.Data.NTier.ForEachCursor(def[71]);
+         cursors[72] = new GeneXus.Data.NTier.ForEachCursor(def[72]);
+         cursors[73] = new GeneXus.Data.NTier.ForEachCursor(def[73]);
+         cursors[74] = new GeneXus.Data.NTier.ForEachCursor(def[74]);
+         cursors[75] = new GeneXus.Data.NTier.ForEachCursor(def[75]);
+         cursors[76] = new GeneXus.Data.NTier.ForEachCursor(def[76]);
+         cursors[77] = new GeneXus.Data.NTier.ForEachCursor(def[77]);
+         cursors[78] = new GeneXus.Data.NTier.ForEachCursor(def[78]);
+         cursors[79] = new GeneXus.Data.NTier.ForEachCursor(def[79]);
+         cursors[80] = new GeneXus.Data.NTier.ForEachCursor(def[80]);
+         cursors[81] = new GeneXus.Data.NTier.ForEachCursor(def[81]);
+         cursors[82] = new GeneXus.Data.NTier.ForEachCursor(def[82]);
+         cursors[83] = new GeneXus.Data.NTier.ForEachCursor(def[83]);
+         cursors[84] = new GeneXus.Data.NTier.ForEachCursor(def[84]);
+         cursors[85] = new GeneXus.Data.NTier.ForEachCursor(def[85]);
+         cursors[86] = new GeneXus.Data.NTier.ForEachCursor(def[86]);
+         cursors[87] = new GeneXus.Data.NTier.ForEachCursor(def[87]);
+         cursors[88] = new GeneXus.Data.NTier.ForEachCursor(def[88]);
+         cursors[89] = new GeneXus.Data.NTier.ForEachCursor(def[89]);
+         cursors[90] = new GeneXus.Data.NTier.ForEachCursor(def[90]);
+         cursors[91] = new GeneXus.Data.NTier.ForEachCursor(def[91]);
+         cursors[92] = new GeneXus.Data.NTier.ForEachCursor(def[92]);
+         cursors[93] = new GeneXus.Data.NTier.ForEachCursor(def[93]);
+         cursors[94] = new GeneXus.Data.NTier.ForEachCursor(def[94]);
+         cursors[95] = new GeneXus.Data.NTier.ForEachCursor(def[95]);
+         cursors[96] = new GeneXus.Data.NTier.ForEachCursor(def[96]);
+         cursors[97] = new GeneXus.Data.NTier.ForEachCursor(def[97]);
+         cursors[98] = new GeneXus.Data.NTier.ForEachCursor(def[98]);
+         cursors[99] = new GeneXus.Data.NTier.ForEachCursor(def[99]);
+         cursors[100] = new GeneXus.Data.NTier.ForEachCursor(def[100]);
+         cursors[101] = new GeneXus.Data.NTier.ForEachCursor(def[101]);
+         cursors[102] = new GeneXus.Data.NTier.ForEachCursor(def[102]);
+         cursors[103] = new GeneXus.Data.NTier.ForEachCursor(def[103]);
+         cursors[104] = new GeneXus.Data.NTier.ForEachCursor(def[104]);
+         cursors[105] = new GeneXus.Data.NTier.ForEachCursor(def[105]);
+         cursors[106] = new GeneXus.Data.NTier.ForEachCursor(def[106]);
+         cursors[107] = new GeneXus.Data.NTier.ForEachCursor(def[107]);
+         cursors[108] = new GeneXus.Data.NTier.ForEachCursor(def[108]);
+         cursors[109] = new GeneXus.Data.NTier.ForEachCursor(def[109]);
+         cursors[110] = new GeneXus.Data.NTier.ForEachCursor(def[110]);
+         cursors[111] = new GeneXus.Data.NTier.ForEachCursor(def[111]);
+         cursors[112] = new GeneXus.Data.NTier.ForEachCursor(def[112]);
+         cursors[113] = new GeneXus.Data.NTier.ForEachCursor(def[113]);
+         cursors[114] = new GeneXus.Data.NTier.ForEachCursor(def[114]);
+         cursors[115] = new GeneXus.Data.NTier.ForEachCursor(def[115]);
+         cursors[116] = new GeneXus.Data.NTier.ForEachCursor(def[116]);
+         cursors[117] = new GeneXus.Data.NTier.ForEachCursor(def[117]);
+         cursors[118] = new GeneXus.Data.NTier.ForEachCursor(def[118]);
+         cursors[119] = new GeneXus.Data.NTier.ForEachCursor(def[119]);
+         cursors[120] = new GeneXus.Data.NTier.ForEachCursor(def[120]);
+         cursors[121] = new GeneXus.Data.NTier.ForEachCursor(def[121]);
+         cursors[122] = new GeneXus.Data.NTier.ForEachCursor(def[122]);
+         cursors[123] = new GeneXus.Data.NTier.ForEachCursor(def[123]);
+         cursors[124] = new GeneXus.Data.NTier.ForEachCursor(def[124]);
+         cursors[125] = new GeneXus.Data.NTier.ForEachCursor(def[125]);
+         cursors[126] = new GeneXus.Data.NTier.ForEachCursor(def[126]);
+         cursors[127] = new GeneXus.Data.NTier.ForEachCursor(def[127]);
+         cursors[128] = new GeneXus.Data.NTier.ForEachCursor(def[128]);
+         cursors[129] = new GeneXus.Data.NTier.ForEachCursor(def[129]);
+         cursors[130] = new GeneXus.Data.NTier.ForEachCursor(def[130]);
+         cursors[131] = new GeneXus.Data.NTier.ForEachCursor(def[131]);
+         cursors[132] = new GeneXus.Data.NTier.ForEachCursor(def[132]);
+         cursors[133] = new GeneXus.Data.NTier.ForEachCursor(def[133]);
          // Position 134 lists every key of XI000003 in key order. It takes no value, so
          // setParameters has no case for it.
-         cursors[134] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[134]);
+         cursors[134] = new GeneXus.Data.NTier.ForEachCursor(def[134]);
          // Positions 135 and 136 read one fiscal-year row by both keys. 135 returns all five
          // columns and 136 only the two keys, which is enough to test whether the row exists.
-         cursors[135] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[135]);
-         cursors[136] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[136]);
+         cursors[135] = new GeneXus.Data.NTier.ForEachCursor(def[135]);
+         cursors[136] = new GeneXus.Data.NTier.ForEachCursor(def[136]);
          // Positions 137 to 139 insert, update and delete a row of XI000004; like 8 to 10 they
          // return no rows.
-         cursors[137] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[137]);
-         cursors[138] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[138]);
-         cursors[139] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[139]);
+         cursors[137] = new GeneXus.Data.NTier.UpdateCursor(def[137]);
+         cursors[138] = new GeneXus.Data.NTier.UpdateCursor(def[138]);
+         cursors[139] = new GeneXus.Data.NTier.UpdateCursor(def[139]);
          // Positions 140 to 153 are the checks run before a fiscal-year row is deleted. Each reads
          // at most one referencing row with TOP 1 and matches on both CveFteMT and CveEjeMT. A
          // table that refers only to another year of the same source therefore does not block the
          // delete.
-         cursors[140] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[140]);
-         cursors[141] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[141]);
-         cursors[142] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[142]);
-         cursors[143] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[143]);
-         cursors[144] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[144]);
-         cursors[145] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[145]);
-         cursors[146] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[146]);
-         cursors[147] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[147]);
-         cursors[148] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[148]);
-         cursors[149] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[149]);
-         cursors[150] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[150]);
-         cursors[151] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[151]);
-         cursors[152] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[152]);
-         cursors[153] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[153]);
+         cursors[140] = new GeneXus.Data.NTier.ForEachCursor(def[140]);
+         cursors[141] = new GeneXus.Data.NTier.ForEachCursor(def[141]);
+         cursors[142] = new GeneXus.Data.NTier.ForEachCursor(def[142]);
+         cursors[143] = new GeneXus.Data.NTier.ForEachCursor(def[143]);
+         cursors[144] = new GeneXus.Data.NTier.ForEachCursor(def[144]);
+         cursors[145] = new GeneXus.Data.NTier.ForEachCursor(def[145]);
+         cursors[146] = new GeneXus.Data.NTier.ForEachCursor(def[146]);
+         cursors[147] = new GeneXus.Data.NTier.ForEachCursor(def[147]);
+         cursors[148] = new GeneXus.Data.NTier.ForEachCursor(def[148]);
+         cursors[149] = new GeneXus.Data.NTier.ForEachCursor(def[149]);
+         cursors[150] = new GeneXus.Data.NTier.ForEachCursor(def[150]);
+         cursors[151] = new GeneXus.Data.NTier.ForEachCursor(def[151]);
+         cursors[152] = new GeneXus.Data.NTier.ForEachCursor(def[152]);
+         cursors[153] = new GeneXus.Data.NTier.ForEachCursor(def[153]);
          // Position 154 returns every fiscal-year row of one source, ordered by year; a source
          // with no years yields an empty result.
-         cursors[154] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[154]);
+         cursors[154] = new GeneXus.Data.NTier.ForEachCursor(def[154]);
          return cursors ;
       }
 
@@ -918,162 +918,162 @@ namespace GeneXus.Programs {
             // committed. Entries 6 and 7 return the nearest key above or below the one given. With
             // keys A, B and C and B given, 6 returns C and 7 returns A; given C, 6 returns no row;
             // given A, 7 returns no row.
-            def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-                new GeneXus.Data.NTier.ADO.CursorDef("T00042", "SELECT [CveFteMT], [CveEjeMT], [ObsEjeMT], [UsuAEjeMT], [FecAEjeMT] FROM [XI000004] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT00042,1, 0,true,false )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T00043", "SELECT [CveFteMT], [CveEjeMT], [ObsEjeMT], [UsuAEjeMT], [FecAEjeMT] FROM [XI000004] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT00043,1, 0,true,false )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T00044", "SELECT [CveFteMT], [NomFteMT] FROM [XI000003] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT00044,1, 0,true,false )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T00045", "SELECT [CveFteMT], [NomFteMT] FROM [XI000003] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT00045,1, 0,true,false )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T00046", "SELECT TM1.[CveFteMT], TM1.[NomFteMT] FROM [XI000003] TM1 WITH (NOLOCK) WHERE TM1.[CveFteMT] = @CveFteMT ORDER BY TM1.[CveFteMT] ",true, GxErrorMask.GX_NOMASK, false, this,prmT00046,100, 0,true,false )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T00047", "SELECT [CveFteMT] FROM [XI000003] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT00047,1, 0,true,false )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T00048", "SELECT TOP 1 [CveFteMT] FROM [XI000003] WITH (NOLOCK) WHERE ( [CveFteMT] > @CveFteMT) ORDER BY [CveFteMT] ",true, GxErrorMask.GX_NOMASK, false, this,prmT00048,100, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T00049", "SELECT TOP 1 [CveFteMT] FROM [XI000003] WITH (NOLOCK) WHERE ( [CveFteMT] < @CveFteMT) ORDER BY [CveFteMT] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmT00049,100, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000410", "INSERT INTO [XI000003] ([CveFteMT], [NomFteMT]) VALUES (@CveFteMT, @NomFteMT)", GxErrorMask.GX_NOMASK,prmT000410)
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000411", "UPDATE [XI000003] SET [NomFteMT]=@NomFteMT  WHERE [CveFteMT] = @CveFteMT", GxErrorMask.GX_NOMASK,prmT000411)
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000412", "DELETE FROM [XI000003]  WHERE [CveFteMT] = @CveFteMT", GxErrorMask.GX_NOMASK,prmT000412)
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000413", "SELECT TOP 1 [ImportacionArchivoId] FROM [TNARCHIVOSIMPORTACION] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000413,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000414", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioBitacoraHabilitaId] FROM [ALPREDIOBITACORAHABILITA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000414,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000415", "SELECT TOP 1 [CveFteMT], [SCreaObligacionesPredioBasuraId] FROM [ALSCREAOBLIGACIONESPREDIOBASURA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000415,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000416", "SELECT TOP 1 [CveFteMT], [SCreaObligacionesPredialId] FROM [ALSCREAOBLIGACIONESPREDIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000416,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000417", "SELECT TOP 1 [CveFteMT], [PredioId], [ConstanciasPredialId] FROM [ALCONSTANCIASPREDIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000417,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000418", "SELECT TOP 1 [CveFteMT], [DatosImpresionEjercicio] FROM [TEDATOSIMPRESION] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000418,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000419", "SELECT TOP 1 [CveFteMT], [STrasladoDominioId], [StrasladoDominioAnexoElectronicoId] FROM [ALSTRASLADODOMINIOANEXOELECTRONICO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000419,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000420", "SELECT TOP 1 [CveFteMT], [ModificarEdoCuentaBasuraId] FROM [ALMODIFICAREDOCUENTABASURA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000420,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000421", "SELECT TOP 1 [CveFteMT], [SPagoPredialPaseBasuraId] FROM [ALSPAGOPREDIALPASEBASURA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000421,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000422", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioEdoCuentaBasuraEjercicio], [PredioEdoCuentaBasuraPeriodo] FROM [AL23PREDIOEDOCUENTABASURA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000422,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000423", "SELECT TOP 1 [CveFteMT], [CentrosFiscalizacionID] FROM [MACENTROSFISCALIZACION] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000423,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000424", "SELECT TOP 1 [CveFteMT], [TablaValTrasladoDominioEjercicio], [TablaValTrasladoDominioTipoCobro] FROM [TLTABLAVALTRASLADODOMINIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000424,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000425", "SELECT TOP 1 [CveFteMT], [SolicitudDatosEscrituralesID] FROM [AL23SOLICITUDDATOSESCRITURALES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000425,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000426", "SELECT TOP 1 [CveFteMT], [PredioId], [BitacoraHistoricoPasesPredioId] FROM [ALBITACORAHISTORICOPASESPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000426,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000427", "SELECT TOP 1 [CveFteMT], [PredioId], [ControlUsuariosPredioId] FROM [ALCONTROLUSUARIOSPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000427,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000428", "SELECT TOP 1 [CveFteMT], [PredialDescuentoTipoId], [PredialDescuentoId] FROM [ALPREDIALDESCUENTOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000428,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000429", "SELECT TOP 1 [CveFteMT], [ZonasTerrenoId] FROM [AL08ZONASTERRENO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000429,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000430", "SELECT TOP 1 [CveFteMT], [CveEjeTaRec], [CvePerTaRec], [CveMesTaRec] FROM [COQTASASREC] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000430,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000431", "SELECT TOP 1 [CveFteMT], [NoAdeudoId] FROM [ALCONSTANCIANOADEUDOPREDIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000431,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000432", "SELECT TOP 1 [CveFteMT], [STrasladoDominioId], [STrasladoDominioDocumentosId] FROM [ALSTRASLADODOMINIODOCUMENTOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000432,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000433", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioColindanciasId] FROM [AL23PREDIOCOLINDANCIAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000433,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000434", "SELECT TOP 1 [CveFteMT], [SolicitudAvaluoId] FROM [AL23SOLICITUDAVALUO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000434,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000435", "SELECT TOP 1 [CveFteMT], [CveFiduciario] FROM [ALFIDUCIARIOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000435,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000436", "SELECT TOP 1 [CveFteMT], [STrasladoDominioId], [CvePersonaPropiedad] FROM [ALSTRASLADODOMINIOQROOPORCENTAJEPROPIEDAD] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000436,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000437", "SELECT TOP 1 [CveFteMT], [CveInsFinanciera] FROM [COQINSTITUCIONESFINANCIERAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000437,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000438", "SELECT TOP 1 [CveFteMT], [TipoMovimientoTransaccionId] FROM [ALTIPOMOVIMIENTOTRANSACCION] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000438,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000439", "SELECT TOP 1 [CveFteMT], [SDevolucionesZalvirexId] FROM [ALSDEVOLUCIONESZALVIREX] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000439,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000440", "SELECT TOP 1 [CveFteMT], [PredioId], [USUFructuariosPredioCvePersona] FROM [ALPREDIOZALVIREXUSUFRUCTUARIOSPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000440,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000441", "SELECT TOP 1 [CveFteMT], [PredioId], [COPropietarioPredioCvePersona] FROM [ALPREDIOZALVIREXCOPROPIETARIOPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000441,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000442", "SELECT TOP 1 [CveFteMT], [PredioId], [MancomunadosPredioCvePersona] FROM [ALPREDIOZALVIREXMANCOMUNADOPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000442,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000443", "SELECT TOP 1 [CveFteMT], [TipoPagoId] FROM [CUNOTIPOPAGO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000443,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000444", "SELECT TOP 1 [CveFteMT], [NivelPuestoId] FROM [CUNONIVELPUESTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000444,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000445", "SELECT TOP 1 [CveFteMT], [PersonaId] FROM [CUNOPERSONA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000445,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000446", "SELECT TOP 1 [CveFteMT], [PersonasAutorizadasDescuentosId] FROM [ALPERSONASAUTORIZADASDESCUENTOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000446,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000447", "SELECT TOP 1 [CveFteMT], [TiposDescuentosPredioId] FROM [ALTIPOSDESCUENTOSPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000447,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000448", "SELECT TOP 1 [CveFteMT], [ModalidadDescuentoPredioId] FROM [ALMODALIDADDESCUENTOPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000448,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000449", "SELECT TOP 1 [CveFteMT], [SIncorporacionObnoviaId], [MancomunadoCvePersona] FROM [ALSINCORPORACIONGTOMANCOMUNADO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000449,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000450", "SELECT TOP 1 [CveFteMT], [CVeEjeMTRecargos] FROM [ALTASASRECARGOSGTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000450,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000451", "SELECT TOP 1 [CveFteMT], [TiposBeneficiosPredialId] FROM [ALTIPOSBENEFICIOSPREDIALGTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000451,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000452", "SELECT TOP 1 [CveFteMT], [SCuotaMinimaId] FROM [ALSCUOTAMINIMA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000452,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000453", "SELECT TOP 1 [CveFteMT], [TiposTenenciasId] FROM [ALTIPOSTENENCIAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000453,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000454", "SELECT TOP 1 [CveFteMT], [SModificacionPredioObnoviaId] FROM [ALSMODIFICACIONPREDIOGTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000454,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000455", "SELECT TOP 1 [CveFteMT], [SIncorporacionObnoviaId], [USUFructuarioCvePersona] FROM [ALSINCORPORACIONGTOUSUFRUCTUARIOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000455,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000456", "SELECT TOP 1 [CveFteMT], [SIncorporacionObnoviaId], [COPropietarioCvePersona] FROM [ALSINCORPORACIONGTOCOPROPIETARIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000456,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000457", "SELECT TOP 1 [CveFteMT], [SectorId] FROM [ALSECTOR] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000457,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000458", "SELECT TOP 1 [CveFteMT], [SModificacionAdeudosMasivoId] FROM [ALSMODIFICACIONADEUDOSMASIVO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000458,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000459", "SELECT TOP 1 [CveFteMT], [PredioId], [RecBasuraEdoCuentaEjercicio], [RecBasuraEdoCuentaPeriodo] FROM [ALRECBASURAEDOCUENTA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000459,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000460", "SELECT TOP 1 [CveFteMT], [TiposZonasId] FROM [TETIPOSZONAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000460,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000461", "SELECT TOP 1 [CveFteMT], [TrasladoDominioFusionPredialTordazaId] FROM [ALTRASLADODOMINIOFUSIONPREDIALHGO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000461,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000462", "SELECT TOP 1 [CveFteMT], [TrasladoDominioDivisonPrediosTordazaId] FROM [ALTRASLADODOMINIODIVISONPREDIOSHGO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000462,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000463", "SELECT TOP 1 [CveFteMT], [SolCambioSuperficieId] FROM [ALSOLCAMBIOSUPERFICIE] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000463,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000464", "SELECT TOP 1 [CveFteMT], [ViasId] FROM [ALVIAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000464,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000465", "SELECT TOP 1 [CveFteMT], [TipoNotificacionId] FROM [ALTIPONOTIFICACION] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000465,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000466", "SELECT TOP 1 [CveFteMT], [ZonaNotificacionId] FROM [ALZONANOTIFICACION] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000466,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000467", "SELECT TOP 1 [CveFteMT], [ReporteVentasId] FROM [ALREPORTEVENTAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000467,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000468", "SELECT TOP 1 [CveFteMT], [SModificacionStatusPredioId] FROM [ALSMODIFICACIONSTATUSPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000468,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000469", "SELECT TOP 1 [CveFteMT], [CveOriIng] FROM [COQORIGINGRESOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000469,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000470", "SELECT TOP 1 [CveFteMT], [NotariaPaisId], [NotariaEntidadFederativaId], [NotariaRegionId], [NotariaDistritoId], [NotariaMunicipioId], [NotariaId] FROM [ALNOTARIA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000470,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000471", "SELECT TOP 1 [CveFteMT], [CveCaja], [CveFecAsi], [CveSerFol], [CveFolio] FROM [COQRECIBOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000471,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000472", "SELECT TOP 1 [CveFteMT], [SModificacionImporteId] FROM [ALSMODIFICACIONIMPORTE] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000472,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000473", "SELECT TOP 1 [CveFteMT], [SModificacionCalificativoId] FROM [ALSMODIFICACIONCALIFICATIVO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000473,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000474", "SELECT TOP 1 [CveFteMT], [CveFolTra] FROM [COQTRACATASTROCONTROL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000474,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000475", "SELECT TOP 1 [CveFteMT], [TipoIngresoId], [TipoIngresoPadronId], [SolicitudNotificacionId], [SolicitudNotificacionMovimientoId] FROM [MASOLICITUDNOTIFICACIONMOVIMIENTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000475,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000476", "SELECT TOP 1 [CveFteMT], [CveTipoCalendario] FROM [OCCALENDARIOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000476,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000477", "SELECT TOP 1 [CveFteMT], [TipoIngresoId], [TipoIngresoPadronId], [SolicitudNotificacionId], [SolicitudNotificacionDetalleId] FROM [MASOLICITUDNOTIFICACIONDETALLE] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000477,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000478", "SELECT TOP 1 [CveFteMT], [TipoIngresoId], [TipoIngresoGrupoId], [TipoIngresoTramiteId] FROM [MATIPOINGRESO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000478,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000479", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioHistoricoId] FROM [ALPREDIOHISTORICO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000479,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000480", "SELECT TOP 1 [CveFteMT], [TlaniaCalificativoId] FROM [TLCALIFICATIVO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000480,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000481", "SELECT TOP 1 [CveFteMT], [TlaniaConstanteId] FROM [TLCONSTANTE] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000481,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000482", "SELECT TOP 1 [CveFteMT], [TlaniaTablaId] FROM [TLTABLA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000482,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000483", "SELECT TOP 1 [CveFteMT], [NotificadorId], [TipoIngresoId] FROM [MANOTIFICADORTIPOINGRESO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000483,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000484", "SELECT TOP 1 [CveFteMT], [FundamentoLegalId] FROM [MAFUNDAMENTOLEGAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000484,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000485", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioValuoCatastralEjercicio] FROM [ALPREDIOVALUOCATASTRAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000485,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000486", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioObligacionesId] FROM [ALPREDIOOBLIGACIONES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000486,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000487", "SELECT TOP 1 [CveFteMT], [STransferenciaPagosPredialId] FROM [ALSTRANSFERENCIAPAGOSPREDIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000487,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000488", "SELECT TOP 1 [CveFteMT], [SModificacionAduedosId] FROM [ALSMODIFICACIONADUEDOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000488,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000489", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioNotificacionId] FROM [ALPREDIONOTIFICACION] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000489,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000490", "SELECT TOP 1 [CveFteMT], [SConstanciaId] FROM [ALSCONSTANCIA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000490,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000491", "SELECT TOP 1 [CveFteMT], [CalificativoPropietarioId] FROM [ALCALIFICATIVOPROPIETARIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000491,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000492", "SELECT TOP 1 [CveFteMT], [SModificacionDatosCatastalesId] FROM [ALSMODIFICACIONDATOSCATASTALES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000492,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000493", "SELECT TOP 1 [CveFteMT], [STrasnferenciaCobroPredialId] FROM [ALSTRASNFERENCIACOBROPREDIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000493,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000494", "SELECT TOP 1 [CveFteMT], [DestinoPredioId] FROM [ALDESTINOPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000494,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000495", "SELECT TOP 1 [CveFteMT], [SCedulasCatastralesId] FROM [ALSCEDULASCATASTRALES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000495,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000496", "SELECT TOP 1 [CveFteMT], [SCobroPrediosBaldiosId] FROM [ALSCOBROPREDIOSBALDIOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000496,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000497", "SELECT TOP 1 [CveFteMT], [CatastroPoblacionId] FROM [ALCATASTROPOBLACION] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000497,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000498", "SELECT TOP 1 [CveFteMT], [TipoOperacionTrasDomId] FROM [COQTIPOOPERACIONTRASDOM] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000498,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T000499", "SELECT TOP 1 [CveFteMT], [MotivoCancelacionTDId] FROM [COQMOTIVOCANCELACIONTD] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000499,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004100", "SELECT TOP 1 [CveFteMT], [CveEjeTasa] FROM [COQTASAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004100,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004101", "SELECT TOP 1 [CveFteMT], [EjercicioTasa] FROM [COQTASAIMPUESTOTRASLADODOMINIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004101,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004102", "SELECT TOP 1 [CveFteMT], [CveFteIng] FROM [COQFTEINGRESOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004102,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004103", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioEdoCuentaEjercicio], [PredioEdoCuentaPeriodo] FROM [ALMOVEDOPRE] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004103,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004104", "SELECT TOP 1 [CveFteMT], [ActorId] FROM [TLACTOR] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004104,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004105", "SELECT TOP 1 [CveFteMT], [SFusionPredioId], [SFusionPredioLoteNo] FROM [ALSFUSIONPREDIOFUSIONES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004105,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004106", "SELECT TOP 1 [CveFteMT], [SDivisionPredioId], [SDivisionPredioDivLote], [SDivisionPredioDivNivel], [SDivisionPredioDivDepartamento] FROM [ALSDIVISIONPREDIODIVISIONES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004106,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004107", "SELECT TOP 1 [CveFteMT], [SModificacionPadronPredioTipo], [SModificacionPadronTipo], [SModificacionPadronId], [CalleId] FROM [ALSMODIFICACIONPADRONCALLES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004107,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004108", "SELECT TOP 1 [CveFteMT], [RequisitoId] FROM [TLREQUISITO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004108,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004109", "SELECT TOP 1 [CveFteMT], [GrupoTramiteId] FROM [TLGRUPOTRAMITE] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004109,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004110", "SELECT TOP 1 [CveFteMT], [FraccionamientoId] FROM [ALFRACCIONAMIENTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004110,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004111", "SELECT TOP 1 [CveFteMT], [AntiguedadId] FROM [ALANTIGUEDAD] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004111,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004112", "SELECT TOP 1 [CveFteMT], [TerminacionId] FROM [ALTERMINACION] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004112,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004113", "SELECT TOP 1 [CveFteMT], [EstadoConstruccionId] FROM [ALESTADOCONSTRUCCION] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004113,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004114", "SELECT TOP 1 [CveFteMT], [TipoConstruccionId] FROM [ALTIPOCONSTRUCCION] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004114,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004115", "SELECT TOP 1 [CveFteMT], [EsquinaId] FROM [ALESQUINA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004115,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004116", "SELECT TOP 1 [CveFteMT], [CondicionFisicaId] FROM [ALCONDICIONFISICA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004116,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004117", "SELECT TOP 1 [CveFteMT], [CondicionTopograficaId] FROM [ALCONDICIONTOPOGRAFICA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004117,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004118", "SELECT TOP 1 [CveFteMT], [InteresSocialId] FROM [ALINTERESSOCIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004118,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004119", "SELECT TOP 1 [CveFteMT], [ViaComunicacionId] FROM [ALVIACOMUNICACION] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004119,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004120", "SELECT TOP 1 [CveFteMT], [TopografiaId] FROM [ALTOPOGRAFIA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004120,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004121", "SELECT TOP 1 [CveFteMT], [TipoSueloId] FROM [ALTIPOSUELO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004121,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004122", "SELECT TOP 1 [CveFteMT], [ZonaRegistralId] FROM [ALZONAREGISTRAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004122,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004123", "SELECT TOP 1 [CveFteMT], [TipoDocumentoId] FROM [ALTIPODOCUMENTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004123,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004124", "SELECT TOP 1 [CveFteMT], [RubroId] FROM [ALRUBRO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004124,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004125", "SELECT TOP 1 [CveFteMT], [PosesionId] FROM [ALPOSESION] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004125,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004126", "SELECT TOP 1 [CveFteMT], [EstadoFisicoId] FROM [ALESTADOFISICO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004126,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004127", "SELECT TOP 1 [CveFteMT], [TenenciaId] FROM [ALTENENCIA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004127,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004128", "SELECT TOP 1 [CveFteMT], [RegimenPropiedadId] FROM [ALREGIMENPROPIEDAD] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004128,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004129", "SELECT TOP 1 [CveFteMT], [TipoAvaluoId] FROM [ALTIPOAVALUO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004129,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004130", "SELECT TOP 1 [CveFteMT], [CveMunicipio], [CalleId] FROM [ALCALLE] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004130,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004131", "SELECT TOP 1 [CveFteMT], [CveMunicipio], [CveLocalidad], [RegionId], [ManzanaId] FROM [ALMANZANA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004131,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004132", "SELECT TOP 1 [CveFteMT], [ZonaId] FROM [ALZONA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004132,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004133", "SELECT TOP 1 [CveFteMT], [CveEjeMT] FROM [XI000004] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004133,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004134", "SELECT TOP 1 [CveFteMT], [CvePersona] FROM [XIPERSONAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004134,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004135", "SELECT TOP 1 [CveFteMT], [PredioId], [CalleId] FROM [ALPREDIOCALLES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004135,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004136", "SELECT [CveFteMT] FROM [XI000003] WITH (NOLOCK) ORDER BY [CveFteMT] ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004136,100, 0,true,false )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004137", "SELECT [CveFteMT], [CveEjeMT], [ObsEjeMT], [UsuAEjeMT], [FecAEjeMT] FROM [XI000004] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [CveEjeMT] = @CveEjeMT ORDER BY [CveFteMT], [CveEjeMT] ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004137,11, 0,true,false )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004138", "SELECT [CveFteMT], [CveEjeMT] FROM [XI000004] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004138,1, 0,true,false )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004139", "INSERT INTO [XI000004] ([CveFteMT], [CveEjeMT], [ObsEjeMT], [UsuAEjeMT], [FecAEjeMT]) VALUES (@CveFteMT, @CveEjeMT, @ObsEjeMT, @UsuAEjeMT, @FecAEjeMT)", GxErrorMask.GX_NOMASK,prmT0004139)
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004140", "UPDATE [XI000004] SET [ObsEjeMT]=@ObsEjeMT, [UsuAEjeMT]=@UsuAEjeMT, [FecAEjeMT]=@FecAEjeMT  WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT", GxErrorMask.GX_NOMASK,prmT0004140)
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004141", "DELETE FROM [XI000004]  WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT", GxErrorMask.GX_NOMASK,prmT0004141)
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004142", "SELECT TOP 1 [CveFteMT], [CveEjeMT], [ValoresCatastralesAltepId] FROM [AL23ValoresCatastralesAltep] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004142,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004143", "SELECT TOP 1 [CveFteMT], [CveEjeMT], [CoeficienteTipoPredio], [CoeficienteTipoPredioZonaId] FROM [AL23CoeficienteTipoPredioZona] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004143,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004144", "SELECT TOP 1 [CveFteMT], [CveEjeMT], [PadronPredialId] FROM [ALTABLAAUXCALCULOPREDIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004144,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004145", "SELECT TOP 1 [CveFteMT], [CveEjeMT], [CveTpoEvento], [CveRefEvento], [CveEventoId] FROM [ALHISTEVENTOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004145,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004146", "SELECT TOP 1 [CveFteMT], [CveEjeMT], [ConfiguracionFormatoNotificacionId] FROM [ALCONFIGURACIONFORMATONOTIFICACION] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004146,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004147", "SELECT TOP 1 [CveFteMT], [CveEjeMT], [ConfiguracionFirmasIsabiId] FROM [ALCONFIGURACIONFIRMASFTODECLARACIONISABI] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004147,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004148", "SELECT TOP 1 [CveFteMT], [CveEjeMT], [TasaAccesoriosPredialId] FROM [ALTASAACCESORIOSPREDIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004148,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004149", "SELECT TOP 1 [CveFteMT], [CveEjeMT], [ConstanciaFolio] FROM [ALCONSTANCIA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004149,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004150", "SELECT TOP 1 [CveFteMT], [CveEjeMT], [CedulaCatastralProvisionalId] FROM [ALCEDULACATASTRALPROVISIONAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004150,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004151", "SELECT TOP 1 [CveFteMT], [CveEjeMT], [CedulaCatastralId] FROM [ALCEDULACATASTRAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004151,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004152", "SELECT TOP 1 [CveFteMT], [CveEjeMT], [FteIngresoPredialPredioTipo], [FteIngresoPredialTipoId], [EstadoFisicoId] FROM [ALFTEINGRESOPREDIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004152,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004153", "SELECT TOP 1 [CveFteMT], [CveEjeMT], [CveNue] FROM [TNCATENTIDADES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004153,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004154", "SELECT TOP 1 [CveUsr], [CveFteMT], [CveEjeMT] FROM [XI000032] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004154,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004155", "SELECT TOP 1 [CveFteMT], [CveEjeMT], [CveModApl], [CvePref] FROM [XI000005] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004155,1, 0,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T0004156", "SELECT [CveFteMT], [CveEjeMT] FROM [XI000004] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ORDER BY [CveFteMT], [CveEjeMT] ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004156,11, 0,true,false )
+            def= new GeneXus.Data.NTier.CursorDef[] {
+                new GeneXus.Data.NTier.CursorDef("T00042", "SELECT [CveFteMT], [CveEjeMT], [ObsEjeMT], [UsuAEjeMT], [FecAEjeMT] FROM [XI000004] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT00042,1, 0,true,false )
+             ,new GeneXus.Data.NTier.CursorDef("T00043", "SELECT [CveFteMT], [CveEjeMT], [ObsEjeMT], [UsuAEjeMT], [FecAEjeMT] FROM [XI000004] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT00043,1, 0,true,false )
+             ,new GeneXus.Data.NTier.CursorDef("T00044", "SELECT [CveFteMT], [NomFteMT] FROM [XI000003] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT00044,1, 0,true,false )
+             ,new GeneXus.Data.NTier.CursorDef("T00045", "SELECT [CveFteMT], [NomFteMT] FROM [XI000003] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT00045,1, 0,true,false )
+             ,new GeneXus.Data.NTier.CursorDef("T00046", "SELECT TM1.[CveFteMT], TM1.[NomFteMT] FROM [XI000003] TM1 WITH (NOLOCK) WHERE TM1.[CveFteMT] = @CveFteMT ORDER BY TM1.[CveFteMT] ",true, GxErrorMask.GX_NOMASK, false, this,prmT00046,100, 0,true,false )
+             ,new GeneXus.Data.NTier.CursorDef("T00047", "SELECT [CveFteMT] FROM [XI000003] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT00047,1, 0,true,false )
+             ,new GeneXus.Data.NTier.CursorDef("T00048", "SELECT TOP 1 [CveFteMT] FROM [XI000003] WITH (NOLOCK) WHERE ( [CveFteMT] > @CveFteMT) ORDER BY [CveFteMT] ",true, GxErrorMask.GX_NOMASK, false, this,prmT00048,100, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T00049", "SELECT TOP 1 [CveFteMT] FROM [XI000003] WITH (NOLOCK) WHERE ( [CveFteMT] < @CveFteMT) ORDER BY [CveFteMT] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmT00049,100, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000410", "INSERT INTO [XI000003] ([CveFteMT], [NomFteMT]) VALUES (@CveFteMT, @NomFteMT)", GxErrorMask.GX_NOMASK,prmT000410)
+             ,new GeneXus.Data.NTier.CursorDef("T000411", "UPDATE [XI000003] SET [NomFteMT]=@NomFteMT  WHERE [CveFteMT] = @CveFteMT", GxErrorMask.GX_NOMASK,prmT000411)
+             ,new GeneXus.Data.NTier.CursorDef("T000412", "DELETE FROM [XI000003]  WHERE [CveFteMT] = @CveFteMT", GxErrorMask.GX_NOMASK,prmT000412)
+             ,new GeneXus.Data.NTier.CursorDef("T000413", "SELECT TOP 1 [ImportacionArchivoId] FROM [TNARCHIVOSIMPORTACION] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000413,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000414", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioBitacoraHabilitaId] FROM [ALPREDIOBITACORAHABILITA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000414,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000415", "SELECT TOP 1 [CveFteMT], [SCreaObligacionesPredioBasuraId] FROM [ALSCREAOBLIGACIONESPREDIOBASURA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000415,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000416", "SELECT TOP 1 [CveFteMT], [SCreaObligacionesPredialId] FROM [ALSCREAOBLIGACIONESPREDIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000416,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000417", "SELECT TOP 1 [CveFteMT], [PredioId], [ConstanciasPredialId] FROM [ALCONSTANCIASPREDIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000417,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000418", "SELECT TOP 1 [CveFteMT], [DatosImpresionEjercicio] FROM [TEDATOSIMPRESION] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000418,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000419", "SELECT TOP 1 [CveFteMT], [STrasladoDominioId], [StrasladoDominioAnexoElectronicoId] FROM [ALSTRASLADODOMINIOANEXOELECTRONICO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000419,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000420", "SELECT TOP 1 [CveFteMT], [ModificarEdoCuentaBasuraId] FROM [ALMODIFICAREDOCUENTABASURA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000420,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000421", "SELECT TOP 1 [CveFteMT], [SPagoPredialPaseBasuraId] FROM [ALSPAGOPREDIALPASEBASURA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000421,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000422", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioEdoCuentaBasuraEjercicio], [PredioEdoCuentaBasuraPeriodo] FROM [AL23PREDIOEDOCUENTABASURA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000422,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000423", "SELECT TOP 1 [CveFteMT], [CentrosFiscalizacionID] FROM [MACENTROSFISCALIZACION] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000423,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000424", "SELECT TOP 1 [CveFteMT], [TablaValTrasladoDominioEjercicio], [TablaValTrasladoDominioTipoCobro] FROM [TLTABLAVALTRASLADODOMINIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000424,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000425", "SELECT TOP 1 [CveFteMT], [SolicitudDatosEscrituralesID] FROM [AL23SOLICITUDDATOSESCRITURALES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000425,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000426", "SELECT TOP 1 [CveFteMT], [PredioId], [BitacoraHistoricoPasesPredioId] FROM [ALBITACORAHISTORICOPASESPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000426,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000427", "SELECT TOP 1 [CveFteMT], [PredioId], [ControlUsuariosPredioId] FROM [ALCONTROLUSUARIOSPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000427,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000428", "SELECT TOP 1 [CveFteMT], [PredialDescuentoTipoId], [PredialDescuentoId] FROM [ALPREDIALDESCUENTOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000428,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000429", "SELECT TOP 1 [CveFteMT], [ZonasTerrenoId] FROM [AL08ZONASTERRENO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000429,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000430", "SELECT TOP 1 [CveFteMT], [CveEjeTaRec], [CvePerTaRec], [CveMesTaRec] FROM [COQTASASREC] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000430,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000431", "SELECT TOP 1 [CveFteMT], [NoAdeudoId] FROM [ALCONSTANCIANOADEUDOPREDIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000431,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000432", "SELECT TOP 1 [CveFteMT], [STrasladoDominioId], [STrasladoDominioDocumentosId] FROM [ALSTRASLADODOMINIODOCUMENTOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000432,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000433", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioColindanciasId] FROM [AL23PREDIOCOLINDANCIAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000433,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000434", "SELECT TOP 1 [CveFteMT], [SolicitudAvaluoId] FROM [AL23SOLICITUDAVALUO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000434,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000435", "SELECT TOP 1 [CveFteMT], [CveFiduciario] FROM [ALFIDUCIARIOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000435,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000436", "SELECT TOP 1 [CveFteMT], [STrasladoDominioId], [CvePersonaPropiedad] FROM [ALSTRASLADODOMINIOQROOPORCENTAJEPROPIEDAD] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000436,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000437", "SELECT TOP 1 [CveFteMT], [CveInsFinanciera] FROM [COQINSTITUCIONESFINANCIERAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000437,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000438", "SELECT TOP 1 [CveFteMT], [TipoMovimientoTransaccionId] FROM [ALTIPOMOVIMIENTOTRANSACCION] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000438,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000439", "SELECT TOP 1 [CveFteMT], [SDevolucionesZalvirexId] FROM [ALSDEVOLUCIONESZALVIREX] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000439,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000440", "SELECT TOP 1 [CveFteMT], [PredioId], [USUFructuariosPredioCvePersona] FROM [ALPREDIOZALVIREXUSUFRUCTUARIOSPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000440,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000441", "SELECT TOP 1 [CveFteMT], [PredioId], [COPropietarioPredioCvePersona] FROM [ALPREDIOZALVIREXCOPROPIETARIOPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000441,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000442", "SELECT TOP 1 [CveFteMT], [PredioId], [MancomunadosPredioCvePersona] FROM [ALPREDIOZALVIREXMANCOMUNADOPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000442,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000443", "SELECT TOP 1 [CveFteMT], [TipoPagoId] FROM [CUNOTIPOPAGO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000443,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000444", "SELECT TOP 1 [CveFteMT], [NivelPuestoId] FROM [CUNONIVELPUESTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000444,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000445", "SELECT TOP 1 [CveFteMT], [PersonaId] FROM [CUNOPERSONA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000445,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000446", "SELECT TOP 1 [CveFteMT], [PersonasAutorizadasDescuentosId] FROM [ALPERSONASAUTORIZADASDESCUENTOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000446,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000447", "SELECT TOP 1 [CveFteMT], [TiposDescuentosPredioId] FROM [ALTIPOSDESCUENTOSPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000447,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000448", "SELECT TOP 1 [CveFteMT], [ModalidadDescuentoPredioId] FROM [ALMODALIDADDESCUENTOPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000448,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000449", "SELECT TOP 1 [CveFteMT], [SIncorporacionObnoviaId], [MancomunadoCvePersona] FROM [ALSINCORPORACIONGTOMANCOMUNADO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000449,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000450", "SELECT TOP 1 [CveFteMT], [CVeEjeMTRecargos] FROM [ALTASASRECARGOSGTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000450,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000451", "SELECT TOP 1 [CveFteMT], [TiposBeneficiosPredialId] FROM [ALTIPOSBENEFICIOSPREDIALGTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000451,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000452", "SELECT TOP 1 [CveFteMT], [SCuotaMinimaId] FROM [ALSCUOTAMINIMA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000452,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000453", "SELECT TOP 1 [CveFteMT], [TiposTenenciasId] FROM [ALTIPOSTENENCIAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000453,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000454", "SELECT TOP 1 [CveFteMT], [SModificacionPredioObnoviaId] FROM [ALSMODIFICACIONPREDIOGTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000454,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000455", "SELECT TOP 1 [CveFteMT], [SIncorporacionObnoviaId], [USUFructuarioCvePersona] FROM [ALSINCORPORACIONGTOUSUFRUCTUARIOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000455,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000456", "SELECT TOP 1 [CveFteMT], [SIncorporacionObnoviaId], [COPropietarioCvePersona] FROM [ALSINCORPORACIONGTOCOPROPIETARIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000456,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000457", "SELECT TOP 1 [CveFteMT], [SectorId] FROM [ALSECTOR] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000457,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000458", "SELECT TOP 1 [CveFteMT], [SModificacionAdeudosMasivoId] FROM [ALSMODIFICACIONADEUDOSMASIVO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000458,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000459", "SELECT TOP 1 [CveFteMT], [PredioId], [RecBasuraEdoCuentaEjercicio], [RecBasuraEdoCuentaPeriodo] FROM [ALRECBASURAEDOCUENTA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000459,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000460", "SELECT TOP 1 [CveFteMT], [TiposZonasId] FROM [TETIPOSZONAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000460,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000461", "SELECT TOP 1 [CveFteMT], [TrasladoDominioFusionPredialTordazaId] FROM [ALTRASLADODOMINIOFUSIONPREDIALHGO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000461,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000462", "SELECT TOP 1 [CveFteMT], [TrasladoDominioDivisonPrediosTordazaId] FROM [ALTRASLADODOMINIODIVISONPREDIOSHGO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000462,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000463", "SELECT TOP 1 [CveFteMT], [SolCambioSuperficieId] FROM [ALSOLCAMBIOSUPERFICIE] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000463,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000464", "SELECT TOP 1 [CveFteMT], [ViasId] FROM [ALVIAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000464,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000465", "SELECT TOP 1 [CveFteMT], [TipoNotificacionId] FROM [ALTIPONOTIFICACION] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000465,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000466", "SELECT TOP 1 [CveFteMT], [ZonaNotificacionId] FROM [ALZONANOTIFICACION] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000466,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000467", "SELECT TOP 1 [CveFteMT], [ReporteVentasId] FROM [ALREPORTEVENTAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000467,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000468", "SELECT TOP 1 [CveFteMT], [SModificacionStatusPredioId] FROM [ALSMODIFICACIONSTATUSPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000468,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000469", "SELECT TOP 1 [CveFteMT], [CveOriIng] FROM [COQORIGINGRESOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000469,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000470", "SELECT TOP 1 [CveFteMT], [NotariaPaisId], [NotariaEntidadFederativaId], [NotariaRegionId], [NotariaDistritoId], [NotariaMunicipioId], [NotariaId] FROM [ALNOTARIA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000470,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000471", "SELECT TOP 1 [CveFteMT], [CveCaja], [CveFecAsi], [CveSerFol], [CveFolio] FROM [COQRECIBOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000471,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000472", "SELECT TOP 1 [CveFteMT], [SModificacionImporteId] FROM [ALSMODIFICACIONIMPORTE] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000472,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000473", "SELECT TOP 1 [CveFteMT], [SModificacionCalificativoId] FROM [ALSMODIFICACIONCALIFICATIVO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000473,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000474", "SELECT TOP 1 [CveFteMT], [CveFolTra] FROM [COQTRACATASTROCONTROL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000474,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000475", "SELECT TOP 1 [CveFteMT], [TipoIngresoId], [TipoIngresoPadronId], [SolicitudNotificacionId], [SolicitudNotificacionMovimientoId] FROM [MASOLICITUDNOTIFICACIONMOVIMIENTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000475,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000476", "SELECT TOP 1 [CveFteMT], [CveTipoCalendario] FROM [OCCALENDARIOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000476,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000477", "SELECT TOP 1 [CveFteMT], [TipoIngresoId], [TipoIngresoPadronId], [SolicitudNotificacionId], [SolicitudNotificacionDetalleId] FROM [MASOLICITUDNOTIFICACIONDETALLE] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000477,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000478", "SELECT TOP 1 [CveFteMT], [TipoIngresoId], [TipoIngresoGrupoId], [TipoIngresoTramiteId] FROM [MATIPOINGRESO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000478,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000479", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioHistoricoId] FROM [ALPREDIOHISTORICO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000479,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000480", "SELECT TOP 1 [CveFteMT], [TlaniaCalificativoId] FROM [TLCALIFICATIVO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000480,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000481", "SELECT TOP 1 [CveFteMT], [TlaniaConstanteId] FROM [TLCONSTANTE] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000481,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000482", "SELECT TOP 1 [CveFteMT], [TlaniaTablaId] FROM [TLTABLA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000482,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000483", "SELECT TOP 1 [CveFteMT], [NotificadorId], [TipoIngresoId] FROM [MANOTIFICADORTIPOINGRESO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000483,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000484", "SELECT TOP 1 [CveFteMT], [FundamentoLegalId] FROM [MAFUNDAMENTOLEGAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000484,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000485", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioValuoCatastralEjercicio] FROM [ALPREDIOVALUOCATASTRAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000485,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000486", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioObligacionesId] FROM [ALPREDIOOBLIGACIONES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000486,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000487", "SELECT TOP 1 [CveFteMT], [STransferenciaPagosPredialId] FROM [ALSTRANSFERENCIAPAGOSPREDIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000487,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000488", "SELECT TOP 1 [CveFteMT], [SModificacionAduedosId] FROM [ALSMODIFICACIONADUEDOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000488,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000489", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioNotificacionId] FROM [ALPREDIONOTIFICACION] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000489,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000490", "SELECT TOP 1 [CveFteMT], [SConstanciaId] FROM [ALSCONSTANCIA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000490,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000491", "SELECT TOP 1 [CveFteMT], [CalificativoPropietarioId] FROM [ALCALIFICATIVOPROPIETARIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000491,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000492", "SELECT TOP 1 [CveFteMT], [SModificacionDatosCatastalesId] FROM [ALSMODIFICACIONDATOSCATASTALES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000492,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000493", "SELECT TOP 1 [CveFteMT], [STrasnferenciaCobroPredialId] FROM [ALSTRASNFERENCIACOBROPREDIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000493,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000494", "SELECT TOP 1 [CveFteMT], [DestinoPredioId] FROM [ALDESTINOPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000494,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000495", "SELECT TOP 1 [CveFteMT], [SCedulasCatastralesId] FROM [ALSCEDULASCATASTRALES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000495,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000496", "SELECT TOP 1 [CveFteMT], [SCobroPrediosBaldiosId] FROM [ALSCOBROPREDIOSBALDIOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000496,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000497", "SELECT TOP 1 [CveFteMT], [CatastroPoblacionId] FROM [ALCATASTROPOBLACION] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000497,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000498", "SELECT TOP 1 [CveFteMT], [TipoOperacionTrasDomId] FROM [COQTIPOOPERACIONTRASDOM] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000498,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T000499", "SELECT TOP 1 [CveFteMT], [MotivoCancelacionTDId] FROM [COQMOTIVOCANCELACIONTD] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT000499,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004100", "SELECT TOP 1 [CveFteMT], [CveEjeTasa] FROM [COQTASAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004100,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004101", "SELECT TOP 1 [CveFteMT], [EjercicioTasa] FROM [COQTASAIMPUESTOTRASLADODOMINIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004101,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004102", "SELECT TOP 1 [CveFteMT], [CveFteIng] FROM [COQFTEINGRESOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004102,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004103", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioEdoCuentaEjercicio], [PredioEdoCuentaPeriodo] FROM [ALMOVEDOPRE] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004103,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004104", "SELECT TOP 1 [CveFteMT], [ActorId] FROM [TLACTOR] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004104,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004105", "SELECT TOP 1 [CveFteMT], [SFusionPredioId], [SFusionPredioLoteNo] FROM [ALSFUSIONPREDIOFUSIONES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004105,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004106", "SELECT TOP 1 [CveFteMT], [SDivisionPredioId], [SDivisionPredioDivLote], [SDivisionPredioDivNivel], [SDivisionPredioDivDepartamento] FROM [ALSDIVISIONPREDIODIVISIONES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004106,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004107", "SELECT TOP 1 [CveFteMT], [SModificacionPadronPredioTipo], [SModificacionPadronTipo], [SModificacionPadronId], [CalleId] FROM [ALSMODIFICACIONPADRONCALLES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004107,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004108", "SELECT TOP 1 [CveFteMT], [RequisitoId] FROM [TLREQUISITO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004108,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004109", "SELECT TOP 1 [CveFteMT], [GrupoTramiteId] FROM [TLGRUPOTRAMITE] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004109,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004110", "SELECT TOP 1 [CveFteMT], [FraccionamientoId] FROM [ALFRACCIONAMIENTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004110,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004111", "SELECT TOP 1 [CveFteMT], [AntiguedadId] FROM [ALANTIGUEDAD] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004111,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004112", "SELECT TOP 1 [CveFteMT], [TerminacionId] FROM [ALTERMINACION] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004112,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004113", "SELECT TOP 1 [CveFteMT], [EstadoConstruccionId] FROM [ALESTADOCONSTRUCCION] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004113,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004114", "SELECT TOP 1 [CveFteMT], [TipoConstruccionId] FROM [ALTIPOCONSTRUCCION] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004114,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004115", "SELECT TOP 1 [CveFteMT], [EsquinaId] FROM [ALESQUINA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004115,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004116", "SELECT TOP 1 [CveFteMT], [CondicionFisicaId] FROM [ALCONDICIONFISICA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004116,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004117", "SELECT TOP 1 [CveFteMT], [CondicionTopograficaId] FROM [ALCONDICIONTOPOGRAFICA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004117,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004118", "SELECT TOP 1 [CveFteMT], [InteresSocialId] FROM [ALINTERESSOCIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004118,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004119", "SELECT TOP 1 [CveFteMT], [ViaComunicacionId] FROM [ALVIACOMUNICACION] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004119,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004120", "SELECT TOP 1 [CveFteMT], [TopografiaId] FROM [ALTOPOGRAFIA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004120,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004121", "SELECT TOP 1 [CveFteMT], [TipoSueloId] FROM [ALTIPOSUELO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004121,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004122", "SELECT TOP 1 [CveFteMT], [ZonaRegistralId] FROM [ALZONAREGISTRAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004122,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004123", "SELECT TOP 1 [CveFteMT], [TipoDocumentoId] FROM [ALTIPODOCUMENTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004123,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004124", "SELECT TOP 1 [CveFteMT], [RubroId] FROM [ALRUBRO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004124,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004125", "SELECT TOP 1 [CveFteMT], [PosesionId] FROM [ALPOSESION] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004125,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004126", "SELECT TOP 1 [CveFteMT], [EstadoFisicoId] FROM [ALESTADOFISICO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004126,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004127", "SELECT TOP 1 [CveFteMT], [TenenciaId] FROM [ALTENENCIA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004127,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004128", "SELECT TOP 1 [CveFteMT], [RegimenPropiedadId] FROM [ALREGIMENPROPIEDAD] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004128,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004129", "SELECT TOP 1 [CveFteMT], [TipoAvaluoId] FROM [ALTIPOAVALUO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004129,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004130", "SELECT TOP 1 [CveFteMT], [CveMunicipio], [CalleId] FROM [ALCALLE] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004130,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004131", "SELECT TOP 1 [CveFteMT], [CveMunicipio], [CveLocalidad], [RegionId], [ManzanaId] FROM [ALMANZANA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004131,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004132", "SELECT TOP 1 [CveFteMT], [ZonaId] FROM [ALZONA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004132,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004133", "SELECT TOP 1 [CveFteMT], [CveEjeMT] FROM [XI000004] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004133,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004134", "SELECT TOP 1 [CveFteMT], [CvePersona] FROM [XIPERSONAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004134,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004135", "SELECT TOP 1 [CveFteMT], [PredioId], [CalleId] FROM [ALPREDIOCALLES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004135,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004136", "SELECT [CveFteMT] FROM [XI000003] WITH (NOLOCK) ORDER BY [CveFteMT] ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004136,100, 0,true,false )
+             ,new GeneXus.Data.NTier.CursorDef("T0004137", "SELECT [CveFteMT], [CveEjeMT], [ObsEjeMT], [UsuAEjeMT], [FecAEjeMT] FROM [XI000004] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [CveEjeMT] = @CveEjeMT ORDER BY [CveFteMT], [CveEjeMT] ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004137,11, 0,true,false )
+             ,new GeneXus.Data.NTier.CursorDef("T0004138", "SELECT [CveFteMT], [CveEjeMT] FROM [XI000004] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004138,1, 0,true,false )
+             ,new GeneXus.Data.NTier.CursorDef("T0004139", "INSERT INTO [XI000004] ([CveFteMT], [CveEjeMT], [ObsEjeMT], [UsuAEjeMT], [FecAEjeMT]) VALUES (@CveFteMT, @CveEjeMT, @ObsEjeMT, @UsuAEjeMT, @FecAEjeMT)", GxErrorMask.GX_NOMASK,prmT0004139)
+             ,new GeneXus.Data.NTier.CursorDef("T0004140", "UPDATE [XI000004] SET [ObsEjeMT]=@ObsEjeMT, [UsuAEjeMT]=@UsuAEjeMT, [FecAEjeMT]=@FecAEjeMT  WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT", GxErrorMask.GX_NOMASK,prmT0004140)
+             ,new GeneXus.Data.NTier.CursorDef("T0004141", "DELETE FROM [XI000004]  WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT", GxErrorMask.GX_NOMASK,prmT0004141)
+             ,new GeneXus.Data.NTier.CursorDef("T0004142", "SELECT TOP 1 [CveFteMT], [CveEjeMT], [ValoresCatastralesAltepId] FROM [AL23ValoresCatastralesAltep] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004142,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004143", "SELECT TOP 1 [CveFteMT], [CveEjeMT], [CoeficienteTipoPredio], [CoeficienteTipoPredioZonaId] FROM [AL23CoeficienteTipoPredioZona] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004143,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004144", "SELECT TOP 1 [CveFteMT], [CveEjeMT], [PadronPredialId] FROM [ALTABLAAUXCALCULOPREDIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004144,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004145", "SELECT TOP 1 [CveFteMT], [CveEjeMT], [CveTpoEvento], [CveRefEvento], [CveEventoId] FROM [ALHISTEVENTOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004145,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004146", "SELECT TOP 1 [CveFteMT], [CveEjeMT], [ConfiguracionFormatoNotificacionId] FROM [ALCONFIGURACIONFORMATONOTIFICACION] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004146,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004147", "SELECT TOP 1 [CveFteMT], [CveEjeMT], [ConfiguracionFirmasIsabiId] FROM [ALCONFIGURACIONFIRMASFTODECLARACIONISABI] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004147,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004148", "SELECT TOP 1 [CveFteMT], [CveEjeMT], [TasaAccesoriosPredialId] FROM [ALTASAACCESORIOSPREDIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004148,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004149", "SELECT TOP 1 [CveFteMT], [CveEjeMT], [ConstanciaFolio] FROM [ALCONSTANCIA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004149,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004150", "SELECT TOP 1 [CveFteMT], [CveEjeMT], [CedulaCatastralProvisionalId] FROM [ALCEDULACATASTRALPROVISIONAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004150,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004151", "SELECT TOP 1 [CveFteMT], [CveEjeMT], [CedulaCatastralId] FROM [ALCEDULACATASTRAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004151,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004152", "SELECT TOP 1 [CveFteMT], [CveEjeMT], [FteIngresoPredialPredioTipo], [FteIngresoPredialTipoId], [EstadoFisicoId] FROM [ALFTEINGRESOPREDIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004152,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004153", "SELECT TOP 1 [CveFteMT], [CveEjeMT], [CveNue] FROM [TNCATENTIDADES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004153,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004154", "SELECT TOP 1 [CveUsr], [CveFteMT], [CveEjeMT] FROM [XI000032] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004154,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004155", "SELECT TOP 1 [CveFteMT], [CveEjeMT], [CveModApl], [CvePref] FROM [XI000005] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004155,1, 0,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T0004156", "SELECT [CveFteMT], [CveEjeMT] FROM [XI000004] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ORDER BY [CveFteMT], [CveEjeMT] ",true, GxErrorMask.GX_NOMASK, false, this,prmT0004156,11, 0,true,false )
              };
          }
       }
