@@ -1,6 +1,6 @@
 -- Tables, columns and the function read by part 106's aexcelstrasladodominioqroogeneral (one Quintana Roo transfer
 -- request as a spreadsheet), under the names of its given SQL: the request STrasladoDominio, its parcel in Predio
--- (139 makes the table) and PredioUnico, the states Compani, the deed STrasladoDominioEscritura and the person kinds
+-- (139, 203 and 238 add their own columns) and PredioUnico, the states Compani, the deed STrasladoDominioEscritura and the person kinds
 -- CatTablaPer; TODAY( ), which P00T93 calls, is today's date.
 CREATE TABLE IF NOT EXISTS STrasladoDominio (
    CveFteM       varchar(10)   NOT NULL,
@@ -19,6 +19,9 @@ CREATE TABLE IF NOT EXISTS STrasladoDominio (
    STraAdicDesc  numeric(18,2) NOT NULL DEFAULT 0,
    Total         numeric(18,2) NOT NULL DEFAULT 0,
    PRIMARY KEY (CveFteM, STras)
+);
+CREATE TABLE IF NOT EXISTS Predio (
+   PredioId     bigint        NOT NULL
 );
 ALTER TABLE Predio ADD COLUMN IF NOT EXISTS CvePredio bigint;
 ALTER TABLE Predio ADD COLUMN IF NOT EXISTS Calle varchar(100);
