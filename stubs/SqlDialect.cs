@@ -10,7 +10,8 @@ namespace GeneXus.Data
    public static partial class SqlDialect
    {
       static readonly Regex Brackets = new Regex( @"\[([^\]]+)\]");
-      static readonly Regex Hints = new Regex( @"\s+WITH\s*\(\s*(NOLOCK|UPDLOCK|ROWLOCK|READPAST|HOLDLOCK)(\s*,\s*\w+)*\s*\)", RegexOptions.IgnoreCase);
+      // Table hints, one or more, with commas or blanks between: "WITH (NOLOCK)", "WITH (FASTFIRSTROW NOLOCK)".
+      static readonly Regex Hints = new Regex( @"\s+WITH\s*\(\s*(NOLOCK|UPDLOCK|ROWLOCK|READPAST|HOLDLOCK|FASTFIRSTROW)(\s*,?\s*\w+)*\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex Top = new Regex( @"^(\s*SELECT\s+(DISTINCT\s+)?)TOP\s*\(?\s*(\d+)\s*\)?\s+", RegexOptions.IgnoreCase);
       static readonly Regex ConvertDate = new Regex( @"convert\s*\(\s*DATETIME\s*,\s*('[^']*')\s*,\s*(102|112|120)\s*\)", RegexOptions.IgnoreCase);
       // A number given as another integer type: "convert(int, 0)".
