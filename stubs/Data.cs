@@ -188,6 +188,13 @@ namespace GeneXus.Data.NTier
       {
       }
 
+      // A SELECT given with its parameter definitions and how its rows are read ("CursorReadOnly,
+      // cacheAllLocal", "FORWARD"), which the data layer, reading every row on execute, needs not.
+      public CursorDef( string name, string stmt, bool generic, GxErrorMask errMask, bool hold, IDataStoreHelper helper, object[] parms, string options, bool cached, int timeout, string direction, bool hasNested)
+         : this( name, stmt, generic, errMask, hold, helper, parms, 1, timeout, hasNested, false)
+      {
+      }
+
       // A SELECT given with no parameter definitions, its block size and timeout.
       public CursorDef( string name, string stmt, bool generic, GxErrorMask errMask, bool hold, IDataStoreHelper helper, int blockSize, int timeout, bool hasNested)
          : this( name, stmt, generic, errMask, hold, helper, null, blockSize, timeout, hasNested, false)
@@ -297,6 +304,17 @@ namespace GeneXus.Data.NTier
       // A cursor whose SQL the helper builds from the values the code gives it (its Stmt is
       // "scmdbuf" in the definition).
       public virtual string getDynamicStatement( int cursor, object[] dynConstraints) => null;
+
+      // The same, as other helpers build it: {its SQL, a flag for each parameter, 1 where the
+      // statement leaves that parameter out}.
+      public virtual object[] getDynamicStatement( int cursor, IGxContext context, object[] dynConstraints) => null;
+
+      // Adds a condition to the WHERE clause that such a helper builds.
+      protected void AddWhere( System.Text.StringBuilder whereString, string condition)
+      {
+         whereString.Append( whereString.Length == 0 ? " WHERE " : " and ");
+         whereString.Append( condition);
+      }
    }
 
    public partial interface IDataStoreProvider
@@ -320,6 +338,7 @@ namespace GeneXus.Data.NTier
       readonly List<object[]>[] rows;
       readonly int[] position;
       readonly short[] status;
+      readonly object[][] dynParms;
 
       public DataStoreProvider( IGxContext context, IDataStoreHelper helper, object[][] buffers)
       {
@@ -330,9 +349,11 @@ namespace GeneXus.Data.NTier
          rows = new List<object[]>[cursors.Length];
          position = new int[cursors.Length];
          status = new short[cursors.Length];
+         dynParms = new object[cursors.Length][];
       }
 
-      public void execute( int cursor) => execute( cursor, new object[0]);
+      // A cursor built by dynParam with parameter flags runs on its flags and values.
+      public void execute( int cursor) => execute( cursor, dynParms[cursor] ?? new object[0]);
 
       public void execute( int cursor, object[] parms)
       {
@@ -460,7 +481,16 @@ namespace GeneXus.Data.NTier
       // statement the helper builds until the next dynParam.
       public void dynParam( int cursor, object[] parms)
       {
-         var stmt = ((DataStoreHelperBase)helper).getDynamicStatement( cursor, (object[])parms[0]);
+         var constraints = (object[])parms[0];
+         var stmt = ((DataStoreHelperBase)helper).getDynamicStatement( cursor, constraints);
+         if ( stmt == null)
+         {
+            // {SQL, flags}: the cursor then takes its flags followed by its values, one a flag.
+            var built = ((DataStoreHelperBase)helper).getDynamicStatement( cursor, context, constraints);
+            stmt = (string)built[0];
+            var flags = (short[])built[1];
+            dynParms[cursor] = flags.Cast<object>().Concat( constraints.Take( flags.Length)).ToArray();
+         }
          var def = cursors[cursor].Def;
          var dynDef = new CursorDef( def.Name, stmt, false, GxErrorMask.GX_NOMASK, false, helper, def.Parms, 0, 0, false, false);
          cursors[cursor] = cursors[cursor] is ForEachCursor ? (ICursor)new ForEachCursor( dynDef) : new UpdateCursor( dynDef);

@@ -682,50 +682,55 @@ namespace GeneXus.Programs {
 					// Cursor 1 provides the detail row. The string lengths given are the maximum
 					// widths read for each column.
 					case 1 :
-					((int[]) buf[0])[0] = rslt.getInt(1) ;
-					((string[]) buf[1])[0] = rslt.getString(2, 50) ;
-					((string[]) buf[2])[0] = rslt.getString(3, 50) ;
-					((string[]) buf[3])[0] = rslt.getString(4, 50) ;
-					((string[]) buf[4])[0] = rslt.getString(5, 50) ;
-					((string[]) buf[5])[0] = rslt.getString(6, 50) ;
-					((string[]) buf[6])[0] = rslt.getString(7, 50) ;
-					((string[]) buf[7])[0] = rslt.getString(8, 255) ;
-					((int[]) buf[8])[0] = rslt.getInt(9) ;
-					((string[]) buf[9])[0] = rslt.getString(10, 15) ;
-					((string[]) buf[10])[0] = rslt.getString(11, 13) ;
-					((string[]) buf[11])[0] = rslt.getString(12, 100) ;
-					((bool[]) buf[12])[0] = rslt.wasNull(12);
-					((short[]) buf[13])[0] = rslt.getShort(13) ;
-					((string[]) buf[14])[0] = rslt.getString(14, 50) ;
-					((bool[]) buf[15])[0] = rslt.wasNull(14);
-					((int[]) buf[16])[0] = rslt.getInt(15) ;
-					((bool[]) buf[17])[0] = rslt.wasNull(15);
-					((string[]) buf[18])[0] = rslt.getString(16, 50) ;
-					((bool[]) buf[19])[0] = rslt.wasNull(16);
-					((string[]) buf[20])[0] = rslt.getString(17, 5) ;
-					((bool[]) buf[21])[0] = rslt.wasNull(17);
-					((DateTime[]) buf[22])[0] = rslt.getGXDateTime(18) ;
-					((string[]) buf[23])[0] = rslt.getString(19, 50) ;
-					((string[]) buf[24])[0] = rslt.getString(20, 255) ;
-					((bool[]) buf[25])[0] = rslt.wasNull(20);
-					((int[]) buf[26])[0] = rslt.getInt(21) ;
-					((bool[]) buf[27])[0] = rslt.wasNull(21);
-					((string[]) buf[28])[0] = rslt.getString(22, 255) ;
-					((bool[]) buf[29])[0] = rslt.wasNull(22);
-					((int[]) buf[30])[0] = rslt.getInt(23) ;
-					((string[]) buf[31])[0] = rslt.getString(24, 100) ;
-					((bool[]) buf[32])[0] = rslt.wasNull(24);
-					((decimal[]) buf[33])[0] = rslt.getDecimal(25) ;
-					((decimal[]) buf[34])[0] = rslt.getDecimal(26) ;
-					((decimal[]) buf[35])[0] = rslt.getDecimal(27) ;
-					((string[]) buf[36])[0] = rslt.getString(28, 50) ;
-					((int[]) buf[37])[0] = rslt.getInt(29) ;
-					((decimal[]) buf[38])[0] = rslt.getDecimal(30) ;
-					((decimal[]) buf[39])[0] = rslt.getDecimal(31) ;
-					((decimal[]) buf[40])[0] = rslt.getDecimal(32) ;
-					((decimal[]) buf[41])[0] = rslt.getDecimal(33) ;
-					((string[]) buf[42])[0] = rslt.getString(34, 200) ;
-					((bool[]) buf[43])[0] = rslt.wasNull(34);
+					((int[]) buf[0])[0] = rslt.getInt(3) ;
+					((string[]) buf[9])[0] = rslt.getString(4, 15) ;
+					((string[]) buf[11])[0] = rslt.getString(6, 100) ;
+					((bool[]) buf[12])[0] = rslt.wasNull(6);
+					((short[]) buf[13])[0] = rslt.getShort(8) ;
+					((string[]) buf[14])[0] = rslt.getString(9, 50) ;
+					((bool[]) buf[15])[0] = rslt.wasNull(9);
+					((int[]) buf[16])[0] = rslt.getInt(10) ;
+					((bool[]) buf[17])[0] = rslt.wasNull(10);
+					((string[]) buf[18])[0] = rslt.getString(11, 50) ;
+					((bool[]) buf[19])[0] = rslt.wasNull(11);
+					((string[]) buf[20])[0] = rslt.getString(12, 5) ;
+					((bool[]) buf[21])[0] = rslt.wasNull(12);
+					((DateTime[]) buf[22])[0] = rslt.getGXDateTime(13) ;
+					((string[]) buf[23])[0] = rslt.getString(14, 50) ;
+					((string[]) buf[24])[0] = rslt.getString(15, 255) ;
+					((bool[]) buf[25])[0] = rslt.wasNull(15);
+					((int[]) buf[26])[0] = rslt.getInt(16) ;
+					((bool[]) buf[27])[0] = rslt.wasNull(16);
+					((string[]) buf[28])[0] = rslt.getString(17, 255) ;
+					((bool[]) buf[29])[0] = rslt.wasNull(17);
+					((int[]) buf[30])[0] = rslt.getInt(18) ;
+					((string[]) buf[31])[0] = rslt.getString(19, 100) ;
+					((bool[]) buf[32])[0] = rslt.wasNull(19);
+					((decimal[]) buf[33])[0] = rslt.getDecimal(21) ;
+					((decimal[]) buf[34])[0] = rslt.getDecimal(22) ;
+					((decimal[]) buf[35])[0] = rslt.getDecimal(23) ;
+					((string[]) buf[36])[0] = rslt.getString(24, 50) ;
+					((int[]) buf[37])[0] = rslt.getInt(20) ;
+					((decimal[]) buf[38])[0] = rslt.getDecimal(26) ;
+					((decimal[]) buf[39])[0] = rslt.getDecimal(27) ;
+					((decimal[]) buf[40])[0] = rslt.getDecimal(28) ;
+					((decimal[]) buf[41])[0] = rslt.getDecimal(29) ;
+					((string[]) buf[42])[0] = rslt.getString(30, 200) ;
+					((bool[]) buf[43])[0] = rslt.wasNull(30);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+					case 0 :
+					case 1 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (int)parms[1]);
 					return;
 			}
 		}

@@ -1234,31 +1234,77 @@ namespace GeneXus.Programs {
              // array passed to DataStoreProvider in initialize, and the SELECT list in
              // conditional_P00CJ8.
              case 6 :
-                ((string[]) buf[0])[0] = rslt.getString(1, 10) ;
-                ((bool[]) buf[1])[0] = rslt.wasNull(1);
-                ((string[]) buf[2])[0] = rslt.getString(2, 30) ;
-                ((string[]) buf[3])[0] = rslt.getString(3, 8) ;
-                ((int[]) buf[4])[0] = rslt.getInt(4) ;
-                ((string[]) buf[5])[0] = rslt.getString(5, 30) ;
-                ((bool[]) buf[6])[0] = rslt.wasNull(5);
-                ((string[]) buf[7])[0] = rslt.getString(6, 50) ;
-                ((string[]) buf[8])[0] = rslt.getString(7, 30) ;
-                ((long[]) buf[9])[0] = rslt.getLong(8) ;
-                ((string[]) buf[10])[0] = rslt.getString(9, 10) ;
-                ((string[]) buf[11])[0] = rslt.getString(10, 30) ;
-                ((string[]) buf[12])[0] = rslt.getString(11, 20) ;
-                ((decimal[]) buf[13])[0] = rslt.getDecimal(12) ;
-                ((decimal[]) buf[14])[0] = rslt.getDecimal(13) ;
-                ((decimal[]) buf[15])[0] = rslt.getDecimal(14) ;
-                ((decimal[]) buf[16])[0] = rslt.getDecimal(15) ;
-                ((decimal[]) buf[17])[0] = rslt.getDecimal(16) ;
-                ((string[]) buf[18])[0] = rslt.getString(17, 30) ;
-                ((string[]) buf[19])[0] = rslt.getString(18, 20) ;
-                ((short[]) buf[20])[0] = rslt.getShort(19) ;
-                ((bool[]) buf[21])[0] = rslt.wasNull(19);
-                ((short[]) buf[22])[0] = rslt.getShort(20) ;
-                ((bool[]) buf[23])[0] = rslt.wasNull(20);
-                ((string[]) buf[24])[0] = rslt.getString(21, 3) ;
+                ((string[]) buf[0])[0] = rslt.getString(8, 10) ;
+                ((bool[]) buf[1])[0] = rslt.wasNull(8);
+                ((string[]) buf[2])[0] = rslt.getString(3, 30) ;
+                ((string[]) buf[3])[0] = rslt.getString(4, 8) ;
+                ((int[]) buf[4])[0] = rslt.getInt(5) ;
+                ((string[]) buf[5])[0] = rslt.getString(6, 30) ;
+                ((bool[]) buf[6])[0] = rslt.wasNull(6);
+                ((string[]) buf[8])[0] = rslt.getString(9, 30) ;
+                ((long[]) buf[9])[0] = rslt.getLong(10) ;
+                ((decimal[]) buf[13])[0] = rslt.getDecimal(14) ;
+                ((decimal[]) buf[14])[0] = rslt.getDecimal(15) ;
+                ((decimal[]) buf[16])[0] = rslt.getDecimal(16) ;
+                ((decimal[]) buf[17])[0] = rslt.getDecimal(17) ;
+                ((string[]) buf[18])[0] = rslt.getString(18, 30) ;
+                ((string[]) buf[19])[0] = rslt.getString(19, 20) ;
+                ((short[]) buf[22])[0] = rslt.getShort(1) ;
+                ((bool[]) buf[23])[0] = rslt.wasNull(1);
+                ((string[]) buf[24])[0] = rslt.getString(22, 3) ;
+                return;
+       }
+    }
+
+    public void setParameters( int cursor ,
+                               IFieldSetter stmt ,
+                               Object[] parms )
+    {
+       switch ( cursor )
+       {
+             case 0 :
+             case 1 :
+             case 2 :
+             case 3 :
+             case 4 :
+             case 5 :
+                stmt.SetParameterDatetime(1, (DateTime)parms[0]);
+                return;
+             case 6 :
+                // The eight flags, then the eight filters: a filter whose flag is 1 is not in the
+                // statement.
+                if ( (short)parms[0] == 0 )
+                {
+                   stmt.SetParameter(1, (long)parms[8]);
+                }
+                if ( (short)parms[1] == 0 )
+                {
+                   stmt.SetParameter(2, (string)parms[9]);
+                }
+                if ( (short)parms[2] == 0 )
+                {
+                   stmt.SetParameter(3, (string)parms[10]);
+                }
+                if ( (short)parms[3] == 0 )
+                {
+                   stmt.SetParameter(4, (string)parms[11]);
+                }
+                if ( (short)parms[4] == 0 )
+                {
+                   stmt.SetParameter(5, (int)parms[12]);
+                }
+                if ( (short)parms[5] == 0 )
+                {
+                   stmt.SetParameter(6, (string)parms[13]);
+                }
+                if ( (short)parms[6] == 0 )
+                {
+                   stmt.SetParameter(7, (string)parms[14]);
+                }
+                if ( (short)parms[7] == 0 )
+                {
+                   stmt.SetParameter(8, (string)parms[15]);
+                }
                 return;
        }
     }
