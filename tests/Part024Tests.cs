@@ -36,4 +36,20 @@ public class Part024Tests
       Assert.Equal( paid, Site.Scalar( "SELECT STrasladoDominioPagoFecha FROM ALSTRASLADODOMINIO WHERE CveFteMT = 'P024' AND STrasladoDominioId = 7"));
       Assert.Equal( 0m, Site.Scalar( "SELECT STrasladoDominioTotal FROM ALSTRASLADODOMINIO WHERE CveFteMT = 'P024' AND STrasladoDominioId = 7"));
    }
+
+   [Fact]
+   public void TransferRequestBecomesACollectionRequestWithItsLines( )
+   {
+      Site.Exec( "DELETE FROM ALSTRASLADODOMINIO WHERE CveFteMT = 'P024'; DELETE FROM alpredio WHERE CveFteMT = 'P024';" +
+         "DELETE FROM TLSOLICITUD WHERE CveFteMT = 'P024'; DELETE FROM TLSOLICITUDMOVIMIENTO WHERE CveFteMT = 'P024'; DELETE FROM TLSOLICITUDFUENTESINGRESO WHERE CveFteMT = 'P024';" +
+         "INSERT INTO alpredio (CveFteMT, PredioId, PredioCveCatastral, PredioTipo, CvePersona) VALUES ('P024', 900, '024-900', 'URB', 5);" +
+         "INSERT INTO ALSTRASLADODOMINIO (CveFteMT, STrasladoDominioId, PredioId, STrasladoDominioCompradorId, STrasladoDominioOperacionFecha, STrasladoDominioFecha) VALUES ('P024', 8, 900, 77, CURRENT_DATE, CURRENT_DATE);");
+      string source = "P024", description = "Traslado 8", movement = "Alta", remarks = "";
+      long transfer = 8;
+      int group = 3, procedure = 5;
+      new pguardasolicitudtlaniatrasladofenmeza().execute( ref source, ref transfer, ref group, ref procedure, ref description, ref movement, ref remarks);
+      Assert.Equal( "PP|77|ISA|900", Site.Scalar( "SELECT rtrim(SolicitudEstado) || '|' || CvePersona || '|' || rtrim(SolicitudTipoIngreso) || '|' || SolicitudPadronId FROM TLSOLICITUD WHERE CveFteMT = 'P024' AND SolicitudId = 8"));
+      Assert.Equal( "Alta", Site.Scalar( "SELECT SolicitudMovimientoDescripcion FROM TLSOLICITUDMOVIMIENTO WHERE CveFteMT = 'P024' AND SolicitudId = 8"));
+      Assert.Equal( "1:0.00 2:0.00 3:0.00", Site.Scalar( "SELECT string_agg(SolicitudDetalleId || ':' || SolicitudDetalleImporteFijo, ' ' ORDER BY SolicitudDetalleId) FROM TLSOLICITUDFUENTESINGRESO WHERE CveFteMT = 'P024' AND SolicitudId = 8"));
+   }
 }
