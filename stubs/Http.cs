@@ -942,6 +942,11 @@ namespace GeneXus.WebControls
       public int Visible { get; set; } = 1;
    }
 
+   // A hyperlink control; 264's prompt names it only in a using alias.
+   public class GXHyperLink : GXWebControl
+   {
+   }
+
    // A check box control: its name, caption and the value it posts when checked.
    public partial class GXCheckbox : GXWebControl
    {
