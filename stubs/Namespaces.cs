@@ -307,3 +307,5 @@ namespace GeneXus.WebServices.WSSecurity { internal class NamespaceMarker { } }
 namespace EncryptionProvider { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Services { internal class NamespaceMarker { } }
 namespace GeneXus.XIPC { internal class NamespaceMarker { } }
+namespace GeneXus.Searchlucene { internal class NamespaceMarker { } }
+namespace GeneXus.Segmentation { internal class NamespaceMarker { } }

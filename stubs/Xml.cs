@@ -430,6 +430,9 @@ namespace GeneXus.Utils
 
       // Index 0 appends; n puts the item at position n (from 1).
       public void Add( object item, int index) => collection.Add( item, index);
+
+      // The item at position n (from 1), as a grid's load loop reads it.
+      public object Item( int index) => collection.Item( index);
    }
 
    // A collection as a grid's load and read-back loops name it: the item that the loop stands on.

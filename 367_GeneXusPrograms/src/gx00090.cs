@@ -143,6 +143,8 @@ namespace GeneXus.Programs {
 			context.Gx_err = (short)(0);
 		}
 	}
+	// pk2bstackgoback, pk2bgetcontext, pk2bsetcontext, pk2bsessionget, pk2bsessionset, pk2bstackpop and pk2burlgetprogramname are built once, from 014, 017, 027 and 348; these copies stay out of the build.
+#if PART367_COPIES
 	public class pk2bstackgoback : GeneXus.Procedure.GXProcedure {
 		public pk2bstackgoback( )
 		{
@@ -878,4 +880,5 @@ namespace GeneXus.Programs {
 		private string AV8Url ;
 		private string aP1_ProgramName ;
 	}
+#endif
 }
