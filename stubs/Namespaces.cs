@@ -318,3 +318,5 @@ namespace GeneXus.Http.Server.Native { internal class NamespaceMarker { } }
 namespace GeneXus.Mail.SmtpProvider { internal class NamespaceMarker { } }
 namespace GeneXus.Mail.SmtpProviderRESTServices { internal class NamespaceMarker { } }
 namespace GeneXus.Props { internal class NamespaceMarker { } }
+namespace GeneXus.Searchlucene { internal class NamespaceMarker { } }
+namespace GeneXus.Segmentation { internal class NamespaceMarker { } }
