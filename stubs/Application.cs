@@ -100,6 +100,7 @@ namespace GeneXus.Application
       // The context members that the page calls while it writes its head.
       string GetResourceRelative( string name);
       string GetResourceRelativePath( string name);
+      string GetResourceRelativePath1( string name);
       void closeHtmlHeader( );
 
       string GetHostUrl( string name, string location);
@@ -354,6 +355,7 @@ namespace GeneXus.Application
       public string GetResourceRelative( string name) => name;
       // The same address under the name that a component's head calls it by.
       public string GetResourceRelativePath( string name) => GetResourceRelative( name);
+      public string GetResourceRelativePath1( string name) => GetResourceRelative( name);
 
       public void closeHtmlHeader( ) => CloseHtmlHeader();
 

@@ -611,6 +611,17 @@ namespace GeneXus.Http
    // The standard controls written on a context.
    public static partial class GxWebStd
    {
+      // An attribute of the tag being written: ` name="value"`, left out when the value is blank
+      // and the caller asks so.
+      public static void gx_attribute_write( IGxContext context, string sName, string sValue, bool bOmitBlank)
+      {
+         if ( bOmitBlank && StringUtil.Len( StringUtil.RTrim( sValue)) == 0)
+            return;
+         context.WriteHtmlText( " " + sName + "=\"");
+         context.SendWebValue( sValue);
+         context.WriteHtmlText( "\"");
+      }
+
       // A combo box written on the context: a select with the entry of sValue selected, or, when
       // disabled, the hidden field that posts it and the text of its entry.
       public static void gx_combobox_ctrl( IGxContext context, GXCombobox cmb, string sCtrlName, string sValue, string sType, int nVisible, int nEnabled, int nRows, short nFormat, string sStyleString, string sClassString, string sFormatedValue, int nJScriptCode, string sUserOnClickCode, string sEventName, string sTags, string sCallerPgm)

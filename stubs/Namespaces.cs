@@ -139,6 +139,7 @@ namespace GeneXus.Http.WebSocketClient { internal class NamespaceMarker { } }
 namespace GeneXus.Graphics { internal class NamespaceMarker { } }
 namespace GeneXus.Controls { internal class NamespaceMarker { } }
 namespace GeneXus.Controls.WebControls { internal class NamespaceMarker { } }
+namespace GeneXus.Controls.Validators { internal class NamespaceMarker { } }
 namespace GeneXus.Http.GxService { internal class NamespaceMarker { } }
 namespace GeneXus.Db.DynamicSQL { internal class NamespaceMarker { } }
 namespace com.k2b.Entities { internal class NamespaceMarker { } }
