@@ -13,6 +13,8 @@ namespace GeneXus.Reports { internal class NamespaceMarker { } }
 namespace GeneXus.Resources { internal class NamespaceMarker { } }
 namespace GeneXus.Web { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Security { internal class NamespaceMarker { } }
+namespace GeneXus.Web.Security.SecurityUtil { internal class NamespaceMarker { } }
+namespace GeneXus.Buffers { internal class NamespaceMarker { } }
 namespace GeneXus.XML { internal class NamespaceMarker { } }
 namespace GeneXus.XML.Xsl { internal class NamespaceMarker { } }
 namespace GeneXus.XML.XPath { internal class NamespaceMarker { } }
@@ -311,3 +313,8 @@ namespace GeneXus.Legacy { internal class NamespaceMarker { } }
 namespace GeneXus.WebServices.WSSecurity { internal class NamespaceMarker { } }
 namespace EncryptionProvider { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Services { internal class NamespaceMarker { } }
+namespace GeneXus.XIPC { internal class NamespaceMarker { } }
+namespace GeneXus.Http.Server.Native { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.SmtpProvider { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.SmtpProviderRESTServices { internal class NamespaceMarker { } }
+namespace GeneXus.Props { internal class NamespaceMarker { } }
