@@ -173,6 +173,15 @@ namespace GeneXus.Data.NTier
       GX_MASKEXPHIGH = 64
    }
 
+   // The type codes of a dynamic cursor's condition values (the numbers other parts pass:
+   // 2 a number, 7 a string, 8 a date).
+   public static class TypeConstants
+   {
+      public const int INT = 2;
+      public const int STRING = 7;
+      public const int DATE = 8;
+   }
+
    public static partial class DataStoreUtil
    {
       public static void LoadDataStores( IGxContext context)

@@ -697,6 +697,10 @@ namespace GeneXus.Http
       // A one-line edit written on the context: the input while it is enabled (or enabled at run
       // time) and visible, a hidden field for one that shows nowhere, and for a disabled one its
       // formatted value in a span (with the hidden field that posts it when it can't be enabled).
+      // The short form that some pages call: value and formatted value, width (in "chr") and height.
+      public static void gx_single_line_edit( IGxContext context, string sCtrlName, string sValue, string sFormatedValue, string sTags, int nJScriptCode, int nVisible, int nEnabled, int nRTEnabled, int nWidth, string sWidthUnit, int nHeight, string sHeightUnit, int bHasTheme, string sStyleString, string sClassString, int nParentId, string sUserOnClickCode, string sCallerPgm)
+         => gx_single_line_edit( context, sCtrlName, sValue, nWidth, nWidth, nVisible, nVisible, nEnabled, nRTEnabled, 0, 0, "", "", sStyleString, sClassString, "", sFormatedValue, sTags, nJScriptCode, sUserOnClickCode, "", nParentId, bHasTheme, 0, sCallerPgm);
+
       public static void gx_single_line_edit( IGxContext context, string sCtrlName, string sValue, int nSize, int nLength, int nVisible, int nRTVisible, int nEnabled, int nRTEnabled, int nIsPassword, int nFormat, string sLinkURL, string sLinkTarget, string sStyleString, string sClassString, string sROClassString, string sFormatedValue, string sTags, int nJScriptCode, string sUserOnClickCode, string sEventName, int nParentId, int bHasTheme, int nAutoComplete, string sCallerPgm)
       {
          string spanStyle = sStyleString;
@@ -952,12 +956,22 @@ namespace GeneXus.WebControls
    {
    }
 
+   // A user control drawn by the page: the properties set on it and its caption, written as a
+   // span with the control's internal name and its FieldClass property as class.
+   public class GXUserControl
+   {
+      readonly Dictionary<string, object> properties = new Dictionary<string, object>();
+      public void SetProperty( string name, object value) => properties[name] = value;
+      public void Render( IGxContext context, string type, string internalName, string name, string caption, string p1, string p2)
+      {
+         properties.TryGetValue( "FieldClass", out object cls);
+         context.WriteHtmlText( "<span id=\"" + internalName + "\" class=\"" + HttpUtility.HtmlAttributeEncode( Convert.ToString( cls)) + "\">" + HttpUtility.HtmlEncode( caption) + "</span>");
+      }
+   }
+
    // A check box control: its name, caption and the value it posts when checked.
    public partial class GXCheckbox : GXWebControl
    {
-      public string Name { get; set; } = "";
-      public int Height { get; set; }
-      public string WebTags { get; set; } = "";
       public string Caption { get; set; } = "";
       public string CheckedValue { get; set; } = "1";
    }
@@ -967,6 +981,9 @@ namespace GeneXus.WebControls
    public partial class GXWebControl
    {
       public int Enabled { get; set; } = 1;
+      public string Name { get; set; } = "";
+      public int Height { get; set; }
+      public string WebTags { get; set; } = "";
       public GXWebControlTitle Title { get; } = new GXWebControlTitle();
    }
 
@@ -981,10 +998,7 @@ namespace GeneXus.WebControls
 
       // A list control's items (value and text, counted from 1) and its current value.
       readonly List<string[]> items = new List<string[]>();
-      public string Name { get; set; } = "";
       public string CurrentValue { get; set; } = "";
-      public int Height { get; set; }
-      public string WebTags { get; set; } = "";
       public int ItemCount => items.Count;
       public void addItem( string value, string text, int index) => items.Add( new[] { value ?? "", text ?? "" });
       public string getItemValue( int i) => items[i - 1][0];

@@ -321,3 +321,12 @@ namespace GeneXus.Mail.SmtpProviderRESTServices { internal class NamespaceMarker
 namespace GeneXus.Props { internal class NamespaceMarker { } }
 namespace GeneXus.Searchlucene { internal class NamespaceMarker { } }
 namespace GeneXus.Segmentation { internal class NamespaceMarker { } }
+namespace GeneXus.Definitions { internal class NamespaceMarker { } }
+namespace GeneXus.Http.GXNet { internal class NamespaceMarker { } }
+namespace GeneXus.Webcompo { internal class NamespaceMarker { } }
+namespace GeneXus.Whiteboard { internal class NamespaceMarker { } }
+namespace GeneXus.WrapperUtils { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.k2bpacks { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.webdesk { internal class NamespaceMarker { } }
+namespace com.genexus.ldap { internal class NamespaceMarker { } }
+namespace com.genexus.db.service { internal class NamespaceMarker { } }

@@ -1,6 +1,7 @@
 namespace GeneXus.Programs {
    using System;
    using GeneXus.Data;
+   using GeneXus.Data.NTier;
    using GeneXus.Utils;
    /// <summary>
    /// Builds the SQL for the property-change list page. Cursor 0 returns the rows and cursor 1
@@ -175,12 +176,12 @@ namespace GeneXus.Programs {
       {
          cursorDefinitions();
          return new GeneXus.Data.NTier.ICursor[] {
-          new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
-         ,new GeneXus.Data.NTier.ADO.ForEachCursor(def[1])
+          new GeneXus.Data.NTier.ForEachCursor(def[0])
+         ,new GeneXus.Data.NTier.ForEachCursor(def[1])
        };
     }
 
-    private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+    private static GeneXus.Data.NTier.CursorDef[] def;
     /// <summary>
     /// The definitions are built once and shared through the static field by every instance of this
     /// helper.
@@ -197,9 +198,9 @@ namespace GeneXus.Programs {
           Object[] prmH00D63;
           prmH00D63 = new Object[] {
           };
-          def = new GeneXus.Data.NTier.ADO.CursorDef[] {
-              new GeneXus.Data.NTier.ADO.CursorDef("H00D62", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00D62, 11,0, true,false )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("H00D63", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00D63, 1,0, true,false )
+          def = new GeneXus.Data.NTier.CursorDef[] {
+              new GeneXus.Data.NTier.CursorDef("H00D62", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00D62, 11,0, true,false )
+             ,new GeneXus.Data.NTier.CursorDef("H00D63", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00D63, 1,0, true,false )
           };
        }
     }
