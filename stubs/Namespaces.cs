@@ -13,6 +13,7 @@ namespace GeneXus.Reports { internal class NamespaceMarker { } }
 namespace GeneXus.Resources { internal class NamespaceMarker { } }
 namespace GeneXus.Web { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Security { internal class NamespaceMarker { } }
+namespace GeneXus.Web.Distributed { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Security.SecurityUtil { internal class NamespaceMarker { } }
 namespace GeneXus.Buffers { internal class NamespaceMarker { } }
 namespace GeneXus.XML { internal class NamespaceMarker { } }

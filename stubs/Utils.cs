@@ -159,6 +159,14 @@ namespace GeneXus.Utils
             s = s.Replace( "%" + i, p[i - 1]);
          return s;
       }
+      // A text whose markers %1 … %9 take the nine texts that follow.
+      public static string Format( string value, string p1, string p2, string p3, string p4, string p5, string p6, string p7, string p8, string p9)
+      {
+         string[] p = { p1, p2, p3, p4, p5, p6, p7, p8, p9};
+         for ( int i = p.Length; i >= 1; i--)
+            value = value.Replace( "%" + i, p[i - 1]);
+         return value;
+      }
       public static string FormatLong( long value) => value.ToString( CultureInfo.InvariantCulture);
 
       public static int CompareOrdinal( string a, string b) => string.CompareOrdinal( a, b);

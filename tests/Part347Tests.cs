@@ -2,9 +2,22 @@ using GeneXus.Programs;
 using GeneXus.Utils;
 using Xunit;
 
-// Part 347: the preference writer of the preferences handler (the handler is not in the build), run in process.
+// Part 347: the preferences wizard hconfiguracionpreferencias through the host; its writer and loader in process.
 public class Part347Tests
 {
+   [Fact]
+   public void TheWizardSavesTheShownPreference( )
+   {
+      Site.Exec( "DELETE FROM XI000005 WHERE CveFteMT = 'W347';");
+      var page = Site.Send( "hconfiguracionpreferencias.aspx?W347,2026,COATL", Site.SignedIn).Body;
+      Assert.Contains( "value=\"TIT1REPORT\"", page);
+      page = Site.Send( "hconfiguracionpreferencias.aspx?W347,2026,COATL", Site.SignedIn, "_EventName=E'GUARDAR PREFERENCIA'.&_CVEMODAPL=COATL" +
+         "&_MOSTRARSOLONUEVAS=N&_CVEPREF=TIT1REPORT&_VALTEXPREF=Municipio&_VALNUMPREF=0&_REGISTRAR=R&_YASECARGOSDT=1&_HAYNUEVAS=S" +
+         "&_INDICEPRIMERA=1&_INDICEULTIMA=3&_CVEFTEMT=W347&_CVEEJEMT=2026&_PREFERENCIAACTUAL=1&_NUMEROPREFERENCIASCARGADAS=3").Body;
+      Assert.Contains( "Los valores de la preferencia han sido registrados", page);
+      Assert.Equal( "MUNICIPIO", ((string)Site.Scalar( "SELECT ValTexPref FROM XI000005 WHERE CveFteMT = 'W347' AND CvePref = 'TIT1REPORT'")).Trim());
+   }
+
    [Fact]
    public void PreferenceIsInsertedAndAnExistingOneUpdated( )
    {

@@ -343,6 +343,8 @@ namespace GeneXus.Programs
 
    }
 
+   // pk2bstackgoback is built once, from 014; this copy stays out of the build.
+#if PART347_COPIES
    /// <summary>
    /// Works out the URL to return to from the navigation stack, popping entries as needed. When no
    /// stack entry applies, it falls back to the hwwmensaje.aspx page of the application directory,
@@ -614,4 +616,5 @@ namespace GeneXus.Programs
       private SdtContext AV17Contex ;
    }
 
+#endif
 }
