@@ -16,6 +16,8 @@ namespace GeneXus.Data
       static readonly Regex ConvertDate = new Regex( @"convert\s*\(\s*DATETIME\s*,\s*('[^']*')\s*,\s*(102|112|120)\s*\)", RegexOptions.IgnoreCase);
       // A number given as another integer type: "convert(int, 0)".
       static readonly Regex ConvertInteger = new Regex( @"convert\s*\(\s*(int|smallint|bigint)\s*,\s*([^()]*?)\s*\)", RegexOptions.IgnoreCase);
+      // A number or date given as text of a width: "Convert(VARCHAR(4), PredioEdoCuentaEjercicio)".
+      static readonly Regex ConvertText = new Regex( @"convert\s*\(\s*(varchar|char|nvarchar)\s*\(\s*(\d+)\s*\)\s*,\s*([^()]*?)\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex GetDate = new Regex( @"\bGETDATE\s*\(\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex IsNull = new Regex( @"\bISNULL\s*\(", RegexOptions.IgnoreCase);
       static readonly Regex Len = new Regex( @"\bLEN\s*\(", RegexOptions.IgnoreCase);
@@ -40,6 +42,7 @@ namespace GeneXus.Data
          sql = Brackets.Replace( sql, "$1");
          sql = Backticks.Replace( sql, "$1");
          sql = StringConcat( sql);
+         sql = ConvertText.Replace( sql, "CAST($3 AS varchar($2))");
          sql = CharCastConcat.Replace( sql, "$1 ||");
          sql = Hints.Replace( sql, "");
          sql = UpdateFromJoin( sql);

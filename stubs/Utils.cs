@@ -25,6 +25,8 @@ namespace GeneXus.Utils
       public static string RTrim( string s) => (s ?? "").TrimEnd( ' ');
       public static string LTrim( string s) => (s ?? "").TrimStart( ' ');
       public static string Trim( string s) => (s ?? "").Trim( ' ');
+      // Every occurrence of a text replaced by another.
+      public static string StrReplace( string s, string oldText, string newText) => string.IsNullOrEmpty( oldText) ? s ?? "" : (s ?? "").Replace( oldText, newText ?? "");
       public static int Len( string s) => (s ?? "").Length;
       public static string Upper( string s) => (s ?? "").ToUpperInvariant();
       public static string Lower( string s) => (s ?? "").ToLowerInvariant();

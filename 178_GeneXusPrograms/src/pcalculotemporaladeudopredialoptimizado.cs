@@ -460,6 +460,11 @@ namespace GeneXus.Programs {
       private int[] P010K4_A2345Predi ;
    }
 
+}
+// pcalculotemporaladeudopredialoptimizado__default is built from its own file, whose statements read the discounts that
+// this copy's buffers expect; this copy, over ALPREDIOEDOCUENTA, stays out of the build.
+#if PART178_DEFAULT_COPY
+namespace GeneXus.Programs {
    public class pcalculotemporaladeudopredialoptimizado__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
@@ -551,3 +556,4 @@ namespace GeneXus.Programs {
  }
 
 }
+#endif
