@@ -2,3 +2,8 @@
 ALTER TABLE masolicitudnotificacion ADD COLUMN IF NOT EXISTS SolicitudNotificacionlDetImpFecha timestamp;
 ALTER TABLE masolicitudnotificacion ADD COLUMN IF NOT EXISTS SolicitudNotificacionlManImpFecha timestamp;
 ALTER TABLE masolicitudnotificacion ADD COLUMN IF NOT EXISTS SolicitudNotificacionlReqImpFecha timestamp;
+-- The movements that pasignarnotificador and pmodificarestatusnotificacion add to a notification request.
+ALTER TABLE masolicitudnotificacionmovimiento ADD COLUMN IF NOT EXISTS SolicitudNotificacionMovimientoStatus char(2) NOT NULL DEFAULT '';
+ALTER TABLE masolicitudnotificacionmovimiento ADD COLUMN IF NOT EXISTS SolicitudNotificacionMovimientoUsuario char(8) NOT NULL DEFAULT '';
+ALTER TABLE masolicitudnotificacionmovimiento ADD COLUMN IF NOT EXISTS SolicitudNotificacionMovimientoFecha timestamp;
+ALTER TABLE masolicitudnotificacionmovimiento ADD COLUMN IF NOT EXISTS SolicitudNotificacionMovimientoObservaciones text NOT NULL DEFAULT '';
