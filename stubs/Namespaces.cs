@@ -15,6 +15,8 @@ namespace GeneXus.Web { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Security { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Security.SecurityUtil { internal class NamespaceMarker { } }
 namespace GeneXus.Buffers { internal class NamespaceMarker { } }
+namespace GeneXus.Core.genexus.webcontrols { internal class NamespaceMarker { } }
+namespace GeneXus.Core.genexus.communication { internal class NamespaceMarker { } }
 namespace GeneXus.SOAPServer { internal class NamespaceMarker { } }
 namespace GeneXus.XML { internal class NamespaceMarker { } }
 namespace GeneXus.XML.Xsl { internal class NamespaceMarker { } }
