@@ -306,3 +306,11 @@ namespace GeneXus.Webservices { internal class NamespaceMarker { } }
 namespace GeneXus.Preferences { internal class NamespaceMarker { } }
 namespace GeneXus.Classes { internal class NamespaceMarker { } }
 namespace GeneXus.Data.ADO.ADOMetaData { internal class NamespaceMarker { } }
+namespace com.genexus.reports { internal class NamespaceMarker { } }
+namespace System.Windows.Forms { internal class NamespaceMarker { } }
+namespace GeneXus.Image { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.GXMailMessage { internal class NamespaceMarker { } }
+namespace GeneXus.Middleware { internal class NamespaceMarker { } }
+namespace GeneXus.StructSdt { internal class NamespaceMarker { } }
+namespace GeneXus.SmartDevice { internal class NamespaceMarker { } }
+namespace GeneXus.XtendedReorg { internal class NamespaceMarker { } }

@@ -706,7 +706,7 @@ namespace GeneXus.Programs {
       /// produced is sent first. Connections are closed only when this handler is the main program.
       /// Otherwise they are left open for the calling program.
       /// </summary>
-      protected override void cleanup( )
+      protected void cleanup( )
       {
          base.flushBuffer();
          CloseOpenCursors();

@@ -1,0 +1,47 @@
+-- Part 012: the valuation request (tsolicitudavaluo). AL23SOLICITUDAVALUO (which 043, 059, 070 and
+-- 313 read by key and parcel) with the columns that the page's controls name, and its constructions,
+-- AL23SOLICITUDAVALUOCONSTRUCCION, keyed by the request and a construction id.
+CREATE TABLE IF NOT EXISTS al23solicitudavaluo (
+   CveFteMT                                                char(10) NOT NULL,
+   SolicitudAvaluoId                                       integer NOT NULL,
+   SolicitudAvaluoEjercicioAvaluoActual                    smallint NOT NULL DEFAULT 0,
+   SolicitudAvaluoSolVigente                               char(1) NOT NULL DEFAULT '',
+   SolicitudAvaluoCatastralImporte                         numeric(18,2) NOT NULL DEFAULT 0,
+   SolicitudAvaluoAltaFecha                                date,
+   SolicitudAvaluoStatus                                   char(1) NOT NULL DEFAULT '',
+   SolicitudAvaluoTipoPredio                               char(10),
+   SolicitudAvaluoCatastroPoblacionId                      integer NOT NULL DEFAULT 0,
+   SolicitudAvaluoPobSectorId                              char(5) NOT NULL DEFAULT '',
+   SolicitudAvaluoPobSectorZonaId                          char(1) NOT NULL DEFAULT '',
+   SolicitudAvaluoArea                                     numeric(19,4) NOT NULL DEFAULT 0,
+   SolicitudAvaluoTerrenoImporte                           numeric(18,2) NOT NULL DEFAULT 0,
+   SolicitudAvaluoConstruccionImporte                      numeric(18,2) NOT NULL DEFAULT 0,
+   SolicitudAvaluoCoeficienteZonaId                        integer NOT NULL DEFAULT 0,
+   SolicitudAvaluoCoeficienteUbicacionId                   integer NOT NULL DEFAULT 0,
+   SolicitudAvaluoCoeficienteFrenteId                      integer NOT NULL DEFAULT 0,
+   SolicitudAvaluoCoeficienteSuperficieId                  integer NOT NULL DEFAULT 0,
+   SolicitudAvaluoPredioUbicacionComercial                 char(1),
+   SolicitudAvaluoEstadoFisicoId                           integer,
+   SolicitudAvaluoTasaImpuestoPredial                      numeric(8,5),
+   SolicitudAvaluoCalculoAutomatico                        char(1),
+   SolicitudAvaluoAplicaServicios                          char(1),
+   SolicitudAvaluoImpuestoPredialFisico                    numeric(18,2),
+   SolicitudAvaluoSolAnterior                              integer,
+   SolicitudAvaluoUltimoRegistro                           integer,
+   SolicitudAvaluoSolModPago                               integer,
+   SolicitudAvaluoISAI                                     char(1),
+   PredioId                                                bigint NOT NULL DEFAULT 0,
+   PRIMARY KEY (CveFteMT, SolicitudAvaluoId)
+);
+CREATE TABLE IF NOT EXISTS al23solicitudavaluoconstruccion (
+   CveFteMT                                                 char(10)       NOT NULL,
+   SolicitudAvaluoId                                        integer        NOT NULL,
+   SolicitudAvaluoConstruccionId                            integer        NOT NULL,
+   SolicitudAvaluoConstruccionTipoInmuebleId                integer,
+   SolicitudAvaluoConstruccionEstructuraEdoConservacionId   char(2),
+   SolicitudAvaluoConstruccionArea                          numeric(19,4),
+   SolicitudAvaluoConstruccionEdadTotalInmueble             smallint,
+   SolicitudAvaluoConstruccionEdadTranscurridaInmueble      smallint,
+   SolicitudAvaluoConstruccionCoeficienteConstruccion       smallint,
+   PRIMARY KEY (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoConstruccionId)
+);
