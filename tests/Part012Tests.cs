@@ -57,4 +57,17 @@ public class Part012Tests
       Assert.Equal( "0", Row( "SELECT count(*) FROM al23solicitudavaluoconstruccion"));
       Assert.Equal( "", Row( "SELECT PredioId FROM al23solicitudavaluo"));
    }
+
+   [Fact]
+   public void RequestThatAPaidChangeNamesIsNotDeleted( )
+   {
+      Site.Exec( "DELETE FROM al23solicitudmodificacionavaluopag WHERE CveFteMT = 'F012D'; DELETE FROM al23solicitudavaluo WHERE CveFteMT = 'F012D';" +
+            "DELETE FROM alpredio WHERE CveFteMT = 'F012D'; INSERT INTO alpredio (CveFteMT, PredioId, PredioCveCatastral) VALUES ('F012D', 9012, 'CC-012');" +
+            "INSERT INTO al23solicitudavaluo (CveFteMT, SolicitudAvaluoId, PredioId) VALUES ('F012D', 5, 9012);" +
+            "INSERT INTO al23solicitudmodificacionavaluopag (CveFteMT, SolicitudModificacionAvaluoPagId, SolicitudAvaluoId) VALUES ('F012D', 1, 5);");
+      Send( null);
+      Do( "EGET.", "CVEFTEMT", "F012D", "SOLICITUDAVALUOID", "5");
+      Assert.Equal( "No se puede eliminar: hay Solicitud Modificacion Avaluo Pagado que lo usan.", Do( "EDELETE."));
+      Assert.Equal( 1L, Site.Scalar( "SELECT count(*) FROM al23solicitudavaluo WHERE CveFteMT = 'F012D'"));
+   }
 }
