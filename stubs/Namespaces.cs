@@ -324,3 +324,11 @@ namespace GeneXus.Mail.SmtpProviderRESTServices { internal class NamespaceMarker
 namespace GeneXus.Props { internal class NamespaceMarker { } }
 namespace GeneXus.Searchlucene { internal class NamespaceMarker { } }
 namespace GeneXus.Segmentation { internal class NamespaceMarker { } }
+namespace com.genexus.reports { internal class NamespaceMarker { } }
+namespace System.Windows.Forms { internal class NamespaceMarker { } }
+namespace GeneXus.Image { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.GXMailMessage { internal class NamespaceMarker { } }
+namespace GeneXus.Middleware { internal class NamespaceMarker { } }
+namespace GeneXus.StructSdt { internal class NamespaceMarker { } }
+namespace GeneXus.SmartDevice { internal class NamespaceMarker { } }
+namespace GeneXus.XtendedReorg { internal class NamespaceMarker { } }
