@@ -25,4 +25,14 @@ public class Part260Tests
       Assert.Contains( "GX_js_return('5')", html);
       Assert.Equal( "GARCIA SOSA LUIS|GASL900315H12", Site.Scalar( "SELECT trim(NombreCompletoPersona) || '|' || RFCPersona FROM xipersonas WHERE CveFteMT = 'P260' AND CvePersona = 5"));
    }
+
+   // A filter value with an apostrophe is a value like any other.
+   [Fact]
+   public void FindsASurnameWithAnApostrophe( )
+   {
+      Site.Exec( "INSERT INTO xipersonas (CveFteMT, CvePersona, TipoPersona, NombreCompletoPersona, ApellidoPaternoPersona) VALUES ('P260', 7, 'F', 'O''BRIEN JUAN', 'O''BRIEN');");
+      string html = Site.Send( Page, Site.SignedIn, "_APELLIDOPATERNOPERSONA=" + Uri.EscapeDataString( "o'b")).Body;
+      Assert.Contains( "GX_js_return('7')", html);
+      Assert.DoesNotContain( "GX_js_return('4')", html);
+   }
 }

@@ -106,12 +106,24 @@ namespace GeneXus.Programs
 				Object[] prmH00GZ14 ;
 				prmH00GZ14 = new Object[] {
 				new Object[] {"@AV22Contex__Cveftemt",SqlDbType.Char,10,0},
-				new Object[] {"@AV25CVeFte",SqlDbType.Char,10,0}
+				new Object[] {"@AV25CVeFte",SqlDbType.Char,10,0},
+				new Object[] {"@lV11RFCPer",SqlDbType.VarChar,15,0},
+				new Object[] {"@lV12Nombre",SqlDbType.VarChar,60,0},
+				new Object[] {"@lV13Apelli",SqlDbType.VarChar,60,0},
+				new Object[] {"@lV14Apelli",SqlDbType.VarChar,60,0},
+				new Object[] {"@lV15RazonS",SqlDbType.VarChar,100,0},
+				new Object[] {"@AV10TipoPe",SqlDbType.Char,1,0}
 				} ;
 				Object[] prmH00GZ15 ;
 				prmH00GZ15 = new Object[] {
 				new Object[] {"@AV22Contex__Cveftemt",SqlDbType.Char,10,0},
-				new Object[] {"@AV25CVeFte",SqlDbType.Char,10,0}
+				new Object[] {"@AV25CVeFte",SqlDbType.Char,10,0},
+				new Object[] {"@lV11RFCPer",SqlDbType.VarChar,15,0},
+				new Object[] {"@lV12Nombre",SqlDbType.VarChar,60,0},
+				new Object[] {"@lV13Apelli",SqlDbType.VarChar,60,0},
+				new Object[] {"@lV14Apelli",SqlDbType.VarChar,60,0},
+				new Object[] {"@lV15RazonS",SqlDbType.VarChar,100,0},
+				new Object[] {"@AV10TipoPe",SqlDbType.Char,1,0}
 				} ;
 				def = new CursorDef[] {
 					new CursorDef("H00GZ2", "SELECT DISTINCT TOP 5 [RFCPersona] FROM [XIPERSONAS] WITH (NOLOCK) WHERE UPPER([RFCPersona]) like UPPER(@l1245RFCPe) ORDER BY [RFCPersona] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00GZ2,0,0,true,false )
@@ -277,14 +289,44 @@ namespace GeneXus.Programs
 					stmt.SetParameter(6, (String)parms[5]);
 					return;
 				case 12 :
-					stmt.SetParameter(1, (String)parms[0]);
-					stmt.SetParameter(2, (String)parms[1]);
-					return;
 				case 13 :
 					stmt.SetParameter(1, (String)parms[0]);
 					stmt.SetParameter(2, (String)parms[1]);
+					for ( int i = 0 ; i < dynUnused.Length ; i++ )
+					{
+						if ( dynUnused[i] == 0 )
+						{
+							stmt.SetParameter(i+3, dynValues[i]);
+						}
+					}
 					return;
 			}
+		}
+
+		// The filter values that the last dynParam gave, as the statement binds them (a text as a
+		// prefix), and whether the statement names each of them (1 = left out).
+		private Object[] dynValues ;
+		private short[] dynUnused ;
+
+		private String FilterWhere( String[] AVFilter )
+		{
+			String[] sConditions = new String[] {" and (UPPER([RFCPersona]) like @lV11RFCPer)", " and (UPPER([NombrePersona]) like @lV12Nombre)", " and (UPPER([ApellidoPaternoPersona]) like @lV13Apelli)", " and (UPPER([ApellidoMaternoPersona]) like @lV14Apelli)", " and (UPPER([RazonSocialPersona]) like @lV15RazonS)", " and ([TipoPersona] = @AV10TipoPe)"};
+			String sWhereString = "";
+			dynValues = new Object[6];
+			dynUnused = new short[6];
+			for ( int i = 0 ; i < 6 ; i++ )
+			{
+				dynValues[i] = ( i < 5 ) ? StringUtil.RTrim( StringUtil.Upper( AVFilter[i])) + "%" : StringUtil.RTrim( AVFilter[i]);
+				if ( StringUtil.StrCmp(StringUtil.RTrim( "") , StringUtil.RTrim( AVFilter[i])) != 0 )
+				{
+					sWhereString = sWhereString + sConditions[i];
+				}
+				else
+				{
+					dynUnused[i] = 1;
+				}
+			}
+			return sWhereString ;
 		}
 
 		public override String getDynamicStatement( int cursor ,
@@ -321,30 +363,7 @@ namespace GeneXus.Programs
 			String sWhereString = "";
 			String scmdbuf = "SELECT [RazonSocialPersona], [ApellidoMaternoPersona], [ApellidoPaternoPersona], [NombrePersona], [DireccionPersona], [GeneroPersona], [CURPPersona], [RFCPersona], [NombreCompletoPersona], [TipoPersona], [CvePersona], [CveFteMT] FROM [XIPERSONAS] WITH (NOLOCK)";
 			scmdbuf += " WHERE ([CveFteMT] = @AV22Contex__Cveftemt) and ([CveFteMT] = @AV25CVeFte)";
-			if ( StringUtil.StrCmp(StringUtil.RTrim( "") , StringUtil.RTrim( AV11RFCPer)) != 0 )
-			{
-				sWhereString = sWhereString + " and (UPPER([RFCPersona]) like '" + StringUtil.RTrim( StringUtil.StringReplace( StringUtil.Upper( AV11RFCPer), "'", "''")) + "%')";
-			}
-			if ( StringUtil.StrCmp(StringUtil.RTrim( "") , StringUtil.RTrim( AV12Nombre)) != 0 )
-			{
-				sWhereString = sWhereString + " and (UPPER([NombrePersona]) like '" + StringUtil.RTrim( StringUtil.StringReplace( StringUtil.Upper( AV12Nombre), "'", "''")) + "%')";
-			}
-			if ( StringUtil.StrCmp(StringUtil.RTrim( "") , StringUtil.RTrim( AV13Apelli)) != 0 )
-			{
-				sWhereString = sWhereString + " and (UPPER([ApellidoPaternoPersona]) like '" + StringUtil.RTrim( StringUtil.StringReplace( StringUtil.Upper( AV13Apelli), "'", "''")) + "%')";
-			}
-			if ( StringUtil.StrCmp(StringUtil.RTrim( "") , StringUtil.RTrim( AV14Apelli)) != 0 )
-			{
-				sWhereString = sWhereString + " and (UPPER([ApellidoMaternoPersona]) like '" + StringUtil.RTrim( StringUtil.StringReplace( StringUtil.Upper( AV14Apelli), "'", "''")) + "%')";
-			}
-			if ( StringUtil.StrCmp(StringUtil.RTrim( "") , StringUtil.RTrim( AV15RazonS)) != 0 )
-			{
-				sWhereString = sWhereString + " and (UPPER([RazonSocialPersona]) like '" + StringUtil.RTrim( StringUtil.StringReplace( StringUtil.Upper( AV15RazonS), "'", "''")) + "%')";
-			}
-			if ( StringUtil.StrCmp(StringUtil.RTrim( "") , StringUtil.RTrim( AV10TipoPe)) != 0 )
-			{
-				sWhereString = sWhereString + " and ([TipoPersona] = '" + StringUtil.RTrim( StringUtil.StringReplace( AV10TipoPe, "'", "''")) + "')";
-			}
+			sWhereString = FilterWhere( new String[] {AV11RFCPer, AV12Nombre, AV13Apelli, AV14Apelli, AV15RazonS, AV10TipoPe});
 			scmdbuf = scmdbuf + sWhereString;
 			if ( AV24Ordere == 1 )
 			{
@@ -381,30 +400,7 @@ namespace GeneXus.Programs
 			String sWhereString = "";
 			String scmdbuf = "SELECT COUNT(*) FROM [XIPERSONAS] WITH (NOLOCK)";
 			scmdbuf += " WHERE ([CveFteMT] = @AV22Contex__Cveftemt) and ([CveFteMT] = @AV25CVeFte)";
-			if ( StringUtil.StrCmp(StringUtil.RTrim( "") , StringUtil.RTrim( AV11RFCPer)) != 0 )
-			{
-				sWhereString = sWhereString + " and (UPPER([RFCPersona]) like '" + StringUtil.RTrim( StringUtil.StringReplace( StringUtil.Upper( AV11RFCPer), "'", "''")) + "%')";
-			}
-			if ( StringUtil.StrCmp(StringUtil.RTrim( "") , StringUtil.RTrim( AV12Nombre)) != 0 )
-			{
-				sWhereString = sWhereString + " and (UPPER([NombrePersona]) like '" + StringUtil.RTrim( StringUtil.StringReplace( StringUtil.Upper( AV12Nombre), "'", "''")) + "%')";
-			}
-			if ( StringUtil.StrCmp(StringUtil.RTrim( "") , StringUtil.RTrim( AV13Apelli)) != 0 )
-			{
-				sWhereString = sWhereString + " and (UPPER([ApellidoPaternoPersona]) like '" + StringUtil.RTrim( StringUtil.StringReplace( StringUtil.Upper( AV13Apelli), "'", "''")) + "%')";
-			}
-			if ( StringUtil.StrCmp(StringUtil.RTrim( "") , StringUtil.RTrim( AV14Apelli)) != 0 )
-			{
-				sWhereString = sWhereString + " and (UPPER([ApellidoMaternoPersona]) like '" + StringUtil.RTrim( StringUtil.StringReplace( StringUtil.Upper( AV14Apelli), "'", "''")) + "%')";
-			}
-			if ( StringUtil.StrCmp(StringUtil.RTrim( "") , StringUtil.RTrim( AV15RazonS)) != 0 )
-			{
-				sWhereString = sWhereString + " and (UPPER([RazonSocialPersona]) like '" + StringUtil.RTrim( StringUtil.StringReplace( StringUtil.Upper( AV15RazonS), "'", "''")) + "%')";
-			}
-			if ( StringUtil.StrCmp(StringUtil.RTrim( "") , StringUtil.RTrim( AV10TipoPe)) != 0 )
-			{
-				sWhereString = sWhereString + " and ([TipoPersona] = '" + StringUtil.RTrim( StringUtil.StringReplace( AV10TipoPe, "'", "''")) + "')";
-			}
+			sWhereString = FilterWhere( new String[] {AV11RFCPer, AV12Nombre, AV13Apelli, AV14Apelli, AV15RazonS, AV10TipoPe});
 			scmdbuf = scmdbuf + sWhereString;
 			return scmdbuf ;
 		}

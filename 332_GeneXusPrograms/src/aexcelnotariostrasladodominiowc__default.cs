@@ -22,18 +22,33 @@ namespace GeneXus.Programs {
          return base.getDynamicStatement(cursor, dynConstraints);
       }
 
+      // The dates that the last dynParam gave, and whether the statement names each of them
+      // (1 = left out).
+      private Object[] dynValues ;
+      private short[] dynUnused ;
+
       protected string conditional_P006T3( DateTime AV9FromSTr ,
                                            DateTime AV10ToSTra )
       {
          string sqlStr = "SELECT T1.[STrasladoDominioVendedorId] AS STrasladoDominioVendedorId, T1.[STrasladoDominioCompradorId] AS STrasladoDominioCompradorId, T1.[STrasladoDominioFecha], T1.[NotarioId], T1.[NotariaId], T1.[NotariaEntidadFederativaId], T1.[NotariaPaisId], T1.[CveFteMT], T1.[PredioId], T2.[PredioCveCatastral], T1.[STrasladoDominioOperacionImporte], T3.[NombreCompletoPersona] AS STrasladoDominioVendedorNombre, T4.[NombreCompletoPersona] AS STrasladoDominioCompradorNombre, T1.[STrasladoDominioExpedicionLugar], T1.[STrasladoDominioOperacionFecha], T1.[STrasladoDominioTotal], T1.[STrasladoDominioId] FROM ((([ALSTRASLADODOMINIO] T1 WITH (NOLOCK) INNER JOIN [ALPREDIO] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[PredioId] = T1.[PredioId]) LEFT JOIN [XIPERSONAS] T3 WITH (NOLOCK) ON T3.[CveFteMT] = T1.[CveFteMT] AND T3.[CvePersona] = T1.[STrasladoDominioVendedorId]) LEFT JOIN [XIPERSONAS] T4 WITH (NOLOCK) ON T4.[CveFteMT] = T1.[CveFteMT] AND T4.[CvePersona] = T1.[STrasladoDominioCompradorId])";
          sqlStr = sqlStr + " WHERE (T1.[CveFteMT] = @AV11CveFte) and (T1.[NotariaPaisId] = @AV12Notari) and (T1.[NotariaEntidadFederativaId] = @AV13Notari) and (T1.[NotariaId] = @AV14Notari) and (T1.[NotarioId] = @AV15Notari)";
+         dynValues = new Object[] {DateTimeUtil.ResetTime( AV9FromSTr), DateTimeUtil.ResetTime( AV10ToSTra)};
+         dynUnused = new short[2];
          if ( ! (DateTime.MinValue==AV9FromSTr) )
          {
-            sqlStr = sqlStr + " and (T1.[STrasladoDominioFecha] >= convert( DATETIME,'" + DateTimeUtil.DToC( AV9FromSTr, 0, "-") + "',102))";
+            sqlStr = sqlStr + " and (T1.[STrasladoDominioFecha] >= @AV9FromSTr)";
+         }
+         else
+         {
+            dynUnused[0] = 1;
          }
          if ( ! (DateTime.MinValue==AV10ToSTra) )
          {
-            sqlStr = sqlStr + " and (T1.[STrasladoDominioFecha] <= convert( DATETIME,'" + DateTimeUtil.DToC( AV10ToSTra, 0, "-") + "',102))";
+            sqlStr = sqlStr + " and (T1.[STrasladoDominioFecha] <= @AV10ToSTra)";
+         }
+         else
+         {
+            dynUnused[1] = 1;
          }
          sqlStr = sqlStr + " ORDER BY T1.[CveFteMT], T1.[STrasladoDominioId]";
          return sqlStr;
@@ -61,9 +76,19 @@ namespace GeneXus.Programs {
              new Object[] {"@AV14Notari",SqlDbType.SmallInt,4,0} ,
              new Object[] {"@AV15Notari",SqlDbType.SmallInt,4,0}
              };
+             Object[] prmP006T3;
+             prmP006T3 = new Object[] {
+             new Object[] {"@AV11CveFte",SqlDbType.Char,10,0} ,
+             new Object[] {"@AV12Notari",SqlDbType.VarChar,3,0} ,
+             new Object[] {"@AV13Notari",SqlDbType.VarChar,3,0} ,
+             new Object[] {"@AV14Notari",SqlDbType.SmallInt,4,0} ,
+             new Object[] {"@AV15Notari",SqlDbType.SmallInt,4,0} ,
+             new Object[] {"@AV9FromSTr",SqlDbType.DateTime,8,0} ,
+             new Object[] {"@AV10ToSTra",SqlDbType.DateTime,8,0}
+             };
              def= new CursorDef[] {
                  new CursorDef("P006T2", "SELECT [NotarioId], [NotariaId], [NotariaEntidadFederativaId], [NotariaPaisId], [CveFteMT], [NotarioNombre], [NotariaMunicipioId], [NotariaRegionId], [NotariaDistritoId] FROM [ALNOTARIO] WITH (NOLOCK) WHERE [CveFteMT] = @AV11CveFte and [NotariaPaisId] = @AV12Notari and [NotariaEntidadFederativaId] = @AV13Notari and [NotariaId] = @AV14Notari and [NotarioId] = @AV15Notari ORDER BY [CveFteMT], [NotariaPaisId], [NotariaEntidadFederativaId], [NotariaId], [NotarioId]",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006T2, 100,0,false,false )
-                ,new CursorDef("P006T3", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006T2, 100,0,true,false )
+                ,new CursorDef("P006T3", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006T3, 100,0,true,false )
              };
          }
       }
@@ -122,6 +147,13 @@ namespace GeneXus.Programs {
                   stmt.SetParameter(3, (string)parms[2]);
                   stmt.SetParameter(4, (short)parms[3]);
                   stmt.SetParameter(5, (short)parms[4]);
+                  for ( int i = 0 ; cursor == 1 && i < dynUnused.Length ; i++ )
+                  {
+                     if ( dynUnused[i] == 0 )
+                     {
+                        stmt.SetParameter(i+6, dynValues[i]);
+                     }
+                  }
                   return;
          }
       }
