@@ -57,6 +57,8 @@ namespace GeneXus.Application
 
       // What a page writes through its context: its HTML, and a bare answer to a client call.
       GxHttpResponse GX_webresponse { get; }
+      // The same response under the name older pages use.
+      GxHttpResponse Gx_webresponse { get; }
       void RollbackDataStores( string caller);
       string convertURL( string url);
       string GetStaticResourceFile( string name);
@@ -255,6 +257,7 @@ namespace GeneXus.Application
       public string GetMessage( string key, object args) => GXResourceManager.GetMessage( key, args as object[] ?? new object[0]);
 
       public GxHttpResponse GX_webresponse => new GxHttpResponse( httpContext.Response);
+      public GxHttpResponse Gx_webresponse => GX_webresponse;
 
       // Undoes every change of the context's data stores since their last commit.
       public void RollbackDataStores( string caller) => DataStores.RollbackAll();

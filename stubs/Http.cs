@@ -173,6 +173,11 @@ namespace GeneXus.Http.Server
 
       public TextWriter Writer => response.Output;
       public void AddString( string s) => response.Write( s);
+      // The page's HTML, written as the context writes it.
+      public void WriteHtmlText( string s) => response.Output.Write( s);
+      public void WriteHtmlTextNl( string s) => response.Output.WriteLine( s);
+      public void SendWebValue( string s) => response.Output.Write( HttpUtility.HtmlAttributeEncode( s ?? ""));
+      public void SendWebValueSpace( string s) => response.Output.Write( HttpUtility.HtmlEncode( s ?? "").Replace( " ", "&nbsp;"));
 
       public void AppendHeader( string name, string value)
       {

@@ -321,3 +321,5 @@ namespace GeneXus.Mail.SmtpProviderRESTServices { internal class NamespaceMarker
 namespace GeneXus.Props { internal class NamespaceMarker { } }
 namespace GeneXus.Searchlucene { internal class NamespaceMarker { } }
 namespace GeneXus.Segmentation { internal class NamespaceMarker { } }
+namespace GeneXus.Router { internal class NamespaceMarker { } }
+namespace GeneXus.Csv { internal class NamespaceMarker { } }
