@@ -332,3 +332,5 @@ namespace GeneXus.Middleware { internal class NamespaceMarker { } }
 namespace GeneXus.StructSdt { internal class NamespaceMarker { } }
 namespace GeneXus.SmartDevice { internal class NamespaceMarker { } }
 namespace GeneXus.XtendedReorg { internal class NamespaceMarker { } }
+namespace GeneXus.Router { internal class NamespaceMarker { } }
+namespace GeneXus.Csv { internal class NamespaceMarker { } }
