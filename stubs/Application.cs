@@ -59,6 +59,7 @@ namespace GeneXus.Application
       GxHttpResponse GX_webresponse { get; }
       void RollbackDataStores( string caller);
       string convertURL( string url);
+      string GetContextRelativePath( );
       string GetStaticResourceFile( string name);
       string formatLink( string url);
       string GetHttpSecureProtocol( );
@@ -259,6 +260,8 @@ namespace GeneXus.Application
       public void RollbackDataStores( string caller) => DataStores.RollbackAll();
 
       public string convertURL( string url) => url;
+      // Scripts and images are served from the site's root, so a page's relative path is empty.
+      public string GetContextRelativePath( ) => "";
       // A client script or style sheet that the site serves from its root.
       public string GetStaticResourceFile( string name) => name;
       // A link to a page of the site, as the handler's own formatLink gives it.

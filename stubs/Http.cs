@@ -247,6 +247,11 @@ namespace GeneXus.Http
          public static string obfuscate( string name) => name;
       }
       protected bool isStatic;
+      // Hands a control's new property to the client script of an Ajax answer; a full-post page
+      // draws each control with its state, so there is nothing more to send.
+      protected void AssignProp( string cmpCtx, bool isMasterPage, string control, string property, string value, bool sendAjax)
+      {
+      }
       string[] pars;
       int parIndex;
 
@@ -929,6 +934,14 @@ namespace GeneXus.WebControls
 {
    public partial class GXCombobox : GXWebListControl
    {
+      // The items as the client script takes them: an array of [value, text] pairs.
+      public string ToJavascriptSource( )
+      {
+         var parts = new List<string>();
+         for ( int i = 1; i <= ItemCount; i++)
+            parts.Add( "[\"" + GeneXus.Utils.GXUtil.EncodeJSConstant( getItemValue( i)) + "\",\"" + GeneXus.Utils.GXUtil.EncodeJSConstant( getItemText( i)) + "\"]");
+         return "[" + string.Join( ",", parts) + "]";
+      }
 
 
       // Whether the combo is drawn shown (1) or hidden (0); a page sets it and hands it on to its

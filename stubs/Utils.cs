@@ -25,6 +25,8 @@ namespace GeneXus.Utils
       public static string RTrim( string s) => (s ?? "").TrimEnd( ' ');
       public static string LTrim( string s) => (s ?? "").TrimStart( ' ');
       public static string Trim( string s) => (s ?? "").Trim( ' ');
+      // An enabled flag (non-zero) as the client script's boolean text.
+      public static string BoolToStr( int value) => value != 0 ? "true" : "false";
       public static int Len( string s) => (s ?? "").Length;
       public static string Upper( string s) => (s ?? "").ToUpperInvariant();
       public static string Lower( string s) => (s ?? "").ToLowerInvariant();

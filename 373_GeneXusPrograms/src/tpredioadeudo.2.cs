@@ -300,7 +300,7 @@ namespace GeneXus.Programs
       /// <summary>
       /// The page's entry point; all work goes through standaloneStartup.
       /// </summary>
-      protected override void UserMain( )
+      protected void UserMain( )
       {
          standaloneStartup( ) ;
       }
