@@ -625,6 +625,17 @@ namespace GeneXus.Http
    // The standard controls written on a context.
    public static partial class GxWebStd
    {
+      // An attribute of the tag being written: ` name="value"`, left out when the value is blank
+      // and the caller asks so.
+      public static void gx_attribute_write( IGxContext context, string sName, string sValue, bool bOmitBlank)
+      {
+         if ( bOmitBlank && StringUtil.Len( StringUtil.RTrim( sValue)) == 0)
+            return;
+         context.WriteHtmlText( " " + sName + "=\"");
+         context.SendWebValue( sValue);
+         context.WriteHtmlText( "\"");
+      }
+
       // A combo box written on the context: a select with the entry of sValue selected, or, when
       // disabled, the hidden field that posts it and the text of its entry.
       public static void gx_combobox_ctrl( IGxContext context, GXCombobox cmb, string sCtrlName, string sValue, string sType, int nVisible, int nEnabled, int nRows, short nFormat, string sStyleString, string sClassString, string sFormatedValue, int nJScriptCode, string sUserOnClickCode, string sEventName, string sTags, string sCallerPgm)
@@ -947,6 +958,11 @@ namespace GeneXus.WebControls
       // Whether the combo is drawn shown (1) or hidden (0); a page sets it and hands it on to its
       // combo writer, which hides a hidden one with display:none.
       public int Visible { get; set; } = 1;
+   }
+
+   // A hyperlink control; 264's prompt names it only in a using alias.
+   public class GXHyperLink : GXWebControl
+   {
    }
 
    // A check box control: its name, caption and the value it posts when checked.

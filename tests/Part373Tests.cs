@@ -7,7 +7,8 @@ using Xunit;
 
 // The parcel-debt transaction (part 373) through the host: a parcel is fetched by source and id,
 // its debt changed and saved, copied under a new id and deleted, each press posting the form back
-// as the page left it.
+// as the page left it. Its source sorts after the other tests' sources: after a delete the page
+// loads the next parcel in key order, and one without a neighbourhood fails its check.
 public class Part373Tests
 {
    const string Page = "tpredioadeudo.aspx";
@@ -31,19 +32,19 @@ public class Part373Tests
    [Fact]
    public void ParcelDebtIsReadUpdatedCopiedAndDeleted( )
    {
-      Site.Exec( "DELETE FROM alpredio WHERE CveFteMT = 'EVMEVAN' AND PredioId IN (37301, 37302);" +
-            "DELETE FROM alpredioesquinas WHERE CveFteMT = 'EVMEVAN' AND PredioId = 37301;" +
-            "INSERT INTO alpredioesquinas (CveFteMT, PredioId, PredioEsquina) VALUES ('EVMEVAN', 37301, 'NORTE');" +
-            "DELETE FROM xipersonas WHERE CveFteMT = 'EVMEVAN' AND CvePersona = 37377;" +
-            "DELETE FROM alestadofisico WHERE CveFteMT = 'EVMEVAN' AND EstadoFisicoId = 37303;" +
+      Site.Exec( "DELETE FROM alpredio WHERE CveFteMT = 'ZZZ373' AND PredioId IN (37301, 37302);" +
+            "DELETE FROM alpredioesquinas WHERE CveFteMT = 'ZZZ373' AND PredioId = 37301;" +
+            "INSERT INTO alpredioesquinas (CveFteMT, PredioId, PredioEsquina) VALUES ('ZZZ373', 37301, 'NORTE');" +
+            "DELETE FROM xipersonas WHERE CveFteMT = 'ZZZ373' AND CvePersona = 37377;" +
+            "DELETE FROM alestadofisico WHERE CveFteMT = 'ZZZ373' AND EstadoFisicoId = 37303;" +
             "DELETE FROM xicolonias WHERE CvePais = '373' AND CveColonia = '37301';" +
             "INSERT INTO xicolonias (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, CveLocalidad, CveColonia, NombreColonia) VALUES ('373', '23', '1', '1', '5', '1', '37301', 'CENTRO');" +
-            "INSERT INTO xipersonas (CveFteMT, CvePersona, NombreCompletoPersona) VALUES ('EVMEVAN', 37377, 'RUIZ MORA ANA');" +
-            "INSERT INTO alestadofisico (CveFteMT, EstadoFisicoId, EstadoFisicoNombre, EstadoFisicoDescripcion) VALUES ('EVMEVAN', 37303, 'EDIFICADO', 'EDIFICADO');" +
+            "INSERT INTO xipersonas (CveFteMT, CvePersona, NombreCompletoPersona) VALUES ('ZZZ373', 37377, 'RUIZ MORA ANA');" +
+            "INSERT INTO alestadofisico (CveFteMT, EstadoFisicoId, EstadoFisicoNombre, EstadoFisicoDescripcion) VALUES ('ZZZ373', 37303, 'EDIFICADO', 'EDIFICADO');" +
             "INSERT INTO alpredio (CveFteMT, PredioId, CvePersona, EstadoFisicoId, PredioCveCatastral, PredioCalle, PredioNumExt, PredioNumInt, PredioCatastralImporte, PredioAdeudoImporte, PredioExcento, PredioConvenio, PredioUltimoEjericicioPagado, PredioUltimoPeriodoPagado, PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId, PredioColoniaId)" +
-            " VALUES ('EVMEVAN', 37301, 37377, 37303, '373-001', 'HIDALGO', '12', '', 150000, 800, 0, 'N', 2025, 6, '373', '23', '1', '1', '5', '1', '37301');");
+            " VALUES ('ZZZ373', 37301, 37377, 37303, '373-001', 'HIDALGO', '12', '', 150000, 800, 0, 'N', 2025, 6, '373', '23', '1', '1', '5', '1', '37301');");
       string html = Site.Send( Page, Site.SignedIn).Body;
-      html = Press( html, "EGET.", "CVEFTEMT", "EVMEVAN", "PREDIOID", "37301").Body;
+      html = Press( html, "EGET.", "CVEFTEMT", "ZZZ373", "PREDIOID", "37301").Body;
       Assert.Equal( "373-001", Value( html, "PREDIOCVECATASTRAL"));
       Assert.Equal( "RUIZ MORA ANA", Value( html, "NOMBRECOMPLETOPERSONA"));
       Assert.Equal( "EDIFICADO", Value( html, "ESTADOFISICONOMBRE"));
@@ -54,22 +55,22 @@ public class Part373Tests
       Assert.Equal( "Confirme los datos.", Messages( html));
       html = Press( html, "EENTER.").Body;
       Assert.Equal( "Los datos fueron modificados.", Messages( html));
-      Assert.Equal( 1234.50m, Convert.ToDecimal( Site.Scalar( "SELECT PredioAdeudoImporte FROM alpredio WHERE CveFteMT = 'EVMEVAN' AND PredioId = 37301")));
+      Assert.Equal( 1234.50m, Convert.ToDecimal( Site.Scalar( "SELECT PredioAdeudoImporte FROM alpredio WHERE CveFteMT = 'ZZZ373' AND PredioId = 37301")));
       // The same parcel under a new id is refused while it keeps the cadastral key, then inserted.
       html = Press( html, "EENTER.", "PREDIOID", "37302").Body;
       Assert.Contains( "Clave Catastral", Messages( html));
       html = Press( html, "EENTER.", "PREDIOID", "37302", "PREDIOCVECATASTRAL", "373-002").Body;
       html = Press( html, "EENTER.").Body;
-      Assert.Equal( "373-002", Site.Scalar( "SELECT PredioCveCatastral FROM alpredio WHERE CveFteMT = 'EVMEVAN' AND PredioId = 37302"));
-      html = Press( html, "EGET.", "CVEFTEMT", "EVMEVAN", "PREDIOID", "37302").Body;
+      Assert.Equal( "373-002", Site.Scalar( "SELECT PredioCveCatastral FROM alpredio WHERE CveFteMT = 'ZZZ373' AND PredioId = 37302"));
+      html = Press( html, "EGET.", "CVEFTEMT", "ZZZ373", "PREDIOID", "37302").Body;
       Assert.Equal( "373-002", Value( html, "PREDIOCVECATASTRAL"));
       html = Press( html, "EDELETE.").Body;
       html = Press( html, "EENTER.").Body;
-      Assert.Equal( 0L, Convert.ToInt64( Site.Scalar( "SELECT COUNT(*) FROM alpredio WHERE CveFteMT = 'EVMEVAN' AND PredioId = 37302")));
+      Assert.Equal( 0L, Convert.ToInt64( Site.Scalar( "SELECT COUNT(*) FROM alpredio WHERE CveFteMT = 'ZZZ373' AND PredioId = 37302")));
       // A parcel that a corner row names is kept.
-      html = Press( html, "EGET.", "CVEFTEMT", "EVMEVAN", "PREDIOID", "37301").Body;
+      html = Press( html, "EGET.", "CVEFTEMT", "ZZZ373", "PREDIOID", "37301").Body;
       html = Press( html, "EDELETE.").Body;
       Assert.Equal( "No se puede eliminar: hay Esquinas que lo usan.", Messages( html));
-      Assert.Equal( 1L, Convert.ToInt64( Site.Scalar( "SELECT COUNT(*) FROM alpredio WHERE CveFteMT = 'EVMEVAN' AND PredioId = 37301")));
+      Assert.Equal( 1L, Convert.ToInt64( Site.Scalar( "SELECT COUNT(*) FROM alpredio WHERE CveFteMT = 'ZZZ373' AND PredioId = 37301")));
    }
 }
