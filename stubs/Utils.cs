@@ -27,6 +27,8 @@ namespace GeneXus.Utils
       public static string Trim( string s) => (s ?? "").Trim( ' ');
       // Every occurrence of a text replaced by another.
       public static string StrReplace( string s, string oldText, string newText) => string.IsNullOrEmpty( oldText) ? s ?? "" : (s ?? "").Replace( oldText, newText ?? "");
+      // An enabled flag (non-zero) as the client script's boolean text.
+      public static string BoolToStr( int value) => value != 0 ? "true" : "false";
       public static int Len( string s) => (s ?? "").Length;
       public static string Upper( string s) => (s ?? "").ToUpperInvariant();
       public static string Lower( string s) => (s ?? "").ToLowerInvariant();
