@@ -321,3 +321,4 @@ namespace GeneXus.Mail.SmtpProviderRESTServices { internal class NamespaceMarker
 namespace GeneXus.Props { internal class NamespaceMarker { } }
 namespace GeneXus.Searchlucene { internal class NamespaceMarker { } }
 namespace GeneXus.Segmentation { internal class NamespaceMarker { } }
+namespace GeneXus.Templates { internal class NamespaceMarker { } }
