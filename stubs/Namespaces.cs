@@ -334,3 +334,4 @@ namespace GeneXus.SmartDevice { internal class NamespaceMarker { } }
 namespace GeneXus.XtendedReorg { internal class NamespaceMarker { } }
 namespace GeneXus.Router { internal class NamespaceMarker { } }
 namespace GeneXus.Csv { internal class NamespaceMarker { } }
+namespace GeneXus.Templates { internal class NamespaceMarker { } }
