@@ -323,3 +323,8 @@ namespace GeneXus.Searchlucene { internal class NamespaceMarker { } }
 namespace GeneXus.Segmentation { internal class NamespaceMarker { } }
 namespace GeneXus.Router { internal class NamespaceMarker { } }
 namespace GeneXus.Csv { internal class NamespaceMarker { } }
+namespace GeneXus.Serialization { internal class NamespaceMarker { } }
+namespace GeneXus.SOAPObjects { internal class NamespaceMarker { } }
+namespace GeneXus.Web.Performance { internal class NamespaceMarker { } }
+namespace GeneXus.HTTP { internal class NamespaceMarker { } }
+namespace GeneXus.HTTP.Client { internal class NamespaceMarker { } }
