@@ -15,6 +15,9 @@ namespace GeneXus.Web { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Security { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Security.SecurityUtil { internal class NamespaceMarker { } }
 namespace GeneXus.Buffers { internal class NamespaceMarker { } }
+namespace GeneXus.Core.genexus.webcontrols { internal class NamespaceMarker { } }
+namespace GeneXus.Core.genexus.communication { internal class NamespaceMarker { } }
+namespace GeneXus.SOAPServer { internal class NamespaceMarker { } }
 namespace GeneXus.XML { internal class NamespaceMarker { } }
 namespace GeneXus.XML.Xsl { internal class NamespaceMarker { } }
 namespace GeneXus.XML.XPath { internal class NamespaceMarker { } }
@@ -322,3 +325,11 @@ namespace GeneXus.Props { internal class NamespaceMarker { } }
 namespace GeneXus.Searchlucene { internal class NamespaceMarker { } }
 namespace GeneXus.Segmentation { internal class NamespaceMarker { } }
 namespace GeneXus.Templates { internal class NamespaceMarker { } }
+namespace com.genexus.reports { internal class NamespaceMarker { } }
+namespace System.Windows.Forms { internal class NamespaceMarker { } }
+namespace GeneXus.Image { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.GXMailMessage { internal class NamespaceMarker { } }
+namespace GeneXus.Middleware { internal class NamespaceMarker { } }
+namespace GeneXus.StructSdt { internal class NamespaceMarker { } }
+namespace GeneXus.SmartDevice { internal class NamespaceMarker { } }
+namespace GeneXus.XtendedReorg { internal class NamespaceMarker { } }
