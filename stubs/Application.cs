@@ -57,8 +57,11 @@ namespace GeneXus.Application
 
       // What a page writes through its context: its HTML, and a bare answer to a client call.
       GxHttpResponse GX_webresponse { get; }
+      // The same response under the name older pages use.
+      GxHttpResponse Gx_webresponse { get; }
       void RollbackDataStores( string caller);
       string convertURL( string url);
+      string GetContextRelativePath( );
       string GetStaticResourceFile( string name);
       string formatLink( string url);
       string GetHttpSecureProtocol( );
@@ -255,11 +258,14 @@ namespace GeneXus.Application
       public string GetMessage( string key, object args) => GXResourceManager.GetMessage( key, args as object[] ?? new object[0]);
 
       public GxHttpResponse GX_webresponse => new GxHttpResponse( httpContext.Response);
+      public GxHttpResponse Gx_webresponse => GX_webresponse;
 
       // Undoes every change of the context's data stores since their last commit.
       public void RollbackDataStores( string caller) => DataStores.RollbackAll();
 
       public string convertURL( string url) => url;
+      // Scripts and images are served from the site's root, so a page's relative path is empty.
+      public string GetContextRelativePath( ) => "";
       // A client script or style sheet that the site serves from its root.
       public string GetStaticResourceFile( string name) => name;
       // A link to a page of the site, as the handler's own formatLink gives it.

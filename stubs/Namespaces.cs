@@ -333,3 +333,11 @@ namespace GeneXus.Middleware { internal class NamespaceMarker { } }
 namespace GeneXus.StructSdt { internal class NamespaceMarker { } }
 namespace GeneXus.SmartDevice { internal class NamespaceMarker { } }
 namespace GeneXus.XtendedReorg { internal class NamespaceMarker { } }
+namespace GeneXus.Router { internal class NamespaceMarker { } }
+namespace GeneXus.Csv { internal class NamespaceMarker { } }
+namespace GeneXus.Templates { internal class NamespaceMarker { } }
+namespace GeneXus.Serialization { internal class NamespaceMarker { } }
+namespace GeneXus.SOAPObjects { internal class NamespaceMarker { } }
+namespace GeneXus.Web.Performance { internal class NamespaceMarker { } }
+namespace GeneXus.HTTP { internal class NamespaceMarker { } }
+namespace GeneXus.HTTP.Client { internal class NamespaceMarker { } }
