@@ -15,6 +15,9 @@ namespace GeneXus.Web { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Security { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Security.SecurityUtil { internal class NamespaceMarker { } }
 namespace GeneXus.Buffers { internal class NamespaceMarker { } }
+namespace GeneXus.Core.genexus.webcontrols { internal class NamespaceMarker { } }
+namespace GeneXus.Core.genexus.communication { internal class NamespaceMarker { } }
+namespace GeneXus.SOAPServer { internal class NamespaceMarker { } }
 namespace GeneXus.XML { internal class NamespaceMarker { } }
 namespace GeneXus.XML.Xsl { internal class NamespaceMarker { } }
 namespace GeneXus.XML.XPath { internal class NamespaceMarker { } }
@@ -321,6 +324,14 @@ namespace GeneXus.Mail.SmtpProviderRESTServices { internal class NamespaceMarker
 namespace GeneXus.Props { internal class NamespaceMarker { } }
 namespace GeneXus.Searchlucene { internal class NamespaceMarker { } }
 namespace GeneXus.Segmentation { internal class NamespaceMarker { } }
+namespace com.genexus.reports { internal class NamespaceMarker { } }
+namespace System.Windows.Forms { internal class NamespaceMarker { } }
+namespace GeneXus.Image { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.GXMailMessage { internal class NamespaceMarker { } }
+namespace GeneXus.Middleware { internal class NamespaceMarker { } }
+namespace GeneXus.StructSdt { internal class NamespaceMarker { } }
+namespace GeneXus.SmartDevice { internal class NamespaceMarker { } }
+namespace GeneXus.XtendedReorg { internal class NamespaceMarker { } }
 namespace GeneXus.Router { internal class NamespaceMarker { } }
 namespace GeneXus.Csv { internal class NamespaceMarker { } }
 namespace GeneXus.Serialization { internal class NamespaceMarker { } }
@@ -328,3 +339,4 @@ namespace GeneXus.SOAPObjects { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Performance { internal class NamespaceMarker { } }
 namespace GeneXus.HTTP { internal class NamespaceMarker { } }
 namespace GeneXus.HTTP.Client { internal class NamespaceMarker { } }
+namespace GeneXus.Templates { internal class NamespaceMarker { } }
