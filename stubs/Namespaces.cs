@@ -332,3 +332,6 @@ namespace GeneXus.Middleware { internal class NamespaceMarker { } }
 namespace GeneXus.StructSdt { internal class NamespaceMarker { } }
 namespace GeneXus.SmartDevice { internal class NamespaceMarker { } }
 namespace GeneXus.XtendedReorg { internal class NamespaceMarker { } }
+namespace detail { internal class NamespaceMarker { } }
+namespace GeneXus.Http.Hilo { internal class NamespaceMarker { } }
+namespace com.k2b.GeneXus { internal class NamespaceMarker { } }

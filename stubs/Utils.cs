@@ -375,8 +375,13 @@ namespace GeneXus.Utils
          d == DateTime.MinValue ? d : new DateTime( d.Year, d.Month, DateTime.DaysInMonth( d.Year, d.Month));
 
       // The server's date and time now (the data store named is the one whose server answers;
-      // here the program and the database share the machine).
-      public static DateTime ServerNow( IGxContext context, string dataStore) => DateTime.Now;
+      // here the program and the database share the machine), to the whole second as a date-time
+      // field holds it, so a value stored and read back equals the one the page keeps.
+      public static DateTime ServerNow( IGxContext context, string dataStore)
+      {
+         DateTime now = DateTime.Now;
+         return now.AddTicks( -(now.Ticks % TimeSpan.TicksPerSecond));
+      }
 
       // A date and time as the pages write them: the date in the order of the format (as CToD
       // reads it), then an optional "HH:mm" or "HH:mm:ss"; an empty or unreadable one is

@@ -209,7 +209,7 @@ namespace GeneXus.Programs {
             // Each entry is {c:code,d:label}. Both pass through EncodeJSConstant, so a quote in a
             // name cannot end the string literal early. The separator becomes "," after the first
             // entry, so later entries are comma separated.
-            context.GX_webresponse.AddString(gxwrpcisep+"{c:\""+GXutil.EncodeJSConstant( ((string)gxdynajaxctrlcodr.Item(gxdynajaxindex)))+"\""+",d:\""+GXutil.EncodeJSConstant( ((string)gxdynajaxctrldescr.Item(gxdynajaxindex)))+"\""+"}");
+            context.GX_webresponse.AddString(gxwrpcisep+"{c:\""+GXUtil.EncodeJSConstant( ((string)gxdynajaxctrlcodr.Item(gxdynajaxindex)))+"\""+",d:\""+GXUtil.EncodeJSConstant( ((string)gxdynajaxctrldescr.Item(gxdynajaxindex)))+"\""+"}");
             gxdynajaxindex = (int)(gxdynajaxindex+1);
             gxwrpcisep = ",";
          }
@@ -277,7 +277,7 @@ namespace GeneXus.Programs {
          gxdynajaxindex = 1;
          while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
          {
-            context.GX_webresponse.AddString(gxwrpcisep+"{c:\""+GXutil.EncodeJSConstant( ((string)gxdynajaxctrlcodr.Item(gxdynajaxindex)))+"\""+",d:\""+GXutil.EncodeJSConstant( ((string)gxdynajaxctrldescr.Item(gxdynajaxindex)))+"\""+"}");
+            context.GX_webresponse.AddString(gxwrpcisep+"{c:\""+GXUtil.EncodeJSConstant( ((string)gxdynajaxctrlcodr.Item(gxdynajaxindex)))+"\""+",d:\""+GXUtil.EncodeJSConstant( ((string)gxdynajaxctrldescr.Item(gxdynajaxindex)))+"\""+"}");
             gxdynajaxindex = (int)(gxdynajaxindex+1);
             gxwrpcisep = ",";
          }
@@ -339,7 +339,7 @@ namespace GeneXus.Programs {
          gxdynajaxindex = 1;
          while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
          {
-            context.GX_webresponse.AddString(gxwrpcisep+"{c:\""+GXutil.EncodeJSConstant( ((string)gxdynajaxctrlcodr.Item(gxdynajaxindex)))+"\""+",d:\""+GXutil.EncodeJSConstant( ((string)gxdynajaxctrldescr.Item(gxdynajaxindex)))+"\""+"}");
+            context.GX_webresponse.AddString(gxwrpcisep+"{c:\""+GXUtil.EncodeJSConstant( ((string)gxdynajaxctrlcodr.Item(gxdynajaxindex)))+"\""+",d:\""+GXUtil.EncodeJSConstant( ((string)gxdynajaxctrldescr.Item(gxdynajaxindex)))+"\""+"}");
             gxdynajaxindex = (int)(gxdynajaxindex+1);
             gxwrpcisep = ",";
          }
@@ -402,7 +402,7 @@ namespace GeneXus.Programs {
          gxdynajaxindex = 1;
          while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
          {
-            context.GX_webresponse.AddString(gxwrpcisep+"{c:\""+GXutil.EncodeJSConstant( ((string)gxdynajaxctrlcodr.Item(gxdynajaxindex)))+"\""+",d:\""+GXutil.EncodeJSConstant( ((string)gxdynajaxctrldescr.Item(gxdynajaxindex)))+"\""+"}");
+            context.GX_webresponse.AddString(gxwrpcisep+"{c:\""+GXUtil.EncodeJSConstant( ((string)gxdynajaxctrlcodr.Item(gxdynajaxindex)))+"\""+",d:\""+GXUtil.EncodeJSConstant( ((string)gxdynajaxctrldescr.Item(gxdynajaxindex)))+"\""+"}");
             gxdynajaxindex = (int)(gxdynajaxindex+1);
             gxwrpcisep = ",";
          }
@@ -468,7 +468,7 @@ namespace GeneXus.Programs {
          gxdynajaxindex = 1;
          while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
          {
-            context.GX_webresponse.AddString(gxwrpcisep+"{c:\""+GXutil.EncodeJSConstant( ((string)gxdynajaxctrlcodr.Item(gxdynajaxindex)))+"\""+",d:\""+GXutil.EncodeJSConstant( ((string)gxdynajaxctrldescr.Item(gxdynajaxindex)))+"\""+"}");
+            context.GX_webresponse.AddString(gxwrpcisep+"{c:\""+GXUtil.EncodeJSConstant( ((string)gxdynajaxctrlcodr.Item(gxdynajaxindex)))+"\""+",d:\""+GXUtil.EncodeJSConstant( ((string)gxdynajaxctrldescr.Item(gxdynajaxindex)))+"\""+"}");
             gxdynajaxindex = (int)(gxdynajaxindex+1);
             gxwrpcisep = ",";
          }
@@ -537,7 +537,7 @@ namespace GeneXus.Programs {
          gxdynajaxindex = 1;
          while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
          {
-            context.GX_webresponse.AddString(gxwrpcisep+"{c:\""+GXutil.EncodeJSConstant( ((string)gxdynajaxctrlcodr.Item(gxdynajaxindex)))+"\""+",d:\""+GXutil.EncodeJSConstant( ((string)gxdynajaxctrldescr.Item(gxdynajaxindex)))+"\""+"}");
+            context.GX_webresponse.AddString(gxwrpcisep+"{c:\""+GXUtil.EncodeJSConstant( ((string)gxdynajaxctrlcodr.Item(gxdynajaxindex)))+"\""+",d:\""+GXUtil.EncodeJSConstant( ((string)gxdynajaxctrldescr.Item(gxdynajaxindex)))+"\""+"}");
             gxdynajaxindex = (int)(gxdynajaxindex+1);
             gxwrpcisep = ",";
          }

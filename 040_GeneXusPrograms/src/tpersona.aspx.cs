@@ -14,6 +14,7 @@ using GeneXus.Data;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
 using GeneXus.Http;
+using GeneXus.WebControls;
 using System.Data.Common;
 namespace GeneXus.Programs {
    public partial class tpersona : GXDataArea

@@ -1,0 +1,27 @@
+using Xunit;
+
+// The person transaction of part 040 (tpersona.aspx?mode,source,person), run through the host as a
+// user works it, on the persons of the source PER040, which no other test uses; the insert numbers
+// the person (the source's first is 1).
+public class Part040Tests
+{
+   static object Row( ) => Site.Scalar( "SELECT max(rtrim(NombrePersona) || '/' || rtrim(ApellidoPaternoPersona) || '/' || GeneroPersona) FROM xipersonas WHERE CveFteMT = 'PER040' AND CvePersona = 1");
+
+   [Fact]
+   public void InsertAPersonReadItBackChangeItAndDeleteIt( )
+   {
+      Site.Exec( "DELETE FROM xipersonas WHERE CveFteMT = 'PER040'; DELETE FROM xi000003 WHERE CveFteMT = 'PER040'; INSERT INTO xi000003 (CveFteMT) VALUES ('PER040');");
+      var page = new TrnForm( "tpersona.aspx?INS,PER040,0");
+      Assert.Equal( "Confirme los datos.", page.Do( "EENTER.", "TIPOPERSONA", "F", "APELLIDOPATERNOPERSONA", "lopez", "NOMBREPERSONA", "ana", "GENEROPERSONA", "F"));
+      page.Do( "EENTER.");
+      Assert.Equal( "ANA/LOPEZ/F", Row());
+      page = new TrnForm( "tpersona.aspx?UPD,PER040,1");
+      Assert.Equal( "ANA|LOPEZ", page.Fields["NOMBREPERSONA"] + "|" + page.Fields["APELLIDOPATERNOPERSONA"]);
+      page.Do( "EENTER.", "NOMBREPERSONA", "ana maria");
+      Assert.Equal( "ANA MARIA/LOPEZ/F", Row());
+      page = new TrnForm( "tpersona.aspx?DLT,PER040,1");
+      Assert.Equal( "Confirme la eliminación de los datos.", page.Do( "EENTER."));
+      page.Do( "EENTER.");
+      Assert.Null( Row() as string);
+   }
+}
