@@ -25,6 +25,10 @@ namespace GeneXus.Utils
       public static string RTrim( string s) => (s ?? "").TrimEnd( ' ');
       public static string LTrim( string s) => (s ?? "").TrimStart( ' ');
       public static string Trim( string s) => (s ?? "").Trim( ' ');
+      // Every occurrence of a text replaced by another.
+      public static string StrReplace( string s, string oldText, string newText) => string.IsNullOrEmpty( oldText) ? s ?? "" : (s ?? "").Replace( oldText, newText ?? "");
+      // An enabled flag (non-zero) as the client script's boolean text.
+      public static string BoolToStr( int value) => value != 0 ? "true" : "false";
       public static int Len( string s) => (s ?? "").Length;
       public static string Upper( string s) => (s ?? "").ToUpperInvariant();
       public static string Lower( string s) => (s ?? "").ToLowerInvariant();
@@ -158,6 +162,14 @@ namespace GeneXus.Utils
          for ( int i = p.Length; i >= 1; i--)
             s = s.Replace( "%" + i, p[i - 1]);
          return s;
+      }
+      // A text whose markers %1 … %9 take the nine texts that follow.
+      public static string Format( string value, string p1, string p2, string p3, string p4, string p5, string p6, string p7, string p8, string p9)
+      {
+         string[] p = { p1, p2, p3, p4, p5, p6, p7, p8, p9};
+         for ( int i = p.Length; i >= 1; i--)
+            value = value.Replace( "%" + i, p[i - 1]);
+         return value;
       }
       public static string FormatLong( long value) => value.ToString( CultureInfo.InvariantCulture);
 
@@ -373,8 +385,13 @@ namespace GeneXus.Utils
          d == DateTime.MinValue ? d : new DateTime( d.Year, d.Month, DateTime.DaysInMonth( d.Year, d.Month));
 
       // The server's date and time now (the data store named is the one whose server answers;
-      // here the program and the database share the machine).
-      public static DateTime ServerNow( IGxContext context, string dataStore) => DateTime.Now;
+      // here the program and the database share the machine), to the whole second as a date-time
+      // field holds it, so a value stored and read back equals the one the page keeps.
+      public static DateTime ServerNow( IGxContext context, string dataStore)
+      {
+         DateTime now = DateTime.Now;
+         return now.AddTicks( -(now.Ticks % TimeSpan.TicksPerSecond));
+      }
 
       // A date and time as the pages write them: the date in the order of the format (as CToD
       // reads it), then an optional "HH:mm" or "HH:mm:ss"; an empty or unreadable one is
