@@ -24,11 +24,14 @@ public class Part187Tests
          return reader.ReadToEnd();
    }
 
-   // A parcel paid up to last year, its two open periods of this year, its owner and the year's income sources.
+   // A parcel paid up to last year, its two open periods of this year, its owner and the year's income sources,
+   // with no accessory rate.
    public static void Parcel( long id, string key)
    {
       Site.Exec( "DELETE FROM alpredio WHERE CveFteMT = 'EVMEVAN' AND PredioId = " + id + "; DELETE FROM almovedopre WHERE PredioId = " + id + ";" +
-            "DELETE FROM matipoingreso WHERE CveFteMT = 'EVMEVAN' AND TipoIngresoId = 'PRE'; DELETE FROM alfteingresopredial WHERE CveFteMT = 'EVMEVAN' AND CveEjeMT = " + Y + " AND FteIngresoPredialPredioTipo = 'Urbano' AND EstadoFisicoId = 1;" +
+            "DELETE FROM matipoingreso WHERE CveFteMT = 'EVMEVAN' AND TipoIngresoId = 'PRE'; DELETE FROM altasaaccesoriospredial WHERE CveFteMT = 'EVMEVAN';" +
+            // The service reads the year's income sources of every source.
+            "DELETE FROM alfteingresopredial WHERE CveEjeMT = " + Y + " AND FteIngresoPredialPredioTipo = 'Urbano' AND EstadoFisicoId = 1;" +
             "INSERT INTO xipersonas (CveFteMT, CvePersona, TipoPersona, NombreCompletoPersona, RFCPersona) VALUES ('EVMEVAN', 187, 'F', 'ANA PEREZ', 'PEAA800101AA1') ON CONFLICT DO NOTHING;" +
             "INSERT INTO alcatastropoblacion (CveFteMT, CatastroPoblacionId, CatastroPoblacionNombre) VALUES ('EVMEVAN', 1, 'CABECERA') ON CONFLICT DO NOTHING;" +
             "INSERT INTO alestadofisico (CveFteMT, EstadoFisicoId, EstadoFisicoNombre) VALUES ('EVMEVAN', 1, 'CONSTRUIDO') ON CONFLICT DO NOTHING;" +
