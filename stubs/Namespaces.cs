@@ -341,3 +341,6 @@ namespace GeneXus.SOAPObjects { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Performance { internal class NamespaceMarker { } }
 namespace GeneXus.HTTP { internal class NamespaceMarker { } }
 namespace GeneXus.HTTP.Client { internal class NamespaceMarker { } }
+namespace detail { internal class NamespaceMarker { } }
+namespace GeneXus.Http.Hilo { internal class NamespaceMarker { } }
+namespace com.k2b.GeneXus { internal class NamespaceMarker { } }
