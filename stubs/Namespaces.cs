@@ -13,6 +13,7 @@ namespace GeneXus.Reports { internal class NamespaceMarker { } }
 namespace GeneXus.Resources { internal class NamespaceMarker { } }
 namespace GeneXus.Web { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Security { internal class NamespaceMarker { } }
+namespace GeneXus.Web.Distributed { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Security.SecurityUtil { internal class NamespaceMarker { } }
 namespace GeneXus.Buffers { internal class NamespaceMarker { } }
 namespace GeneXus.Core.genexus.webcontrols { internal class NamespaceMarker { } }
@@ -332,6 +333,14 @@ namespace GeneXus.Middleware { internal class NamespaceMarker { } }
 namespace GeneXus.StructSdt { internal class NamespaceMarker { } }
 namespace GeneXus.SmartDevice { internal class NamespaceMarker { } }
 namespace GeneXus.XtendedReorg { internal class NamespaceMarker { } }
+namespace GeneXus.Router { internal class NamespaceMarker { } }
+namespace GeneXus.Csv { internal class NamespaceMarker { } }
+namespace GeneXus.Templates { internal class NamespaceMarker { } }
+namespace GeneXus.Serialization { internal class NamespaceMarker { } }
+namespace GeneXus.SOAPObjects { internal class NamespaceMarker { } }
+namespace GeneXus.Web.Performance { internal class NamespaceMarker { } }
+namespace GeneXus.HTTP { internal class NamespaceMarker { } }
+namespace GeneXus.HTTP.Client { internal class NamespaceMarker { } }
 namespace detail { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Hilo { internal class NamespaceMarker { } }
 namespace com.k2b.GeneXus { internal class NamespaceMarker { } }

@@ -27,6 +27,8 @@ namespace GeneXus.Utils
       public static string Trim( string s) => (s ?? "").Trim( ' ');
       // Every occurrence of a text replaced by another.
       public static string StrReplace( string s, string oldText, string newText) => string.IsNullOrEmpty( oldText) ? s ?? "" : (s ?? "").Replace( oldText, newText ?? "");
+      // An enabled flag (non-zero) as the client script's boolean text.
+      public static string BoolToStr( int value) => value != 0 ? "true" : "false";
       public static int Len( string s) => (s ?? "").Length;
       public static string Upper( string s) => (s ?? "").ToUpperInvariant();
       public static string Lower( string s) => (s ?? "").ToLowerInvariant();
@@ -160,6 +162,14 @@ namespace GeneXus.Utils
          for ( int i = p.Length; i >= 1; i--)
             s = s.Replace( "%" + i, p[i - 1]);
          return s;
+      }
+      // A text whose markers %1 … %9 take the nine texts that follow.
+      public static string Format( string value, string p1, string p2, string p3, string p4, string p5, string p6, string p7, string p8, string p9)
+      {
+         string[] p = { p1, p2, p3, p4, p5, p6, p7, p8, p9};
+         for ( int i = p.Length; i >= 1; i--)
+            value = value.Replace( "%" + i, p[i - 1]);
+         return value;
       }
       public static string FormatLong( long value) => value.ToString( CultureInfo.InvariantCulture);
 
