@@ -8,7 +8,8 @@ public class Part204Tests
 
    public Part204Tests( )
    {
-      Site.Exec( "DELETE FROM altipomovimientotransaccion WHERE CveFteMT = 'EVMEVAN' AND TipoMovimientoTransaccionId = 'T204A';");
+      Site.Exec( "DELETE FROM altipomovimientotransaccion WHERE CveFteMT = 'EVMEVAN' AND TipoMovimientoTransaccionId = 'T204A';" +
+            "INSERT INTO xi000003 (CveFteMT) SELECT 'EVMEVAN' WHERE NOT EXISTS (SELECT 1 FROM xi000003 WHERE CveFteMT = 'EVMEVAN');");
    }
 
    // Enter checks, then saves and goes back through the K2B stack; update mode shows the saved kind.
