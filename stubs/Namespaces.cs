@@ -19,6 +19,7 @@ namespace GeneXus.Buffers { internal class NamespaceMarker { } }
 namespace GeneXus.Core.genexus.webcontrols { internal class NamespaceMarker { } }
 namespace GeneXus.Core.genexus.communication { internal class NamespaceMarker { } }
 namespace GeneXus.SOAPServer { internal class NamespaceMarker { } }
+namespace GeneXus.SOAPTypes { internal class NamespaceMarker { } }
 namespace GeneXus.XML { internal class NamespaceMarker { } }
 namespace GeneXus.XML.Xsl { internal class NamespaceMarker { } }
 namespace GeneXus.XML.XPath { internal class NamespaceMarker { } }

@@ -6,14 +6,12 @@ namespace GeneXus.Programs {
 	
 		/// <summary>
 		/// Writes the second table of the form, one label/control row per field, only when wbgen is
-		/// false. Either branch calls wb_table2_9_8J49e exactly once: with true after the markup is
+		/// true. Either branch calls wb_table2_9_8J49e exactly once: with true after the markup is
 		/// written, or with false when nothing is written.
 		/// </summary>
 		protected void wb_table2_9_8J49( bool wbgen)
 		{
-			// When wbgen is true, no markup is produced here and only the closing call in the else
-			// branch runs.
-			if (! wbgen)
+			if ( wbgen )
 			{
 				base.WriteHtmlText( "<table") ;
 				// The id attribute is written only when the internal name is not blank once
