@@ -354,3 +354,12 @@ namespace GeneXus.HTTP.Client { internal class NamespaceMarker { } }
 namespace detail { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Hilo { internal class NamespaceMarker { } }
 namespace com.k2b.GeneXus { internal class NamespaceMarker { } }
+namespace GeneXus.WebControls.WebPanels { internal class NamespaceMarker { } }
+namespace GeneXus.WebControls.ThemeClasses { internal class NamespaceMarker { } }
+namespace GeneXus.Controls.WebDataBlocks { internal class NamespaceMarker { } }
+namespace GeneXus.Web.Controllers { internal class NamespaceMarker { } }
+namespace GeneXus.Web.Reorg { internal class NamespaceMarker { } }
+namespace GeneXus.Web.SDT { internal class NamespaceMarker { } }
+namespace GeneXus.SOAP.v12 { internal class NamespaceMarker { } }
+namespace GxWebSocket { internal class NamespaceMarker { } }
+namespace com.genexus.db.launcher { internal class NamespaceMarker { } }

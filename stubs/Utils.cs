@@ -22,6 +22,8 @@ namespace GeneXus.Utils
       // The shorter text filled with blanks to the other's length, then compared: as StrCmp.
       public static int StringCompareFill( string a, string b) => StrCmp( a, b);
       public static int StringCompare( string a, string b) => StrCmp( a, b);
+      // The pages pass 0 as the third argument, the plain comparison.
+      public static int StringCompare( string a, string b, int mode) => StrCmp( a, b);
       public static string RTrim( string s) => (s ?? "").TrimEnd( ' ');
       public static string LTrim( string s) => (s ?? "").TrimStart( ' ');
       public static string Trim( string s) => (s ?? "").Trim( ' ');
