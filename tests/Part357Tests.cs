@@ -1,6 +1,7 @@
 using System;
 using GeneXus.Programs;
 using GeneXus.Utils;
+using System.Web;
 using Xunit;
 
 // Part 357: the print-date procedures of the notification requests, run in process (their page,
@@ -48,5 +49,40 @@ public class Part357Tests
       new pasignarnotificador().execute( requests, "NOT7");
       Assert.Equal( "AD|NOT7", Site.Scalar( "SELECT rtrim(SolicitudNotificacionStatus) || '|' || rtrim(NotificadorId) FROM masolicitudnotificacion WHERE CveFteMT = 'P357' AND SolicitudNotificacionId = 3"));
       Assert.Equal( "2 AD NOT7", Site.Scalar( "SELECT SolicitudNotificacionMovimientoId || ' ' || rtrim(SolicitudNotificacionMovimientoStatus) || ' ' || rtrim(SolicitudNotificacionMovimientoNotificadorId) FROM masolicitudnotificacionmovimiento WHERE CveFteMT = 'P357' AND SolicitudNotificacionMovimientoId = 2"));
+   }
+
+   // The fines of the listed parcels go into the session's "PredioMultas" (337's page lists them):
+   // each fine's source is the year's settings' (late, non-compliance) and its amount the source's
+   // base amount; the "t" version adds the non-compliance fine alone.
+   [Fact]
+   public void FinesTakeTheYearsSourcesAndTheirBaseAmounts( )
+   {
+      Site.Exec( "DELETE FROM alpredio WHERE CveFteMT = 'P357'; DELETE FROM alfteingresopredial WHERE CveFteMT = 'P357'; DELETE FROM coqfteingresos WHERE CveFteMT = 'P357';" +
+            "INSERT INTO alpredio (CveFteMT, PredioId, PredioTipo, EstadoFisicoId) VALUES ('P357', 35790, 'URB', 1);" +
+            "INSERT INTO alfteingresopredial (CveFteMT, CveEjeMT, FteIngresoPredialPredioTipo, FteIngresoPredialTipoId, EstadoFisicoId, FteIngresoPredialMultaActualId, FteIngresoPredialMultaAnteriorId)" +
+            " VALUES ('P357', extract(year from current_date), 'URB', 'PR', 1, 11, 12);" +
+            "INSERT INTO coqfteingresos (CveFteMT, CveFteIng, ImpFteIng) VALUES ('P357', 11, 150), ('P357', 12, 300);");
+      var item = new SdtWWSolicitudNotificacionlIGHTSDT_WWSolicitudNotificacionlIGHTSDTItem();
+      item.gxTpr_Tipoingresopadronid = 35790;
+      item.gxTpr_Solicitudnotificacionid = 4;
+      var requests = new GxObjectCollection( null, "WWSolicitudNotificacionlIGHTSDT.WWSolicitudNotificacionlIGHTSDTItem", "Catastro", "SdtWWSolicitudNotificacionlIGHTSDT_WWSolicitudNotificacionlIGHTSDTItem", "GeneXus.Programs");
+      requests.Add( item);
+      string source = "P357";
+      HttpContext.Current = new HttpContext( new HttpRequest( "", "http://127.0.0.1/hwwsolicitudnotificacionlight.aspx", ""), new HttpResponse( new System.IO.StringWriter()));
+      try
+      {
+         new pagregamultas().execute( ref source, ref requests);
+         var fines = (string)HttpContext.Current.Items["GxWebSession.PredioMultas"];
+         Assert.Contains( "MultaImporte>300.00</SolicitudNotificacionMultaImporte><SolicitudNotificacionExtemporaneidadImporte>150.00<", fines);
+         Assert.Contains( "<MultaIncumplimientoFteIng>12</MultaIncumplimientoFteIng><MultaExtempFteIng>11<", fines);
+         new pagregamultast().execute( ref source, ref requests);
+         fines = (string)HttpContext.Current.Items["GxWebSession.PredioMultas"];
+         Assert.Contains( "MultaImporte>300.00<", fines);
+         Assert.Contains( "<MultaExtempFteIng>0<", fines);
+      }
+      finally
+      {
+         HttpContext.Current = null;
+      }
    }
 }

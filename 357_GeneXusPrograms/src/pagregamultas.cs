@@ -587,6 +587,7 @@ namespace GeneXus.Programs {
       protected SdtAgregarMultaPredio_AgregarMultaPredioItem AV110Predi ;
    }
 
+#if PART357_PAGREGAMULTAS_HELPER_COPY
    /// <summary>
    /// Cursor definitions and result mapping for pagregamultas. Cursor 0 is P00B92 (property lookup)
    /// and cursor 1 is P00B93 (revenue-source amounts).
@@ -716,4 +717,5 @@ namespace GeneXus.Programs {
      }
  }
 
+#endif
 }
