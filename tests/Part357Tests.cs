@@ -85,4 +85,26 @@ public class Part357Tests
          HttpContext.Current = null;
       }
    }
+
+   // The execution costs of a listed parcel: the source's base amount, raised to 2 % of what the
+   // parcel owes when that is more, go on as a new obligation, and the parcel is marked required.
+   [Fact]
+   public void ExecutionCostIsTheBaseOrTwoPercentOfTheDebtAndMarksTheParcel( )
+   {
+      Site.Exec( "DELETE FROM alpredio WHERE CveFteMT = 'P357'; DELETE FROM alfteingresopredial WHERE CveFteMT = 'P357'; DELETE FROM coqfteingresos WHERE CveFteMT = 'P357';" +
+            "DELETE FROM almovedopre WHERE CveFteMT = 'P357'; DELETE FROM alpredioobligaciones WHERE CveFteMT = 'P357';" +
+            "INSERT INTO alpredio (CveFteMT, PredioId, PredioTipo, EstadoFisicoId, PredioUltimoEjericicioPagado, PredioUltimoPeriodoPagado) VALUES ('P357', 35791, 'URB', 1, extract(year from current_date) - 1, 6);" +
+            "INSERT INTO alfteingresopredial (CveFteMT, CveEjeMT, FteIngresoPredialPredioTipo, FteIngresoPredialTipoId, EstadoFisicoId, FteIngresoPredialRequerimientoAnteriorId) VALUES ('P357', extract(year from current_date), 'URB', 'PR', 1, 21);" +
+            "INSERT INTO coqfteingresos (CveFteMT, CveFteIng, ImpFteIng) VALUES ('P357', 21, 500);" +
+            "INSERT INTO almovedopre (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaEstatus, PredioEdoCuentaSaldo, PredioEdoCuentaVencimientoFecha)" +
+            " VALUES ('P357', 35791, extract(year from current_date), 6, 'NVO', 100000, current_date + 10);");
+      var item = new SdtWWSolicitudNotificacionlIGHTSDT_WWSolicitudNotificacionlIGHTSDTItem();
+      item.gxTpr_Tipoingresopadronid = 35791;
+      var requests = new GxObjectCollection( null, "WWSolicitudNotificacionlIGHTSDT.WWSolicitudNotificacionlIGHTSDTItem", "Catastro", "SdtWWSolicitudNotificacionlIGHTSDT_WWSolicitudNotificacionlIGHTSDTItem", "GeneXus.Programs");
+      requests.Add( item);
+      string source = "P357";
+      new pagregaotrosgastosejecucio().execute( ref source, ref requests);
+      Assert.Equal( "21 2000.00 NVO", Site.Scalar( "SELECT PredioObligacionesFteIngId || ' ' || PredioObligacionesImporte || ' ' || rtrim(PredioObligacionesEstado) FROM alpredioobligaciones WHERE CveFteMT = 'P357' AND PredioId = 35791"));
+      Assert.Equal( "S", Site.Scalar( "SELECT PredioRequerido FROM alpredio WHERE CveFteMT = 'P357' AND PredioId = 35791"));
+   }
 }
