@@ -7,3 +7,10 @@ ALTER TABLE masolicitudnotificacionmovimiento ADD COLUMN IF NOT EXISTS Solicitud
 ALTER TABLE masolicitudnotificacionmovimiento ADD COLUMN IF NOT EXISTS SolicitudNotificacionMovimientoUsuario char(8) NOT NULL DEFAULT '';
 ALTER TABLE masolicitudnotificacionmovimiento ADD COLUMN IF NOT EXISTS SolicitudNotificacionMovimientoFecha timestamp;
 ALTER TABLE masolicitudnotificacionmovimiento ADD COLUMN IF NOT EXISTS SolicitudNotificacionMovimientoObservaciones text NOT NULL DEFAULT '';
+-- The dates, year and folios that pmodificarestatusnotificacion sets as a request moves on.
+ALTER TABLE masolicitudnotificacion ADD COLUMN IF NOT EXISTS SolicitudNotificacionDeterminacionFecha timestamp;
+ALTER TABLE masolicitudnotificacion ADD COLUMN IF NOT EXISTS SolicitudNotificacionRequerimientoFecha timestamp;
+ALTER TABLE masolicitudnotificacion ADD COLUMN IF NOT EXISTS SolicitudNotificacionMandatoFecha timestamp;
+ALTER TABLE masolicitudnotificacion ADD COLUMN IF NOT EXISTS SolicitudNotificacionEjercicio smallint NOT NULL DEFAULT 0;
+ALTER TABLE masolicitudnotificacion ADD COLUMN IF NOT EXISTS SolicitudNotificacionDeterminacionFolios bigint NOT NULL DEFAULT 0;
+ALTER TABLE masolicitudnotificacion ADD COLUMN IF NOT EXISTS SolicitudNotificacionMandatoFolio bigint NOT NULL DEFAULT 0;

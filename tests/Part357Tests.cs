@@ -107,4 +107,35 @@ public class Part357Tests
       Assert.Equal( "21 2000.00 NVO", Site.Scalar( "SELECT PredioObligacionesFteIngId || ' ' || PredioObligacionesImporte || ' ' || rtrim(PredioObligacionesEstado) FROM alpredioobligaciones WHERE CveFteMT = 'P357' AND PredioId = 35791"));
       Assert.Equal( "S", Site.Scalar( "SELECT PredioRequerido FROM alpredio WHERE CveFteMT = 'P357' AND PredioId = 35791"));
    }
+
+   // A request moved to "ED" takes the next determination folio of its kind and year and today's
+   // date; one cancelled ("CA") drops the unpaid obligations that requirements charged to its
+   // parcel and keeps why; each move is logged.
+   [Fact]
+   public void StatusChangesNumberDeterminationsAndCancellingDropsRequirementCharges( )
+   {
+      Site.Exec( "DELETE FROM masolicitudnotificacion WHERE CveFteMT = 'P357'; DELETE FROM masolicitudnotificacionmovimiento WHERE CveFteMT = 'P357'; DELETE FROM alpredioobligaciones WHERE CveFteMT = 'P357';" +
+            "INSERT INTO masolicitudnotificacion (CveFteMT, TipoIngresoId, TipoIngresoPadronId, SolicitudNotificacionId, SolicitudNotificacionStatus, SolicitudNotificacionEjercicio, SolicitudNotificacionDeterminacionFolios)" +
+            " VALUES ('P357', 'PRE', 35792, 1, 'NR', 2026, 0), ('P357', 'PRE', 35793, 1, 'ED', 2026, 4), ('P357', 'PRE', 35794, 1, 'NR', 2026, 0);" +
+            "INSERT INTO alpredioobligaciones (CveFteMT, PredioId, PredioObligacionesId, PredioObligacionesEstado, PredioObligacionesRequerimiento) VALUES ('P357', 35794, 1, 'NVO', 'S'), ('P357', 35794, 2, 'NVO', 'N'), ('P357', 35794, 3, 'PAG', 'S');");
+      string notifier = "NOT7";
+      new pmodificarestatusnotificacion().execute( Requests( 35792), "ED", "", ref notifier);
+      Assert.Equal( "ED 5 t", Site.Scalar( "SELECT rtrim(SolicitudNotificacionStatus) || ' ' || SolicitudNotificacionDeterminacionFolios || ' ' || (SolicitudNotificacionFecha::date = current_date)::text::char FROM masolicitudnotificacion WHERE CveFteMT = 'P357' AND TipoIngresoPadronId = 35792"));
+      new pmodificarestatusnotificacion().execute( Requests( 35794), "CA", "pagado", ref notifier);
+      Assert.Equal( "CA pagado", Site.Scalar( "SELECT rtrim(SolicitudNotificacionStatus) || ' ' || SolicitudNotificacionObservacionesCan FROM masolicitudnotificacion WHERE CveFteMT = 'P357' AND TipoIngresoPadronId = 35794"));
+      Assert.Equal( "2,3", Site.Scalar( "SELECT string_agg(PredioObligacionesId::text, ',' ORDER BY PredioObligacionesId) FROM alpredioobligaciones WHERE CveFteMT = 'P357'"));
+      Assert.Equal( "ED,CA", Site.Scalar( "SELECT string_agg(rtrim(SolicitudNotificacionMovimientoStatus), ',' ORDER BY TipoIngresoPadronId) FROM masolicitudnotificacionmovimiento WHERE CveFteMT = 'P357'"));
+   }
+
+   static GxObjectCollection Requests( long parcel)
+   {
+      var item = new SdtWWSolicitudNotificacionlIGHTSDT_WWSolicitudNotificacionlIGHTSDTItem();
+      item.gxTpr_Cveftemt = "P357";
+      item.gxTpr_Tipoingresoid = "PRE";
+      item.gxTpr_Tipoingresopadronid = parcel;
+      item.gxTpr_Solicitudnotificacionid = 1;
+      var requests = new GxObjectCollection( null, "WWSolicitudNotificacionlIGHTSDT.WWSolicitudNotificacionlIGHTSDTItem", "Catastro", "SdtWWSolicitudNotificacionlIGHTSDT_WWSolicitudNotificacionlIGHTSDTItem", "GeneXus.Programs");
+      requests.Add( item);
+      return requests;
+   }
 }
