@@ -177,9 +177,12 @@ namespace GeneXus.Data.NTier
    // 2 a number, 7 a string, 8 a date).
    public static class TypeConstants
    {
+      public const int SHORT = 1;
       public const int INT = 2;
+      public const int LONG = 3;
       public const int STRING = 7;
       public const int DATE = 8;
+      public const int BOOLEAN = 9;
    }
 
    public static partial class DataStoreUtil

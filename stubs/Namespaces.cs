@@ -355,3 +355,9 @@ namespace detail { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Hilo { internal class NamespaceMarker { } }
 namespace com.k2b.GeneXus { internal class NamespaceMarker { } }
 namespace GeneXus.Serialize { internal class NamespaceMarker { } }
+namespace GeneXus.SecurityApi { internal class NamespaceMarker { } }
+namespace GeneXus.WWH { internal class NamespaceMarker { } }
+namespace Genexus.Tributario { internal class NamespaceMarker { } }
+namespace GxEncryption { internal class NamespaceMarker { } }
+namespace GeneXus.Printer.GXPrinter { internal class NamespaceMarker { } }
+namespace GeneXus.WebControls.Binding { internal class NamespaceMarker { } }

@@ -3,8 +3,8 @@ using GeneXus.Programs;
 using GeneXus.Utils;
 using Xunit;
 
-// Part 158: pasignarnotificadorqro, run in process (its page, hwwsolicitudnotificacionqro, is not in
-// the build): of the listed requests, only those in the given zone get the notifier.
+// Part 158: the notification requests' list hwwsolicitudnotificacionqro, and pasignarnotificadorqro
+// (its Asignar), run in process: of the listed requests, only those in the given zone get the notifier.
 public class Part158Tests
 {
    [Fact]
@@ -26,5 +26,20 @@ public class Part158Tests
       new pasignarnotificadorqro().execute( requests, "NOT8", "Z1");
       Assert.Equal( "1 AR NOT8|2 NU -", Site.Scalar( "SELECT string_agg(SolicitudNotificacionId || ' ' || rtrim(SolicitudNotificacionStatus) || ' ' || coalesce(rtrim(NotificadorId), '-'), '|' ORDER BY SolicitudNotificacionId) FROM masolicitudnotificacion WHERE CveFteMT = 'P158'"));
       Assert.Equal( "1 AR NOT8", Site.Scalar( "SELECT string_agg(SolicitudNotificacionId || ' ' || rtrim(SolicitudNotificacionMovimientoStatus) || ' ' || rtrim(SolicitudNotificacionMovimientoNotificadorId), '|') FROM masolicitudnotificacionmovimiento WHERE CveFteMT = 'P158'"));
+   }
+
+   // The list shows the signed-in source's property-tax requests of the last month with the
+   // person, and leaves out older ones.
+   [Fact]
+   public void ListShowsThisMonthsRequestsWithTheirPerson( )
+   {
+      Site.Exec( "DELETE FROM masolicitudnotificacion WHERE CveFteMT = 'EVMEVAN' AND TipoIngresoPadronId = 15802; DELETE FROM xipersonas WHERE CveFteMT = 'EVMEVAN' AND CvePersona = 15802;" +
+            "INSERT INTO xipersonas (CveFteMT, CvePersona, NombreCompletoPersona) VALUES ('EVMEVAN', 15802, 'NOTIFICADA QUINCE OCHO');" +
+            "INSERT INTO masolicitudnotificacion (CveFteMT, TipoIngresoId, TipoIngresoPadronId, SolicitudNotificacionId, SolicitudNotificacionStatus, CvePersona, SolicitudNotificacionMotivo, SolicitudNotificacionFecha)" +
+            " VALUES ('EVMEVAN', 'PRE', 15802, 1, 'NU', 15802, 'ADEUDO RECIENTE', current_date), ('EVMEVAN', 'PRE', 15802, 2, 'NU', 15802, 'ADEUDO VIEJO', current_date - 90);");
+      var page = Site.Send( "/hwwsolicitudnotificacionqro.aspx", Site.SignedIn);
+      Assert.Contains( "NOTIFICADA QUINCE OCHO", page.Body);
+      Assert.Contains( "ADEUDO RECIENTE", page.Body);
+      Assert.DoesNotContain( "ADEUDO VIEJO", page.Body);
    }
 }

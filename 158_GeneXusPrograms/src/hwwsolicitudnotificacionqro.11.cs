@@ -14,6 +14,7 @@ namespace GeneXus.Programs
 {
 	public partial class hwwsolicitudnotificacionqro : GXDataArea
 	{
+#if PART158_FIELDS_COPY
 		/// <summary>
 		/// Sort order shown in the order combo. It is rendered as a 4-wide integer string.
 		/// </summary>
@@ -46,6 +47,7 @@ namespace GeneXus.Programs
 		private string tblK2btableformheader_Internalname ;
 		private GXCombobox cmbavOrderedby ;
 		private string sGXsfl_100_idx ;
+#endif
 		/// <summary>
 		/// Opens the grid-header table and its first cell, then hands off to wb_table33_22_9N2.
 		/// This method never closes what it opens. Each wb_tableN method writes an opening and
