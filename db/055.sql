@@ -10,3 +10,12 @@ ALTER TABLE coqtipooperaciontrasdom ADD COLUMN IF NOT EXISTS TipoOperacionTrasDo
 ALTER TABLE coqtipooperaciontrasdom ADD COLUMN IF NOT EXISTS TipoOperacionTrasDomPopular char(1) NOT NULL DEFAULT '';
 ALTER TABLE coqtipooperaciontrasdom ADD COLUMN IF NOT EXISTS TipoOperacionTrasDomSocial char(1) NOT NULL DEFAULT '';
 ALTER TABLE coqtipooperaciontrasdom ADD COLUMN IF NOT EXISTS TipoOperacionTrasDomExcento char(1) NOT NULL DEFAULT '';
+
+-- The transaction ttrasladodominio (cursors T004Y5, T004Y10, T004Y14, T004Y26, T004Y32): the
+-- cancellation reason's description.
+CREATE TABLE IF NOT EXISTS coqmotivocancelaciontd (
+   CveFteMT                                 char(10) NOT NULL,
+   MotivoCancelacionTDId                    char(10) NOT NULL,
+   MotivoCancelacionTDDescripcion           varchar(250) NOT NULL DEFAULT '',
+   PRIMARY KEY (CveFteMT, MotivoCancelacionTDId)
+);

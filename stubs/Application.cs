@@ -107,6 +107,9 @@ namespace GeneXus.Application
       void closeHtmlHeader( );
 
       string GetHostUrl( string name, string location);
+      // A client script of the runtime by its name, and a value of the request's posted form.
+      string GetJSLink( string name);
+      string GetHttpNetRequest( string name);
 
       // The folders of the runtime's client scripts, as the pages name them, and a script a page
       // adds while it writes its form.
@@ -367,6 +370,8 @@ namespace GeneXus.Application
       // The address of one of the runtime's own client scripts ("gxtypes.js" from "GeneXus"): the
       // site serves them at its root, next to the pages, so the address is the name itself.
       public string GetHostUrl( string name, string location) => name ?? "";
+      public string GetJSLink( string name) => name ?? "";
+      public string GetHttpNetRequest( string name) => httpContext?.Request.Form[name] ?? "";
 
       // The client scripts are served at the site's root, as GetHostUrl gives them.
       public string GetStaticDirectory( ) => "";

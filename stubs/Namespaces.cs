@@ -185,6 +185,8 @@ namespace Artech.Security { internal class NamespaceMarker { } }
 namespace GeneXus.SOAP { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Application { internal class NamespaceMarker { } }
 namespace GeneXus.Web.WebComponents { internal class NamespaceMarker { } }
+namespace GeneXus.Web.WorkWith { internal class NamespaceMarker { } }
+namespace GeneXus.Wrappers { internal class NamespaceMarker { } }
 namespace GeneXus.Server { internal class NamespaceMarker { } }
 namespace GeneXus.Mail.Constants { internal class NamespaceMarker { } }
 namespace GeneXus.Mail.Core { internal class NamespaceMarker { } }

@@ -230,6 +230,8 @@ namespace GeneXus.Utils
    {
       // A number as a decimal of the given length, rounded to its decimals.
       public static decimal ToDecimal( decimal value, int length, int decimals) => Math.Round( value, decimals);
+      // A double literal of the code as a decimal.
+      public static decimal DoubleToDec( double value) => Convert.ToDecimal( value);
    }
 
    public static partial class NumberUtil

@@ -2,7 +2,7 @@ using System;
 using GeneXus.Programs;
 using Xunit;
 
-// Part 055: the taxpayer search of the transfer page ttrasladodominio (the page is not in the build), run in process.
+// Part 055: the taxpayer search of the transfer page ttrasladodominio, run in process, and the page itself through the host.
 public class Part055Tests
 {
    static string Search( string key)
@@ -26,5 +26,35 @@ public class Part055Tests
       Assert.Equal( "BETO PAZ|S|N|Sur Hidalgo No. 3|90000.00", Search( "055-002"));
       Assert.Equal( "|S|N||0", Search( "055-003"));
       Assert.Equal( "|N|N||0", Search( "055-004"));
+   }
+
+   static object Row( ) => Site.Scalar( "SELECT TrasladoDominioFolio || '|' || TrasladoDominioEstado || '|' || trim(TrasladoDominioVendedor) || '|' || trim(TrasladoDominioUbicacion) || '|' || TrasladoDominioEscritura FROM coqtrasladodominio WHERE CveFteMT = 'T055'");
+
+   [Fact]
+   public void TransferTakesSellerAndPlaceFromTheParcelThenChangesAndGoes( )
+   {
+      Site.Exec( "DELETE FROM coqtrasladodominio WHERE CveFteMT = 'T055'; DELETE FROM alpredio WHERE CveFteMT = 'T055'; DELETE FROM coqtipooperaciontrasdom WHERE CveFteMT = 'T055';" +
+         "DELETE FROM xientidadesfederativas WHERE CvePais = '755'; DELETE FROM ximunicipios WHERE CvePais = '755'; DELETE FROM alnotario WHERE CveFteMT = 'T055';" +
+         "INSERT INTO alpredio (CveFteMT, PredioId, PredioCveCatastral, PredioContribuyenteNombre, PredioCatastralImporte, PredioCalle, PredioNumExt, PredioEvtevelColoniaNombre, PredioUltimoEjericicioPagado)" +
+         " VALUES ('T055', 5511, '055-101', 'ANA RUIZ ROBLES', 350000, 'Solraro', '12', 'Centro', 2100);" +
+         "INSERT INTO coqtipooperaciontrasdom (CveFteMT, TipoOperacionTrasDomId, TipoOperacionTrasDomDescripcion, TipoOperacionTrasDomNormal, TipoOperacionTrasDomPopular, TipoOperacionTrasDomSocial, TipoOperacionTrasDomExcento) VALUES ('T055', 1, 'Compraventa', 'S', 'S', 'S', 'S');" +
+         "INSERT INTO xientidadesfederativas (CvePais, CveEntidadFederativa, NombreEntidadFederativa) VALUES ('755', '23', 'Quintana Roo');" +
+         "INSERT INTO ximunicipios (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, NombreMunicipio) VALUES ('755', '23', '01', '01', '005', 'Benito Juarez');" +
+         "INSERT INTO alnotario (CveFteMT, NotariaPaisId, NotariaEntidadFederativaId, NotariaMunicipioId, NotariaRegionId, NotariaDistritoId, NotariaId, NotarioId, NotarioNombre) VALUES ('T055', '755', '23', '005', '01', '01', 7, 3, 'Lic. Notario 55');");
+      var page = new TrnForm( "ttrasladodominio.aspx?INS,T055,0,0,0");
+      string[] row = { "TIPOOPERACIONTRASDOMID", "1", "TRASLADODOMINIOTIPOVIVIENDA", "N", "TRASLADODOMINIOCLAVECATASTRAL", "055-101", "NOTARIAPAISID", "755",
+            "NOTARIAENTIDADFEDERATIVAID", "23", "NOTARIAMUNICIPIOID", "005", "NOTARIAID", "7", "NOTARIOID", "3", "TRASLADODOMINIOESCRITURA", "5501",
+            "TRASLADODOMINIOVALOROPERACION", "500000", "TRASLADODOMINIOFECHAOPERACION", "01/12/2026", "TRASLADODOMINIOAPLICACIONFECHA", "01/12/2026" };
+      Assert.Equal( "Confirme los datos.", page.Do( "EENTER.", row));
+      page.Do( "EENTER.", row);
+      Assert.Equal( "1|N|ANA RUIZ ROBLES|CENTRO SOLRARO NO. 12|5501", Row());
+      page = new TrnForm( "ttrasladodominio.aspx?UPD,T055,1,0,0");
+      Assert.Equal( "UPD|055-101|3", page.Fields["Mode"] + "|" + page.Fields["TRASLADODOMINIOCLAVECATASTRAL"] + "|" + page.Fields["NOTARIOID"]);
+      page.Do( "EENTER.", "TRASLADODOMINIOESCRITURA", "5502");
+      page.Do( "EENTER.", "TRASLADODOMINIOESCRITURA", "5502");
+      Assert.Equal( "1|N|ANA RUIZ ROBLES|CENTRO SOLRARO NO. 12|5502", Row());
+      page = new TrnForm( "ttrasladodominio.aspx?DLT,T055,1,0,0");
+      page.Do( "EENTER.");
+      Assert.Null( Row());
    }
 }

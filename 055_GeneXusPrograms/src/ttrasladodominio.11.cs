@@ -45,7 +45,7 @@ namespace GeneXus.Programs
 				n2287Trasl = false;
 			}
 			sCond = false;
-			new robtienepredioid(context ).execute(  A42CveFteM,  A2231Trasl,  out  AV78Predio) ;
+			new rbuscapredioporclavecatastral(context ).execute(  A42CveFteM,  A2231Trasl,  out  AV78Predio) ;
 			/* Using cursor T004Y8 */
 			pr_default.execute(6, new Object[] {A1433Notar, A1434Notar});
 			// A status of 101 means the cursor found no row.

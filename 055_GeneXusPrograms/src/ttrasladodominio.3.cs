@@ -28,13 +28,12 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// The flag is inverted: false writes the filler table and then closes the enclosing cell
-		/// through the end method. True writes nothing here and passes false on, so the end method
-		/// also writes nothing.
+		/// True writes the filler table and then closes the enclosing cell through the end method.
+		/// False writes nothing here and passes false on, so the end method also writes nothing.
 		/// </summary>
 		protected void wb_table17_156_4Y150( bool wbgen )
 		{
-			if ( ! wbgen )
+			if ( wbgen )
 			{
 				WriteHtmlText( "<table") ;
             // The id is written only when the internal name is not blank after trailing spaces are
@@ -72,11 +71,11 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// With true, nothing is written and no end method is called.
+		/// With false, nothing is written and no end method is called.
 		/// </summary>
 		protected void wb_table16_21_4Y150( bool wbgen )
 		{
-			if ( ! wbgen )
+			if ( wbgen )
 			{
 				WriteHtmlText( "<table") ;
             if ( StringUtil.StrCmp(StringUtil.RTrim( ""), StringUtil.RTrim( tblK2btabletrndatacontent_Internalname)) != 0 )
@@ -147,7 +146,7 @@ namespace GeneXus.Programs
 
 		protected void wb_table20_153_4Y150( bool wbgen )
 		{
-			if ( ! wbgen )
+			if ( wbgen )
 			{
 				WriteHtmlText( "<table") ;
             if ( StringUtil.StrCmp(StringUtil.RTrim( ""), StringUtil.RTrim( tblK2btabletrndataseparatorbottom_Internalname)) != 0 )

@@ -18,12 +18,12 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Renders the date and period block as a one-column table: effective date with a date
       /// picker, payment year and month, operation year and month, surcharge month and update
-      /// month. Markup is written only when wbgen is false. The closing method is called in both
+      /// month. Markup is written only when wbgen is true. The closing method is called in both
       /// branches, with true only after the table has been written.
       /// </summary>
       protected void wb_table24_93_4Y150( bool wbgen )
       {
-         if ( ! wbgen )
+         if ( wbgen )
          {
             WriteHtmlText( "<table") ;
             // The id attribute is emitted only when the internal name is not blank after trailing
@@ -186,7 +186,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void wb_table23_88_4Y150( bool wbgen )
       {
-         if ( ! wbgen )
+         if ( wbgen )
          {
             WriteHtmlText( "<table") ;
             if ( String.CompareOrdinal("", StringUtil.RTrim( tblTable5_Internalname)) != 0 )
@@ -244,7 +244,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void wb_table22_84_4Y150( bool wbgen )
       {
-         if ( ! wbgen )
+         if ( wbgen )
          {
             WriteHtmlText( "<table") ;
             if ( String.CompareOrdinal("", StringUtil.RTrim( tblTable4_Internalname)) != 0 )
@@ -293,7 +293,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void wb_table21_80_4Y150( bool wbgen )
       {
-         if ( ! wbgen )
+         if ( wbgen )
          {
             WriteHtmlText( "<table") ;
             if ( String.CompareOrdinal("", StringUtil.RTrim( tblTable1_Internalname)) != 0 )

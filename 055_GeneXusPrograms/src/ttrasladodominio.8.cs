@@ -401,7 +401,7 @@ namespace GeneXus.Programs {
       protected void E124Y2( )
       {
          /* 'Consultar' Routine */
-         new robtienepredioid(context ).execute(  A42CveFteM,  A2231Trasl, out  AV78Predio) ;
+         new rbuscapredioporclavecatastral(context ).execute(  A42CveFteM,  A2231Trasl, out  AV78Predio) ;
          // A zero id counts as not found; the page shows the message and does not navigate.
          if ( AV78Predio == 0 )
          {
