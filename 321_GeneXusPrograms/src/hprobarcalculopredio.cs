@@ -496,13 +496,13 @@ namespace GeneXus.Programs
 			new rcalculaimpuestopredialporperiodocondescuento(context ).execute(  AV5CveFteM,  AV6PredioI,  AV7Inicial,  AV8FinalEj,  AV9Inicial,  AV10FinalP,  AV24Califi,  "NOR", out  AV11Impues) ;
 			new rcalculaimpuestopredialporperiodosindescuento(context ).execute(  AV5CveFteM,  AV6PredioI,  AV7Inicial,  AV8FinalEj,  AV9Inicial,  AV10FinalP,  "NOR", out  AV12Impues) ;
 			AV13Impues = (decimal)(AV11Impues+AV12Impues);
-			new rcalculaactualizacionpredialporperiodo(context ).execute(  AV5CveFteM,  AV6PredioI,  AV7Inicial,  AV8FinalEj,  AV9Inicial,  AV10FinalP, out  AV14Actual) ;
+			new rcalculaactualizacionpredialralvavanporperiodo(context ).execute(  AV5CveFteM,  AV6PredioI,  AV7Inicial,  AV8FinalEj,  AV9Inicial,  AV10FinalP, out  AV14Actual) ;
 			new rbuscadescuentofecha(context ).execute(  AV5CveFteM,  "ACT", out  AV15Descue) ;
 			AV16Impues = (decimal)(AV14Actual*(1-AV15Descue/ (decimal)(100)));
-			new rcalcularecargospredialporperiodo(context ).execute(  AV5CveFteM,  AV6PredioI,  AV7Inicial,  AV8FinalEj,  AV9Inicial,  AV10FinalP, out  AV17Recarg) ;
+			new rcalcularecargospredialralvavanporperiodo(context ).execute(  AV5CveFteM,  AV6PredioI,  AV7Inicial,  AV8FinalEj,  AV9Inicial,  AV10FinalP, out  AV17Recarg) ;
 			new rbuscadescuentofecha(context ).execute(  AV5CveFteM,  "REC", out  AV18Descue) ;
 			AV19Impues = (decimal)(AV17Recarg*(1-AV18Descue/ (decimal)(100)));
-			new rcalculagastosejecucionpredialporperiodo(context ).execute(  AV5CveFteM,  AV6PredioI,  AV7Inicial,  AV8FinalEj,  AV9Inicial,  AV10FinalP, out  AV20Gastos) ;
+			new rcalculagastoejecucionpredialporperiodorenmerix(context ).execute(  AV5CveFteM,  AV6PredioI,  AV7Inicial,  AV8FinalEj,  AV9Inicial,  AV10FinalP, out  AV20Gastos) ;
 			new rcalculatotallimpiezapredios(context ).execute( ref  AV5CveFteM, ref  AV6PredioI, out  AV21Limpie) ;
 			new rcalculaotrasobligaciones(context ).execute(  AV5CveFteM,  AV6PredioI,  AV8FinalEj,  AV10FinalP, out  AV22OtrasO) ;
 			AV23Import = (decimal)(AV13Impues+AV16Impues+AV19Impues+AV20Gastos+AV21Limpie+AV22OtrasO);
