@@ -242,18 +242,18 @@ namespace GeneXus.Programs {
              new pcalculaimpuestorecoleccionbasura(context ).execute( A42CveFteM, A3PredioId, A2702SPago, A2703SPago, A2704SPago, A2705SPago, out  GXt_decimal7) ;
              A2706SPago = GXt_decimal7;
              GXt_decimal7 = A983SPagoP;
-             new rcalcularecargospredialporperiodo(context ).execute( A42CveFteM, A3PredioId, A951SPagoP, A952SPagoP, A953SPagoP, A954SPagoP, out  GXt_decimal7) ;
+             new rcalcularecargospredialralvavanporperiodo(context ).execute( A42CveFteM, A3PredioId, A951SPagoP, A952SPagoP, A953SPagoP, A954SPagoP, out  GXt_decimal7) ;
              A983SPagoP = GXt_decimal7;
              // Surcharge after its discount percentage. For example, 1000 with 15 gives 1000 *
              // 0.85 = 850. A percentage of 0 keeps the full amount and 100 gives zero.
              A1597SPago = A983SPagoP*(1-A1596SPago/ (decimal)(100));
              GXt_decimal7 = A977SPagoP;
-             new rcalculaactualizacionpredialporperiodo(context ).execute( A42CveFteM, A3PredioId, A951SPagoP, A952SPagoP, A953SPagoP, A954SPagoP, out  GXt_decimal7) ;
+             new rcalculaactualizacionpredialralvavanporperiodo(context ).execute( A42CveFteM, A3PredioId, A951SPagoP, A952SPagoP, A953SPagoP, A954SPagoP, out  GXt_decimal7) ;
              A977SPagoP = GXt_decimal7;
              // Same rule for the update amount. For example, 400 with 25 gives 300.
              A1595SPago = A977SPagoP*(1-A1594SPago/ (decimal)(100));
              GXt_decimal7 = A1376SPago;
-             new rcalculagastosejecucionpredialporperiodo(context ).execute( A42CveFteM, A3PredioId, A951SPagoP, A952SPagoP, A953SPagoP, A954SPagoP, out  GXt_decimal7) ;
+             new rcalculagastoejecucionpredialporperiodorenmerix(context ).execute( A42CveFteM, A3PredioId, A951SPagoP, A952SPagoP, A953SPagoP, A954SPagoP, out  GXt_decimal7) ;
              A1376SPago = GXt_decimal7;
              GXt_decimal7 = A965SPagoP;
              new rcalculaimpuestopredialporperiodo(context ).execute( A42CveFteM, A3PredioId, A951SPagoP, A952SPagoP, A953SPagoP, A954SPagoP, out  GXt_decimal7) ;
@@ -278,31 +278,31 @@ namespace GeneXus.Programs {
              if ( ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), StringUtil.RTrim( "INS")) == 0 ) )
              {
                 GXt_decimal7 = A980SPagoP;
-                new rbuscadescuentofechapago(context ).execute( A42CveFteM, "INS", out  GXt_decimal7) ;
+                new rbuscadescuentofecha(context ).execute( A42CveFteM, "INS", out  GXt_decimal7) ;
                 A980SPagoP = GXt_decimal7;
              }
              else if ( ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), StringUtil.RTrim( "MAE")) == 0 ) )
              {
                 GXt_decimal7 = A980SPagoP;
-                new rbuscadescuentofechapago(context ).execute( A42CveFteM, "MAE", out  GXt_decimal7) ;
+                new rbuscadescuentofecha(context ).execute( A42CveFteM, "MAE", out  GXt_decimal7) ;
                 A980SPagoP = GXt_decimal7;
              }
              else if ( ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), StringUtil.RTrim( "EMP")) == 0 ) )
              {
                 GXt_decimal7 = A980SPagoP;
-                new rbuscadescuentofechapago(context ).execute( A42CveFteM, "EMP", out  GXt_decimal7) ;
+                new rbuscadescuentofecha(context ).execute( A42CveFteM, "EMP", out  GXt_decimal7) ;
                 A980SPagoP = GXt_decimal7;
              }
              else if ( ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), StringUtil.RTrim( "SIN")) == 0 ) )
              {
                 GXt_decimal7 = A980SPagoP;
-                new rbuscadescuentofechapago(context ).execute( A42CveFteM, "SIN", out  GXt_decimal7) ;
+                new rbuscadescuentofecha(context ).execute( A42CveFteM, "SIN", out  GXt_decimal7) ;
                 A980SPagoP = GXt_decimal7;
              }
              else
              {
                 GXt_decimal7 = A980SPagoP;
-                new rbuscadescuentofechapago(context ).execute( A42CveFteM, "PAG", out  GXt_decimal7) ;
+                new rbuscadescuentofecha(context ).execute( A42CveFteM, "PAG", out  GXt_decimal7) ;
                 A980SPagoP = GXt_decimal7;
              }
              // Tax after the payment-date discount. For example, 2000 with 50 gives 1000.

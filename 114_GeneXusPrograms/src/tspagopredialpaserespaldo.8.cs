@@ -35,31 +35,31 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), StringUtil.RTrim( "INS")) == 0 )
 			{
 				GXt_decimal7 = A980SPagoP;
-				new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "INS", out  GXt_decimal7) ;
+				new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "INS", out  GXt_decimal7) ;
 				A980SPagoP = GXt_decimal7;
 			}
 			else if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), StringUtil.RTrim( "MAE")) == 0 )
 			{
 				GXt_decimal7 = A980SPagoP;
-				new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "MAE", out  GXt_decimal7) ;
+				new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "MAE", out  GXt_decimal7) ;
 				A980SPagoP = GXt_decimal7;
 			}
 			else if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), StringUtil.RTrim( "EMP")) == 0 )
 			{
 				GXt_decimal7 = A980SPagoP;
-				new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "EMP", out  GXt_decimal7) ;
+				new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "EMP", out  GXt_decimal7) ;
 				A980SPagoP = GXt_decimal7;
 			}
 			else if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), StringUtil.RTrim( "SIN")) == 0 )
 			{
 				GXt_decimal7 = A980SPagoP;
-				new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "SIN", out  GXt_decimal7) ;
+				new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "SIN", out  GXt_decimal7) ;
 				A980SPagoP = GXt_decimal7;
 			}
 			else
 			{
 				GXt_decimal7 = A980SPagoP;
-				new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "PAG", out  GXt_decimal7) ;
+				new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "PAG", out  GXt_decimal7) ;
 				A980SPagoP = GXt_decimal7;
 			}
 			GXt_decimal7 = A1377SPago;
@@ -87,20 +87,20 @@ namespace GeneXus.Programs
 			A1784SPago = (decimal)(A1780SPago+A1781SPago);
 			A1782SPago = (decimal)(A1780SPago+A1781SPago);
 			GXt_decimal7 = A983SPagoP;
-			new rcalcularecargospredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+			new rcalcularecargospredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A983SPagoP = GXt_decimal7;
 			// This applies the surcharge discount percentage. A surcharge of 200 with a 25%
 			// discount gives 200 × 0.75 = 150. At 0% the surcharge stays whole, and at 100% it
 			// becomes zero.
 			A1597SPago = (decimal)(A983SPagoP*(1-A1596SPago/ (decimal)(100)));
 			GXt_decimal7 = A977SPagoP;
-			new rcalculaactualizacionpredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+			new rcalculaactualizacionpredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A977SPagoP = GXt_decimal7;
 			// This discounts the inflation adjustment the same way. An adjustment of 80 with a 10%
 			// discount gives 72.
 			A1595SPago = (decimal)(A977SPagoP*(1-A1594SPago/ (decimal)(100)));
 			GXt_decimal7 = A1376SPago;
-			new rcalculagastosejecucionpredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+			new rcalculagastoejecucionpredialporperiodorenmerix(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A1376SPago = GXt_decimal7;
 			// The total counts only the discounted surcharge and adjustment, plus enforcement
 			// costs, cleaning, other obligations and tax. The garbage-collection amounts are
@@ -235,31 +235,31 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), StringUtil.RTrim( "INS")) == 0 )
 			{
 				GXt_decimal7 = A980SPagoP;
-				new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "INS", out  GXt_decimal7) ;
+				new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "INS", out  GXt_decimal7) ;
 				A980SPagoP = GXt_decimal7;
 			}
 			else if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), StringUtil.RTrim( "MAE")) == 0 )
 			{
 				GXt_decimal7 = A980SPagoP;
-				new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "MAE", out  GXt_decimal7) ;
+				new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "MAE", out  GXt_decimal7) ;
 				A980SPagoP = GXt_decimal7;
 			}
 			else if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), StringUtil.RTrim( "EMP")) == 0 )
 			{
 				GXt_decimal7 = A980SPagoP;
-				new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "EMP", out  GXt_decimal7) ;
+				new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "EMP", out  GXt_decimal7) ;
 				A980SPagoP = GXt_decimal7;
 			}
 			else if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), StringUtil.RTrim( "SIN")) == 0 )
 			{
 				GXt_decimal7 = A980SPagoP;
-				new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "SIN", out  GXt_decimal7) ;
+				new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "SIN", out  GXt_decimal7) ;
 				A980SPagoP = GXt_decimal7;
 			}
 			else
 			{
 				GXt_decimal7 = A980SPagoP;
-				new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "PAG", out  GXt_decimal7) ;
+				new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "PAG", out  GXt_decimal7) ;
 				A980SPagoP = GXt_decimal7;
 			}
 			GXt_decimal7 = A1377SPago;
@@ -288,15 +288,15 @@ namespace GeneXus.Programs
 			A1784SPago = (decimal)(A1780SPago+A1781SPago);
 			A1782SPago = (decimal)(A1780SPago+A1781SPago);
 			GXt_decimal7 = A983SPagoP;
-			new rcalcularecargospredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+			new rcalcularecargospredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A983SPagoP = GXt_decimal7;
 			A1597SPago = (decimal)(A983SPagoP*(1-A1596SPago/ (decimal)(100)));
 			GXt_decimal7 = A977SPagoP;
-			new rcalculaactualizacionpredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+			new rcalculaactualizacionpredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A977SPagoP = GXt_decimal7;
 			A1595SPago = (decimal)(A977SPagoP*(1-A1594SPago/ (decimal)(100)));
 			GXt_decimal7 = A1376SPago;
-			new rcalculagastosejecucionpredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+			new rcalculagastoejecucionpredialporperiodorenmerix(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A1376SPago = GXt_decimal7;
 			A1109SPago = (decimal)(A1784SPago+A1595SPago+A1597SPago+A1376SPago+A1377SPago+A1796SPago);
 			GXt_decimal7 = A965SPagoP;

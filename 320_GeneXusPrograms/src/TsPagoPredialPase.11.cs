@@ -89,31 +89,31 @@ namespace GeneXus.Programs {
             if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), "INS") == 0 )
             {
                GXt_decimal7 = A980SPagoP;
-               new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "INS", out  GXt_decimal7) ;
+               new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "INS", out  GXt_decimal7) ;
                A980SPagoP = GXt_decimal7;
             }
             else if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), "MAE") == 0 )
             {
                GXt_decimal7 = A980SPagoP;
-               new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "MAE", out  GXt_decimal7) ;
+               new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "MAE", out  GXt_decimal7) ;
                A980SPagoP = GXt_decimal7;
             }
             else if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), "EMP") == 0 )
             {
                GXt_decimal7 = A980SPagoP;
-               new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "EMP", out  GXt_decimal7) ;
+               new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "EMP", out  GXt_decimal7) ;
                A980SPagoP = GXt_decimal7;
             }
             else if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), "SIN") == 0 )
             {
                GXt_decimal7 = A980SPagoP;
-               new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "SIN", out  GXt_decimal7) ;
+               new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "SIN", out  GXt_decimal7) ;
                A980SPagoP = GXt_decimal7;
             }
             else
             {
                GXt_decimal7 = A980SPagoP;
-               new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "PAG", out  GXt_decimal7) ;
+               new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "PAG", out  GXt_decimal7) ;
                A980SPagoP = GXt_decimal7;
             }
          }
@@ -213,31 +213,31 @@ namespace GeneXus.Programs {
          if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), "INS") == 0 )
          {
             GXt_decimal7 = A980SPagoP;
-            new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "INS", out  GXt_decimal7) ;
+            new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "INS", out  GXt_decimal7) ;
             A980SPagoP = GXt_decimal7;
          }
          else if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), "MAE") == 0 )
          {
             GXt_decimal7 = A980SPagoP;
-            new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "MAE", out  GXt_decimal7) ;
+            new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "MAE", out  GXt_decimal7) ;
             A980SPagoP = GXt_decimal7;
          }
          else if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), "EMP") == 0 )
          {
             GXt_decimal7 = A980SPagoP;
-            new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "EMP", out  GXt_decimal7) ;
+            new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "EMP", out  GXt_decimal7) ;
             A980SPagoP = GXt_decimal7;
          }
          else if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), "SIN") == 0 )
          {
             GXt_decimal7 = A980SPagoP;
-            new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "SIN", out  GXt_decimal7) ;
+            new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "SIN", out  GXt_decimal7) ;
             A980SPagoP = GXt_decimal7;
          }
          else
          {
             GXt_decimal7 = A980SPagoP;
-            new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "PAG", out  GXt_decimal7) ;
+            new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "PAG", out  GXt_decimal7) ;
             A980SPagoP = GXt_decimal7;
          }
          GXt_decimal7 = A1377SPago;
@@ -269,20 +269,20 @@ namespace GeneXus.Programs {
          A1784SPago = A1780SPago+A1781SPago;
          A1782SPago = A1780SPago+A1781SPago;
          GXt_decimal7 = A983SPagoP;
-         new rcalcularecargospredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+         new rcalcularecargospredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
          A983SPagoP = GXt_decimal7;
          // The surcharge is reduced by the REC percentage fetched above, so that call must run
          // first. For example, 200 with 25 gives 200 * 0.75 = 150. A percentage above 100 would
          // give a negative amount.
          A1597SPago = A983SPagoP*(1-A1596SPago/ (decimal)(100));
          GXt_decimal7 = A977SPagoP;
-         new rcalculaactualizacionpredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+         new rcalculaactualizacionpredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
          A977SPagoP = GXt_decimal7;
          // Same rule for the inflation update with the ACT percentage. For example, 120 with 50
          // gives 60.
          A1595SPago = A977SPagoP*(1-A1594SPago/ (decimal)(100));
          GXt_decimal7 = A1376SPago;
-         new rcalculagastosejecucionpredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+         new rcalculagastoejecucionpredialporperiodorenmerix(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
          A1376SPago = GXt_decimal7;
          A1109SPago = A1784SPago+A1595SPago+A1597SPago+A1376SPago+A1377SPago+A1796SPago;
          GXt_decimal7 = A965SPagoP;

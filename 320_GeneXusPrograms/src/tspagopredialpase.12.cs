@@ -164,7 +164,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), StringUtil.RTrim( "INS")) == 0 )
 			{
 				GXt_decimal7 = A980SPagoP;
-				new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "INS", out  GXt_decimal7) ;
+				new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "INS", out  GXt_decimal7) ;
 				A980SPagoP = GXt_decimal7;
 			}
 			else
@@ -172,7 +172,7 @@ namespace GeneXus.Programs
 				if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), StringUtil.RTrim( "MAE")) == 0 )
 				{
 					GXt_decimal7 = A980SPagoP;
-					new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "MAE", out  GXt_decimal7) ;
+					new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "MAE", out  GXt_decimal7) ;
 					A980SPagoP = GXt_decimal7;
 				}
 				else
@@ -180,7 +180,7 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), StringUtil.RTrim( "EMP")) == 0 )
 					{
 						GXt_decimal7 = A980SPagoP;
-						new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "EMP", out  GXt_decimal7) ;
+						new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "EMP", out  GXt_decimal7) ;
 						A980SPagoP = GXt_decimal7;
 					}
 					else
@@ -188,13 +188,13 @@ namespace GeneXus.Programs
 						if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), StringUtil.RTrim( "SIN")) == 0 )
 						{
 							GXt_decimal7 = A980SPagoP;
-							new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "SIN", out  GXt_decimal7) ;
+							new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "SIN", out  GXt_decimal7) ;
 							A980SPagoP = GXt_decimal7;
 						}
 						else
 						{
 							GXt_decimal7 = A980SPagoP;
-							new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "PAG", out  GXt_decimal7) ;
+							new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "PAG", out  GXt_decimal7) ;
 							A980SPagoP = GXt_decimal7;
 						}
 					}
@@ -232,18 +232,18 @@ namespace GeneXus.Programs
 			A1784SPago = (decimal)(A1780SPago+A1781SPago);
 			A1782SPago = (decimal)(A1780SPago+A1781SPago);
 			GXt_decimal7 = A983SPagoP;
-			new rcalcularecargospredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+			new rcalcularecargospredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A983SPagoP = GXt_decimal7;
 			// A1596 is a percentage. A surcharge of 500 with 20 gives 500 × 0.8 = 400, and 100
 			// removes it entirely.
 			A1597SPago = (decimal)(A983SPagoP*(1-A1596SPago/ (decimal)(100)));
 			GXt_decimal7 = A977SPagoP;
-			new rcalculaactualizacionpredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+			new rcalculaactualizacionpredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A977SPagoP = GXt_decimal7;
 			// Same rule for inflation adjustment: 1200 with a 25 discount gives 900.
 			A1595SPago = (decimal)(A977SPagoP*(1-A1594SPago/ (decimal)(100)));
 			GXt_decimal7 = A1376SPago;
-			new rcalculagastosejecucionpredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+			new rcalculagastoejecucionpredialporperiodorenmerix(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A1376SPago = GXt_decimal7;
 			// The total adds tax (A1784), discounted adjustment, discounted surcharges,
 			// enforcement costs, cleaning and other obligations. A1590, computed next, is not part

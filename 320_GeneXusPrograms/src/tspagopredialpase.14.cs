@@ -232,31 +232,31 @@ namespace GeneXus.Programs {
 				if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), StringUtil.RTrim( "INS")) == 0 )
 				{
 					GXt_decimal7 = A980SPagoP;
-					new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "INS", out  GXt_decimal7) ;
+					new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "INS", out  GXt_decimal7) ;
 					A980SPagoP = GXt_decimal7;
 				}
 				else if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), StringUtil.RTrim( "MAE")) == 0 )
 				{
 					GXt_decimal7 = A980SPagoP;
-					new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "MAE", out  GXt_decimal7) ;
+					new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "MAE", out  GXt_decimal7) ;
 					A980SPagoP = GXt_decimal7;
 				}
 				else if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), StringUtil.RTrim( "EMP")) == 0 )
 				{
 					GXt_decimal7 = A980SPagoP;
-					new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "EMP", out  GXt_decimal7) ;
+					new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "EMP", out  GXt_decimal7) ;
 					A980SPagoP = GXt_decimal7;
 				}
 				else if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), StringUtil.RTrim( "SIN")) == 0 )
 				{
 					GXt_decimal7 = A980SPagoP;
-					new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "SIN", out  GXt_decimal7) ;
+					new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "SIN", out  GXt_decimal7) ;
 					A980SPagoP = GXt_decimal7;
 				}
 				else
 				{
 					GXt_decimal7 = A980SPagoP;
-					new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "PAG", out  GXt_decimal7) ;
+					new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "PAG", out  GXt_decimal7) ;
 					A980SPagoP = GXt_decimal7;
 				}
 				GXt_decimal7 = A1781SPago;
@@ -270,19 +270,19 @@ namespace GeneXus.Programs {
 				A1784SPago = A1780SPago+A1781SPago;
 				A1782SPago = A1780SPago+A1781SPago;
 				GXt_decimal7 = A983SPagoP;
-				new rcalcularecargospredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+				new rcalcularecargospredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 				A983SPagoP = GXt_decimal7;
 				// Surcharge after its discount, where A1596SPago is a percentage. For example, 200
 				// with 25 gives 200 * (1 - 25/100) = 150, and 0 leaves the surcharge whole.
 				A1597SPago = A983SPagoP*(1-A1596SPago/ (decimal)(100));
 				GXt_decimal7 = A977SPagoP;
-				new rcalculaactualizacionpredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+				new rcalculaactualizacionpredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 				A977SPagoP = GXt_decimal7;
 				// Inflation update after the "ACT" discount percentage loaded above. For example,
 				// 80 with 50 gives 40.
 				A1595SPago = A977SPagoP*(1-A1594SPago/ (decimal)(100));
 				GXt_decimal7 = A1376SPago;
-				new rcalculagastosejecucionpredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+				new rcalculagastoejecucionpredialporperiodorenmerix(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 				A1376SPago = GXt_decimal7;
 				GXt_decimal7 = A965SPagoP;
 				new rcalculaimpuestopredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;

@@ -86,14 +86,14 @@ namespace GeneXus.Programs {
             n1936SPago = T003422_n1936SPago[0] ;
             pr_default.close(20);
             GXt_decimal7 = A983SPagoP;
-            new rcalcularecargospredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+            new rcalcularecargospredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
             A983SPagoP = GXt_decimal7;
             // The surcharge discount must follow the call that refreshes A983SPagoP; moved above
             // it, it would use the previous amount. The same holds for A1588SPago after A977SPagoP
             // and A3802SPago after A1376SPago.
             A1589SPago = A983SPagoP * ( 1 - A1586SPago / (decimal)(100) );
             GXt_decimal7 = A977SPagoP;
-            new rcalculaactualizacionpredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+            new rcalculaactualizacionpredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
             A977SPagoP = GXt_decimal7;
             A1588SPago = A977SPagoP * ( 1 - A1587SPago / (decimal)(100) );
             GXt_decimal7 = A965SPagoP;
@@ -102,7 +102,7 @@ namespace GeneXus.Programs {
             new rcalculaimpuestopredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
             A965SPagoP = GXt_decimal7;
             GXt_decimal7 = A1376SPago;
-            new rcalculagastosejecucionpredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+            new rcalculagastoejecucionpredialporperiodorenmerix(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
             A1376SPago = GXt_decimal7;
             A3802SPago = A1376SPago * ( 1 - A1729SPago / (decimal)(100) );
             // The embedded page gets its parameters by position in the order source, property,
