@@ -871,6 +871,13 @@ namespace GeneXus.Http
             context.WriteHtmlText( "</span>");
       }
 
+      // The same label in the argument order of the later generator: caption and link first, then
+      // its click hook, style and class, then visibility, enabled and format.
+      public static void gx_label_ctrl( IGxContext context, string sInternalName, string sCaption, string sLinkURL, string sLinkTarget, string sJsonclick, string sEventJsCode, string sTooltipText, string sStyleString, string sClassString, int nJScriptCode, string sUserOnClickCode, int nVisible, int nEnabled, int nFormat, string sCallerPgm)
+      {
+         gx_label_ctrl( context, sInternalName, nVisible, nEnabled, nFormat, sCaption, sLinkURL, sLinkTarget, nJScriptCode, sUserOnClickCode, "", sStyleString, sClassString, sCallerPgm);
+      }
+
       // A button written on the context that posts its event, as the handler's own gx_button_ctrl2.
       public static void gx_button_ctrl2( IGxContext context, int nReset, string sCtrlName, string sCaption, string sTooltipText, string sAccesskey, string sStyleString, string sClassString, int nVisible, int nEnabled, int nJScriptCode, string sUserOnClickCode, string sEventName, string sTags, string sJsCode, string sJsDynCode, string sCallerPgm)
       {

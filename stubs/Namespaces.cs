@@ -354,3 +354,7 @@ namespace GeneXus.HTTP.Client { internal class NamespaceMarker { } }
 namespace detail { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Hilo { internal class NamespaceMarker { } }
 namespace com.k2b.GeneXus { internal class NamespaceMarker { } }
+namespace GeneXus.XtraReports { internal class NamespaceMarker { } }
+namespace GeneXus.XtendedITracker { internal class NamespaceMarker { } }
+namespace GeneXus.XtendedValidations { internal class NamespaceMarker { } }
+namespace model { internal class NamespaceMarker { } }

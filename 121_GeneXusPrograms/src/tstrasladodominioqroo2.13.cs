@@ -348,7 +348,7 @@ namespace GeneXus.Programs {
       /* GeneXus formula. */
       GXt_char52 = A4304STras;
       // The preference is read for this fuente under the key pair "ALTEP"/"ACTSISMSOL".
-      new plocpreferenciavaloropcion(context ).execute(  A42CveFteM,  "ALTEP",  "ACTSISMSOL", out  GXt_char52) ;
+      new pobtienevalorpreferenciaopcion(context ).execute(  A42CveFteM,  "ALTEP",  "ACTSISMSOL", out  GXt_char52) ;
       A4304STras = GXt_char52;
       wbTemp = context.ResponseContentType("text/html");
       wbTemp = context.SetHeader("pragma", "no-cache");

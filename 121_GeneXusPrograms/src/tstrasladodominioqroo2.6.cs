@@ -4,7 +4,7 @@ using System;
 
 namespace GeneXus.Programs
 {
-	public class tstrasladodominioqroo2 : GXDataArea
+	public partial class tstrasladodominioqroo2 : GXDataArea
 	{
 		private short A3797STras ;
 		private short A1546STras ;
@@ -77,7 +77,7 @@ namespace GeneXus.Programs
 			}
 			// Both preference flags must be read before the branches below that test them.
 			GXt_char6 = A4304STras;
-			new plocpreferenciavaloropcion(context ).execute(  A42CveFteM,  "ALTEP",  "ACTSISMSOL", out GXt_char6) ;
+			new pobtienevalorpreferenciaopcion(context ).execute(  A42CveFteM,  "ALTEP",  "ACTSISMSOL", out GXt_char6) ;
 			A4304STras = GXt_char6;
 			GXt_char6 = A4230STras;
 			new pobtienevalorpreferenciaopcion(context ).execute(  A42CveFteM,  "ALTEP",  "USAFECOCTR", out GXt_char6) ;

@@ -136,7 +136,7 @@ namespace GeneXus.Programs
 			n1540STras = T007A13_n1540STras[0] ;
 			pr_default.close(11);
 			GXt_char6 = A4304STras;
-			new plocpreferenciavaloropcion(context ).execute(  A42CveFteM, "ALTEP", "ACTSISMSOL", out  GXt_char6) ;
+			new pobtienevalorpreferenciaopcion(context ).execute(  A42CveFteM, "ALTEP", "ACTSISMSOL", out  GXt_char6) ;
 			A4304STras = GXt_char6;
 			GXt_char6 = A4230STras;
 			new pobtienevalorpreferenciaopcion(context ).execute(  A42CveFteM, "ALTEP", "USAFECOCTR", out  GXt_char6) ;

@@ -24,7 +24,7 @@ namespace GeneXus.Programs {
 				// ACTSISMSOL set to "S" makes the inflation update and the surcharges further down
 				// use the due date's year and month (A4305/A4306) instead of the year and month of
 				// A1399 (A3797/A3796).
-				new plocpreferenciavaloropcion(context ).execute(  A42CveFteM,  "ALTEP",  "ACTSISMSOL", out  GXt_char6) ;
+				new pobtienevalorpreferenciaopcion(context ).execute(  A42CveFteM,  "ALTEP",  "ACTSISMSOL", out  GXt_char6) ;
 				A4304STras = GXt_char6;
 				GXt_char6 = A4230STras;
 				// USAFECOCTR set to "S" makes the tax use the year of A1399 (A3797) instead of the
