@@ -358,3 +358,12 @@ namespace GeneXus.XtraReports { internal class NamespaceMarker { } }
 namespace GeneXus.XtendedITracker { internal class NamespaceMarker { } }
 namespace GeneXus.XtendedValidations { internal class NamespaceMarker { } }
 namespace model { internal class NamespaceMarker { } }
+namespace GeneXus.WebControls.WebPanels { internal class NamespaceMarker { } }
+namespace GeneXus.WebControls.ThemeClasses { internal class NamespaceMarker { } }
+namespace GeneXus.Controls.WebDataBlocks { internal class NamespaceMarker { } }
+namespace GeneXus.Web.Controllers { internal class NamespaceMarker { } }
+namespace GeneXus.Web.Reorg { internal class NamespaceMarker { } }
+namespace GeneXus.Web.SDT { internal class NamespaceMarker { } }
+namespace GeneXus.SOAP.v12 { internal class NamespaceMarker { } }
+namespace GxWebSocket { internal class NamespaceMarker { } }
+namespace com.genexus.db.launcher { internal class NamespaceMarker { } }
