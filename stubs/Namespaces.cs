@@ -367,3 +367,10 @@ namespace GeneXus.Web.SDT { internal class NamespaceMarker { } }
 namespace GeneXus.SOAP.v12 { internal class NamespaceMarker { } }
 namespace GxWebSocket { internal class NamespaceMarker { } }
 namespace com.genexus.db.launcher { internal class NamespaceMarker { } }
+namespace GeneXus.Serialize { internal class NamespaceMarker { } }
+namespace GeneXus.SecurityApi { internal class NamespaceMarker { } }
+namespace GeneXus.WWH { internal class NamespaceMarker { } }
+namespace Genexus.Tributario { internal class NamespaceMarker { } }
+namespace GxEncryption { internal class NamespaceMarker { } }
+namespace GeneXus.Printer.GXPrinter { internal class NamespaceMarker { } }
+namespace GeneXus.WebControls.Binding { internal class NamespaceMarker { } }
