@@ -356,6 +356,10 @@ namespace GeneXus.HTTP.Client { internal class NamespaceMarker { } }
 namespace detail { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Hilo { internal class NamespaceMarker { } }
 namespace com.k2b.GeneXus { internal class NamespaceMarker { } }
+namespace GeneXus.XtraReports { internal class NamespaceMarker { } }
+namespace GeneXus.XtendedITracker { internal class NamespaceMarker { } }
+namespace GeneXus.XtendedValidations { internal class NamespaceMarker { } }
+namespace model { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.WebPanels { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.ThemeClasses { internal class NamespaceMarker { } }
 namespace GeneXus.Controls.WebDataBlocks { internal class NamespaceMarker { } }
