@@ -370,3 +370,5 @@ namespace Genexus.Tributario { internal class NamespaceMarker { } }
 namespace GxEncryption { internal class NamespaceMarker { } }
 namespace GeneXus.Printer.GXPrinter { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.Binding { internal class NamespaceMarker { } }
+namespace GeneXus.WebSession { internal class NamespaceMarker { } }
+namespace GeneXus.CrossPlatform.Encryption.Base { public class GxEncryptionKey { } }

@@ -4,9 +4,9 @@ using GeneXus.Utils;
 using System.Web;
 using Xunit;
 
-// Part 357: the print-date procedures of the notification requests, run in process (their page,
-// hwwsolicitudnotificacionlight, is not in the build): each stamps today on its own column of the
-// listed requests only.
+// Part 357: the light list of notification requests through the host, and its procedures run in
+// process: the print dates (each stamps today on its own column of the listed requests only), the
+// notifier, the fines, the execution costs and the status changes.
 public class Part357Tests
 {
    [Fact]
@@ -26,6 +26,8 @@ public class Part357Tests
       new pactualizafechaimpresionnotificacionmaneje().execute( requests);
       new pactualizafechaimpresionnotificacionreq().execute( requests);
       Assert.Equal( "1 t t t|2 f f f", Dates( ));
+      new pactualizafechaimpresionedictonotificaciondet().execute( requests);
+      Assert.Equal( "1", Convert.ToString( Site.Scalar( "SELECT SolicitudNotificacionId FROM masolicitudnotificacion WHERE CveFteMT = 'P357' AND SolicitudNotificacionlEdictoImpFechaDet::date = current_date")));
    }
 
    static string Dates( ) => Convert.ToString( Site.Scalar( "SELECT string_agg(SolicitudNotificacionId || ' ' || (SolicitudNotificacionlDetImpFecha::date = current_date IS TRUE)::text::char || ' ' ||" +
@@ -137,5 +139,21 @@ public class Part357Tests
       var requests = new GxObjectCollection( null, "WWSolicitudNotificacionlIGHTSDT.WWSolicitudNotificacionlIGHTSDTItem", "Catastro", "SdtWWSolicitudNotificacionlIGHTSDT_WWSolicitudNotificacionlIGHTSDTItem", "GeneXus.Programs");
       requests.Add( item);
       return requests;
+   }
+
+   // The list opens on this month's new ("NU") property-tax requests with person and notifier.
+   [Fact]
+   public void ListShowsThisMonthsNewRequestsWithPersonAndNotifier( )
+   {
+      Site.Exec( "DELETE FROM masolicitudnotificacion WHERE CveFteMT = 'EVMEVAN' AND TipoIngresoPadronId IN (35795, 35796); DELETE FROM xipersonas WHERE CveFteMT = 'EVMEVAN' AND CvePersona = 35795;" +
+            "DELETE FROM manotificador WHERE CveFteMT = 'EVMEVAN' AND NotificadorId = 'N357';" +
+            "INSERT INTO xipersonas (CveFteMT, CvePersona, NombreCompletoPersona) VALUES ('EVMEVAN', 35795, 'PERSONA LIGERA');" +
+            "INSERT INTO manotificador (CveFteMT, NotificadorId, NotificadorNombre, NotificadorApellidoPaterno, NotificadorApellidoMaterno) VALUES ('EVMEVAN', 'N357', 'ANA', 'RUIZ', 'PAZ');" +
+            "INSERT INTO masolicitudnotificacion (CveFteMT, TipoIngresoId, TipoIngresoPadronId, SolicitudNotificacionId, SolicitudNotificacionStatus, CvePersona, SolicitudNotificacionMotivo, SolicitudNotificacionFecha, NotificadorId)" +
+            " VALUES ('EVMEVAN', 'PRE', 35795, 1, 'NU', 35795, 'ADEUDO LIGERO', current_date, 'N357'), ('EVMEVAN', 'PRE', 35796, 1, 'NR', 35795, 'YA REQUERIDO', current_date, NULL);");
+      var page = Site.Send( "/hwwsolicitudnotificacionlight.aspx", Site.SignedIn);
+      Assert.Contains( "ADEUDO LIGERO", page.Body);
+      Assert.Contains( "ANA RUIZ PAZ", page.Body);
+      Assert.DoesNotContain( "YA REQUERIDO", page.Body);
    }
 }

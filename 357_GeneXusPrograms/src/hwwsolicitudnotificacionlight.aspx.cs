@@ -212,7 +212,7 @@ namespace GeneXus.Programs {
             gx_single_line_edit2( edtSolicitudNotificacionMandatoFecha_Internalname, StringUtil.Format(A1985Solic, "99/99/9999"), 19, 10, 1, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( A1985Solic, "99/99/9999"), "", 0, edtSolicitudNotificacionMandatoFecha_Jsonclick, "", 90, 1, 1, "'HLP_HWWSolicitudNotificacionlIGHT.htm'");
             context.WriteHtmlTextNl( "</td>") ;
             context.WriteHtmlTextNl( "</tr>") ;
-            nGXsfl_90_idx = nGXsfl_90_idx+1;
+            nGXsfl_90_idx = (short)(nGXsfl_90_idx+1);
             // The row index is padded to four digits, so 7 becomes "0007" and 12 becomes "0012".
             // That suffix makes every control id in the row unique.
             sGXsfl_90_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_90_idx), 4, 0), 4, "0");
