@@ -10,7 +10,9 @@ public class Part199Tests
    public void ImportAddsTheParcelItsChangeRequestAndItsValuation( )
    {
       Site.Exec( "DELETE FROM alpredio WHERE CveFteMT = 'P199'; DELETE FROM alsmodificaciondatoscatastales WHERE CveFteMT = 'P199';" +
-         "DELETE FROM alprediovaluocatastral WHERE CveFteMT = 'P199'; DELETE FROM almovedopre WHERE CveFteMT = 'P199';");
+         "DELETE FROM alprediovaluocatastral WHERE CveFteMT = 'P199'; DELETE FROM almovedopre WHERE CveFteMT = 'P199';" +
+         // The update reads the parcel by its id alone: the source's ids start past those of other tests' sources.
+         "INSERT INTO alpredio (CveFteMT, PredioId, PredioCveCatastral) VALUES ('P199', 19900, '199-000');");
       string file = Path.Combine( Path.GetTempPath(), "p199import.csv");
       File.WriteAllText( file, "1,\"199-001\",15/01/2026,\"Hidalgo\",\"12\",\"B\",45000,\"URB199\",1990,500,120,600000,200000,400000,1,\"A\",\"\",\"\",2025,6,\"alta\"\n" +
          "1,\"199-001\",15/01/2026,\"Juarez\",\"12\",\"B\",45000,\"URB199\",1990,500,120,610000,210000,400000,1,\"A\",\"\",\"\",2025,6,\"cambio\"\n" +
