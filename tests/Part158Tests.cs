@@ -29,14 +29,14 @@ public class Part158Tests
    }
 
    // The list shows the signed-in source's property-tax requests of the last month with the
-   // person, and leaves out older ones.
+   // person, and leaves out older ones (parcel 0 comes first of the first page).
    [Fact]
    public void ListShowsThisMonthsRequestsWithTheirPerson( )
    {
-      Site.Exec( "DELETE FROM masolicitudnotificacion WHERE CveFteMT = 'EVMEVAN' AND TipoIngresoPadronId = 15802; DELETE FROM xipersonas WHERE CveFteMT = 'EVMEVAN' AND CvePersona = 15802;" +
+      Site.Exec( "DELETE FROM masolicitudnotificacion WHERE CveFteMT = 'EVMEVAN' AND TipoIngresoPadronId = 0; DELETE FROM xipersonas WHERE CveFteMT = 'EVMEVAN' AND CvePersona = 15802;" +
             "INSERT INTO xipersonas (CveFteMT, CvePersona, NombreCompletoPersona) VALUES ('EVMEVAN', 15802, 'NOTIFICADA QUINCE OCHO');" +
             "INSERT INTO masolicitudnotificacion (CveFteMT, TipoIngresoId, TipoIngresoPadronId, SolicitudNotificacionId, SolicitudNotificacionStatus, CvePersona, SolicitudNotificacionMotivo, SolicitudNotificacionFecha)" +
-            " VALUES ('EVMEVAN', 'PRE', 15802, 1, 'NU', 15802, 'ADEUDO RECIENTE', current_date), ('EVMEVAN', 'PRE', 15802, 2, 'NU', 15802, 'ADEUDO VIEJO', current_date - 90);");
+            " VALUES ('EVMEVAN', 'PRE', 0, 1, 'NU', 15802, 'ADEUDO RECIENTE', current_date), ('EVMEVAN', 'PRE', 0, 2, 'NU', 15802, 'ADEUDO VIEJO', current_date - 90);");
       var page = Site.Send( "/hwwsolicitudnotificacionqro.aspx", Site.SignedIn);
       Assert.Contains( "NOTIFICADA QUINCE OCHO", page.Body);
       Assert.Contains( "ADEUDO RECIENTE", page.Body);

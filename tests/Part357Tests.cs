@@ -141,16 +141,17 @@ public class Part357Tests
       return requests;
    }
 
-   // The list opens on this month's new ("NU") property-tax requests with person and notifier.
+   // The list opens on this month's new ("NU") property-tax requests with person and notifier (parcel 0
+   // comes first of the first page).
    [Fact]
    public void ListShowsThisMonthsNewRequestsWithPersonAndNotifier( )
    {
-      Site.Exec( "DELETE FROM masolicitudnotificacion WHERE CveFteMT = 'EVMEVAN' AND TipoIngresoPadronId IN (35795, 35796); DELETE FROM xipersonas WHERE CveFteMT = 'EVMEVAN' AND CvePersona = 35795;" +
+      Site.Exec( "DELETE FROM masolicitudnotificacion WHERE CveFteMT = 'EVMEVAN' AND TipoIngresoPadronId = 0; DELETE FROM xipersonas WHERE CveFteMT = 'EVMEVAN' AND CvePersona = 35795;" +
             "DELETE FROM manotificador WHERE CveFteMT = 'EVMEVAN' AND NotificadorId = 'N357';" +
             "INSERT INTO xipersonas (CveFteMT, CvePersona, NombreCompletoPersona) VALUES ('EVMEVAN', 35795, 'PERSONA LIGERA');" +
             "INSERT INTO manotificador (CveFteMT, NotificadorId, NotificadorNombre, NotificadorApellidoPaterno, NotificadorApellidoMaterno) VALUES ('EVMEVAN', 'N357', 'ANA', 'RUIZ', 'PAZ');" +
             "INSERT INTO masolicitudnotificacion (CveFteMT, TipoIngresoId, TipoIngresoPadronId, SolicitudNotificacionId, SolicitudNotificacionStatus, CvePersona, SolicitudNotificacionMotivo, SolicitudNotificacionFecha, NotificadorId)" +
-            " VALUES ('EVMEVAN', 'PRE', 35795, 1, 'NU', 35795, 'ADEUDO LIGERO', current_date, 'N357'), ('EVMEVAN', 'PRE', 35796, 1, 'NR', 35795, 'YA REQUERIDO', current_date, NULL);");
+            " VALUES ('EVMEVAN', 'PRE', 0, 1, 'NU', 35795, 'ADEUDO LIGERO', current_date, 'N357'), ('EVMEVAN', 'PRE', 0, 2, 'NR', 35795, 'YA REQUERIDO', current_date, NULL);");
       var page = Site.Send( "/hwwsolicitudnotificacionlight.aspx", Site.SignedIn);
       Assert.Contains( "ADEUDO LIGERO", page.Body);
       Assert.Contains( "ANA RUIZ PAZ", page.Body);
