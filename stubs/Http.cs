@@ -831,6 +831,14 @@ namespace GeneXus.Http
 
       // A label: its caption in a span (format 2 writes it bare), inside an anchor that runs its
       // script while it is enabled.
+      // The label in the argument order that some pages use: caption, link and target, the user's
+      // click code and event, style and class, script code, a code name, visibility, enabled,
+      // format and caller.
+      public static void gx_label_ctrl( IGxContext context, string sInternalName, string sCaption, string sLinkURL, string sLinkTarget, string sUserOnClickCode, string sEventName, string sTags, string sClassString, int nJScriptCode, string sCode, int nVisible, int nEnabled, int nFormat, string sCallerPgm)
+      {
+         gx_label_ctrl( context, sInternalName, nVisible, nEnabled, nFormat, sCaption, sLinkURL, sLinkTarget, nJScriptCode, sUserOnClickCode, sEventName, sTags, sClassString, sCallerPgm);
+      }
+
       public static void gx_label_ctrl( IGxContext context, string sInternalName, int nVisible, int nEnabled, int nFormat, string sCaption, string sLinkURL, string sLinkTarget, int nJScriptCode, string sUserOnClickCode, string sEventName, string sTags, string sClassString, string sCallerPgm)
       {
          string style = ( nVisible != 0 ? "" : ";display:none;") + sTags;

@@ -370,3 +370,10 @@ namespace Genexus.Tributario { internal class NamespaceMarker { } }
 namespace GxEncryption { internal class NamespaceMarker { } }
 namespace GeneXus.Printer.GXPrinter { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.Binding { internal class NamespaceMarker { } }
+namespace GeneXus.Web.WebDataArea { internal class NamespaceMarker { } }
+namespace GeneXus.WebSession { internal class NamespaceMarker { } }
+namespace GeneXus.SD.Common { internal class NamespaceMarker { } }
+namespace GeneXus.Reports.PDF { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.dashboard { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.gamexamplebusinesscatalogexport { internal class NamespaceMarker { } }
+namespace GeneXus.Web.Session { internal class NamespaceMarker { } }
