@@ -97,7 +97,7 @@ namespace GeneXus.Programs {
             if (returnInSub) return;
             if ( ((System.Collections.ArrayList)(AV18Select)).Count > 0 )
             {
-               new pagregaprediospaquetetallaren(context ).execute( ref  AV18Select, ref  AV14Ultimo, ref  AV15Ultimo) ;
+               new pagregaprediospaquetecancun(context ).execute( ref  AV18Select, ref  AV14Ultimo, ref  AV15Ultimo) ;
             }
             else
             {
