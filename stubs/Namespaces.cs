@@ -383,3 +383,4 @@ namespace GeneXus.Reports.PDF { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.dashboard { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.gamexamplebusinesscatalogexport { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Session { internal class NamespaceMarker { } }
+namespace GeneXus.CrossPlatform.Encryption.Base { public class GxEncryptionKey { } }
