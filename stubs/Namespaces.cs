@@ -354,3 +354,4 @@ namespace GeneXus.HTTP.Client { internal class NamespaceMarker { } }
 namespace detail { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Hilo { internal class NamespaceMarker { } }
 namespace com.k2b.GeneXus { internal class NamespaceMarker { } }
+namespace GeneXus.Events { internal class NamespaceMarker { } }

@@ -48,6 +48,16 @@ namespace GeneXus.Utils
          return n <= 0 ? "" : s.Substring( s.Length - Math.Min( n, s.Length));
       }
 
+      // SQL's LIKE on a text: "%" any run of characters, "_" one character; blanks at the end of
+      // either side do not count.
+      public static bool Like( string s, string pattern)
+      {
+         var rx = new StringBuilder( "^");
+         foreach ( char c in RTrim( pattern))
+            rx.Append( c == '%' ? ".*" : c == '_' ? "." : System.Text.RegularExpressions.Regex.Escape( c.ToString( )));
+         return System.Text.RegularExpressions.Regex.IsMatch( RTrim( s), rx.Append( "$").ToString( ), System.Text.RegularExpressions.RegexOptions.Singleline);
+      }
+
       // 1-based start, as the generated code counts.
       public static string Substring( string s, int start, int length)
       {
