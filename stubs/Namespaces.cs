@@ -355,3 +355,6 @@ namespace detail { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Hilo { internal class NamespaceMarker { } }
 namespace com.k2b.GeneXus { internal class NamespaceMarker { } }
 namespace GeneXus.Events { internal class NamespaceMarker { } }
+namespace GeneXus.Data.PDF { internal class NamespaceMarker { } }
+namespace GeneXus.Security.Types { internal class NamespaceMarker { } }
+namespace GeneXus.Linq { internal class NamespaceMarker { } }
