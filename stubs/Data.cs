@@ -190,6 +190,9 @@ namespace GeneXus.Data.NTier
       public static void LoadDataStores( IGxContext context)
       {
       }
+
+      // The data store that an object's statements run on: the one store the data layer serves.
+      public static string SecureDataStoreName( string objectName, bool secure) => "Default";
    }
 
    // A cursor's definition: its name, its SQL and its parameters ({name, SqlDbType, size, scale}).

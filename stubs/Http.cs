@@ -625,6 +625,11 @@ namespace GeneXus.Http
       public GXProperties Meta { get; } = new GXProperties();
       public GXProperties Metaequiv { get; } = new GXProperties();
       public GxStringCollection Jscriptsrc { get; } = new GxStringCollection();
+      // The hidden fields that let a stateless server rebuild a posted page's data store: this
+      // host keeps each request's state in its own process, so there are none to write.
+      public static void StatelessHiddenFields( IGxContext context, string dataStoreName)
+      {
+      }
    }
 
    // The standard controls written on a context.

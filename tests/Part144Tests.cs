@@ -1,14 +1,11 @@
 using System;
 using Xunit;
 
-// Part 144: the parcel prompt hpromprenvorio, on source P144's parcels with their places, catalogs
-// and owner: 144001 (colonia CENTRO) and 144002 (NORTE) of today, 144003 of 60 days ago, which the
-// default date ranges leave out.
-public class Part144Tests
+// Source P144's parcels with their places, catalogs and owner: 144001 (colonia CENTRO) and 144002
+// (NORTE) of today, 144003 of 60 days ago.
+public class ParcelPromptData
 {
-   const string Page = "hpromprenvorio.aspx";
-
-   public Part144Tests( )
+   public ParcelPromptData( )
    {
       string sql = "";
       foreach ( string t in new[] { "alpredio", "xipersonas", "altipoavaluo", "alregimenpropiedad", "altenencia", "alestadofisico", "alposesion", "aluso", "altipodocumento", "altopografia", "alviacomunicacion", "alinteressocial", "alcondiciontopografica", "alcondicionfisica", "alfraccionamiento", "alcatastropoblacion", "aldestinopredio" })
@@ -29,6 +26,14 @@ public class Part144Tests
             " SELECT 'P144', id, 1, 'CAT' || id, alta, alta, alta, alta, alta, alta, 'P44', '23', '1', '2', '5', '1', col, calle, '10', '', '3', '4', 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1" +
             " FROM (VALUES (144001, current_date, '7', 'CALLE UNO'), (144002, current_date, '8', 'CALLE DOS'), (144003, current_date - 60, '7', 'CALLE TRES')) v(id, alta, col, calle);");
    }
+
+}
+
+// Part 144: the parcel prompt hpromprenvorio, on ParcelPromptData; the default date ranges leave
+// out 144003.
+public class Part144Tests : IClassFixture<ParcelPromptData>
+{
+   const string Page = "hpromprenvorio.aspx";
 
    [Fact]
    public void ListsTheLastMonthAndSearchFiltersByColonia( )

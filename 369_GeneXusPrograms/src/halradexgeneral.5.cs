@@ -717,8 +717,6 @@ namespace GeneXus.Programs
 		
 		private short nGotPars ;
 		private short nGXWrapped ;
-		private short nDraw ;
-		private short nDoneStart ;
 		private int idxLst ;
 		/// <summary>
 		/// These are the two record keys. Both setparameters and componentprepare set them from the
@@ -727,7 +725,6 @@ namespace GeneXus.Programs
 		private long A3PredioId ;
 		private string A42CveFteM ;
 		private string sDynURL ;
-		private string sPrefix ;
 		private string ClassString ;
 		private string StyleString ;
 		private string imgRptcontrol_Link ;
@@ -747,8 +744,6 @@ namespace GeneXus.Programs
 		private string sCtrlA3PredioId ;
 		private string sCompPrefix ;
 		private string sSFPrefix ;
-		private bool wbLoad ;
-		private GXWebForm Form ;
 		private msglist BackMsgLst ;
 		private msglist LclMsgLst ;
 	}
