@@ -185,6 +185,8 @@ namespace Artech.Security { internal class NamespaceMarker { } }
 namespace GeneXus.SOAP { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Application { internal class NamespaceMarker { } }
 namespace GeneXus.Web.WebComponents { internal class NamespaceMarker { } }
+namespace GeneXus.Web.WorkWith { internal class NamespaceMarker { } }
+namespace GeneXus.Wrappers { internal class NamespaceMarker { } }
 namespace GeneXus.Server { internal class NamespaceMarker { } }
 namespace GeneXus.Mail.Constants { internal class NamespaceMarker { } }
 namespace GeneXus.Mail.Core { internal class NamespaceMarker { } }
@@ -358,6 +360,10 @@ namespace GeneXus.Events { internal class NamespaceMarker { } }
 namespace GeneXus.Data.PDF { internal class NamespaceMarker { } }
 namespace GeneXus.Security.Types { internal class NamespaceMarker { } }
 namespace GeneXus.Linq { internal class NamespaceMarker { } }
+namespace GeneXus.XtraReports { internal class NamespaceMarker { } }
+namespace GeneXus.XtendedITracker { internal class NamespaceMarker { } }
+namespace GeneXus.XtendedValidations { internal class NamespaceMarker { } }
+namespace model { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.WebPanels { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.ThemeClasses { internal class NamespaceMarker { } }
 namespace GeneXus.Controls.WebDataBlocks { internal class NamespaceMarker { } }
@@ -394,3 +400,5 @@ namespace GeneXus.Programs.hinteressocial { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.hcondiciontopografica { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.hcondicionfisica { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.hpoblacion { internal class NamespaceMarker { } }
+namespace GeneXus.WebSession { internal class NamespaceMarker { } }
+namespace GeneXus.CrossPlatform.Encryption.Base { public class GxEncryptionKey { } }
