@@ -38,6 +38,10 @@ namespace GeneXus.Application
       short SetCookie( string name, string value, string path, DateTime expires, string domain, int secure);
       string GetRequestMethod( );
       string GetReferer( );
+      string GetQueryString( );
+      string GetNextPage( );
+      string sPreviousPage { get; set; }
+      void WriteHtml( string s);
       string GetPhysicalPath( );
       short GetBrowserType( );
       string GetBrowserVersion( );
@@ -186,6 +190,12 @@ namespace GeneXus.Application
 
       public string GetRequestMethod( ) => httpContext?.Request.HttpMethod ?? "GET";
       public string GetReferer( ) => httpContext?.Request.UrlReferrer?.ToString() ?? "";
+      // The request's parameters as the address gives them, after "?".
+      public string GetQueryString( ) => (httpContext?.Request.Url.Query ?? "").TrimStart( '?');
+      // The page this request runs: its script name, as formatLink gives a page's.
+      public string GetNextPage( ) => System.IO.Path.GetFileName( httpContext?.Request.Path ?? "");
+      public string sPreviousPage { get; set; } = "";
+      public void WriteHtml( string s) => WriteHtmlText( s);
       public string GetPhysicalPath( ) => httpContext?.Request.PhysicalApplicationPath ?? AppDomain.CurrentDomain.BaseDirectory;
 
       // 1 for browsers of the Mozilla line (every current one), 2 for Internet Explorer.

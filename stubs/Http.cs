@@ -358,6 +358,12 @@ namespace GeneXus.Http
       {
       }
 
+      // A runtime message by key (GXM_badnum, …).
+      protected string GetMessage( string key) => GeneXus.Resources.GXResourceManager.GetMessage( key, new object[0]);
+
+      // This host serves full posts only; no request is an Ajax call.
+      protected bool isAjaxCallMode( ) => false;
+
       // A component that is not in the build draws nothing.
       protected GXWebComponent getWebComponent( Type caller, string nameSpace, string className, object[] args)
       {

@@ -372,3 +372,8 @@ namespace Genexus.Tributario { internal class NamespaceMarker { } }
 namespace GxEncryption { internal class NamespaceMarker { } }
 namespace GeneXus.Printer.GXPrinter { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.Binding { internal class NamespaceMarker { } }
+namespace GeneXus.Encrypt64 { internal class NamespaceMarker { } }
+namespace GeneXus.SqlDataTypes { internal class NamespaceMarker { } }
+namespace GeneXus.Export { internal class NamespaceMarker { } }
+namespace GeneXus.W3G { internal class NamespaceMarker { } }
+namespace com.k2bt.exp.services { internal class NamespaceMarker { } }

@@ -902,6 +902,15 @@ namespace GeneXus.Utils
    }
 }
 
+namespace GeneXus.Utils
+{
+   // An address made safe to write in a page: characters that a URL can't hold are escaped.
+   public static class URLUtil
+   {
+      public static string Escape( string url) => Uri.EscapeUriString( url ?? "");
+   }
+}
+
 namespace GeneXus.Encryption
 {
    // The encryption of a stored value under a key of its own: a new key is 32 hexadecimal digits

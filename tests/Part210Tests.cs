@@ -2,7 +2,9 @@ using System;
 using GeneXus.Programs;
 using Xunit;
 
-// Part 210: robtienevalorfteing works an income source's amount out of its formula, run in process
+// Part 210: the read-only request view tsolicitudvista, opened as 330's hnuevasolicitud opens it
+// (DSP with the request's keys), shows the request, its person and its income-source lines.
+// robtienevalorfteing works an income source's amount out of its formula, run in process
 // (no built page calls it). "V*V+F(V)-V": the requested quantity times a constant in force today,
 // plus the table value that 250 falls in, less the income source's base amount: 3*10+7-5.
 public class Part210Tests
@@ -24,5 +26,23 @@ public class Part210Tests
       decimal amount;
       new robtienevalorfteing().execute( "P210", 2, 10, 21, 3, out amount);
       Assert.Equal( 32m, amount);
+   }
+
+   [Fact]
+   public void TheViewShowsTheRequestItsPersonAndItsLines( )
+   {
+      Site.Exec( "DELETE FROM tlsolicitudfuentesingreso WHERE GrupoTramiteId = 210; DELETE FROM tlsolicitud WHERE GrupoTramiteId = 210; DELETE FROM tlgrupotramite WHERE GrupoTramiteId = 210;" +
+            "DELETE FROM tltramite WHERE GrupoTramiteId = 210; DELETE FROM xipersonas WHERE CvePersona = 210; DELETE FROM coqfteingresos WHERE CveFteIng = 21000;" +
+            "INSERT INTO tlgrupotramite (CveFteMT, GrupoTramiteId, GrupoTramiteNombre) VALUES ('EVMEVAN', 210, 'GRUPO VISTA');" +
+            "INSERT INTO tltramite (CveFteMT, GrupoTramiteId, TramiteId, TramiteNombre, TramiteIConfigurable) VALUES ('EVMEVAN', 210, 1, 'CONSTANCIA', 'N');" +
+            "INSERT INTO xipersonas (CveFteMT, CvePersona, TipoPersona, NombreCompletoPersona, RFCPersona, DireccionPersona) VALUES ('EVMEVAN', 210, 'F', 'LUIS PEREZ', 'PELU800101XXX', 'CALLE 2');" +
+            "INSERT INTO coqfteingresos (CveFteMT, CveFteIng, DesFteIng, ImpFteIng, PerModImpCto, TpoFteIng) VALUES ('EVMEVAN', 21000, 'CONSTANCIA DE NO ADEUDO', 85.5, 'N', 'PR');" +
+            "INSERT INTO tlsolicitud (CveFteMT, GrupoTramiteId, TramiteId, SolicitudId, SolicitudDescripcion, SolicitudEstado, SolicitudFecha, SolicitudVencimientoFecha, CvePersona, SolicitudCantidad, SolicitudRedondear)" +
+            " VALUES ('EVMEVAN', 210, 1, 21001, 'SOLICITUD VISTA', 'PP', '2026-12-01', '2026-12-31', 210, 2, 'S');" +
+            "INSERT INTO tlsolicitudfuentesingreso (CveFteMT, TramiteId, GrupoTramiteId, SolicitudId, SolicitudDetalleId, SolicitudDetalleFteIngId, SolicitudDetalleProtege, SolicitudDetalleCantidad," +
+            " SolicitudDetallePrincipal, SolicitudDetalleImporteFijo, SolicitudDetalleFteIngDescuento, SolicitudDetallePermiteEliminar) VALUES ('EVMEVAN', 1, 210, 21001, 1, 21000, 'N', 2, 0, 171, 'N', 'S');");
+      var page = Site.Send( "tsolicitudvista.aspx?DSP,EVMEVAN,210,1,21001", Site.SignedIn);
+      string text = System.Text.RegularExpressions.Regex.Replace( page.Body, "<[^>]*>|&nbsp;", " ");
+      Assert.Matches( "GRUPO VISTA.*CONSTANCIA.*21001.*SOLICITUD VISTA.*LUIS PEREZ.*PELU800101XXX.*CONSTANCIA DE NO ADEUDO.*171\\.00.*Total +171\\.00", System.Text.RegularExpressions.Regex.Replace( text, "\\s+", " "));
    }
 }

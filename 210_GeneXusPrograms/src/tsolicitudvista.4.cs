@@ -187,21 +187,21 @@ namespace GeneXus.Programs {
 
       protected void standaloneStartupServer( )
       {
-         /* Using cursor T00413 */
-         pr_default.execute(2);
+         /* Using cursor T004110: the procedure that the address names */
+         pr_default.execute(8, new Object[] {AV44CveFte, (int)AV45GrupoT, (int)AV46Tramit});
          // Status 101 is treated as "no row". In that case the value falls back to an empty string
          // and the null flag is cleared.
-         if ( (pr_default.getStatus(2) != 101) )
+         if ( (pr_default.getStatus(8) != 101) )
          {
-            A1604Trami = T00413_A1604Trami[0];
-            n1604Trami = T00413_n1604Trami[0];
+            A1604Trami = T004110_A1604Trami[0];
+            n1604Trami = T004110_n1604Trami[0];
          }
          else
          {
             A1604Trami = "";
             n1604Trami = false;
          }
-         pr_default.close(2);
+         pr_default.close(8);
          /* After Train Routines */
          if ( context.wbGlbDoneStart == 0 )
          {
