@@ -356,6 +356,10 @@ namespace GeneXus.HTTP.Client { internal class NamespaceMarker { } }
 namespace detail { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Hilo { internal class NamespaceMarker { } }
 namespace com.k2b.GeneXus { internal class NamespaceMarker { } }
+namespace GeneXus.XtraReports { internal class NamespaceMarker { } }
+namespace GeneXus.XtendedITracker { internal class NamespaceMarker { } }
+namespace GeneXus.XtendedValidations { internal class NamespaceMarker { } }
+namespace model { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.WebPanels { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.ThemeClasses { internal class NamespaceMarker { } }
 namespace GeneXus.Controls.WebDataBlocks { internal class NamespaceMarker { } }
@@ -377,3 +381,5 @@ namespace GeneXus.SqlDataTypes { internal class NamespaceMarker { } }
 namespace GeneXus.Export { internal class NamespaceMarker { } }
 namespace GeneXus.W3G { internal class NamespaceMarker { } }
 namespace com.k2bt.exp.services { internal class NamespaceMarker { } }
+namespace GeneXus.WebSession { internal class NamespaceMarker { } }
+namespace GeneXus.CrossPlatform.Encryption.Base { public class GxEncryptionKey { } }
