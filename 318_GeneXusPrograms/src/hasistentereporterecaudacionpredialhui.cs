@@ -281,7 +281,7 @@ namespace GeneXus.Programs {
                GXt_char8 = AV14Contex.gxTpr_Cveftemt;
                // executeSubmit starts the export in the background, while the user is sent to the
                // progress page.
-               new pguardatemporaladeudopredialfomun(context ).executeSubmit( ref  GXt_char8, ref  AV32Ejerci, ref  AV50FinalP, ref  AV51Porcen, ref  AV18FinalF) ;
+               new aguardatemporaladeudopredialfomun(context ).executeSubmit( ref  GXt_char8, ref  AV32Ejerci, ref  AV50FinalP, ref  AV51Porcen, ref  AV18FinalF) ;
                AV56FinalE = StringUtil.Trim( AV55WebSes.Get("Ejercicio"));
                AV57FinalE = (short)(NumberUtil.Val( AV56FinalE, "."));
             }
