@@ -442,4 +442,14 @@ namespace GeneXus.Utils
    {
       public object CurrentItem { get; set; }
    }
+
+   // A collection seen through its items, counted from 1.
+   public interface IGxCollection
+   {
+      object Item( int i);
+   }
+
+   public partial class GxObjectCollection : IGxCollection
+   {
+   }
 }

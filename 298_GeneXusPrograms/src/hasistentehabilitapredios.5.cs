@@ -184,6 +184,7 @@ namespace GeneXus.Programs {
 
    }
 
+#if PART298_COPIES
    public class pk2bstackgoback : GXProcedure
    {
       public pk2bstackgoback( )
@@ -395,6 +396,7 @@ namespace GeneXus.Programs {
       private SdtK2BStack_K2BStackItem AV11StackI ;
       private SdtContext AV17Contex ;
    }
+#endif
 
    public class phabilitainhabilitaclavesmultiple : GXProcedure
    {
@@ -521,6 +523,7 @@ namespace GeneXus.Programs {
       private SdtWWPredioRalvavanSDT_WWPredioRalvavanSDTItem AV9PredioI ;
    }
 
+#if PART298_COPIES
    public class pk2bgetcontext : GXProcedure
    {
       public pk2bgetcontext( )
@@ -880,4 +883,5 @@ namespace GeneXus.Programs {
       private GxWebSession AV10Sessio ;
    }
 
+#endif
 }
