@@ -1051,6 +1051,12 @@ namespace GeneXus.WebControls
    public partial class GXRadio : GXWebListControl
    {
    }
+
+   // A grid's row as an Ajax grid builds it; a full-post page writes its rows as HTML, so a page
+   // only declares one.
+   public partial class GXWebRow
+   {
+   }
 }
 
 namespace GeneXus.Http.Client

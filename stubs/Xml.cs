@@ -427,6 +427,7 @@ namespace GeneXus.Utils
       // Index 0 appends; n puts the item at position n (from 1).
       public void Add( object item, int index) => collection.Add( item, index);
       public string ToXml( string name, string nameSpace) => collection.ToXml( name, nameSpace);
+      public bool FromXml( string xml) => collection.FromXml( xml);
 
       // The item at position n (from 1), as a grid's load loop reads it.
       public object Item( int index) => collection.Item( index);

@@ -1,11 +1,13 @@
 using System;
+using System.Net;
+using System.Threading;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
 using GeneXus.Utils;
 using Xunit;
 
-// Part 178's procedures, which only its page (left out) calls; they run in process here. The rows
+// Part 178's procedures, which only its page calls; they run in process here. The rows
 // are those of the sources CART178, PREF178 and C178 and of parcel 917801, which no other test uses.
 public class Part178Tests
 {
@@ -70,5 +72,33 @@ public class Part178Tests
             " trim(TemporalAdeudoPredialSolidaridadColoniaNombre) || '|' || trim(TemporalAdeudoPredialSolidaridadContribuyenteNombre) || '|' || trim(TemporalAdeudoPredialSolidaridadUbicacion) || '|' ||" +
             " TemporalAdeudoPredialSolidaridadImpuestoImporte || '|' || TemporalAdeudoPredialSolidaridadRecargosImporte || '|' || TemporalAdeudoPredialSolidaridadActualizacionImporte" +
             " FROM altemporaladeudopredialsolidaridad WHERE TemporalAdeudoPredialSolidaridadId = 917801")));
+   }
+
+   // The page hreportecarterapredial, through the host, signed in to source 'P178' (preference
+   // CAVEPREEXC = 'S': the portfolio without exempt parcels). Two active parcels owe 2026/1; 178002 is
+   // exempt. Aceptar, forcing the calculation, records the progress, starts
+   // pguardatemporaladeudopredialsexcentos in the background and goes to the progress page; only the
+   // parcel that is not exempt gets its row of ALTEMPORALADEUDOPREDIAL.
+   [Fact]
+   public void AceptarFillsThePortfolioWithoutTheExemptParcels( )
+   {
+      Site.Exec( "DELETE FROM xi000005 WHERE CveFteMT = 'P178'; INSERT INTO xi000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValOpcPref) VALUES ('P178', 2026, 'Catastro', 'CAVEPREEXC', 'S');" +
+            "DELETE FROM alpredio WHERE CveFteMT = 'P178'; DELETE FROM almovedopre WHERE CveFteMT = 'P178'; DELETE FROM altemporaladeudopredial WHERE TemporalAdeudoPredialId IN (178001, 178002);" +
+            "INSERT INTO alpredio (CveFteMT, PredioId, CvePersona, PredioCveCatastral, PredioContribuyenteNombre, PredioStatus, PredioExcento, PredioUltimoEjericicioPagado, PredioUltimoPeriodoPagado)" +
+            " VALUES ('P178', 178001, 0, '178-001', 'ANA', 'A', 0, 2025, 6), ('P178', 178002, 0, '178-002', 'LUIS', 'A', 1, 2025, 6);" +
+            "INSERT INTO almovedopre (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaEstatus, PredioEdoCuentaSaldo, PredioEdoCuentaVencimientoFecha)" +
+            " VALUES ('P178', 178001, 2026, 1, 'NVO', 250, CURRENT_DATE + 30), ('P178', 178002, 2026, 1, 'NVO', 250, CURRENT_DATE + 30);");
+      string signedIn = Site.SignedIn.Replace( "EVMEVAN", "P178"), page = "hreportecarterapredial.aspx";
+      Site.Send( page, signedIn);
+      Assert.Contains( "<option value=\"S\">Simplificado", Site.Send( page, signedIn).Body);
+      var answer = Site.Send( page, signedIn, "_EventName=" + Uri.EscapeDataString( "E'ACEPTAR'.") + "&_FINALEJERCICIO=2026&_FINALPERIODO=6&_TIPODEREPORTE=D&_TODOS=S" +
+            "&_CALIFICATIVOPROPIETARIOID=&_CVECOLONIA=&_FORZARCALCULOSINO=1&nRC_Grid1=0");
+      Assert.Equal( HttpStatusCode.Found, answer.Status);
+      Assert.Matches( "^/hmuestraporcentajeavanceproceso.aspx\\?[0-9]+,6,2026,S$", answer.Location);
+      object rows = null;
+      for ( int i = 0; i < 40 && rows == null; i++, Thread.Sleep( 500))
+         rows = Site.Scalar( "SELECT string_agg(TemporalAdeudoPredialId || ' ' || TemporalAdeudoPredialCorrienteImporte, ',') FROM altemporaladeudopredial WHERE TemporalAdeudoPredialId IN (178001, 178002)");
+      Thread.Sleep( 1000);
+      Assert.Equal( "178001 250.00", Convert.ToString( Site.Scalar( "SELECT string_agg(TemporalAdeudoPredialId || ' ' || TemporalAdeudoPredialCorrienteImporte, ',') FROM altemporaladeudopredial WHERE TemporalAdeudoPredialId IN (178001, 178002)")));
    }
 }

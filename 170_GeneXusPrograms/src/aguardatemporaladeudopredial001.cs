@@ -12,7 +12,7 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
-   public class aguardatemporaladeudopredial001 : GXProcedure
+   public partial class aguardatemporaladeudopredial001 : GXProcedure
    {
       /// <summary>
       /// Arguments are positional: source key, final year, final period, rating id, all flag,
@@ -1287,7 +1287,7 @@ namespace GeneXus.Programs {
          // Cursor positions 0 to 9 must match the order used in pr_default.execute. Each
          // one-element array receives the current row's column, and the last two entries are the
          // two inserts, which return no columns.
-         pr_default = new DataStoreProvider(context, new aguardatemporaladeudopredial001__default(),
+         pr_default = new DataStoreProvider(context, new aguardatemporaladeudopredial001__default( sinExcentos),
             new Object[][] {
                 new Object[] {
                P010M2_A42CveFteM, P010M2_A957Predia, P010M2_A956Predia, P010M2_A960Predia, P010M2_A1779Predi, P010M2_A958Predia, P010M2_A1668Predi, P010M2_A2345Predi

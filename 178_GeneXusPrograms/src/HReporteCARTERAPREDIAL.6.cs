@@ -8,6 +8,7 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
 	public partial class hreportecarterapredial : GeneXus.Http.GXDataArea {
 		/// <summary>

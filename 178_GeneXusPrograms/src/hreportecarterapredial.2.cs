@@ -143,7 +143,7 @@ namespace GeneXus.Programs
 										context.wjLoc = formatLink("hmuestraporcentajeavanceprocesosimplificado.aspx") + "?" + UrlEncode("" +AV34Porcen) + "," + UrlEncode("" +AV16FinalP) + "," + UrlEncode("" +AV15FinalE) + "," + UrlEncode(StringUtil.RTrim(AV31Todos));
 									}
 									GXt_char8 = AV14Contex.gxTpr_Cveftemt;
-									new pguardatemporaladeudopredial(context ).executeSubmit(ref  GXt_char8, ref  AV15FinalE, ref  AV16FinalP, ref  AV30Califi, ref  AV31Todos, ref  AV34Porcen, ref  AV37SDTXML) ;
+									new aguardatemporaladeudopredial001(context ).executeSubmit(ref  GXt_char8, ref  AV15FinalE, ref  AV16FinalP, ref  AV30Califi, ref  AV31Todos, ref  AV34Porcen, ref  AV37SDTXML) ;
 									AV20FinalE = StringUtil.Trim( AV19WebSes.Get("Ejercicio"));
 									AV15FinalE = (short)(NumberUtil.Val( AV20FinalE, "."));
 								}

@@ -306,7 +306,7 @@ namespace GeneXus.Programs {
       private short subGrid1_Backcolorstyle ;
       private short subGrid1_Backstyle ;
       private short subGrid1_Titlebackstyle ;
-      private short subGrid1_Titlebackcolor ;
+      private int subGrid1_Titlebackcolor ;
       private short nGXWrapped ;
       private short A949Predio ;
       private short A142Predio ;
@@ -321,12 +321,12 @@ namespace GeneXus.Programs {
       private int gxdynajaxindex ;
       private int nRC_Grid1 ;
       private int nDoneStart ;
-      private int GXt_int9 ;
+      private short GXt_int9 ;
       private int edtavCveftemt_Visible ;
       private int lblAttributetextblock6_Visible ;
       private int A3604Porce ;
       private int GXt_int11 ;
-      private long AV22CveEje ;
+      private short AV22CveEje ;
       private long AV35NoPred ;
       private long A3PredioId ;
       private decimal AV26ValNum ;
