@@ -190,7 +190,7 @@ namespace GeneXus.Programs
             context.WriteHtmlText( " background=\""+context.convertURL( Form.Background)+"\"") ;
          }
          context.WriteHtmlText( " class=\"Form\"" + " bgcolor=\"" + context.BuildHTMLColor( Form.Backcolor) + "\"" + FormProcess + ">") ;
-         this.SkipLines(1);
+         this.skipLines(1);
          // The action URL repeats the four parameters in the order INITWEB reads them back
          // (PCveFt, FteMul, pCveFt, Solici). Reordering either side swaps the values on postback.
          context.WriteHtmlTextNl( "<form id=\"MAINFORM\" onsubmit=\"try{return GXValidForm()}catch(e){return true;}\" name=\"MAINFORM\" method=\"POST\" "+"ACTION=\""+formatLink("HAgregarObligacionRequeridosT.aspx") + "?" + UrlEncode("" +AV19PCveFt) + "," + UrlEncode("" +AV21FteMul) + "," + UrlEncode("" +AV25pCveFt) + "," + UrlEncode("" +AV27Solici)+"\">") ;

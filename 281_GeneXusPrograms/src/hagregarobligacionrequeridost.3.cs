@@ -116,7 +116,7 @@ namespace GeneXus.Programs {
             nGXsfl_61_fel_idx = 0;
             while ( ( nGXsfl_61_fel_idx < nRC_Grid1 ) && ( nGXsfl_61_fel_idx < AV15Predio.Count ) )
             {
-               nGXsfl_61_fel_idx = nGXsfl_61_fel_idx + 1;
+               nGXsfl_61_fel_idx = (short)(nGXsfl_61_fel_idx + 1);
                sGXsfl_61_fel_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_61_fel_idx), 4, 0)), 4, "0");
                SetGrid1FelInternalnames( ) ;
                AV30GXV1 = nGXsfl_61_fel_idx;
