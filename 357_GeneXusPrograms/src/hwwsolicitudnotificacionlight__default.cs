@@ -161,8 +161,7 @@ namespace GeneXus.Programs
 					((string[]) buf[3])[0] = rslt.getString(4, 40);
 					((string[]) buf[4])[0] = rslt.getString(5, 40);
 					((string[]) buf[5])[0] = rslt.getString(6, 8);
-					((bool[]) buf[6])[0] = rslt.wasNull(6);
-					((string[]) buf[7])[0] = rslt.getString(7, 10);
+					((string[]) buf[6])[0] = rslt.getString(7, 10);
 					break;
 				case 3 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
