@@ -61,6 +61,7 @@ namespace GeneXus.Application
       GxHttpResponse Gx_webresponse { get; }
       void RollbackDataStores( string caller);
       string convertURL( string url);
+      string GetURLWithLanguagePrefix( string url);
       string GetContextRelativePath( );
       string GetStaticResourceFile( string name);
       string formatLink( string url);
@@ -264,6 +265,8 @@ namespace GeneXus.Application
       public void RollbackDataStores( string caller) => DataStores.RollbackAll();
 
       public string convertURL( string url) => url;
+      // The site serves one language, so a script's address takes no language prefix.
+      public string GetURLWithLanguagePrefix( string url) => url;
       // Scripts and images are served from the site's root, so a page's relative path is empty.
       public string GetContextRelativePath( ) => "";
       // A client script or style sheet that the site serves from its root.

@@ -641,6 +641,12 @@ namespace GeneXus.Http
          context.WriteHtmlText( "\"");
       }
 
+      public static void gx_combobox_ctrl( IGxContext context, GXCombobox cmb, string sCtrlName, string sValue, string sType, int nVisible, int nEnabled, int nRows, short nFormat, string sStyleString, string sClassString, string sFormatedValue, int nJScriptCode, string sUserOnClickCode, string sEventName, string sTags, string sEventParms, string sCallerPgm) =>
+         gx_combobox_ctrl( context, cmb, sCtrlName, sValue, sType, nVisible, nEnabled, nRows, nFormat, sStyleString, sClassString, sFormatedValue, nJScriptCode, sUserOnClickCode, sEventName, sTags, sCallerPgm);
+
+      public static void gx_combobox_ctrl2( IGxContext context, GXCombobox cmb, string sCtrlName, string sValue, string sType, int nVisible, int nEnabled, int nRows, short nFormat, string sStyleString, string sClassString, string sFormatedValue, int nJScriptCode, string sUserOnClickCode, string sEventName, string sTags, string sEventParms, string sCallerPgm) =>
+         gx_combobox_ctrl( context, cmb, sCtrlName, sValue, sType, nVisible, nEnabled, nRows, nFormat, sStyleString, sClassString, sFormatedValue, nJScriptCode, sUserOnClickCode, sEventName, sTags, sCallerPgm);
+
       // A combo box written on the context: a select with the entry of sValue selected, or, when
       // disabled, the hidden field that posts it and the text of its entry.
       public static void gx_combobox_ctrl( IGxContext context, GXCombobox cmb, string sCtrlName, string sValue, string sType, int nVisible, int nEnabled, int nRows, short nFormat, string sStyleString, string sClassString, string sFormatedValue, int nJScriptCode, string sUserOnClickCode, string sEventName, string sTags, string sCallerPgm)
@@ -760,6 +766,11 @@ namespace GeneXus.Http
       // The standard controls that part 048's pager writes on the context: the one-line edit (the
       // same control as gx_single_line_edit), the image and the label, written as the page's own
       // control writers write them.
+      // The edit of the pages that pass a second visibility flag before the enabled one and the
+      // event's parameters before the caller; the page's own form posts the value either way.
+      public static void gx_single_line_edit2( IGxContext context, string sCtrlName, string sValue, int nSize, int nLength, int nVisible, int nRTVisible, int nVisible2, int nEnabled, int nRTEnabled, int nIsPassword, int nFormat, string sLinkURL, string sLinkTarget, string sStyleString, string sClassString, string sROClassString, string sFormatedValue, string sTags, int nJScriptCode, string sUserOnClickCode, string sEventName, int nParentId, int bHasTheme, int nAutoComplete, string sEventParms, string sCallerPgm) =>
+         gx_single_line_edit2( context, sCtrlName, sValue, nSize, nLength, nVisible, nRTVisible, nEnabled, nRTEnabled, nIsPassword, nFormat, sLinkURL, sLinkTarget, sStyleString, sClassString, sROClassString, sFormatedValue, sTags, nJScriptCode, sUserOnClickCode, sEventName, nParentId, bHasTheme, nAutoComplete, sCallerPgm);
+
       public static void gx_single_line_edit2( IGxContext context, string sCtrlName, string sValue, int nSize, int nLength, int nVisible, int nRTVisible, int nEnabled, int nRTEnabled, int nIsPassword, int nFormat, string sLinkURL, string sLinkTarget, string sStyleString, string sClassString, string sROClassString, string sFormatedValue, string sTags, int nJScriptCode, string sUserOnClickCode, string sEventName, int nParentId, int bHasTheme, int nAutoComplete, string sCallerPgm)
       {
          gx_single_line_edit( context, sCtrlName, sValue, nSize, nLength, nVisible, nRTVisible, nEnabled, nRTEnabled, nIsPassword, nFormat, sLinkURL, sLinkTarget, sStyleString, sClassString, sROClassString, sFormatedValue, sTags, nJScriptCode, sUserOnClickCode, sEventName, nParentId, bHasTheme, nAutoComplete, sCallerPgm);
@@ -828,6 +839,10 @@ namespace GeneXus.Http
          else if ( ! iconInput)
             context.WriteHtmlText( "</a>");
       }
+
+      // The label of the pages that pass a style of their own before the class.
+      public static void gx_label_ctrl( IGxContext context, string sInternalName, int nVisible, int nEnabled, int nFormat, string sCaption, string sLinkURL, string sLinkTarget, int nJScriptCode, string sUserOnClickCode, string sEventName, string sStyleString, string sClassString, string sTags, string sCallerPgm) =>
+         gx_label_ctrl( context, sInternalName, nVisible, nEnabled, nFormat, sCaption, sLinkURL, sLinkTarget, nJScriptCode, sUserOnClickCode, sEventName, sStyleString, sClassString, sCallerPgm);
 
       // A label: its caption in a span (format 2 writes it bare), inside an anchor that runs its
       // script while it is enabled.

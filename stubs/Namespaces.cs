@@ -363,3 +363,5 @@ namespace GeneXus.Web.SDT { internal class NamespaceMarker { } }
 namespace GeneXus.SOAP.v12 { internal class NamespaceMarker { } }
 namespace GxWebSocket { internal class NamespaceMarker { } }
 namespace com.genexus.db.launcher { internal class NamespaceMarker { } }
+namespace GeneXus.Servers { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.MimeComponents { internal class NamespaceMarker { } }

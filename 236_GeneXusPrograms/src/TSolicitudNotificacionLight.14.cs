@@ -15,36 +15,6 @@ namespace GeneXus.Programs
 {
 	public partial class tsolicitudnotificacionlight : GXDataArea
 	{
-		private int A1833Solic;
-		private int gxdynajaxindex;
-		private long A1832TipoI;
-		private decimal A1830Solic;
-		private string A42CveFteM;
-		private string A1831TipoI;
-		private String gxwrpcisep;
-		private bool n1127CvePa;
-		private bool n1129CveEn;
-		private bool n1131CveRe;
-		private bool n1133CveDi;
-		private bool n1146CveMu;
-		private string A1127CvePa;
-		private string A1129CveEn;
-		private string A1131CveRe;
-		private string A1133CveDi;
-		private string A1146CveMu;
-		private GxStringCollection gxdynajaxctrlcodr;
-		private GxStringCollection gxdynajaxctrldescr;
-		private GXCombobox dynCveLocalidad;
-		private IDataStoreProvider pr_default;
-		private string[] T004455_A1147Nombr ;
-		private string[] T004455_A1146CveMu ;
-		private string[] T004456_A1142Nombr ;
-		private string[] T004456_A1148CveLo ;
-		private string[] T004457_A42CveFteM ;
-		private string[] T004457_A1831TipoI ;
-		private long[] T004457_A1832TipoI ;
-		private int[] T004457_A1833Solic ;
-		private decimal[] T004457_A1829Solic ;
 		protected void GXDLACVEMUNICIPIO_data44129( string A1127CvePa ,
                                                    string A1129CveEn ,
                                                    string A1131CveRe ,

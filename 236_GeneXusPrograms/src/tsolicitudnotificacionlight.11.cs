@@ -238,66 +238,14 @@ namespace GeneXus.Programs
          gx_hidden_field( "SOLICITUDNOTIFICACIONDETALLEIMPORTE_"+sGXsfl_117_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolicitudNotificacionDetalleImporte_Enabled), 5, 0, ".", "")));
          /* End function SendRow44130 */
       }
-
-      private short IsConfirmed ;
-      private short subGriddetalle_Backcolorstyle ;
-      private short subGriddetalle_Backstyle ;
-      private short nRcdExists_130 ;
-      private short nIsMod_130 ;
-      private short Gxremove117 ;
-      private short A1827Solic ;
-      private short A1828Solic ;
-      private short Z1827Solic ;
-      private short Z1828Solic ;
-      private int subGriddetalle_Backcolor ;
-      private int subGriddetalle_Allbackcolor ;
-      private int edtSolicitudNotificacionDetalleId_Enabled ;
-      private int edtSolicitudNotificacionConceptoId_Enabled ;
-      private int edtSolicitudNotificacionConceptoDescripcion_Enabled ;
-      private int edtSolicitudNotificacionDetalleEjercicio_Enabled ;
-      private int edtSolicitudNotificacionDetallePeriodo_Enabled ;
-      private int edtSolicitudNotificacionDetalleImporte_Enabled ;
-      private int A1834Solic ;
-      private int Z1834Solic ;
-      private long A1897Solic ;
-      private long Z1897Solic ;
       /// <summary>
       /// Amounts are decimal, so the 2-decimal format involves no binary rounding.
       /// </summary>
-      private decimal A1829Solic ;
-      private decimal Z1829Solic ;
-      private decimal O1829Solic ;
-      private string GXCCtl ;
-      private string sStyleString ;
-      private string TempTags ;
-      private string ClassString ;
-      private string StyleString ;
-      private string subGriddetalle_Class ;
-      private string subGriddetalle_Linesclass ;
-      private string edtSolicitudNotificacionDetalleId_Internalname ;
-      private string sClassString ;
-      private string chkavGxremove117_Internalname ;
-      private string edtSolicitudNotificacionConceptoId_Internalname ;
-      private string edtSolicitudNotificacionConceptoDescripcion_Internalname ;
-      private string A1898Solic ;
-      private string edtSolicitudNotificacionDetalleEjercicio_Internalname ;
-      private string edtSolicitudNotificacionDetallePeriodo_Internalname ;
-      private string edtSolicitudNotificacionDetalleImporte_Internalname ;
-      private string ROClassString ;
-      private string edtSolicitudNotificacionDetalleId_Jsonclick ;
-      private string edtSolicitudNotificacionConceptoId_Jsonclick ;
-      private string edtSolicitudNotificacionConceptoDescripcion_Jsonclick ;
-      private string edtSolicitudNotificacionDetalleEjercicio_Jsonclick ;
-      private string edtSolicitudNotificacionDetallePeriodo_Jsonclick ;
-      private string edtSolicitudNotificacionDetalleImporte_Jsonclick ;
-      private GXCheckbox chkavGxremove117 ;
       /// <summary>
       /// The numeric index drives the even/odd choice, and the string form is the suffix in every
       /// control and hidden-field name. Both must describe the same row, or the styling and the
       /// field names go out of step.
       /// </summary>
-      private short nGXsfl_117_idx ;
-      private string sGXsfl_117_idx ;
    }
 
 }

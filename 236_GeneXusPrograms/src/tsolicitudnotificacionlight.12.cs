@@ -197,7 +197,7 @@ namespace GeneXus.Programs {
 			}
 			// The lower bound has one digit fewer than the upper bound, so -99999999999999.99 is
 			// accepted and -100000000000000.00 is rejected.
-			if ( ( ( context.localUtil.CToN( cgiGet( edtSolicitudNotificacionDetalleImporte_Internalname), ",", ".") < -99999999999999.99m ) ) || ( ( context.localUtil.CToN( cgiGet( edtSolicitudNotificacionDetalleImporte_Internalname), ",", ".") > 999999999999999.99m ) ) )
+			if ( ( ( context.localUtil.CToN( cgiGet( edtSolicitudNotificacionDetalleImporte_Internalname), ".", ",") < -99999999999999.99m ) ) || ( ( context.localUtil.CToN( cgiGet( edtSolicitudNotificacionDetalleImporte_Internalname), ".", ",") > 999999999999999.99m ) ) )
 			{
 				GX_msglist.addItem(GXResourceManager.GetMessage("badnum"), 1, "");
 				AnyError = 1;
@@ -207,7 +207,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				A1829Solic = context.localUtil.CToN( cgiGet( edtSolicitudNotificacionDetalleImporte_Internalname), ",", ".");
+				A1829Solic = context.localUtil.CToN( cgiGet( edtSolicitudNotificacionDetalleImporte_Internalname), ".", ",");
 			}
 			// The Z values are the row's values as they were before editing, read from hidden
 			// fields with the same row suffix. nRcdExists_130 and nIsMod_130 are read the same

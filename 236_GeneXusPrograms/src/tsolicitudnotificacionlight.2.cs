@@ -14,29 +14,6 @@ namespace GeneXus.Programs
 {
 	public partial class tsolicitudnotificacionlight : GeneXus.Http.GXDataArea
 	{
-		private int bttBtn_enterbutton_Enabled;
-		private int bttBtn_checkbutton_Enabled;
-		private string sStyleString;
-		private string tblK2btabletrnborder_Internalname;
-		private string tblK2btablepageborderbottom2_Internalname;
-		private string tblK2btabledimensionsbottomright_Internalname;
-		private string tblK2btabletabpagefooter_Internalname;
-		private string tblK2btabletrnfooter_Internalname;
-		private string tblBottomactionscontainer_Internalname;
-		private string TempTags;
-		private string ClassString;
-		private string StyleString;
-		private string bttBtn_enterbutton_Internalname;
-		private string bttBtn_enterbutton_Caption;
-		private string bttBtn_enterbutton_Jsonclick;
-		private string bttBtn_checkbutton_Internalname;
-		private string bttBtn_checkbutton_Jsonclick;
-		private string bttBtn_cancelbutton_Internalname;
-		private string bttBtn_cancelbutton_Jsonclick;
-		private string tblK2btabletrnborderseparatorend_Internalname;
-		private string tblK2btabletrncontent_Internalname;
-		private string tblK2btabletrnminheight_Internalname;
-		private string tblK2btabletrndatacontent_Internalname;
 
 		/// <summary>
 		/// Each wb_tableN method opens a table and leaves its last cell open, and the matching ...e

@@ -122,15 +122,13 @@ namespace GeneXus.Programs
 					A1816Notif = cgiGet( "NOTIFICADORNOMBRE");
 					A1817Notif = cgiGet( "NOTIFICADORAPELLIDOPATERNO");
 					A1818Notif = cgiGet( "NOTIFICADORAPELLIDOMATERNO");
-					AV18CveFte = cgiGet( "vCVEFTEMT");
-					AV19TipoIn = cgiGet( "vTIPOINGRESOID");
-					AV20TipoIn = (long)(context.localUtil.CToN( cgiGet( "vTIPOINGRESOPADRONID"), ",", "."));
-					AV21Solici = (int)(context.localUtil.CToN( cgiGet( "vSOLICITUDNOTIFICACIONID"), ",", "."));
-					AV22Insert = (int)(context.localUtil.CToN( cgiGet( "vINSERT_CVEPERSONA"), ",", "."));
-					// This read replaces the Gx_mode value taken from "Mode" above, so "vMODE"
-					// decides the mode on postback.
-					Gx_mode = cgiGet( "vMODE");
-					AV23Insert = cgiGet( "vINSERT_NOTIFICADORID");
+					AV18CveFte = cgiGet( "_CVEFTEMT");
+					AV19TipoIn = cgiGet( "_TIPOINGRESOID");
+					AV20TipoIn = (long)(context.localUtil.CToN( cgiGet( "_TIPOINGRESOPADRONID"), ",", "."));
+					AV21Solici = (int)(context.localUtil.CToN( cgiGet( "_SOLICITUDNOTIFICACIONID"), ",", "."));
+					AV22Insert = (int)(context.localUtil.CToN( cgiGet( "_INSERT_CVEPERSONA"), ",", "."));
+					Gx_mode = cgiGet( "_MODE");
+					AV23Insert = cgiGet( "_INSERT_NOTIFICADORID");
 					A4009Solic = cgiGet( "SOLICITUDNOTIFICACIONCVECATASTRAL");
 					A3661Solic = context.localUtil.CToN( cgiGet( "SOLICITUDNOTIFICACIONHONORARIOSIMPORTE"), ".", ",");
 					A3662Solic = context.localUtil.CToN( cgiGet( "SOLICITUDNOTIFICACIONEJECUCIONIMPORTE"), ".", ",");
@@ -151,8 +149,8 @@ namespace GeneXus.Programs
 					n4015Centr = false;
 					A2416ZonaN = cgiGet( "ZONANOTIFICACIONNOMBRE");
 					A2421TipoN = cgiGet( "TIPONOTIFICACIONDESCRIPCION");
-					AV25Pgmnam = cgiGet( "vPGMNAME");
-					AV24Pgmdes = cgiGet( "vPGMDESC");
+					AV25Pgmnam = cgiGet( "_PGMNAME");
+					AV24Pgmdes = cgiGet( "_PGMDESC");
 					/* Read variables values. */
 					A42CveFteM = StringUtil.Upper( cgiGet( edtCveFteMT_Internalname));
 					// The combo's name is set before its current value, and the attribute takes
