@@ -185,6 +185,8 @@ namespace Artech.Security { internal class NamespaceMarker { } }
 namespace GeneXus.SOAP { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Application { internal class NamespaceMarker { } }
 namespace GeneXus.Web.WebComponents { internal class NamespaceMarker { } }
+namespace GeneXus.Web.WorkWith { internal class NamespaceMarker { } }
+namespace GeneXus.Wrappers { internal class NamespaceMarker { } }
 namespace GeneXus.Server { internal class NamespaceMarker { } }
 namespace GeneXus.Mail.Constants { internal class NamespaceMarker { } }
 namespace GeneXus.Mail.Core { internal class NamespaceMarker { } }
@@ -354,6 +356,10 @@ namespace GeneXus.HTTP.Client { internal class NamespaceMarker { } }
 namespace detail { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Hilo { internal class NamespaceMarker { } }
 namespace com.k2b.GeneXus { internal class NamespaceMarker { } }
+namespace GeneXus.XtraReports { internal class NamespaceMarker { } }
+namespace GeneXus.XtendedITracker { internal class NamespaceMarker { } }
+namespace GeneXus.XtendedValidations { internal class NamespaceMarker { } }
+namespace model { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.WebPanels { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.ThemeClasses { internal class NamespaceMarker { } }
 namespace GeneXus.Controls.WebDataBlocks { internal class NamespaceMarker { } }
@@ -365,3 +371,12 @@ namespace GxWebSocket { internal class NamespaceMarker { } }
 namespace com.genexus.db.launcher { internal class NamespaceMarker { } }
 namespace GeneXus.Servers { internal class NamespaceMarker { } }
 namespace GeneXus.Mail.MimeComponents { internal class NamespaceMarker { } }
+namespace GeneXus.Serialize { internal class NamespaceMarker { } }
+namespace GeneXus.SecurityApi { internal class NamespaceMarker { } }
+namespace GeneXus.WWH { internal class NamespaceMarker { } }
+namespace Genexus.Tributario { internal class NamespaceMarker { } }
+namespace GxEncryption { internal class NamespaceMarker { } }
+namespace GeneXus.Printer.GXPrinter { internal class NamespaceMarker { } }
+namespace GeneXus.WebControls.Binding { internal class NamespaceMarker { } }
+namespace GeneXus.WebSession { internal class NamespaceMarker { } }
+namespace GeneXus.CrossPlatform.Encryption.Base { public class GxEncryptionKey { } }
