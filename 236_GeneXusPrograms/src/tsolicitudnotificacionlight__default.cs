@@ -695,26 +695,26 @@ namespace GeneXus.Programs {
                case 6 :
                case 7 :
                case 8 :
+               case 13 :
+               case 14 :
                case 17 :
                case 18 :
                case 19 :
+               case 23 :
+               case 24 :
                case 34 :
                case 35 :
                case 36 :
+               case 39 :
+               case 40 :
                   ((string[]) buf[0])[0] = rslt.getString(1, 40);
                   return;
                case 9 :
                case 10 :
-               case 13 :
-               case 14 :
                case 20 :
                case 21 :
-               case 23 :
-               case 24 :
                case 37 :
                case 38 :
-               case 39 :
-               case 40 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
                   return;
                case 11 :
@@ -739,8 +739,8 @@ namespace GeneXus.Programs {
                   ((DateTime[]) buf[5])[0] = rslt.getGXDate(5);
                   ((string[]) buf[6])[0] = rslt.getVarchar(6);
                   ((DateTime[]) buf[7])[0] = rslt.getGXDate(7);
-                  ((string[]) buf[8])[0] = rslt.getVarchar(8);
-                  ((string[]) buf[9])[0] = rslt.getVarchar(9);
+                  ((string[]) buf[8])[0] = rslt.getString(8, 40);
+                  ((string[]) buf[9])[0] = rslt.getString(9, 40);
                   ((string[]) buf[10])[0] = rslt.getString(10, 100);
                   ((string[]) buf[11])[0] = rslt.getVarchar(11);
                   ((string[]) buf[12])[0] = rslt.getString(12, 40);
