@@ -380,3 +380,5 @@ namespace GeneXus.Printer.GXPrinter { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.Binding { internal class NamespaceMarker { } }
 namespace GeneXus.WebSession { internal class NamespaceMarker { } }
 namespace GeneXus.CrossPlatform.Encryption.Base { public class GxEncryptionKey { } }
+namespace GeneXus.XMLSerializable { internal class NamespaceMarker { } }
+namespace GeneXus.Utils.GeneralUtility { internal class NamespaceMarker { } }

@@ -207,7 +207,7 @@ namespace GeneXus.Programs {
          // casts cannot overflow.
          if ( ( ( context.localUtil.CToN( cgiGet( chkavGxremove118_Internalname), ".", ",") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( chkavGxremove118_Internalname), ".", ",") > Convert.ToDecimal( 9 )) ) )
          {
-            GX_msglist.addItem(GXResourceManager.GetMessage("GXM_badnum"), 1, 0);
+            GX_msglist.addItem(GXResourceManager.GetMessage("GXM_badnum"), 1, "");
             AnyError = 1;
             GX_FocusControl = chkavGxremove118_Internalname;
             wbErr = true;
@@ -220,7 +220,7 @@ namespace GeneXus.Programs {
          // Detail id must be 0..999999, the six digits it is drawn with.
          if ( ( ( context.localUtil.CToN( cgiGet( edtSolicitudNotificacionDetalleId_Internalname), ".", ",") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtSolicitudNotificacionDetalleId_Internalname), ".", ",") > Convert.ToDecimal( 999999 )) ) )
          {
-            GX_msglist.addItem(GXResourceManager.GetMessage("GXM_badnum"), 1, 0);
+            GX_msglist.addItem(GXResourceManager.GetMessage("GXM_badnum"), 1, "");
             AnyError = 1;
             GX_FocusControl = edtSolicitudNotificacionDetalleId_Internalname;
             wbErr = true;
@@ -233,7 +233,7 @@ namespace GeneXus.Programs {
          // Concept id must be 0..9999999999, which is past the int range, hence the long.
          if ( ( ( context.localUtil.CToN( cgiGet( edtSolicitudNotificacionConceptoId_Internalname), ".", ",") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtSolicitudNotificacionConceptoId_Internalname), ".", ",") > Convert.ToDecimal( 9999999999L )) ) )
          {
-            GX_msglist.addItem(GXResourceManager.GetMessage("GXM_badnum"), 1, 0);
+            GX_msglist.addItem(GXResourceManager.GetMessage("GXM_badnum"), 1, "");
             AnyError = 1;
             GX_FocusControl = edtSolicitudNotificacionConceptoId_Internalname;
             wbErr = true;
@@ -250,7 +250,7 @@ namespace GeneXus.Programs {
          // The year must be 0..9999 and the period 0..99. Both are stored as short.
          if ( ( ( context.localUtil.CToN( cgiGet( edtSolicitudNotificacionDetalleEjercicio_Internalname), ".", ",") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtSolicitudNotificacionDetalleEjercicio_Internalname), ".", ",") > Convert.ToDecimal( 9999 )) ) )
          {
-            GX_msglist.addItem(GXResourceManager.GetMessage("GXM_badnum"), 1, 0);
+            GX_msglist.addItem(GXResourceManager.GetMessage("GXM_badnum"), 1, "");
             AnyError = 1;
             GX_FocusControl = edtSolicitudNotificacionDetalleEjercicio_Internalname;
             wbErr = true;
@@ -262,7 +262,7 @@ namespace GeneXus.Programs {
          }
          if ( ( ( context.localUtil.CToN( cgiGet( edtSolicitudNotificacionDetallePeriodo_Internalname), ".", ",") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtSolicitudNotificacionDetallePeriodo_Internalname), ".", ",") > Convert.ToDecimal( 99 )) ) )
          {
-            GX_msglist.addItem(GXResourceManager.GetMessage("GXM_badnum"), 1, 0);
+            GX_msglist.addItem(GXResourceManager.GetMessage("GXM_badnum"), 1, "");
             AnyError = 1;
             GX_FocusControl = edtSolicitudNotificacionDetallePeriodo_Internalname;
             wbErr = true;
@@ -276,7 +276,7 @@ namespace GeneXus.Programs {
          // highest is 999999999999.99.
          if ( ( ( context.localUtil.CToN( cgiGet( edtSolicitudNotificacionDetalleImporte_Internalname), ".", ",") < -99999999999.99M ) ) || ( ( context.localUtil.CToN( cgiGet( edtSolicitudNotificacionDetalleImporte_Internalname), ".", ",") > 999999999999.99M ) ) )
          {
-            GX_msglist.addItem(GXResourceManager.GetMessage("GXM_badnum"), 1, 0);
+            GX_msglist.addItem(GXResourceManager.GetMessage("GXM_badnum"), 1, "");
             AnyError = 1;
             GX_FocusControl = edtSolicitudNotificacionDetalleImporte_Internalname;
             wbErr = true;

@@ -36,7 +36,7 @@ namespace GeneXus.Programs
 			{
 				// The index is advanced before the names are rebuilt, so the first pass handles
 				// row 1, not row 0.
-				nGXsfl_118_idx = (int)(nGXsfl_118_idx+1);
+				nGXsfl_118_idx = (short)(nGXsfl_118_idx+1);
 				sGXsfl_118_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_118_idx), 4, 0)), 4, "0");
 				chkavGxremove118_Internalname = "_GXREMOVE118_" + sGXsfl_118_idx;
 				edtSolicitudNotificacionDetalleId_Internalname = "SOLICITUDNOTIFICACIONDETALLEID_" + sGXsfl_118_idx;
