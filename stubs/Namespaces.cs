@@ -403,6 +403,11 @@ namespace GeneXus.Programs.hinteressocial { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.hcondiciontopografica { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.hcondicionfisica { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.hpoblacion { internal class NamespaceMarker { } }
+namespace GeneXus.Encrypt64 { internal class NamespaceMarker { } }
+namespace GeneXus.SqlDataTypes { internal class NamespaceMarker { } }
+namespace GeneXus.Export { internal class NamespaceMarker { } }
+namespace GeneXus.W3G { internal class NamespaceMarker { } }
+namespace com.k2bt.exp.services { internal class NamespaceMarker { } }
 namespace GeneXus.WebSession { internal class NamespaceMarker { } }
 namespace GeneXus.SD.Common { internal class NamespaceMarker { } }
 namespace GeneXus.Reports.PDF { internal class NamespaceMarker { } }

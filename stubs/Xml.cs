@@ -427,6 +427,7 @@ namespace GeneXus.Utils
       // Index 0 appends; n puts the item at position n (from 1).
       public void Add( object item, int index) => collection.Add( item, index);
       public string ToXml( string name, string nameSpace) => collection.ToXml( name, nameSpace);
+      public bool FromXml( string xml) => collection.FromXml( xml);
 
       // The item at position n (from 1), as a grid's load loop reads it.
       public object Item( int index) => collection.Item( index);
@@ -441,5 +442,15 @@ namespace GeneXus.Utils
    public partial class GxObjectCollection : GxObjectCollectionBase
    {
       public object CurrentItem { get; set; }
+   }
+
+   // A collection seen through its items, counted from 1.
+   public interface IGxCollection
+   {
+      object Item( int i);
+   }
+
+   public partial class GxObjectCollection : IGxCollection
+   {
    }
 }
