@@ -373,6 +373,8 @@ namespace GeneXus.Web.SDT { internal class NamespaceMarker { } }
 namespace GeneXus.SOAP.v12 { internal class NamespaceMarker { } }
 namespace GxWebSocket { internal class NamespaceMarker { } }
 namespace com.genexus.db.launcher { internal class NamespaceMarker { } }
+namespace GeneXus.Servers { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.MimeComponents { internal class NamespaceMarker { } }
 namespace GeneXus.Serialize { internal class NamespaceMarker { } }
 namespace GeneXus.SecurityApi { internal class NamespaceMarker { } }
 namespace GeneXus.WWH { internal class NamespaceMarker { } }
@@ -413,3 +415,5 @@ namespace GeneXus.Programs.dashboard { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.gamexamplebusinesscatalogexport { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Session { internal class NamespaceMarker { } }
 namespace GeneXus.CrossPlatform.Encryption.Base { public class GxEncryptionKey { } }
+namespace GeneXus.XMLSerializable { internal class NamespaceMarker { } }
+namespace GeneXus.Utils.GeneralUtility { internal class NamespaceMarker { } }
