@@ -104,6 +104,7 @@ namespace GeneXus.Application
       string GetResourceRelative( string name);
       string GetResourceRelativePath( string name);
       string GetResourceRelativePath1( string name);
+      string GetResource( string name);
       void closeHtmlHeader( );
 
       string GetHostUrl( string name, string location);
@@ -364,6 +365,7 @@ namespace GeneXus.Application
       // The same address under the name that a component's head calls it by.
       public string GetResourceRelativePath( string name) => GetResourceRelative( name);
       public string GetResourceRelativePath1( string name) => GetResourceRelative( name);
+      public string GetResource( string name) => GetResourceRelative( name);
 
       public void closeHtmlHeader( ) => CloseHtmlHeader();
 

@@ -990,6 +990,7 @@ namespace GeneXus.WebControls
    // A check box control: its name, caption and the value it posts when checked.
    public partial class GXCheckbox : GXWebControl
    {
+      public int Visible { get; set; } = 1;
       public string Caption { get; set; } = "";
       public string CheckedValue { get; set; } = "1";
    }

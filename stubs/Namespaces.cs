@@ -372,3 +372,7 @@ namespace Genexus.Tributario { internal class NamespaceMarker { } }
 namespace GxEncryption { internal class NamespaceMarker { } }
 namespace GeneXus.Printer.GXPrinter { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.Binding { internal class NamespaceMarker { } }
+namespace GeneXus.Db.Commands { internal class NamespaceMarker { } }
+namespace GeneXus.Db.Query { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.Model { internal class NamespaceMarker { } }
+namespace GeneXus.Process { internal class NamespaceMarker { } }

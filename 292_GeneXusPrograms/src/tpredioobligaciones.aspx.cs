@@ -64,7 +64,7 @@ namespace GeneXus.Programs {
             Gxremove62 = (short)(NumberUtil.Val( cgiGet( chkavGxremove62_Internalname), "."));
          }
          // Accepted ids run from 0 to 999999.
-         if ( ( ( context.localUtil.CToN( cgiGet( edtPredioObligacionesId_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtPredioObligacionesId_Internalname), ",", ".") > Convert.ToDecimal( 999999 )) ) )
+         if ( ( ( context.localUtil.CToN( cgiGet( edtPredioObligacionesId_Internalname), ".", ",") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtPredioObligacionesId_Internalname), ".", ",") > Convert.ToDecimal( 999999 )) ) )
          {
             GX_msglist.addItem(GXResourceManager.GetMessage("badnum"), 1);
             AnyError = 1;
@@ -74,10 +74,10 @@ namespace GeneXus.Programs {
          }
          else
          {
-            A1793Predi = (int)(context.localUtil.CToN( cgiGet( edtPredioObligacionesId_Internalname), ",", "."));
+            A1793Predi = (int)(context.localUtil.CToN( cgiGet( edtPredioObligacionesId_Internalname), ".", ","));
          }
          // The upper bound 9999999999 exceeds the int range, hence the long cast.
-         if ( ( ( context.localUtil.CToN( cgiGet( edtPredioObligacionesFteIngId_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtPredioObligacionesFteIngId_Internalname), ",", ".") > Convert.ToDecimal( 9999999999L )) ) )
+         if ( ( ( context.localUtil.CToN( cgiGet( edtPredioObligacionesFteIngId_Internalname), ".", ",") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtPredioObligacionesFteIngId_Internalname), ".", ",") > Convert.ToDecimal( 9999999999L )) ) )
          {
             GX_msglist.addItem(GXResourceManager.GetMessage("badnum"), 1);
             AnyError = 1;
@@ -87,17 +87,17 @@ namespace GeneXus.Programs {
          }
          else
          {
-            A1785Predi = (long)(context.localUtil.CToN( cgiGet( edtPredioObligacionesFteIngId_Internalname), ",", "."));
+            A1785Predi = (long)(context.localUtil.CToN( cgiGet( edtPredioObligacionesFteIngId_Internalname), ".", ","));
          }
          // The description is stored in upper case whatever was typed.
          A1786Predi = StringUtil.Upper( cgiGet( edtPredioObligacionesFteIngDescripcion_Internalname));
          // The n-flags are cleared whenever a value is read, even an empty one.
          n1786Predi = false;
          // This amount is stored as parsed, with no range check.
-         A1787Predi = context.localUtil.CToN( cgiGet( edtPredioObligacionesFteIngImporte_Internalname), ",", ".");
+         A1787Predi = context.localUtil.CToN( cgiGet( edtPredioObligacionesFteIngImporte_Internalname), ".", ",");
          n1787Predi = false;
          // The fiscal year is accepted from 0 to 9999.
-         if ( ( ( context.localUtil.CToN( cgiGet( edtPredioObligacionesEjercicio_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtPredioObligacionesEjercicio_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) ) )
+         if ( ( ( context.localUtil.CToN( cgiGet( edtPredioObligacionesEjercicio_Internalname), ".", ",") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtPredioObligacionesEjercicio_Internalname), ".", ",") > Convert.ToDecimal( 9999 )) ) )
          {
             GX_msglist.addItem(GXResourceManager.GetMessage("badnum"), 1);
             AnyError = 1;
@@ -107,10 +107,10 @@ namespace GeneXus.Programs {
          }
          else
          {
-            A1789Predi = (short)(context.localUtil.CToN( cgiGet( edtPredioObligacionesEjercicio_Internalname), ",", "."));
+            A1789Predi = (short)(context.localUtil.CToN( cgiGet( edtPredioObligacionesEjercicio_Internalname), ".", ","));
          }
          // The period is accepted from 0 to 99.
-         if ( ( ( context.localUtil.CToN( cgiGet( edtPredioObligacionesPeriodo_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtPredioObligacionesPeriodo_Internalname), ",", ".") > Convert.ToDecimal( 99 )) ) )
+         if ( ( ( context.localUtil.CToN( cgiGet( edtPredioObligacionesPeriodo_Internalname), ".", ",") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtPredioObligacionesPeriodo_Internalname), ".", ",") > Convert.ToDecimal( 99 )) ) )
          {
             GX_msglist.addItem(GXResourceManager.GetMessage("badnum"), 1);
             AnyError = 1;
@@ -120,10 +120,10 @@ namespace GeneXus.Programs {
          }
          else
          {
-            A1790Predi = (short)(context.localUtil.CToN( cgiGet( edtPredioObligacionesPeriodo_Internalname), ",", "."));
+            A1790Predi = (short)(context.localUtil.CToN( cgiGet( edtPredioObligacionesPeriodo_Internalname), ".", ","));
          }
          // The accepted amount runs from -99999999999999.99 to 999999999999999.99.
-         if ( ( ( context.localUtil.CToN( cgiGet( edtPredioObligacionesImporte_Internalname), ",", ".") < -99999999999999.99m ) ) || ( ( context.localUtil.CToN( cgiGet( edtPredioObligacionesImporte_Internalname), ",", ".") > 999999999999999.99m ) ) )
+         if ( ( ( context.localUtil.CToN( cgiGet( edtPredioObligacionesImporte_Internalname), ".", ",") < -99999999999999.99m ) ) || ( ( context.localUtil.CToN( cgiGet( edtPredioObligacionesImporte_Internalname), ".", ",") > 999999999999999.99m ) ) )
          {
             GX_msglist.addItem(GXResourceManager.GetMessage("badnum"), 1);
             AnyError = 1;
@@ -133,7 +133,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            A1791Predi = context.localUtil.CToN( cgiGet( edtPredioObligacionesImporte_Internalname), ",", ".");
+            A1791Predi = context.localUtil.CToN( cgiGet( edtPredioObligacionesImporte_Internalname), ".", ",");
          }
          // Name and CurrentValue are set so the combo shows the posted choice, and the posted
          // string is stored in A1792Predi as is.
@@ -148,21 +148,21 @@ namespace GeneXus.Programs {
          // GXCCtl is reused as the name of each hidden per-row field, and these names must match
          // the ones ConfirmValues3G0 writes.
          GXCCtl = "Z1793Predi_" + sGXsfl_62_idx;
-         Z1793Predi = (int)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
+         Z1793Predi = (int)(context.localUtil.CToN( cgiGet( GXCCtl), ".", ","));
          GXCCtl = "Z1791Predi_" + sGXsfl_62_idx;
-         Z1791Predi = context.localUtil.CToN( cgiGet( GXCCtl), ",", ".");
+         Z1791Predi = context.localUtil.CToN( cgiGet( GXCCtl), ".", ",");
          GXCCtl = "Z1792Predi_" + sGXsfl_62_idx;
          Z1792Predi = cgiGet( GXCCtl);
          GXCCtl = "Z1789Predi_" + sGXsfl_62_idx;
-         Z1789Predi = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
+         Z1789Predi = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ".", ","));
          GXCCtl = "Z1790Predi_" + sGXsfl_62_idx;
-         Z1790Predi = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
+         Z1790Predi = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ".", ","));
          GXCCtl = "Z2424Predi_" + sGXsfl_62_idx;
          Z2424Predi = cgiGet( GXCCtl);
          GXCCtl = "Z4013Predi_" + sGXsfl_62_idx;
-         Z4013Predi = (int)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
+         Z4013Predi = (int)(context.localUtil.CToN( cgiGet( GXCCtl), ".", ","));
          GXCCtl = "Z1785Predi_" + sGXsfl_62_idx;
-         Z1785Predi = (long)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
+         Z1785Predi = (long)(context.localUtil.CToN( cgiGet( GXCCtl), ".", ","));
          // A2424Predi and A4013Predi have no input control in the row, so their current values are
          // read from the same posted Z fields as Z2424Predi and Z4013Predi. After this method each
          // pair holds the same value.
@@ -170,16 +170,16 @@ namespace GeneXus.Programs {
          A2424Predi = cgiGet( GXCCtl);
          n2424Predi = false;
          GXCCtl = "Z4013Predi_" + sGXsfl_62_idx;
-         A4013Predi = (int)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
+         A4013Predi = (int)(context.localUtil.CToN( cgiGet( GXCCtl), ".", ","));
          n4013Predi = false;
          // Whether the row's record exists and whether it was modified both come back as hidden
          // per-row fields.
          GXCCtl = "nRcdExists_112_" + sGXsfl_62_idx;
-         nRcdExists_112 = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
+         nRcdExists_112 = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ".", ","));
          GXCCtl = "nIsMod_112_" + sGXsfl_62_idx;
-         nIsMod_112 = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
+         nIsMod_112 = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ".", ","));
          GXCCtl = "N1791Predi_" + sGXsfl_62_idx;
-         N1791Predi = context.localUtil.CToN( cgiGet( GXCCtl), ",", ".");
+         N1791Predi = context.localUtil.CToN( cgiGet( GXCCtl), ".", ",");
          GXCCtl = "N1792Predi_" + sGXsfl_62_idx;
          N1792Predi = cgiGet( GXCCtl);
          GXCCtl = "N1800Predi_" + sGXsfl_62_idx;
