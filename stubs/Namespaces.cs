@@ -356,6 +356,10 @@ namespace GeneXus.HTTP.Client { internal class NamespaceMarker { } }
 namespace detail { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Hilo { internal class NamespaceMarker { } }
 namespace com.k2b.GeneXus { internal class NamespaceMarker { } }
+namespace GeneXus.XtraReports { internal class NamespaceMarker { } }
+namespace GeneXus.XtendedITracker { internal class NamespaceMarker { } }
+namespace GeneXus.XtendedValidations { internal class NamespaceMarker { } }
+namespace model { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.WebPanels { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.ThemeClasses { internal class NamespaceMarker { } }
 namespace GeneXus.Controls.WebDataBlocks { internal class NamespaceMarker { } }
@@ -376,3 +380,5 @@ namespace GeneXus.Db.Commands { internal class NamespaceMarker { } }
 namespace GeneXus.Db.Query { internal class NamespaceMarker { } }
 namespace GeneXus.Mail.Model { internal class NamespaceMarker { } }
 namespace GeneXus.Process { internal class NamespaceMarker { } }
+namespace GeneXus.WebSession { internal class NamespaceMarker { } }
+namespace GeneXus.CrossPlatform.Encryption.Base { public class GxEncryptionKey { } }
