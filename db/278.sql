@@ -9,3 +9,7 @@ ALTER TABLE alconstancianoadeudopredial ADD COLUMN IF NOT EXISTS NoAdeudoDirecto
 ALTER TABLE alconstancianoadeudopredial ADD COLUMN IF NOT EXISTS NoAdeudoTesoreroMun varchar(100);
 ALTER TABLE alconstancianoadeudopredial ADD COLUMN IF NOT EXISTS NoAdeudoCvePersona integer;
 ALTER TABLE alconstancianoadeudopredial ADD COLUMN IF NOT EXISTS NoAdeudoEjercicio smallint;
+-- The certificate's user, folio and date, which the page's controls and hidden fields name.
+ALTER TABLE alconstancianoadeudopredial ADD COLUMN IF NOT EXISTS NoAdeudoUsuario char(20) NOT NULL DEFAULT '';
+ALTER TABLE alconstancianoadeudopredial ADD COLUMN IF NOT EXISTS NoAdeudoNoFolio char(15);
+ALTER TABLE alconstancianoadeudopredial ADD COLUMN IF NOT EXISTS NoAdeudoFecha timestamp;
