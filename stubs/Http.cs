@@ -358,6 +358,12 @@ namespace GeneXus.Http
       {
       }
 
+      // A runtime message by key (GXM_badnum, …).
+      protected string GetMessage( string key) => GeneXus.Resources.GXResourceManager.GetMessage( key, new object[0]);
+
+      // This host serves full posts only; no request is an Ajax call.
+      protected bool isAjaxCallMode( ) => false;
+
       // A component that is not in the build draws nothing.
       protected GXWebComponent getWebComponent( Type caller, string nameSpace, string className, object[] args)
       {
@@ -1063,6 +1069,12 @@ namespace GeneXus.WebControls
    // A radio group: its items (value and text, counted from 1) and its current value, as a list
    // control holds them; the page draws each item as an <input type=radio>.
    public partial class GXRadio : GXWebListControl
+   {
+   }
+
+   // A grid's row as an Ajax grid builds it; a full-post page writes its rows as HTML, so a page
+   // only declares one.
+   public partial class GXWebRow
    {
    }
 }
