@@ -109,6 +109,7 @@ namespace GeneXus.Application
       string GetResourceRelative( string name);
       string GetResourceRelativePath( string name);
       string GetResourceRelativePath1( string name);
+      string GetResource( string name);
       void closeHtmlHeader( );
 
       string GetHostUrl( string name, string location);
@@ -377,6 +378,7 @@ namespace GeneXus.Application
       // The same address under the name that a component's head calls it by.
       public string GetResourceRelativePath( string name) => GetResourceRelative( name);
       public string GetResourceRelativePath1( string name) => GetResourceRelative( name);
+      public string GetResource( string name) => GetResourceRelative( name);
 
       public void closeHtmlHeader( ) => CloseHtmlHeader();
 
