@@ -7,7 +7,7 @@ namespace GeneXus.Programs {
    /// fields hold the copy made by ZM5Z195. T005Z3 arrays are per-column row buffers, and AV fields
    /// carry values passed into the form.
    /// </summary>
-   public class tsmodificacionprediogto : GXDataArea
+   public partial class tsmodificacionprediogto : GXDataArea
    {
       /// <summary>
       /// Copies either a fetched row or the current A values into the matching Z fields. The
@@ -393,6 +393,7 @@ namespace GeneXus.Programs {
          }
       }
 
+#if PART220_FIELDS_COPY
       private short Gx_BScreen ;
       private int A2948SModi ;
       private int AV63SModif ;
@@ -636,6 +637,7 @@ namespace GeneXus.Programs {
       private DateTime[] T005Z3_A2964SModi ;
       private decimal[] T005Z3_A2975SModi ;
       private string[] T005Z3_A2995SModi ;
+#endif
    }
 
 }

@@ -13,6 +13,7 @@ using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
+using GeneXus.Http;
 using GeneXus.Programs.catalogotransmision;
 using GeneXus.Programs;
 using GeneXus.Programs.localidadgeoestadistica;

@@ -8,6 +8,7 @@ using GeneXus.Utils;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
 	public partial class tsmodificacionprediogto : GXDataArea {
+#if PART220_FIELDS_COPY
 		/// <summary>
 		/// Record values (the A-prefixed fields), control names and enabled flags used by the
 		/// wb_table methods below, which write this section's HTML. An enabled flag of 1 makes its
@@ -89,6 +90,7 @@ namespace GeneXus.Programs {
 		DateTime A2898Predi ;
 		GXCombobox cmbSModificacionPredioObnoviaTpoPredio ;
 		GXCombobox cmbPredioTpoAltaPredio ;
+#endif
 		/// <summary>
 		/// Writes the table with the year, registration type, consecutive number, deed number and
 		/// deed date, then hands off to wb_table32_255_5Z195e. With wbgen false it writes nothing

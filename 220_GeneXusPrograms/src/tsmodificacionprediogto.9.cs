@@ -10,7 +10,8 @@ namespace GeneXus.Programs {
    /// writes whatever follows the child inside its parent. Output order is therefore the call
    /// order, and the whole layout is one chain of nested calls.
    /// </summary>
-   public class tsmodificacionprediogto : GXDataArea {
+   public partial class tsmodificacionprediogto : GXDataArea {
+#if PART220_FIELDS_COPY
       /// <summary>
       /// Shared by every table writer below. Each one resets it before building its own style
       /// attribute, so the border style of one table cannot carry into the next.
@@ -31,6 +32,7 @@ namespace GeneXus.Programs {
       private string tblTable8_Internalname ;
       private string tblTable7_Internalname ;
       private string tblTable5_Internalname ;
+#endif
 
       /// <summary>
       /// The outermost table in this part of the page. With wbgen false it writes nothing and
