@@ -8,3 +8,6 @@ ALTER TABLE alsmodificacionimporte ADD COLUMN IF NOT EXISTS SModificacionImporte
 ALTER TABLE alsmodificacionimporte ADD COLUMN IF NOT EXISTS SModificacionImporte numeric(18,2) NOT NULL DEFAULT 0;
 ALTER TABLE alsmodificacionimporte ADD COLUMN IF NOT EXISTS SModificacionImporteUsuario char(8) NOT NULL DEFAULT '';
 ALTER TABLE alsmodificacionimporte ADD COLUMN IF NOT EXISTS SModificacionDividirPeriodos char(1) NOT NULL DEFAULT '';
+-- The page tsmodificacionimportesp's own columns: the request's date and reason.
+ALTER TABLE alsmodificacionimporte ADD COLUMN IF NOT EXISTS SModificacionImporteFecha date NOT NULL DEFAULT '0001-01-01';
+ALTER TABLE alsmodificacionimporte ADD COLUMN IF NOT EXISTS SModificacionImporteMotivo varchar(250) NOT NULL DEFAULT '';

@@ -400,5 +400,7 @@ namespace GeneXus.Application
 
       // A message with the identifier that the caller gives it; the list shows its text.
       public void addItem( string text, string id, int type) => addItem( text, type);
+      // The same, about one control.
+      public void addItem( string text, string id, int type, string control) => addItem( text, type);
    }
 }

@@ -378,3 +378,5 @@ namespace GeneXus.Printer.GXPrinter { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.Binding { internal class NamespaceMarker { } }
 namespace GeneXus.WebSession { internal class NamespaceMarker { } }
 namespace GeneXus.CrossPlatform.Encryption.Base { public class GxEncryptionKey { } }
+namespace GeneXus.Grids { internal class NamespaceMarker { } }
+namespace GeneXus.Db.Data { internal class NamespaceMarker { } }

@@ -521,6 +521,12 @@ namespace GeneXus.Utils
       public static string EncodeJS( string s) => System.Web.HttpUtility.HtmlAttributeEncode( s ?? "");
    }
 
+   // The same helpers under the spelling that some parts use.
+   public static class GXutil
+   {
+      public static string ValueDecode( string s) => GXUtil.ValueDecode( s);
+   }
+
    public static partial class GXUtil
    {
       public static void SaveToEventLog( string source, Exception e) => Console.Error.WriteLine( source + ": " + e);

@@ -1,11 +1,55 @@
+using System;
 using GeneXus.Programs;
 using Xunit;
 
-// Part 303's procedure paplicamodificacionimporte (its page tsmodificacionimportesp is not in the
-// build), run in process on a source of its own, P303FTE: an amount change spread over the
-// bimonthly periods of a parcel's account.
+// The amount-change request of part 303 (tsmodificacionimportesp.aspx?<mode>,<source>,<request>):
+// on the parcel 3031 of the source F303, which no other test uses, with the periods 2026/1 and
+// 2026/6 in its account; saving the request applies it (paplicamodificacionimporte, whose
+// branches the last test runs in process on a source of its own, P303FTE).
 public class Part303Tests
 {
+   public Part303Tests( )
+   {
+      Site.Exec( "DELETE FROM alsmodificacionimporte WHERE CveFteMT = 'F303'; DELETE FROM alpredioedocuentamov WHERE CveFteMT = 'F303';" +
+            "DELETE FROM alpredioedocuenta WHERE CveFteMT = 'F303'; DELETE FROM almovedopre WHERE CveFteMT = 'F303'; DELETE FROM alpredio WHERE CveFteMT = 'F303';" +
+            "INSERT INTO alpredio (CveFteMT, PredioId, PredioCveCatastral, PredioContribuyenteNombre, PredioEvtevelDireccion) VALUES ('F303', 3031, '303-001', 'JUAN PEREZ', 'CALLE 303');" +
+            "INSERT INTO almovedopre (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaEstatus) VALUES ('F303', 3031, 2026, 1, 'NVO'), ('F303', 3031, 2026, 6, 'NVO');");
+   }
+
+   static string Save( string mode, long id, params string[] changes)
+   {
+      string url = "tsmodificacionimportesp.aspx?" + mode + ",F303," + id;
+      string page = Part192Tests.Post( url, Site.Send( url, Site.SignedIn).Body, "EENTER.", changes);
+      return Part192Tests.Post( url, page, "EENTER.", changes);
+   }
+
+   [Fact]
+   public void ARequestIsSavedReadUpdatedAndDeleted( )
+   {
+      Save( "INS", 0, "_CVECATASTRAL", "303-001", "PREDIOID", "3031", "SMODIFICACIONIMPORTEINICIALEJERCICIO", "2026", "SMODIFICACIONIMPORTEINICIALPERIODO", "1",
+            "SMODIFICACIONIMPORTEFINALEJERCICIO", "2026", "SMODIFICACIONIMPORTEFINALPERIODO", "6", "SMODIFICACIONIMPORTEMOTIVO", "ajuste", "SMODIFICACIONIMPORTE", "600", "_DIVIDIR", "S");
+      Assert.Equal( "1 3031 600.00 AJUSTE S", Convert.ToString( Site.Scalar( "SELECT SModificacionImporteId || ' ' || PredioId || ' ' || SModificacionImporte || ' ' || SModificacionImporteMotivo || ' ' || SModificacionDividirPeriodos FROM alsmodificacionimporte WHERE CveFteMT = 'F303'")));
+      Assert.Equal( 100m, Site.Scalar( "SELECT PredioEdoCuentaImporte FROM alpredioedocuenta WHERE CveFteMT = 'F303' AND PredioId = 3031 AND PredioEdoCuentaEjercicio = 2026 AND PredioEdoCuentaPeriodo = 3"));
+      var shown = Site.Send( "tsmodificacionimportesp.aspx?DSP,F303,1", Site.SignedIn).Body;
+      Assert.Contains( "name=\"PREDIOCONTRIBUYENTENOMBRE\" value=\"JUAN PEREZ\"", shown);
+      Assert.Contains( "name=\"SMODIFICACIONIMPORTE\" value=\"600.00\"", shown);
+      Save( "UPD", 1, "_CVECATASTRAL", "303-001", "SMODIFICACIONIMPORTE", "300");
+      Assert.Equal( 300m, Site.Scalar( "SELECT SModificacionImporte FROM alsmodificacionimporte WHERE CveFteMT = 'F303' AND SModificacionImporteId = 1"));
+      Save( "DLT", 1);
+      Assert.Equal( 0L, Site.Scalar( "SELECT count(*) FROM alsmodificacionimporte WHERE CveFteMT = 'F303'"));
+   }
+
+   [Fact]
+   public void APeriodOutsideTheAccountOrBackwardsIsRefused( )
+   {
+      string url = "tsmodificacionimportesp.aspx?INS,F303,0";
+      string page = Part192Tests.Post( url, Site.Send( url, Site.SignedIn).Body, "EENTER.", "_CVECATASTRAL", "303-001", "PREDIOID", "3031",
+            "SMODIFICACIONIMPORTEINICIALEJERCICIO", "2026", "SMODIFICACIONIMPORTEINICIALPERIODO", "6", "SMODIFICACIONIMPORTEFINALEJERCICIO", "2026", "SMODIFICACIONIMPORTEFINALPERIODO", "2");
+      Assert.Contains( "no existen en el estado de cuenta", page);
+      Assert.Contains( "NO puede ser MENOR", page);
+      Assert.Equal( 0L, Site.Scalar( "SELECT count(*) FROM alsmodificacionimporte WHERE CveFteMT = 'F303'"));
+   }
+
    [Fact]
    public void TheAmountIsSplitOverThePeriodsAndAnOpenPeriodIsRepriced( )
    {

@@ -1,5 +1,6 @@
 using GeneXus.Configuration;
 using GeneXus.Utils;
+using GeneXus.Http;
 using System;
 using System.Collections.Specialized;
 
