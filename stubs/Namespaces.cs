@@ -373,6 +373,8 @@ namespace GeneXus.Web.SDT { internal class NamespaceMarker { } }
 namespace GeneXus.SOAP.v12 { internal class NamespaceMarker { } }
 namespace GxWebSocket { internal class NamespaceMarker { } }
 namespace com.genexus.db.launcher { internal class NamespaceMarker { } }
+namespace GeneXus.Servers { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.MimeComponents { internal class NamespaceMarker { } }
 namespace GeneXus.Serialize { internal class NamespaceMarker { } }
 namespace GeneXus.SecurityApi { internal class NamespaceMarker { } }
 namespace GeneXus.WWH { internal class NamespaceMarker { } }
@@ -415,3 +417,5 @@ namespace GeneXus.Web.Session { internal class NamespaceMarker { } }
 namespace GeneXus.CrossPlatform.Encryption.Base { public class GxEncryptionKey { } }
 namespace GeneXus.Grids { internal class NamespaceMarker { } }
 namespace GeneXus.Db.Data { internal class NamespaceMarker { } }
+namespace GeneXus.XMLSerializable { internal class NamespaceMarker { } }
+namespace GeneXus.Utils.GeneralUtility { internal class NamespaceMarker { } }
