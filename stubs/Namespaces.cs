@@ -419,5 +419,7 @@ namespace GeneXus.Programs.dashboard { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.gamexamplebusinesscatalogexport { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Session { internal class NamespaceMarker { } }
 namespace GeneXus.CrossPlatform.Encryption.Base { public class GxEncryptionKey { } }
+namespace GeneXus.Grids { internal class NamespaceMarker { } }
+namespace GeneXus.Db.Data { internal class NamespaceMarker { } }
 namespace GeneXus.XMLSerializable { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.GeneralUtility { internal class NamespaceMarker { } }
