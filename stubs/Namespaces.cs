@@ -423,3 +423,6 @@ namespace GeneXus.Grids { internal class NamespaceMarker { } }
 namespace GeneXus.Db.Data { internal class NamespaceMarker { } }
 namespace GeneXus.XMLSerializable { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.GeneralUtility { internal class NamespaceMarker { } }
+namespace GeneXus.Web.WebControls { internal class NamespaceMarker { } }
+namespace GeneXus.Web.PlatformProvider { internal class NamespaceMarker { } }
+namespace GeneXus.Oltp { internal class NamespaceMarker { } }
