@@ -13,7 +13,7 @@ using GeneXus.Mock.Security;
 using GeneXus.Printer;
 namespace GeneXus.Programs
 {
-	public class tsmodificacionprediogtocorrecion : GeneXus.Http.GXDataArea
+	public partial class tsmodificacionprediogtocorrecion : GeneXus.Http.GXDataArea
 	{
 		/// <summary>
 		/// Handles only POST requests. A posted "_EventName" is one type letter, then the event

@@ -20,7 +20,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GxClassR = GeneXus.Utils.GxClassR;
 
 
 
