@@ -11,6 +11,14 @@ using GeneXus.Resources;
 
 namespace GeneXus.Application
 {
+   // The browser kinds that GetBrowserType answers and pages compare it with.
+   public static class BrowserType
+   {
+      public const short IE = 2;
+      public const short TV = 5;
+      public const short SILK = 6;
+   }
+
    public partial interface IGxContext
    {
       HttpContext HttpContext { get; }

@@ -307,7 +307,12 @@ namespace GeneXus.Http
          set { context.GX_msglist = value; }
       }
 
-      protected TextWriter Output => context.HttpContext.Response.Output;
+      // A page can stop its writers for a while (a hidden part of its drawing) and start them again.
+      bool outputDisabled;
+      protected TextWriter Output => outputDisabled ? TextWriter.Null : context.HttpContext.Response.Output;
+      protected bool isOutputEnabled( ) => !outputDisabled;
+      protected void enableOutput( ) => outputDisabled = false;
+      protected void disableOutput( ) => outputDisabled = true;
 
       // The URL's parameters, in order: "page.aspx?a,b,c".
       protected void initpars( )
@@ -1062,6 +1067,15 @@ namespace GeneXus.WebControls
       public void addItem( string value, string text, int index) => items.Add( new[] { value ?? "", text ?? "" });
       public string getItemValue( int i) => items[i - 1][0];
       public string getItemText( int i) => items[i - 1][1];
+
+      // The value itself when an item has it (blanks at the end ignored), else the first item's.
+      public string getValidValue( string value)
+      {
+         foreach ( var item in items)
+            if ( item[0].TrimEnd( ' ') == (value ?? "").TrimEnd( ' '))
+               return value;
+         return items.Count > 0 ? items[0][0] : value;
+      }
 
       // The text of the item whose value is the current one, blanks at either end ignored.
       public string Description

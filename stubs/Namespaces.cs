@@ -417,3 +417,6 @@ namespace GeneXus.Web.Session { internal class NamespaceMarker { } }
 namespace GeneXus.CrossPlatform.Encryption.Base { public class GxEncryptionKey { } }
 namespace GeneXus.XMLSerializable { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.GeneralUtility { internal class NamespaceMarker { } }
+namespace GeneXus.Model { internal class NamespaceMarker { } }
+namespace GeneXus.WebControlGroup { internal class NamespaceMarker { } }
+namespace GeneXus.Skins { internal class NamespaceMarker { } }

@@ -112,7 +112,9 @@ namespace GeneXus.Programs {
       {
       }
 
+#if PART173_FIELDS_COPY
       private string edtavStrasladodominioid_Internalname ;
+#endif
    }
 
 }

@@ -1467,7 +1467,7 @@ namespace GeneXus.Programs
 				// the names set on the previous call or during setup. Rows rejected by the
 				// page-size check never reach this point, so the index and names stay as they
 				// were.
-				nGXsfl_160_idx = (int)(nGXsfl_160_idx+1);
+				nGXsfl_160_idx = (short)(nGXsfl_160_idx+1);
 				// The row suffix is the index left-trimmed and left-padded with zeros to four
 				// characters. For example, index 7 gives "0007" and 12 gives "0012", so the
 				// display image of row 12 is named "_DISPLAY_0012".

@@ -241,7 +241,7 @@ namespace GeneXus.Programs {
 			// Preference values are compared later only against "S". Any other value picks the
 			// default branch.
 			GXt_char6 = A4304STras;
-			new plocpreferenciavaloropcion(context ).execute(  A42CveFteM,  "ALTEP",  "ACTSISMSOL", out  GXt_char6) ;
+			new pobtienevalorpreferenciaopcion(context ).execute(  A42CveFteM,  "ALTEP",  "ACTSISMSOL", out  GXt_char6) ;
 			A4304STras = GXt_char6;
 			GXt_char6 = A4230STras;
 			new pobtienevalorpreferenciaopcion(context ).execute(  A42CveFteM,  "ALTEP",  "USAFECOCTR", out  GXt_char6) ;
