@@ -423,3 +423,6 @@ namespace GeneXus.Grids { internal class NamespaceMarker { } }
 namespace GeneXus.Db.Data { internal class NamespaceMarker { } }
 namespace GeneXus.XMLSerializable { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.GeneralUtility { internal class NamespaceMarker { } }
+namespace GeneXus.Model { internal class NamespaceMarker { } }
+namespace GeneXus.WebControlGroup { internal class NamespaceMarker { } }
+namespace GeneXus.Skins { internal class NamespaceMarker { } }
