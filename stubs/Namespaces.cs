@@ -426,3 +426,6 @@ namespace GeneXus.Utils.GeneralUtility { internal class NamespaceMarker { } }
 namespace GeneXus.Web.WebControls { internal class NamespaceMarker { } }
 namespace GeneXus.Web.PlatformProvider { internal class NamespaceMarker { } }
 namespace GeneXus.Oltp { internal class NamespaceMarker { } }
+namespace GeneXus.Model { internal class NamespaceMarker { } }
+namespace GeneXus.WebControlGroup { internal class NamespaceMarker { } }
+namespace GeneXus.Skins { internal class NamespaceMarker { } }
