@@ -105,7 +105,7 @@ new Object[] {
 			if ( def == null )
 			{
 				Object[] prmP00CA2 = new Object[] {
-				new Object[] {"@SCambioPropietarioTDEstado",SqlDbType.Char,1,0} ,
+				new Object[] {"@SCambioPropietarioTDEstado",SqlDbType.VarChar,2,0} ,
 				new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
 				new Object[] {"@SCambioPropietarioId",SqlDbType.Decimal,10,0}
 				} ;

@@ -95,7 +95,7 @@ namespace GeneXus.Programs {
             Object[] prmIns = new Object[] {
             new Object[] {"@PredioId",SqlDbType.Decimal,10,0} ,
             new Object[] {"@SCambioPropietarioId",SqlDbType.Decimal,10,0} ,
-            new Object[] {"@SCambioPropietarioTDEstado",SqlDbType.Char,1,0} ,
+            new Object[] {"@SCambioPropietarioTDEstado",SqlDbType.VarChar,2,0} ,
             new Object[] {"@SCambioPropietarioFecha",SqlDbType.DateTime,8,0} ,
             new Object[] {"@SCambioPropietarioUsuario",SqlDbType.Char,8,0} ,
             new Object[] {"@SCambioPropietarioMunicipio",SqlDbType.VarChar,10,0} ,
@@ -132,7 +132,7 @@ namespace GeneXus.Programs {
             } ;
             Object[] prmUpd = new Object[] {
             new Object[] {"@PredioId",SqlDbType.Decimal,10,0} ,
-            new Object[] {"@SCambioPropietarioTDEstado",SqlDbType.Char,1,0} ,
+            new Object[] {"@SCambioPropietarioTDEstado",SqlDbType.VarChar,2,0} ,
             new Object[] {"@SCambioPropietarioFecha",SqlDbType.DateTime,8,0} ,
             new Object[] {"@SCambioPropietarioUsuario",SqlDbType.Char,8,0} ,
             new Object[] {"@SCambioPropietarioMunicipio",SqlDbType.VarChar,10,0} ,
@@ -212,7 +212,7 @@ namespace GeneXus.Programs {
                case 1 :
                   ((long[]) buf[0])[0] = rslt.getLong(1) ;
                   ((long[]) buf[1])[0] = rslt.getLong(2) ;
-                  ((string[]) buf[2])[0] = rslt.getString(3, 1) ;
+                  ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
                   ((DateTime[]) buf[3])[0] = rslt.getGXDate(4) ;
                   ((string[]) buf[4])[0] = rslt.getString(5, 8) ;
                   ((string[]) buf[5])[0] = rslt.getVarchar(6) ;
@@ -278,7 +278,7 @@ namespace GeneXus.Programs {
                case 8 :
                   ((long[]) buf[0])[0] = rslt.getLong(1) ;
                   ((long[]) buf[1])[0] = rslt.getLong(2) ;
-                  ((string[]) buf[2])[0] = rslt.getString(3, 1) ;
+                  ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
                   ((DateTime[]) buf[3])[0] = rslt.getGXDate(4) ;
                   ((string[]) buf[4])[0] = rslt.getString(5, 8) ;
                   ((string[]) buf[5])[0] = rslt.getVarchar(6) ;
