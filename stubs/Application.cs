@@ -63,6 +63,8 @@ namespace GeneXus.Application
       void skipLines( int n);
       void CloseHtmlHeader( );
       string GetTheme( );
+      string GetCompanyAgnosticScriptName( string name);
+      string GetScriptsEnabledVersion( string name, string query);
       string GetImagePath( string id, string name, string theme);
       string GetLanguageProperty( string name);
       string GetMessage( string key, object args);
@@ -261,6 +263,9 @@ namespace GeneXus.Application
 
       public void CloseHtmlHeader( ) => Output.WriteLine( "</head>");
       public string GetTheme( ) => "";
+      // A script by its given name, served from the site's root.
+      public string GetCompanyAgnosticScriptName( string name) => name;
+      public string GetScriptsEnabledVersion( string name, string query) => name + query;
 
       // Images and scripts are served from the site's root.
       public string GetImagePath( string id, string name, string theme) => name ?? "";

@@ -429,3 +429,7 @@ namespace GeneXus.Oltp { internal class NamespaceMarker { } }
 namespace GeneXus.Model { internal class NamespaceMarker { } }
 namespace GeneXus.WebControlGroup { internal class NamespaceMarker { } }
 namespace GeneXus.Skins { internal class NamespaceMarker { } }
+namespace GeneXus.Mock.Security { internal class NamespaceMarker { } }
+namespace GeneXus.Http.GxFilter { internal class NamespaceMarker { } }
+namespace GeneXus.SecurityAPI { internal class NamespaceMarker { } }
+namespace gxmodelApp { internal class NamespaceMarker { } }

@@ -1,0 +1,45 @@
+-- Part 035 (tsmodificacionprediogtocorrecion, the property-change correction): the columns of the request
+-- (ALSMODIFICACIONPREDIOGTO, 013.sql) that its helper reads and writes and that no earlier file makes; names from
+-- the page's controls and hidden fields, types from its buffers.
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaCoordenadaX numeric(18,4);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaCoordenadaY numeric(18,4);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaEscritura bigint;
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaFechaEscritura timestamp;
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaCallePredio varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaNumExtPredio varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaNumIntPredio varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaSecCUP varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaSubSecCUP varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaTipoCUP varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaEtapaCUP varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaSeccionCUP varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaManzanaCUP varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaLoteCUP varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaDivisionCUP varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaTpoPropiedad varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SMODIFICACIONCALLENOMENCLATO varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SMODIFICACIONNOEXTNOMENCLATO varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SMODIFICACIONNOINTNOMENCLATO varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaMunPredio varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaLocPredio varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS PREDIOMUNNOMENCLATO varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS PREDIOLOCNOMENCLATO varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS MODIFICACIONCAMBIONOMENCLATOMUNICIPIOMUN varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS MODIFICACIONCAMBIONOMENCLATOLOCALIDADLOC varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaRegionPredio varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaDistritoPredio varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS PREDIOREGNOMENCLATO varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS PREDIODISNOMENCLATO varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS MODIFICACIONCAMBIONOMENCLATOMUNICIPIOREG varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS MODIFICACIONCAMBIONOMENCLATOMUNICIPIODIS varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaColPredio varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS PREDIOCOLNOMENCLATO varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS MODIFICACIONCAMBIONOMENCLATOCOLONIACOL varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaCuotaAnual numeric(18,4);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS PREDIOCALLENOMENCLATO varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS PREDIONOEXTNOMENCLATO varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS PREDIONOINTNOMENCLATO varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaNotCalle varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaNotNumExt varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaNotNumInt varchar(100);
+ALTER TABLE alsmodificacionprediogto ADD COLUMN IF NOT EXISTS SModificacionPredioObnoviaTasaImpPred numeric(18,4);
