@@ -52,16 +52,9 @@ namespace GeneXus.Programs
 		{
 			String scmdbuf = (count ? "SELECT COUNT(*)" : "SELECT T3.[NotificadorApellidoMaterno], T3.[NotificadorApellidoPaterno], T3.[NotificadorNombre], T1.[SolicitudNotificacionVencimientoFecha], T1.[SolicitudNotificacionMandatoFecha], T1.[SolicitudNotificacionDeterminacionFecha], T1.[SolicitudNotificacionRequerimientoFecha], T2.[NombreCompletoPersona], T1.[CvePersona], T1.[NotificadorId], T1.[SolicitudNotificacionMotivo], T1.[SolicitudNotificacionFecha], T1.[SolicitudNotificacionStatus], T1.[SolicitudNotificacionId], T1.[SolicitudNotificacionCveCatastral], T1.[TipoIngresoPadronId], T1.[TipoIngresoId], T1.[CveFteMT]") + " FROM (([MASOLICITUDNOTIFICACION] T1 WITH (NOLOCK) INNER JOIN [XIPERSONAS] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[CvePersona] = T1.[CvePersona]) LEFT JOIN [MANOTIFICADOR] T3 WITH (NOLOCK) ON T3.[CveFteMT] = T1.[CveFteMT] AND T3.[NotificadorId] = T1.[NotificadorId])";
 			scmdbuf += " WHERE (T1.[TipoIngresoId] = 'PRE')" + FilterWhere( AV18Solici, AV16FromSo, AV17ToSoli, AV14Nombre, AV15Notifi, AV57CveCat);
-			if ( count )
+			if ( ! count )
 			{
-			}
-			else if ( AV40Ordere == 1 )
-			{
-				scmdbuf += " ORDER BY T1.[CveFteMT], T1.[SolicitudNotificacionStatus]";
-			}
-			else
-			{
-				scmdbuf += " ORDER BY T1.[CveFteMT], T1.[TipoIngresoId], T1.[TipoIngresoPadronId], T1.[SolicitudNotificacionId]";
+				scmdbuf += ( AV40Ordere == 1 ) ? " ORDER BY T1.[CveFteMT], T1.[SolicitudNotificacionStatus]" : " ORDER BY T1.[CveFteMT], T1.[TipoIngresoId], T1.[TipoIngresoPadronId], T1.[SolicitudNotificacionId]";
 			}
 			return scmdbuf ;
 		}
