@@ -126,8 +126,11 @@ namespace GeneXus.Programs
 		GXCheckbox chkavGxremove143 ;
 		GXCombobox dynTipoSueloId ;
 		GXCheckbox chkavGxremove177 ;
+#if PART348_FIELDS_COPY
 		GXCombobox dynCalleId ;
+#endif
 		GXCheckbox chkavGxremove191 ;
+#if PART348_FIELDS_COPY
 		GXCombobox dynEsquinaId ;
 		private short nGXsfl_191_idx=1 ;
 		private short nGXsfl_177_idx=1 ;
@@ -135,6 +138,7 @@ namespace GeneXus.Programs
 		private string sGXsfl_143_idx="0001" ;
 		private string sGXsfl_177_idx="0001" ;
 		private string sGXsfl_191_idx="0001" ;
+#endif
 		/// <summary>
 		/// Checks every row of the soil-type grid before saving. Rows that neither came from the
 		/// database nor were edited are not validated, but their values and state are still posted

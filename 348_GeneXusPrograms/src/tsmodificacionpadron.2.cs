@@ -611,10 +611,10 @@ namespace GeneXus.Programs
 			dynTerminacionId = new GXCombobox();
 		}
 
-		private short nGXsfl_218_idx=1 ;
-		private short nGXsfl_191_idx=1 ;
-		private short nGXsfl_177_idx=1 ;
-		private short nGXsfl_143_idx=1 ;
+		private int nGXsfl_218_idx=1 ;
+		private int nGXsfl_191_idx=1 ;
+		private int nGXsfl_177_idx=1 ;
+		private int nGXsfl_143_idx=1 ;
 		/// <summary>
 		/// These strings start at the same index as the short fields, zero-padded to four digits: 1
 		/// becomes "0001".
