@@ -533,6 +533,7 @@ namespace GeneXus.Programs {
       private SdtPredioDatos_Construcciones AV16Constr ;
    }
 
+#if PART143_PREDIOSMODIFICACIONES_COPY
    public class pcreamodificacionpredio__default : DataStoreHelperBase, IDataStoreHelper
    {
       /// <summary>
@@ -690,4 +691,5 @@ namespace GeneXus.Programs {
 
 }
 
+#endif
 }
