@@ -416,19 +416,34 @@ namespace GeneXus.Application
    public partial class msglist
    {
       readonly List<KeyValuePair<string, int>> items = new List<KeyValuePair<string, int>>();
+      readonly List<string> ids = new List<string>();
       public int DisplayMode { get; set; }
       public int ItemCount => items.Count;
       public void addItem( string text) => addItem( text, 0);
-      public void addItem( string text, int type) => items.Add( new KeyValuePair<string, int>( text, type));
+      public void addItem( string text, int type)
+      {
+         items.Add( new KeyValuePair<string, int>( text, type));
+         ids.Add( "");
+      }
       // A message about one control; the list shows its text.
       public void addItem( string text, int type, string control) => addItem( text, type);
       public string getItemText( int i) => items[i - 1].Key;
       public int getItemType( int i) => items[i - 1].Value;
-      public void removeAllItems( ) => items.Clear();
+      // The identifier that the message was given ("DuplicatePrimaryKey", …), empty where none was.
+      public string getItemValue( int i) => ids[i - 1];
+      public void removeAllItems( )
+      {
+         items.Clear();
+         ids.Clear();
+      }
 
       // A message with the identifier that the caller gives it; the list shows its text.
-      public void addItem( string text, string id, int type) => addItem( text, type);
+      public void addItem( string text, string id, int type)
+      {
+         addItem( text, type);
+         ids[ids.Count - 1] = id ?? "";
+      }
       // The same, about one control.
-      public void addItem( string text, string id, int type, string control) => addItem( text, type);
+      public void addItem( string text, string id, int type, string control) => addItem( text, id, type);
    }
 }

@@ -31,6 +31,14 @@ namespace GeneXus.Metadata
          return null;
       }
 
+      // Makes the class named fullClassName (namespace and name) with args; the assembly names are
+      // those of a build of several assemblies, and this one finds the class in any loaded one.
+      public static object FindInstance( string assemblyName, string fullClassName, object[] args, Assembly callingAssembly)
+      {
+         int dot = fullClassName.LastIndexOf( '.');
+         return GetInstance( dot < 0 ? "" : fullClassName.Substring( 0, dot), fullClassName.Substring( dot + 1), args);
+      }
+
       public static object GetInstance( string nameSpace, string className, object[] args)
       {
          var type = FindType( nameSpace, className);
