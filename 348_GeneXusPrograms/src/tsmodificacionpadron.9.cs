@@ -7,12 +7,12 @@ namespace GeneXus.Programs
 	public partial class tsmodificacionpadron : GXDataArea
 	{
 		/// <summary>
-		/// Writes the opening of the form header table when wbgen is false: the K2BPgmDesc label
+		/// Writes the opening of the form header table when wbgen is true: the K2BPgmDesc label
 		/// cell, then a second row whose cell is left open for the next table.
 		/// </summary>
 		protected void wb_table2_3_1J54( bool wbgen )
 		{
-			if ( ! wbgen )
+			if ( wbgen )
 			{
 				WriteHtmlText( "<table") ;
 				if ( StringUtil.RTrim( tblK2btableformheader_Internalname) != "" )
@@ -78,12 +78,12 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Renders the bottom-border table only when wbgen is false. It is a single empty cell
+		/// Renders the bottom-border table only when wbgen is true. It is a single empty cell
 		/// whose class carries the look. Either way it then hands off to wb_table49_5_1J54e.
 		/// </summary>
 		protected void wb_table49_5_1J54( bool wbgen )
 		{
-			if ( ! wbgen )
+			if ( wbgen )
 			{
 				WriteHtmlText( "<table") ;
 				if ( StringUtil.RTrim( tblK2btablepageborderbottom_Internalname) != "" )
