@@ -535,6 +535,7 @@ namespace GeneXus.Utils
    public static class GXutil
    {
       public static string ValueDecode( string s) => GXUtil.ValueDecode( s);
+      public static string EncodeJSConstant( string s) => GXUtil.EncodeJSConstant( s);
    }
 
    public static partial class GXUtil
