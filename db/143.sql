@@ -1,7 +1,15 @@
 -- Part 143: the padron change request that pcreamodificacionpredio writes (its cursor helper
 -- pcreamodificacionpredio__default), for the columns and tables no earlier file makes.
-ALTER TABLE alsmodificacionpadroncalles ADD COLUMN IF NOT EXISTS SModificacionPadronFrente numeric(8,2);
-ALTER TABLE alsmodificacionpadroncalles ADD COLUMN IF NOT EXISTS SModificacionPadronProfundidad numeric(8,2);
+CREATE TABLE IF NOT EXISTS alsmodificacionpadroncalles (
+   CveFteMT                                 char(10) NOT NULL,
+   SModificacionPadronPredioTipo            char(10) NOT NULL,
+   SModificacionPadronTipo                  char(1) NOT NULL,
+   SModificacionPadronId                    bigint NOT NULL,
+   CalleId                                  bigint NOT NULL,
+   SModificacionPadronFrente                numeric(8,2),
+   SModificacionPadronProfundidad           numeric(8,2),
+   PRIMARY KEY (CveFteMT, SModificacionPadronPredioTipo, SModificacionPadronTipo, SModificacionPadronId, CalleId)
+);
 CREATE TABLE IF NOT EXISTS alsmodificacionpadronconstrucciones (CveFteMT char(10) NOT NULL, SModificacionPadronPredioTipo char(10) NOT NULL, SModificacionPadronTipo char(1) NOT NULL, SModificacionPadronId bigint NOT NULL);
 ALTER TABLE alsmodificacionpadronconstrucciones ADD COLUMN IF NOT EXISTS SModificacionPadronEtiqueta char(1);
 ALTER TABLE alsmodificacionpadronconstrucciones ADD COLUMN IF NOT EXISTS TipoConstruccionId integer;
