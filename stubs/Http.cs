@@ -663,6 +663,17 @@ namespace GeneXus.Http
       public static void gx_combobox_ctrl2( IGxContext context, GXCombobox cmb, string sCtrlName, string sValue, string sType, int nVisible, int nEnabled, int nRows, short nFormat, string sStyleString, string sClassString, string sFormatedValue, int nJScriptCode, string sUserOnClickCode, string sEventName, string sTags, string sEventParms, string sCallerPgm) =>
          gx_combobox_ctrl( context, cmb, sCtrlName, sValue, sType, nVisible, nEnabled, nRows, nFormat, sStyleString, sClassString, sFormatedValue, nJScriptCode, sUserOnClickCode, sEventName, sTags, sCallerPgm);
 
+      // The combo of the pages that pass the rows, visibility and enabled flags first and the type after the tags.
+      public static void gx_combobox_ctrl1( IGxContext context, GXCombobox cmb, string sCtrlName, string sValue, int nRows, int nSize, int nVisible, int nEnabled, int nRTEnabled, int nFormat, int nJScriptCode, string sStyleString, string sClassString, string sFormatedValue, int nAutoPostBack, int nParentId, string sUserOnClickCode, string sEventName, string sEventParms, string sTags, string sType, string sHelpPgm, short bHasTheme, string sJsonclick, string sCallerPgm) =>
+         gx_combobox_ctrl( context, cmb, sCtrlName, sValue, sType, nVisible, nEnabled, nRows, (short)nFormat, sStyleString, sClassString, sFormatedValue, nJScriptCode, sUserOnClickCode, sEventName, sTags, sCallerPgm);
+
+      // A table's class attribute.
+      public static void ClassAttribute( IGxContext context, string sClass)
+      {
+         if ( StringUtil.Len( sClass) > 0)
+            context.WriteHtmlText( " class=\"" + sClass + "\"");
+      }
+
       // A combo box written on the context: a select with the entry of sValue selected, or, when
       // disabled, the hidden field that posts it and the text of its entry.
       public static void gx_combobox_ctrl( IGxContext context, GXCombobox cmb, string sCtrlName, string sValue, string sType, int nVisible, int nEnabled, int nRows, short nFormat, string sStyleString, string sClassString, string sFormatedValue, int nJScriptCode, string sUserOnClickCode, string sEventName, string sTags, string sCallerPgm)
@@ -786,6 +797,11 @@ namespace GeneXus.Http
       // event's parameters before the caller; the page's own form posts the value either way.
       public static void gx_single_line_edit2( IGxContext context, string sCtrlName, string sValue, int nSize, int nLength, int nVisible, int nRTVisible, int nVisible2, int nEnabled, int nRTEnabled, int nIsPassword, int nFormat, string sLinkURL, string sLinkTarget, string sStyleString, string sClassString, string sROClassString, string sFormatedValue, string sTags, int nJScriptCode, string sUserOnClickCode, string sEventName, int nParentId, int bHasTheme, int nAutoComplete, string sEventParms, string sCallerPgm) =>
          gx_single_line_edit2( context, sCtrlName, sValue, nSize, nLength, nVisible, nRTVisible, nEnabled, nRTEnabled, nIsPassword, nFormat, sLinkURL, sLinkTarget, sStyleString, sClassString, sROClassString, sFormatedValue, sTags, nJScriptCode, sUserOnClickCode, sEventName, nParentId, bHasTheme, nAutoComplete, sCallerPgm);
+
+      // The edit of the pages that pass the type and mask after the flags and the jsonclick and
+      // event's parameters after the tags.
+      public static void gx_single_line_edit2( IGxContext context, string sCtrlName, string sValue, int nSize, int nLength, int nVisible, int nEnabled, int nRTEnabled, int nIsPassword, int nFormat, string sType, string sMask, string sStyleString, string sClassString, string sROClassString, string sFormatedValue, string sTags, string sJsonclick, string sEventParms, string sLinkURL, string sHelpPgm, string sLinkTarget, int nJScriptCode, int nAutoComplete, int bHasTheme, string sCallerPgm) =>
+         gx_single_line_edit( context, sCtrlName, sValue, nSize, nLength, nVisible, nVisible, nEnabled, nRTEnabled, nIsPassword, nFormat, sLinkURL, sLinkTarget, sStyleString, sClassString, sROClassString, sFormatedValue, sTags, nJScriptCode, "", "", 0, bHasTheme, nAutoComplete, sCallerPgm);
 
       public static void gx_single_line_edit2( IGxContext context, string sCtrlName, string sValue, int nSize, int nLength, int nVisible, int nRTVisible, int nEnabled, int nRTEnabled, int nIsPassword, int nFormat, string sLinkURL, string sLinkTarget, string sStyleString, string sClassString, string sROClassString, string sFormatedValue, string sTags, int nJScriptCode, string sUserOnClickCode, string sEventName, int nParentId, int bHasTheme, int nAutoComplete, string sCallerPgm)
       {
@@ -912,6 +928,10 @@ namespace GeneXus.Http
 
       // The same label in the argument order of the later generator: caption and link first, then
       // its click hook, style and class, then visibility, enabled and format.
+      // The label of the pages that pass the jsonclick after the link and the class before the style.
+      public static void gx_label_ctrl( IGxContext context, string sInternalName, string sCaption, string sLinkURL, string sLinkTarget, string sJsonclick, int nJScriptCode, string sClassString, string sStyleString, string sUserOnClickCode, int nVisible, int nEnabled, int nFormat, string sCallerPgm) =>
+         gx_label_ctrl( context, sInternalName, nVisible, nEnabled, nFormat, sCaption, sLinkURL, sLinkTarget, nJScriptCode, sUserOnClickCode, "", sStyleString, sClassString, sCallerPgm);
+
       public static void gx_label_ctrl( IGxContext context, string sInternalName, string sCaption, string sLinkURL, string sLinkTarget, string sJsonclick, string sEventJsCode, string sTooltipText, string sStyleString, string sClassString, int nJScriptCode, string sUserOnClickCode, int nVisible, int nEnabled, int nFormat, string sCallerPgm)
       {
          gx_label_ctrl( context, sInternalName, nVisible, nEnabled, nFormat, sCaption, sLinkURL, sLinkTarget, nJScriptCode, sUserOnClickCode, "", sStyleString, sClassString, sCallerPgm);

@@ -433,3 +433,12 @@ namespace GeneXus.Mock.Security { internal class NamespaceMarker { } }
 namespace GeneXus.Http.GxFilter { internal class NamespaceMarker { } }
 namespace GeneXus.SecurityAPI { internal class NamespaceMarker { } }
 namespace gxmodelApp { internal class NamespaceMarker { } }
+namespace com.genexus.reorg { internal class NamespaceMarker { } }
+namespace Excel { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.wwpbaseobjects { internal class NamespaceMarker { } }
+namespace GeneXus.XtendedSchema { internal class NamespaceMarker { } }
+namespace GeneXus.Web.UI { internal class NamespaceMarker { } }
+namespace GeneXus.Threading { internal class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.SimpleRepository { internal class NamespaceMarker { } }
+namespace GeneXus.Data.GXCursor { internal class NamespaceMarker { } }
+namespace GeneXus.DataHandlers { internal class NamespaceMarker { } }

@@ -18,6 +18,7 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http.Server;
+using GeneXus.Http;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using GeneXus.WebControls;

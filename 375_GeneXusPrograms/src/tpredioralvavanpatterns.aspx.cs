@@ -803,12 +803,12 @@ namespace GeneXus.Programs {
             TempTags = " gxctx=\"_\" onFocus=\"gxonfocus2(this, 100,'',0)\"";
             if ( cmbPredioExcento.ItemCount > 0 )
             {
-               // A142Predio is a long, but the combo keys are the strings "0" and "1". So the
+               // A142Predio is a short, but the combo keys are the strings "0" and "1". So the
                // value is turned into one digit with Str, passed through getValidValue, and read
                // back with NumberUtil.Val using "." as the decimal separator. For example, 1
                // becomes "1", stays "1", and comes back as 1. The Str width of one must stay equal
                // to the one-character keys, or the lookup compares strings of different shapes.
-               A142Predio = (long)(NumberUtil.Val( cmbPredioExcento.getValidValue(StringUtil.Str( (decimal)(A142Predio), 1, 0)), "."));
+               A142Predio = (short)(NumberUtil.Val( cmbPredioExcento.getValidValue(StringUtil.Str( (decimal)(A142Predio), 1, 0)), "."));
             }
             // Unlike the character combos on this table, this one is rendered as type "int" and
             // its blur handler is valid_integer. The selected value passed here is built with the
