@@ -132,6 +132,7 @@ namespace GeneXus.Application
       string GetStaticDirectory( );
       string GetScriptsDirectory( );
       string GetScriptsURL( );
+      string GetCdnFile( string name);
       void AddJavascriptSource( string name, string query);
 
       // Values that the page changes in its own post, which its cgiGet reads in place of the
@@ -405,6 +406,7 @@ namespace GeneXus.Application
       public string GetStaticDirectory( ) => "";
       public string GetScriptsDirectory( ) => "";
       public string GetScriptsURL( ) => "";
+      public string GetCdnFile( string name) => name;
       public void AddJavascriptSource( string name, string query) => WriteHtmlTextNl( "<script type=\"text/javascript\" src=\"" + convertURL( name) + query + "\"></script>");
 
       public Dictionary<string, string> PostValues { get; } = new Dictionary<string, string>();

@@ -433,3 +433,7 @@ namespace GeneXus.Mock.Security { internal class NamespaceMarker { } }
 namespace GeneXus.Http.GxFilter { internal class NamespaceMarker { } }
 namespace GeneXus.SecurityAPI { internal class NamespaceMarker { } }
 namespace gxmodelApp { internal class NamespaceMarker { } }
+namespace GeneXus.Web.SecurityUtils { internal class NamespaceMarker { } }
+namespace GeneXus.SOAPClient { internal class NamespaceMarker { } }
+namespace GeneXus.SOAPClient.Messages { internal class NamespaceMarker { } }
+namespace GeneXus.WebServer { internal class NamespaceMarker { } }

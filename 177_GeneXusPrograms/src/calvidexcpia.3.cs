@@ -21,8 +21,6 @@ using GeneXus.Xml;
 using System.Drawing.Drawing2D;
 using System.Security.Principal;
 using GeneXus.WebControls;
-using GAMSecurityLevel = GeneXus.Application.GAMSecurityLevel;
-using Path = GeneXus.Utils.Path;
 #pragma warning disable GX0100
 using System.Web.Services.Protocols;
 #pragma warning restore GX0100

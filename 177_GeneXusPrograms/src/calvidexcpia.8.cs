@@ -1,3 +1,5 @@
+using GeneXus.Resources;
+using GeneXus.Utils;
 namespace GeneXus.Programs {
     public partial class calvidexcpia : GeneXus.Http.GXDataArea {
         protected void Process()

@@ -144,7 +144,7 @@ namespace GeneXus.Programs {
             }
             // Rows are indexed from 0 to the posted row count minus one. With a count of zero the
             // loop body never runs.
-            nGXsfl_300_idx = (int)(nGXsfl_300_idx+1);
+            nGXsfl_300_idx = (short)(nGXsfl_300_idx+1);
          }
       }
 
@@ -261,7 +261,7 @@ namespace GeneXus.Programs {
                ChangePostValue( "MANCOMUNADONOMCOMPER_"+sGXsfl_284_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtMancomunadoNomComPer_Enabled), 5, 0, ".", ""))) ;
                ChangePostValue( "MANCOMUNADORFCPERSONA_"+sGXsfl_284_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtMancomunadoRFCPersona_Enabled), 5, 0, ".", ""))) ;
             }
-            nGXsfl_284_idx = (int)(nGXsfl_284_idx+1);
+            nGXsfl_284_idx = (short)(nGXsfl_284_idx+1);
          }
       }
 

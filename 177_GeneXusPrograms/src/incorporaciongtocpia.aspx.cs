@@ -60,7 +60,7 @@ namespace GeneXus.Programs
 			}
 		}
 
-		protected override void UserMain( )
+		protected void UserMain( )
 		{
 			standaloneStartup( ) ;
 		}
