@@ -1,6 +1,6 @@
 -- Part 177: calvidexcpia__default (the copy of the incorporation request page, T00682...T0068106).
 -- The request (ALSINCORPORACIONGTO: 013.sql, 109.sql, 115.sql, 232.sql) and its co-owners, usufructuaries
--- and joint holders (185.sql) with the columns that the page's controls name and no earlier file makes:
+-- and joint holders (made here as 185.sql makes them) with the columns that the page's controls name and no earlier file makes:
 -- the Y coordinate, the land and building ages, the S/N flags, the kind of ownership (PUB/PRI), the
 -- parts of the CUP and the division; the shares and kind of owner of the rows.
 ALTER TABLE alsincorporaciongto
@@ -20,6 +20,24 @@ ALTER TABLE alsincorporaciongto
    ADD COLUMN IF NOT EXISTS SIncorporacionObnoviaLoteCUP varchar(20),
    ADD COLUMN IF NOT EXISTS SIncorporacionObnoviaDivision varchar(20),
    ADD COLUMN IF NOT EXISTS SIncorporacionObnoviaExisteMancomunado char(1);
+CREATE TABLE IF NOT EXISTS alsincorporaciongtomancomunado (
+   CveFteMT                   char(10)      NOT NULL,
+   SIncorporacionObnoviaId    integer       NOT NULL,
+   MancomunadoCvePersona      integer       NOT NULL,
+   PRIMARY KEY (CveFteMT, SIncorporacionObnoviaId, MancomunadoCvePersona)
+);
+CREATE TABLE IF NOT EXISTS alsincorporaciongtousufructuarios (
+   CveFteMT                   char(10)      NOT NULL,
+   SIncorporacionObnoviaId    integer       NOT NULL,
+   USUFructuarioCvePersona    integer       NOT NULL,
+   PRIMARY KEY (CveFteMT, SIncorporacionObnoviaId, USUFructuarioCvePersona)
+);
+CREATE TABLE IF NOT EXISTS alsincorporaciongtocopropietario (
+   CveFteMT                   char(10)      NOT NULL,
+   SIncorporacionObnoviaId    integer       NOT NULL,
+   COPropietarioCvePersona    integer       NOT NULL,
+   PRIMARY KEY (CveFteMT, SIncorporacionObnoviaId, COPropietarioCvePersona)
+);
 ALTER TABLE alsincorporaciongtocopropietario
    ADD COLUMN IF NOT EXISTS COPropietarioPorcentaje numeric(6,2) NOT NULL DEFAULT 0,
    ADD COLUMN IF NOT EXISTS COPropietarioTpoPropietario char(20) NOT NULL DEFAULT '';
