@@ -437,3 +437,12 @@ namespace GeneXus.Web.SecurityUtils { internal class NamespaceMarker { } }
 namespace GeneXus.SOAPClient { internal class NamespaceMarker { } }
 namespace GeneXus.SOAPClient.Messages { internal class NamespaceMarker { } }
 namespace GeneXus.WebServer { internal class NamespaceMarker { } }
+namespace com.genexus.reorg { internal class NamespaceMarker { } }
+namespace Excel { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.wwpbaseobjects { internal class NamespaceMarker { } }
+namespace GeneXus.XtendedSchema { internal class NamespaceMarker { } }
+namespace GeneXus.Web.UI { internal class NamespaceMarker { } }
+namespace GeneXus.Threading { internal class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.SimpleRepository { internal class NamespaceMarker { } }
+namespace GeneXus.Data.GXCursor { internal class NamespaceMarker { } }
+namespace GeneXus.DataHandlers { internal class NamespaceMarker { } }
