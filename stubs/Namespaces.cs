@@ -433,6 +433,10 @@ namespace GeneXus.Mock.Security { internal class NamespaceMarker { } }
 namespace GeneXus.Http.GxFilter { internal class NamespaceMarker { } }
 namespace GeneXus.SecurityAPI { internal class NamespaceMarker { } }
 namespace gxmodelApp { internal class NamespaceMarker { } }
+namespace GeneXus.Web.SecurityUtils { internal class NamespaceMarker { } }
+namespace GeneXus.SOAPClient { internal class NamespaceMarker { } }
+namespace GeneXus.SOAPClient.Messages { internal class NamespaceMarker { } }
+namespace GeneXus.WebServer { internal class NamespaceMarker { } }
 namespace com.genexus.reorg { internal class NamespaceMarker { } }
 namespace Excel { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.wwpbaseobjects { internal class NamespaceMarker { } }
