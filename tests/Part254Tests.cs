@@ -1,4 +1,6 @@
 using System;
+using System.Web;
+using GeneXus.Utils;
 using GeneXus.Programs;
 using Xunit;
 
@@ -22,5 +24,46 @@ public class Part254Tests
       Assert.Equal( "4 200.00 " + y + "-09-15|5 200.00 " + y + "-11-15|6 200.00 " + (y + 1) + "-01-15",
          Site.Scalar( "SELECT string_agg(PredioEdoCuentaPeriodo || ' ' || PredioEdoCuentaImporte || ' ' || PredioEdoCuentaVencimientoFecha::date, '|' ORDER BY PredioEdoCuentaPeriodo) FROM almovedopre WHERE CveFteMT = 'P254'"));
       Assert.Equal( 3L, Site.Scalar( "SELECT count(*) FROM alpredioedocuentamov WHERE CveFteMT = 'P254'"));
+   }
+
+   // A division's new parcel, as the page leaves it in the session: its owner's name from the person, the
+   // neighbourhood in its address, and a statement on its fiscal value for each period of this year.
+   [Fact]
+   public void IncorporationAddsTheSessionsParcelWithItsOwnerAndStatement( )
+   {
+      int y = DateTime.Today.Year;
+      Site.Exec( "DELETE FROM almovedopre WHERE CveFteMT = 'P254'; DELETE FROM alpredioedocuentamov WHERE CveFteMT = 'P254'; DELETE FROM alpredio WHERE CveFteMT = 'P254';" +
+         "DELETE FROM altasaimpuestopredial WHERE CveFteMT = 'P254'; DELETE FROM xipersonas WHERE CveFteMT = 'P254'; DELETE FROM xicolonias WHERE CvePais = '254';" +
+         "INSERT INTO altasaimpuestopredial (CveFteMT, TasaImpuestoPredialEjericicio, TasaImpuestoPredialTipoPredio, CatastroPoblacionId, EstadoFisicoId, TasaImpuestoPredialTasa) VALUES ('P254', " + y + ", 'URB254', 1, 1, 0.002);" +
+         "INSERT INTO xipersonas (CveFteMT, CvePersona, NombrePersona, ApellidoPaternoPersona, ApellidoMaternoPersona, PersonaCalle, PersonaNumExt) VALUES ('P254', 25401, 'ANA', 'RUIZ', 'PAZ', 'MORELOS', '5');" +
+         "INSERT INTO xicolonias (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, CveLocalidad, CveColonia, NombreColonia) VALUES ('254', '13', '1', '1', '48', '1', '7', 'CENTRO');");
+      var item = new SdtSDTIncorporacionPredial_WWTrasladoDominioDivisonPrediosTordazaSDTItem();
+      item.gxTpr_Cveftemt = "P254";
+      item.gxTpr_Predioid = 2545;
+      item.gxTpr_Cvepersonadivpred = 25401;
+      item.gxTpr_Divpredpaisid = "254"; item.gxTpr_Divpredentidadfederativaid = "13"; item.gxTpr_Divpredregionid = "1";
+      item.gxTpr_Divpreddistritoid = "1"; item.gxTpr_Divpredmunicipioid = "48"; item.gxTpr_Divpredlocalidadid = "1"; item.gxTpr_Divpredcoloniaid = "7";
+      item.gxTpr_Divpredcalle = "HIDALGO";
+      item.gxTpr_Divpredcvecatastral = "254-005";
+      item.gxTpr_Divprediotipopredio = "URB254";
+      item.gxTpr_Divpredestadofisicoid = 1;
+      item.gxTpr_Valorfiscal = 600000m;
+      var items = new GxObjectCollection( null, "SDTIncorporacionPredial.WWTrasladoDominioDivisonPrediosTordazaSDTItem", "Catastro", "SdtSDTIncorporacionPredial_WWTrasladoDominioDivisonPrediosTordazaSDTItem", "GeneXus.Programs");
+      items.Add( item);
+      HttpContext.Current = new HttpContext( new HttpRequest( "", "http://127.0.0.1/renvotixdivisonpredioshgo.aspx", ""), new HttpResponse( new System.IO.StringWriter()));
+      long parcel;
+      try
+      {
+         HttpContext.Current.Items["GxWebSession.SDTIncorporacionPredial"] = items.ToXml( "SDTIncorporacionPredial", "");
+         new pincorporaprediodivisionpredialhgo().execute( out parcel);
+      }
+      finally
+      {
+         HttpContext.Current = null;
+      }
+      Assert.Equal( 2545L, parcel);
+      Assert.Equal( "254-005 A RUIZ PAZ ANA|HIDALGO, CENTRO|MORELOS 5|600000.00",
+         Site.Scalar( "SELECT PredioCveCatastral || ' ' || PredioStatus || ' ' || trim(regexp_replace(PredioContribuyenteNombre, ' +', ' ', 'g')) || '|' || PredioEvtevelDireccion || '|' || trim(PredioContribuyenteCalle) || ' ' || PredioContribuyenteNumExt || '|' || PredioFiscalImporte FROM alpredio WHERE CveFteMT = 'P254' AND PredioId = 2545"));
+      Assert.Equal( 6L, Site.Scalar( "SELECT count(*) FROM almovedopre WHERE CveFteMT = 'P254' AND PredioId = 2545 AND PredioEdoCuentaImporte = 200"));
    }
 }
