@@ -428,6 +428,7 @@ namespace GeneXus.Utils
       public void Add( object item, int index) => collection.Add( item, index);
       public string ToXml( string name, string nameSpace) => collection.ToXml( name, nameSpace);
       public bool FromXml( string xml) => collection.FromXml( xml);
+      public int Count => collection.Count;
 
       // The item at position n (from 1), as a grid's load loop reads it.
       public object Item( int index) => collection.Item( index);

@@ -66,4 +66,45 @@ public class Part254Tests
          Site.Scalar( "SELECT PredioCveCatastral || ' ' || PredioStatus || ' ' || trim(regexp_replace(PredioContribuyenteNombre, ' +', ' ', 'g')) || '|' || PredioEvtevelDireccion || '|' || trim(PredioContribuyenteCalle) || ' ' || PredioContribuyenteNumExt || '|' || PredioFiscalImporte FROM alpredio WHERE CveFteMT = 'P254' AND PredioId = 2545"));
       Assert.Equal( 6L, Site.Scalar( "SELECT count(*) FROM almovedopre WHERE CveFteMT = 'P254' AND PredioId = 2545 AND PredioEdoCuentaImporte = 200"));
    }
+
+   // The divided parcel keeps what the session's item says of it: its land and built areas at the block's
+   // unit values give its new values, and its open periods from the working date's year on (with no working
+   // date, all) are charged on its new fiscal value; a paid period stays.
+   [Fact]
+   public void OriginParcelTakesItsNewValuesAndItsOpenPeriodsTheNewTax( )
+   {
+      int y = DateTime.Today.Year;
+      Site.Exec( "DELETE FROM almovedopre WHERE CveFteMT = 'P254'; DELETE FROM alpredio WHERE CveFteMT = 'P254'; DELETE FROM altasaimpuestopredial WHERE CveFteMT = 'P254';" +
+         "DELETE FROM almanzanasolraro WHERE CvePais = '254'; DELETE FROM albasetasaimpuestopredial WHERE CveFteMT = 'P254';" +
+         "INSERT INTO alpredio (CveFteMT, PredioId, PredioCveCatastral) VALUES ('P254', 2546, '254-006');" +
+         "INSERT INTO almovedopre (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaImporte, PredioEdoCuentaSaldo, PredioEdoCuentaEstatus) VALUES ('P254', 2546, " + y + ", 5, 90, 0, 'PAG'), ('P254', 2546, " + y + ", 6, 90, 90, 'NVO');" +
+         "INSERT INTO almanzanasolraro (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, CveLocalidad, CveColonia, CveManzana, ManzanaValorTerreno, ManzanaValorConstruccion) VALUES ('254', '13', '1', '1', '48', '1', '7', '12', 800, 1500);" +
+         "INSERT INTO albasetasaimpuestopredial (CveFteMT, BaseTasaImpuestoPredialTipoPredio, EstadoFisicoId, BaseTasaImpuestoPredialPorcentaje) VALUES ('P254', 'ORG254', 1, 0.2);" +
+         "INSERT INTO altasaimpuestopredial (CveFteMT, TasaImpuestoPredialEjericicio, TasaImpuestoPredialTipoPredio, CatastroPoblacionId, EstadoFisicoId, TasaImpuestoPredialTasa) VALUES ('P254', " + y + ", 'ORG254', 1, 1, 0.6);");
+      var item = new SdtSDTIncorporacionPredial_WWTrasladoDominioDivisonPrediosTordazaSDTItem();
+      item.gxTpr_Cveftemt = "P254";
+      item.gxTpr_Predioorigen = 2546;
+      item.gxTpr_Supterrenoorigen = 200; item.gxTpr_Supconstruccionorigen = 100;
+      item.gxTpr_Suphabitacionalorigen = 60; item.gxTpr_Supcomercioorigen = 30; item.gxTpr_Supindustrialorigen = 10;
+      item.gxTpr_Paispredioorigen = "254"; item.gxTpr_Entfedpredioorigen = "13"; item.gxTpr_Regionpredioorigen = "1"; item.gxTpr_Distritopredioorigen = "1";
+      item.gxTpr_Municpredioorigen = "48"; item.gxTpr_Localipredioorigen = "1"; item.gxTpr_Prediocoloniaid = "7"; item.gxTpr_Manzanapredioorigen = 12;
+      item.gxTpr_Tipopredioorigen = "ORG254"; item.gxTpr_Edofispredioorigen = 1;
+      var items = new GxObjectCollection( null, "SDTIncorporacionPredial.WWTrasladoDominioDivisonPrediosTordazaSDTItem", "Catastro", "SdtSDTIncorporacionPredial_WWTrasladoDominioDivisonPrediosTordazaSDTItem", "GeneXus.Programs");
+      items.Add( item);
+      HttpContext.Current = new HttpContext( new HttpRequest( "", "http://127.0.0.1/renvotixdivisonpredioshgo.aspx", ""), new HttpResponse( new System.IO.StringWriter()));
+      decimal fiscal, land, built, cadastral;
+      int count;
+      try
+      {
+         HttpContext.Current.Items["GxWebSession.SDTIncorporacionPredial"] = items.ToXml( "SDTIncorporacionPredial", "");
+         new pactualizadatospredioorigendivpred().execute( out fiscal, out land, out built, out cadastral, out count);
+      }
+      finally
+      {
+         HttpContext.Current = null;
+      }
+      Assert.Equal( "620 160000 150000 310000 1", string.Join( " ", fiscal.ToString( "0.##"), land.ToString( "0.##"), built.ToString( "0.##"), cadastral.ToString( "0.##"), count));
+      Assert.Equal( "160000.00 150000.00 310000.00 200.00 100.00", Site.Scalar( "SELECT PredioTerrenoImporte || ' ' || PredioConstruccionImporte || ' ' || PredioCatastralImporte || ' ' || PredioTotalTerreno || ' ' || PredioTotalConstruccion FROM alpredio WHERE CveFteMT = 'P254' AND PredioId = 2546"));
+      Assert.Equal( "5 90.00 0.00|6 62.00 62.00", Site.Scalar( "SELECT string_agg(PredioEdoCuentaPeriodo || ' ' || PredioEdoCuentaImporte || ' ' || PredioEdoCuentaSaldo, '|' ORDER BY PredioEdoCuentaPeriodo) FROM almovedopre WHERE CveFteMT = 'P254' AND PredioId = 2546"));
+   }
 }

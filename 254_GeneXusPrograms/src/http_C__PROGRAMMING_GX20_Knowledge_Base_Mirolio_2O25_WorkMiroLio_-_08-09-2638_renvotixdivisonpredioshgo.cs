@@ -271,7 +271,6 @@ namespace GeneXus.Programs {
 
 #endif
 
-#if PART254_ORIGENDIVPRED
 	/// <summary>
 	/// Recalculates the origin parcel's land, construction and cadastral values and its tax base.
 	/// It writes them to ALPREDIO, updates the parcel's tax account, and returns the values along
@@ -624,5 +623,4 @@ namespace GeneXus.Programs {
 
 	}
 
-#endif
 }
