@@ -635,3 +635,4 @@ namespace GeneXus.Programs.viapublica { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.xpredionavega { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.zanjageo { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.zona { internal class NamespaceMarker { } }
+namespace GeneXus.XtendedDataAccessLayer { internal class NamespaceMarker { } }
