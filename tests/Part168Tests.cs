@@ -1,8 +1,12 @@
+using System;
+using System.IO;
+using System.Web;
 using GeneXus.Programs;
 using Xunit;
 
 // Part 168's procedures that its waste-charge cash pass runs, in process, on rows the test puts in: the
-// next pass key of a source and the first year and period that a parcel owes of its waste account.
+// next pass key of a source, the first year and period that a parcel owes of its waste account, and
+// the request that a pass is recorded as.
 public class Part168Tests
 {
    [Fact]
@@ -29,5 +33,30 @@ public class Part168Tests
       Assert.Equal( (short)2024, year);
       Assert.Equal( (short)12, period);
       Assert.Equal( (short)0, none);
+   }
+
+   [Fact]
+   public void APassIsRecordedAsARequestOfItsParcelsOwner( )
+   {
+      Site.Exec( "DELETE FROM tlsolicitudmovimiento WHERE CveFteMT = 'B168'; DELETE FROM tlsolicitud WHERE CveFteMT = 'B168';" +
+            "DELETE FROM alspagopredialpasebasura WHERE CveFteMT = 'B168'; DELETE FROM alpredio WHERE CveFteMT = 'B168';" +
+            "INSERT INTO alpredio (CveFteMT, PredioId, CvePersona) VALUES ('B168', 168, 1680);" +
+            "INSERT INTO alspagopredialpasebasura (CveFteMT, SPagoPredialPaseBasuraId, PredioId) VALUES ('B168', 16, 168);");
+      HttpContext.Current = new HttpContext( new HttpRequest( "", "http://127.0.0.1/tspagopredialpasebasura.aspx", ""), new HttpResponse( new StringWriter()));
+      try
+      {
+         string source = "B168";
+         long pass = 16, missing = 17;
+         int group = 9, procedure = 2;
+         new pguardasolicitudtlaniapagopredialbasurapase().execute( ref source, ref pass, ref group, ref procedure);
+         new pguardasolicitudtlaniapagopredialbasurapase().execute( ref source, ref missing, ref group, ref procedure);
+      }
+      finally
+      {
+         HttpContext.Current = null;
+      }
+      Assert.Equal( "PP|1680", Site.Scalar( "SELECT SolicitudEstado || '|' || CvePersona FROM tlsolicitud WHERE CveFteMT = 'B168' AND GrupoTramiteId = 9 AND TramiteId = 2 AND SolicitudId = 16"));
+      Assert.Equal( 1L, Convert.ToInt64( Site.Scalar( "SELECT count(*) FROM tlsolicitudmovimiento WHERE CveFteMT = 'B168' AND SolicitudId = 16 AND SolicitudMovimientoId = 1")));
+      Assert.Equal( 1L, Convert.ToInt64( Site.Scalar( "SELECT count(*) FROM tlsolicitud WHERE CveFteMT = 'B168'")));
    }
 }

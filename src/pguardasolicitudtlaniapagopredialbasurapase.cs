@@ -1,0 +1,240 @@
+using System;
+using System.Data;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Http.Server;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Records a waste-charge cash pass (a row of ALSPAGOPREDIALPASEBASURA) as a request of the procedure
+   /// group and procedure given, before 168's pass prints its receipt: the request, numbered as the pass,
+   /// with the parcel's owner, the date, user, time and address, state "PP", and its first movement.
+   /// Nothing is recorded when the pass is not there. Written from its caller in the shape of its
+   /// siblings 242's pguardarsolicitudtlaniacobrolimpieza and 046's
+   /// pguardarsolicitudtlaniamodificarbasurapredial; it is given no descriptions, and the request and
+   /// its movement go without one, as 242's caller passes them.
+   /// </summary>
+   public class pguardasolicitudtlaniapagopredialbasurapase : GXProcedure
+   {
+      public pguardasolicitudtlaniapagopredialbasurapase( )
+      {
+         context = new GxContext( );
+         DataStoreUtil.LoadDataStores( context);
+         IsMain = true;
+      }
+
+      public pguardasolicitudtlaniapagopredialbasurapase( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      public void release( )
+      {
+      }
+
+      public void execute( ref string aP0_CveFteMT ,
+                           ref long aP1_SPagoPredialPaseBasuraId ,
+                           ref int aP2_GrupoTramiteId ,
+                           ref int aP3_TramiteId )
+      {
+         this.A42CveFteM = aP0_CveFteMT;
+         this.A4061SPago = aP1_SPagoPredialPaseBasuraId;
+         this.AV8GrupoTr = aP2_GrupoTramiteId;
+         this.AV9Tramite = aP3_TramiteId;
+         initialize();
+         executePrivate();
+         aP0_CveFteMT=this.A42CveFteM;
+         aP1_SPagoPredialPaseBasuraId=this.A4061SPago;
+         aP2_GrupoTramiteId=this.AV8GrupoTr;
+         aP3_TramiteId=this.AV9Tramite;
+      }
+
+      private void executePrivate( )
+      {
+         new pk2bgetcontext(context ).execute( out  AV12Contex) ;
+         /* Using cursor P01BC2 */
+         pr_default.execute(0, new Object[] {A42CveFteM, A4061SPago});
+         if ( (pr_default.getStatus(0) != 101) )
+         {
+            A3PredioId = P01BC2_A3PredioId[0];
+            A1240CvePe = P01BC2_A1240CvePe[0];
+            /* Using cursor P01BC3 */
+            pr_default.execute(1, new Object[] {A42CveFteM, AV8GrupoTr, AV9Tramite, A4061SPago, 1, DateTimeUtil.ServerDate( context, "DEFAULT"), AV12Contex.gxTpr_Usuario, AV11Movimi});
+            pr_default.close(1);
+            AV13HttpRe = new GxHttpRequest( (System.Web.HttpRequest)(context.HttpContext.Request));
+            /* Using cursor P01BC4 */
+            pr_default.execute(2, new Object[] {A42CveFteM, AV9Tramite, AV8GrupoTr, A4061SPago, AV10Solici, "PP", DateTimeUtil.ServerDate( context, "DEFAULT"), A1240CvePe, AV12Contex.gxTpr_Usuario, DateTimeUtil.ServerTime( context, "DEFAULT"), AV13HttpRe.RemoteAddress});
+            pr_default.close(2);
+         }
+         pr_default.close(0);
+         cleanup();
+      }
+
+      protected void cleanup( )
+      {
+         context.CommitDataStores("pguardasolicitudtlaniapagopredialbasurapase");
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         exitApplication();
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         AV10Solici = "";
+         AV11Movimi = "";
+         AV12Contex = new SdtContext( context);
+         P01BC2_A42CveFteM = new string[] {""} ;
+         P01BC2_A4061SPago = new long[1] ;
+         P01BC2_A3PredioId = new long[1] ;
+         P01BC2_A1240CvePe = new int[1] ;
+         pr_default = new DataStoreProvider(context, new pguardasolicitudtlaniapagopredialbasurapase__default(),
+            new Object[][] {
+                new Object[] {
+               P01BC2_A42CveFteM, P01BC2_A4061SPago, P01BC2_A3PredioId, P01BC2_A1240CvePe
+               }
+               , new Object[] {
+               }
+               , new Object[] {
+               }
+            }
+         );
+         context.Gx_err = 0;
+      }
+
+      private int AV8GrupoTr ;
+      private int AV9Tramite ;
+      private int A1240CvePe ;
+      private long A4061SPago ;
+      private long A3PredioId ;
+      private string A42CveFteM ;
+      private string AV10Solici ;
+      private string AV11Movimi ;
+      private SdtContext AV12Contex ;
+      private GxHttpRequest AV13HttpRe ;
+      private string[] P01BC2_A42CveFteM ;
+      private long[] P01BC2_A4061SPago ;
+      private long[] P01BC2_A3PredioId ;
+      private int[] P01BC2_A1240CvePe ;
+      private IDataStoreProvider pr_default ;
+   }
+
+   public class pguardasolicitudtlaniapagopredialbasurapase__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      public ICursor[] getCursors( )
+      {
+         cursorDefinitions();
+         return new Cursor[] {
+             new ForEachCursor(def[0])
+            ,new UpdateCursor(def[1])
+            ,new UpdateCursor(def[2])
+         };
+      }
+
+      private static CursorDef[] def;
+      private void cursorDefinitions( )
+      {
+         if ( def == null )
+         {
+             Object[] prmP01BC2;
+             prmP01BC2 = new Object[] {
+             new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+             new Object[] {"@SPagoPredialPaseBasuraId",SqlDbType.Decimal,16,0}
+             };
+             Object[] prmP01BC3;
+             prmP01BC3 = new Object[] {
+             new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+             new Object[] {"@GrupoTramiteId",SqlDbType.Int,6,0} ,
+             new Object[] {"@TramiteId",SqlDbType.Int,6,0} ,
+             new Object[] {"@SolicitudId",SqlDbType.Decimal,16,0} ,
+             new Object[] {"@SolicitudMovimientoId",SqlDbType.Int,6,0} ,
+             new Object[] {"@SolicitudMovimientoFecha",SqlDbType.DateTime,8,0} ,
+             new Object[] {"@SolicitudMovimientoUsuario",SqlDbType.Char,8,0} ,
+             new Object[] {"@SolicitudMovimientoDescripcion",SqlDbType.VarChar,250,0}
+             };
+             Object[] prmP01BC4;
+             prmP01BC4 = new Object[] {
+             new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+             new Object[] {"@TramiteId",SqlDbType.Int,6,0} ,
+             new Object[] {"@GrupoTramiteId",SqlDbType.Int,6,0} ,
+             new Object[] {"@SolicitudId",SqlDbType.Decimal,16,0} ,
+             new Object[] {"@SolicitudDescripcion",SqlDbType.VarChar,250,0} ,
+             new Object[] {"@SolicitudEstado",SqlDbType.Char,2,0} ,
+             new Object[] {"@SolicitudFecha",SqlDbType.DateTime,8,0} ,
+             new Object[] {"@CvePersona",SqlDbType.Int,8,0} ,
+             new Object[] {"@SolicitudUsuario",SqlDbType.Char,8,0} ,
+             new Object[] {"@SolicitudHora",SqlDbType.Char,8,0} ,
+             new Object[] {"@SolicitudIP",SqlDbType.Char,30,0}
+             };
+             def= new CursorDef[] {
+                 new CursorDef("P01BC2", "SELECT T1.[CveFteMT], T1.[SPagoPredialPaseBasuraId], T1.[PredioId], T2.[CvePersona] FROM ([ALSPAGOPREDIALPASEBASURA] T1 WITH (NOLOCK) INNER JOIN [ALPREDIO] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[PredioId] = T1.[PredioId]) WHERE T1.[CveFteMT] = @CveFteMT and T1.[SPagoPredialPaseBasuraId] = @SPagoPredialPaseBasuraId ORDER BY T1.[CveFteMT], T1.[SPagoPredialPaseBasuraId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01BC2,1, 0,true,true )
+                ,new CursorDef("P01BC3", "INSERT INTO [TLSOLICITUDMOVIMIENTO] ([CveFteMT], [GrupoTramiteId], [TramiteId], [SolicitudId], [SolicitudMovimientoId], [SolicitudMovimientoFecha], [SolicitudMovimientoUsuario], [SolicitudMovimientoDescripcion]) VALUES (@CveFteMT, @GrupoTramiteId, @TramiteId, @SolicitudId, @SolicitudMovimientoId, @SolicitudMovimientoFecha, @SolicitudMovimientoUsuario, @SolicitudMovimientoDescripcion)", GxErrorMask.GX_NOMASK,prmP01BC3)
+                ,new CursorDef("P01BC4", "INSERT INTO [TLSOLICITUD] ([CveFteMT], [TramiteId], [GrupoTramiteId], [SolicitudId], [SolicitudDescripcion], [SolicitudEstado], [SolicitudFecha], [CvePersona], [SolicitudUsuario], [SolicitudHora], [SolicitudIP]) VALUES (@CveFteMT, @TramiteId, @GrupoTramiteId, @SolicitudId, @SolicitudDescripcion, @SolicitudEstado, @SolicitudFecha, @CvePersona, @SolicitudUsuario, @SolicitudHora, @SolicitudIP)", GxErrorMask.GX_NOMASK,prmP01BC4)
+             };
+         }
+      }
+
+      public void getResults( int cursor ,
+                              IFieldGetter rslt ,
+                              Object[] buf )
+      {
+         switch ( cursor )
+         {
+            case 0 :
+               ((string[]) buf[0])[0] = rslt.getString(1, 10);
+               ((long[]) buf[1])[0] = rslt.getLong(2);
+               ((long[]) buf[2])[0] = rslt.getLong(3);
+               ((int[]) buf[3])[0] = rslt.getInt(4);
+               return;
+         }
+      }
+
+      public void setParameters( int cursor ,
+                                 IFieldSetter stmt ,
+                                 Object[] parms )
+      {
+         switch ( cursor )
+         {
+            case 0 :
+               stmt.SetParameter(1, (string)parms[0]);
+               stmt.SetParameter(2, (long)parms[1]);
+               return;
+            case 1 :
+               stmt.SetParameter(1, (string)parms[0]);
+               stmt.SetParameter(2, (int)parms[1]);
+               stmt.SetParameter(3, (int)parms[2]);
+               stmt.SetParameter(4, (long)parms[3]);
+               stmt.SetParameter(5, (int)parms[4]);
+               stmt.SetParameter(6, (DateTime)parms[5]);
+               stmt.SetParameter(7, (string)parms[6]);
+               stmt.SetParameter(8, (string)parms[7]);
+               return;
+            case 2 :
+               stmt.SetParameter(1, (string)parms[0]);
+               stmt.SetParameter(2, (int)parms[1]);
+               stmt.SetParameter(3, (int)parms[2]);
+               stmt.SetParameter(4, (long)parms[3]);
+               stmt.SetParameter(5, (string)parms[4]);
+               stmt.SetParameter(6, (string)parms[5]);
+               stmt.SetParameter(7, (DateTime)parms[6]);
+               stmt.SetParameter(8, (int)parms[7]);
+               stmt.SetParameter(9, (string)parms[8]);
+               stmt.SetParameter(10, (string)parms[9]);
+               stmt.SetParameter(11, (string)parms[10]);
+               return;
+         }
+      }
+
+   }
+
+}
