@@ -132,6 +132,7 @@ namespace GeneXus.Application
       string GetStaticDirectory( );
       string GetScriptsDirectory( );
       string GetScriptsURL( );
+      string GetBuildNumber( int resource);
       void AddJavascriptSource( string name, string query);
 
       // Values that the page changes in its own post, which its cgiGet reads in place of the
@@ -405,6 +406,9 @@ namespace GeneXus.Application
       public string GetStaticDirectory( ) => "";
       public string GetScriptsDirectory( ) => "";
       public string GetScriptsURL( ) => "";
+      // The version mark of a client script's address: the site serves one version of each script at
+      // its root, so there is none.
+      public string GetBuildNumber( int resource) => "";
       public void AddJavascriptSource( string name, string query) => WriteHtmlTextNl( "<script type=\"text/javascript\" src=\"" + convertURL( name) + query + "\"></script>");
 
       public Dictionary<string, string> PostValues { get; } = new Dictionary<string, string>();

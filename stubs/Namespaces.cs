@@ -433,3 +433,16 @@ namespace GeneXus.Mock.Security { internal class NamespaceMarker { } }
 namespace GeneXus.Http.GxFilter { internal class NamespaceMarker { } }
 namespace GeneXus.SecurityAPI { internal class NamespaceMarker { } }
 namespace gxmodelApp { internal class NamespaceMarker { } }
+namespace GeneXus.Builder { internal class NamespaceMarker { } }
+namespace GeneXus.Domain { internal class NamespaceMarker { } }
+namespace System.Web.DynamicData { internal class NamespaceMarker { } }
+namespace GeneXus.Controls.GxEventProvider { internal class NamespaceMarker { } }
+namespace GeneXus.Http.HttpService { internal class NamespaceMarker { } }
+namespace Isabel.WebControls.GridRender { internal class NamespaceMarker { } }
+namespace GeneXus.Security.Manager { internal class NamespaceMarker { } }
+namespace GeneXus.Message { internal class NamespaceMarker { } }
+namespace GeneXus.O2S { internal class NamespaceMarker { } }
+namespace GeneXus.Web.Theme { internal class NamespaceMarker { } }
+namespace GeneXus.XtendedSchema { internal class NamespaceMarker { } }
+namespace Zentator_Predial { internal class NamespaceMarker { } }
+namespace Zentator_Predial.Services { internal class NamespaceMarker { } }

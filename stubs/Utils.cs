@@ -27,6 +27,9 @@ namespace GeneXus.Utils
       public static string RTrim( string s) => (s ?? "").TrimEnd( ' ');
       public static string LTrim( string s) => (s ?? "").TrimStart( ' ');
       public static string Trim( string s) => (s ?? "").Trim( ' ');
+      public static string TrimSpace( string s) => Trim( s);
+      // The number a posted text holds, written with decimalPoint and thousandSep.
+      public static decimal Val( string s, string decimalPoint, string thousandSep) => NumberUtil.CToN( s, decimalPoint, thousandSep);
       // Every occurrence of a text replaced by another.
       public static string StrReplace( string s, string oldText, string newText) => string.IsNullOrEmpty( oldText) ? s ?? "" : (s ?? "").Replace( oldText, newText ?? "");
       // An enabled flag (non-zero) as the client script's boolean text.
@@ -535,6 +538,7 @@ namespace GeneXus.Utils
    public static class GXutil
    {
       public static string ValueDecode( string s) => GXUtil.ValueDecode( s);
+      public static string EncodeJSConstant( string s) => GXUtil.EncodeJSConstant( s);
    }
 
    public static partial class GXUtil
