@@ -18,9 +18,10 @@ public class Part364Tests
          fields[m.Groups[1].Value] = WebUtility.HtmlDecode( m.Groups[2].Value);
       foreach ( Match m in Regex.Matches( html, "<select[^>]* name=\"([^\"]*)\"[^>]*>(?:(?!</select>).)*?<option value=\"([^\"]*)\" selected", RegexOptions.Singleline))
          fields[m.Groups[1].Value] = m.Groups[2].Value;
-      // The script posts each check box of the land grid as 0 or 1.
+      // The script posts each check box of the land grid as 0 or 1 (the page reads no other value).
       fields["_EventName"] = "EENTER.";
-      fields["_GXREMOVE198_0001"] = "0";
+      foreach ( Match m in Regex.Matches( html, "name=\"(_GXREMOVE198_\\d{4})\""))
+         fields[m.Groups[1].Value] = "0";
       for ( int i = 0; i + 1 < changes.Length; i += 2)
          fields[changes[i]] = changes[i + 1];
       return Site.Send( page, Site.SignedIn, string.Join( "&", fields.Select( f => f.Key + "=" + Uri.EscapeDataString( f.Value)))).Body;
