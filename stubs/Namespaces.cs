@@ -433,7 +433,15 @@ namespace GeneXus.Mock.Security { internal class NamespaceMarker { } }
 namespace GeneXus.Http.GxFilter { internal class NamespaceMarker { } }
 namespace GeneXus.SecurityAPI { internal class NamespaceMarker { } }
 namespace gxmodelApp { internal class NamespaceMarker { } }
-<<<<<<< HEAD
+namespace com.genexus.reorg { internal class NamespaceMarker { } }
+namespace Excel { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.wwpbaseobjects { internal class NamespaceMarker { } }
+namespace GeneXus.XtendedSchema { internal class NamespaceMarker { } }
+namespace GeneXus.Web.UI { internal class NamespaceMarker { } }
+namespace GeneXus.Threading { internal class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.SimpleRepository { internal class NamespaceMarker { } }
+namespace GeneXus.Data.GXCursor { internal class NamespaceMarker { } }
+namespace GeneXus.DataHandlers { internal class NamespaceMarker { } }
 namespace GeneXus.Builder { internal class NamespaceMarker { } }
 namespace GeneXus.Domain { internal class NamespaceMarker { } }
 namespace System.Web.DynamicData { internal class NamespaceMarker { } }
@@ -444,17 +452,5 @@ namespace GeneXus.Security.Manager { internal class NamespaceMarker { } }
 namespace GeneXus.Message { internal class NamespaceMarker { } }
 namespace GeneXus.O2S { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Theme { internal class NamespaceMarker { } }
-namespace GeneXus.XtendedSchema { internal class NamespaceMarker { } }
 namespace Zentator_Predial { internal class NamespaceMarker { } }
 namespace Zentator_Predial.Services { internal class NamespaceMarker { } }
-=======
-namespace com.genexus.reorg { internal class NamespaceMarker { } }
-namespace Excel { internal class NamespaceMarker { } }
-namespace GeneXus.Programs.wwpbaseobjects { internal class NamespaceMarker { } }
-namespace GeneXus.XtendedSchema { internal class NamespaceMarker { } }
-namespace GeneXus.Web.UI { internal class NamespaceMarker { } }
-namespace GeneXus.Threading { internal class NamespaceMarker { } }
-namespace GeneXus.Data.NTier.SimpleRepository { internal class NamespaceMarker { } }
-namespace GeneXus.Data.GXCursor { internal class NamespaceMarker { } }
-namespace GeneXus.DataHandlers { internal class NamespaceMarker { } }
->>>>>>> main
