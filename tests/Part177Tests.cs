@@ -83,4 +83,15 @@ public class Part177Tests
       Do( "EENTER.");
       Assert.Equal( "0|0", Row( "SELECT (SELECT count(*) FROM alsincorporaciongtocopropietario WHERE CveFteMT = 'P177') || '|' || count(*) FROM alsincorporaciongto"));
    }
+
+   [Fact]
+   public void TaxpayerLookupAnswersTheNamesOrNotFound( )
+   {
+      Site.Exec( "DELETE FROM xipersonas WHERE CveFteMT = 'P177' AND CvePersona = 17709;" +
+         "INSERT INTO xipersonas (CveFteMT, CvePersona, TipoPersona, NombreCompletoPersona, RFCPersona, ApellidoPaternoPersona, NombrePersona, CvePais, CveEntidadFederativa)" +
+         " VALUES ('P177', 17709, 'F', 'DIAZ ROSA 177', 'DIRO177RFC', 'DIAZ', 'ROSA', 'Z17', '11');");
+      Assert.StartsWith( "new Array( new Array(\"DIAZ\",\"\",\"ROSA\",\"DIAZ ROSA 177\",\"DIRO177RFC\"",
+         Site.Send( "calvidexcpia.aspx?gxajaxExecAct_gxLoad_113,P177,17709", Site.SignedIn).Body);
+      Assert.EndsWith( "),101)", Site.Send( "calvidexcpia.aspx?gxajaxExecAct_gxLoad_113,P177,17708", Site.SignedIn).Body);
+   }
 }
