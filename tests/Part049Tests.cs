@@ -81,4 +81,18 @@ public class Part049Tests
       // Only last year's open, overdue period: 10 % of 333.33, rounded.
       Assert.Equal( 33.33m, surcharges);
    }
+
+   [Fact]
+   public void FinesAreTheBalancesEnforcementPercentageOfEarlierYearsAndOverduePeriods( )
+   {
+      short y = (short)DateTime.Today.Year;
+      Site.Exec( "DELETE FROM almovedopre WHERE CveFteMT = 'P049M';" +
+         "INSERT INTO almovedopre (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaEstatus, PredioEdoCuentaVencimientoFecha, PredioEdoCuentaSaldo, PredioEdoCuentaPorcMultaEje) VALUES" +
+         " ('P049M', 49, " + (y - 1) + ", 6, 'NVO', '" + (y + 1) + "-01-31', 333.33, 20), ('P049M', 49, " + (y - 1) + ", 5, 'PAG', '" + (y - 1) + "-10-31', 1000, 20)," +
+         " ('P049M', 49, " + y + ", 1, 'NVO', '" + DateTime.Today.AddDays( -1).ToString( "yyyy-MM-dd") + "', 500, 10), ('P049M', 49, " + y + ", 2, 'NVO', '" + DateTime.Today.AddDays( 1).ToString( "yyyy-MM-dd") + "', 500, 10);");
+      decimal fines;
+      new rcalculamultaejepredialporperiodorenmerix().execute( "P049M", 49L, (short)(y - 1), y, 1, 6, out fines);
+      // Last year's open period whatever its due date (66.67) and this year's overdue one (50.00).
+      Assert.Equal( 116.67m, fines);
+   }
 }
