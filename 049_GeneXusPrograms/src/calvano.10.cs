@@ -623,6 +623,7 @@ namespace GeneXus.Programs {
          gx_single_line_edit2( sCtrlName, sValue, nSize, nLength, nVisible, 1, nEnabled, nRTEnabled, nIsPassword, nFormat, sLinkURL, sLinkTarget, sStyleString, sClassString, sROClassString, sFormatedValue, sTags, nJScriptCode, sUserOnClickCode, sEventName, nParentId, bHasTheme, nAutoComplete, sCallerPgm) ;
       }
 
+#if PART049_FIELDS_COPY
       private short A949Predio ;
       private short A950Predio ;
       private short A951SPagoP ;
@@ -762,6 +763,7 @@ namespace GeneXus.Programs {
       private string A1183Predi ;
       private string A1179SPago ;
       private GXWebForm Form ;
+#endif
    }
 
 }

@@ -7,6 +7,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Xml.Serialization;
 using System.Web.Services;
 using GeneXus.Utils;
+using GeneXus.Http;
 using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Cache;
@@ -19,7 +20,7 @@ using System.Web.UI;
 using System.Xml.Serialization;
 namespace GeneXus.Programs
 {
-	public class calvano : GXDataArea
+	public partial class calvano : GXDataArea
 	{
 		protected void Process( )
 		{

@@ -89,7 +89,7 @@ public partial class calvano : GXDataArea
 			new rcalculaimpuestopredialporperiodosindescuento2003(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A3728SPago = GXt_decimal7;
 			GXt_decimal7 = A3727SPago;
-			new rcalculaimpuestopredialporperiodorenmerix(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+			new rcalculaimpuestopredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A3727SPago = GXt_decimal7;
 			GXt_decimal7 = A3725SPago;
 			new rcalculaimpuestopredialporperiodosindescuenweltalio(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
@@ -117,17 +117,17 @@ public partial class calvano : GXDataArea
 			new rcalculaimpuestopredialporperiodoboca(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A1724SPago = GXt_decimal7;
 			GXt_decimal7 = A983SPagoP;
-			new rcalcularecargospredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+			new rcalcularecargospredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A983SPagoP = GXt_decimal7;
 			A1597SPago = 
 			(decimal)(A983SPagoP*(1-A1596SPago/ (decimal)(100))) ;
 			GXt_decimal7 = A977SPagoP;
-			new rcalculaactualizacionpredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+			new rcalculaactualizacionpredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A977SPagoP = GXt_decimal7;
 			A1595SPago = 
 			(decimal)(A977SPagoP*(1-A1594SPago/ (decimal)(100))) ;
 			GXt_decimal7 = A1376SPago;
-			new rcalculagastosejecucionpredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+			new rcalculagastoejecucionpredialporperiodorenmerix(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A1376SPago = GXt_decimal7;
 			GXt_decimal7 = A965SPagoP;
 			new rcalculaimpuestopredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
@@ -147,31 +147,31 @@ public partial class calvano : GXDataArea
 			if ( StringUtil.RTrim( A3874SPago) == StringUtil.RTrim( "INS") )
 			{
 				GXt_decimal7 = A980SPagoP;
-				new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "INS", out  GXt_decimal7) ;
+				new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "INS", out  GXt_decimal7) ;
 				A980SPagoP = GXt_decimal7;
 			}
 			else if ( StringUtil.RTrim( A3874SPago) == StringUtil.RTrim( "MAE") )
 			{
 				GXt_decimal7 = A980SPagoP;
-				new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "MAE", out  GXt_decimal7) ;
+				new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "MAE", out  GXt_decimal7) ;
 				A980SPagoP = GXt_decimal7;
 			}
 			else if ( StringUtil.RTrim( A3874SPago) == StringUtil.RTrim( "EMP") )
 			{
 				GXt_decimal7 = A980SPagoP;
-				new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "EMP", out  GXt_decimal7) ;
+				new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "EMP", out  GXt_decimal7) ;
 				A980SPagoP = GXt_decimal7;
 			}
 			else if ( StringUtil.RTrim( A3874SPago) == StringUtil.RTrim( "SIN") )
 			{
 				GXt_decimal7 = A980SPagoP;
-				new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "SIN", out  GXt_decimal7) ;
+				new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "SIN", out  GXt_decimal7) ;
 				A980SPagoP = GXt_decimal7;
 			}
 			else
 			{
 				GXt_decimal7 = A980SPagoP;
-				new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "PAG", out  GXt_decimal7) ;
+				new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "PAG", out  GXt_decimal7) ;
 				A980SPagoP = GXt_decimal7;
 			}
 			// For a tax of 2000.00 with a 10 percent discount this gives 1800.00.

@@ -12,6 +12,7 @@ using System.Web.UI.HtmlControls;
 namespace GeneXus.Programs {
    public partial class calvano : GXDataArea
    {
+#if PART049_FIELDS_COPY
       private short A949Predio ;
       private short A950Predio ;
       private short A951SPagoP ;
@@ -213,6 +214,7 @@ namespace GeneXus.Programs {
       private string[] T00807_A1289Predi ;
       private string[] T00807_A1290Predi ;
       private string[] T00807_A1293Predi ;
+#endif
 
       protected void standaloneModal( )
       {
@@ -376,7 +378,7 @@ namespace GeneXus.Programs {
          if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), "INS") == 0 )
          {
             GXt_decimal7 = A980SPagoP;
-            new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "INS", out  GXt_decimal7) ;
+            new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "INS", out  GXt_decimal7) ;
             A980SPagoP = GXt_decimal7;
          }
          else
@@ -384,7 +386,7 @@ namespace GeneXus.Programs {
             if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), "MAE") == 0 )
             {
                GXt_decimal7 = A980SPagoP;
-               new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "MAE", out  GXt_decimal7) ;
+               new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "MAE", out  GXt_decimal7) ;
                A980SPagoP = GXt_decimal7;
             }
             else
@@ -392,7 +394,7 @@ namespace GeneXus.Programs {
                if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), "EMP") == 0 )
                {
                   GXt_decimal7 = A980SPagoP;
-                  new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "EMP", out  GXt_decimal7) ;
+                  new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "EMP", out  GXt_decimal7) ;
                   A980SPagoP = GXt_decimal7;
                }
                else
@@ -400,13 +402,13 @@ namespace GeneXus.Programs {
                   if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), "SIN") == 0 )
                   {
                      GXt_decimal7 = A980SPagoP;
-                     new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "SIN", out  GXt_decimal7) ;
+                     new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "SIN", out  GXt_decimal7) ;
                      A980SPagoP = GXt_decimal7;
                   }
                   else
                   {
                      GXt_decimal7 = A980SPagoP;
-                     new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "PAG", out  GXt_decimal7) ;
+                     new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "PAG", out  GXt_decimal7) ;
                      A980SPagoP = GXt_decimal7;
                   }
                }
@@ -438,7 +440,7 @@ namespace GeneXus.Programs {
          new rcalculaimpuestopredialporperiodosindescuento2003(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
          A3728SPago = GXt_decimal7;
          GXt_decimal7 = A3727SPago;
-         new rcalculaimpuestopredialporperiodorenmerix(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+         new rcalculaimpuestopredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
          A3727SPago = GXt_decimal7;
          GXt_decimal7 = A3725SPago;
          new rcalculaimpuestopredialporperiodosindescuenweltalio(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
@@ -484,16 +486,16 @@ namespace GeneXus.Programs {
          new rcalculaimpuestopredialporperiodoboca(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
          A1724SPago = GXt_decimal7;
          GXt_decimal7 = A983SPagoP;
-         new rcalcularecargospredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+         new rcalcularecargospredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
          A983SPagoP = GXt_decimal7;
          // The percentage is applied as a reduction: 1000 at 15 gives 850.
          A1597SPago = A983SPagoP*(1-A1596SPago/ (decimal)(100));
          GXt_decimal7 = A977SPagoP;
-         new rcalculaactualizacionpredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+         new rcalculaactualizacionpredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
          A977SPagoP = GXt_decimal7;
          A1595SPago = A977SPagoP*(1-A1594SPago/ (decimal)(100));
          GXt_decimal7 = A1376SPago;
-         new rcalculagastosejecucionpredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+         new rcalculagastoejecucionpredialporperiodorenmerix(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
          A1376SPago = GXt_decimal7;
          GXt_decimal7 = A965SPagoP;
          new rcalculaimpuestopredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;

@@ -120,7 +120,7 @@ namespace GeneXus.Programs
             if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), StringUtil.RTrim( "INS")) == 0 )
             {
                GXt_decimal7 = A980SPagoP;
-               new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "INS", out  GXt_decimal7) ;
+               new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "INS", out  GXt_decimal7) ;
                A980SPagoP = GXt_decimal7;
             }
             else
@@ -128,7 +128,7 @@ namespace GeneXus.Programs
                if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), StringUtil.RTrim( "MAE")) == 0 )
                {
                   GXt_decimal7 = A980SPagoP;
-                  new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "MAE", out  GXt_decimal7) ;
+                  new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "MAE", out  GXt_decimal7) ;
                   A980SPagoP = GXt_decimal7;
                }
                else
@@ -136,7 +136,7 @@ namespace GeneXus.Programs
                   if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), StringUtil.RTrim( "EMP")) == 0 )
                   {
                      GXt_decimal7 = A980SPagoP;
-                     new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "EMP", out  GXt_decimal7) ;
+                     new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "EMP", out  GXt_decimal7) ;
                      A980SPagoP = GXt_decimal7;
                   }
                   else
@@ -144,13 +144,13 @@ namespace GeneXus.Programs
                      if ( StringUtil.StrCmp(StringUtil.RTrim( A3874SPago), StringUtil.RTrim( "SIN")) == 0 )
                      {
                         GXt_decimal7 = A980SPagoP;
-                        new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "SIN", out  GXt_decimal7) ;
+                        new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "SIN", out  GXt_decimal7) ;
                         A980SPagoP = GXt_decimal7;
                      }
                      else
                      {
                         GXt_decimal7 = A980SPagoP;
-                        new rbuscadescuentofechapago(context ).execute(  A42CveFteM,  "PAG", out  GXt_decimal7) ;
+                        new rbuscadescuentofecha(context ).execute(  A42CveFteM,  "PAG", out  GXt_decimal7) ;
                         A980SPagoP = GXt_decimal7;
                      }
                   }
@@ -182,7 +182,7 @@ namespace GeneXus.Programs
             new rcalculaimpuestopredialporperiodorenmerix2003sde1999(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
             A3728SPago = GXt_decimal7;
             GXt_decimal7 = A3727SPago;
-            new rcalculaimpuestopredialporperiodorenmerix(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+            new rcalculaimpuestopredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
             A3727SPago = GXt_decimal7;
             GXt_decimal7 = A3725SPago;
             new rcalculaimpuestopredialporperiodosindescuenweltalio(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
@@ -225,15 +225,15 @@ namespace GeneXus.Programs
             new rcalculaimpuestopredialporperiodoboca(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
             A1724SPago = GXt_decimal7;
             GXt_decimal7 = A983SPagoP;
-            new rcalcularecargospredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+            new rcalcularecargospredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
             A983SPagoP = GXt_decimal7;
             A1597SPago = A983SPagoP*(1- A1596SPago/ (decimal)(100));
             GXt_decimal7 = A977SPagoP;
-            new rcalculaactualizacionpredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+            new rcalculaactualizacionpredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
             A977SPagoP = GXt_decimal7;
             A1595SPago = A977SPagoP*(1- A1594SPago/ (decimal)(100));
             GXt_decimal7 = A1376SPago;
-            new rcalculagastosejecucionpredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+            new rcalculagastoejecucionpredialporperiodorenmerix(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
             A1376SPago = GXt_decimal7;
             GXt_decimal7 = A965SPagoP;
             new rcalculaimpuestopredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;

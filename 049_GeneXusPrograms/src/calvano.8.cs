@@ -11,6 +11,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Utils;
+using GeneXus.Http;
 using GeneXus.Reorg;
 using GeneXus.Security;
 using GeneXus.Resources;
