@@ -52,4 +52,58 @@ public class Part024Tests
       Assert.Equal( "Alta", Site.Scalar( "SELECT SolicitudMovimientoDescripcion FROM TLSOLICITUDMOVIMIENTO WHERE CveFteMT = 'P024' AND SolicitudId = 8"));
       Assert.Equal( "1:0.00 2:0.00 3:0.00", Site.Scalar( "SELECT string_agg(SolicitudDetalleId || ':' || SolicitudDetalleImporteFijo, ' ' ORDER BY SolicitudDetalleId) FROM TLSOLICITUDFUENTESINGRESO WHERE CveFteMT = 'P024' AND SolicitudId = 8"));
    }
+
+   [Fact]
+   public void NewTransferTakesTheNextNumberOfItsSource( )
+   {
+      Site.Exec( "DELETE FROM ALSTRASLADODOMINIO WHERE CveFteMT IN ('P024', 'P024B');" +
+         "INSERT INTO ALSTRASLADODOMINIO (CveFteMT, STrasladoDominioId, PredioId) VALUES ('P024', 41, 900), ('P024', 9, 900);");
+      long next, first;
+      new rsiguientetrasladodominio().execute( "P024", out next);
+      new rsiguientetrasladodominio().execute( "P024B", out first);
+      Assert.Equal( (42L, 1L), (next, first));
+   }
+
+   [Fact]
+   public void PaidPassGivesItsReceipt( )
+   {
+      Site.Exec( "DELETE FROM coqrecibos WHERE CveFteMT = 'P024';" +
+         "INSERT INTO coqrecibos (CveFteMT, CveCaja, CveFecAsi, CveSerFol, CveFolio, ReciboGrupoId, ReciboTramiteId, ReciboSolicitudId) VALUES ('P024', 1, '2026-12-01', 'TD', 5120, 3, 5, 8);");
+      string serie, existe, noserie, none;
+      long folio, nofolio;
+      new pobtienerecibopagopasecaja().execute( "P024", 3, 5, 8L, out serie, out folio, out existe);
+      new pobtienerecibopagopasecaja().execute( "P024", 3, 5, 9L, out noserie, out nofolio, out none);
+      Assert.Equal( ("TD", 5120L, "S", "N"), (serie.Trim(), folio, existe, none));
+   }
+
+   [Fact]
+   public void ParcelBehindOnItsTaxOwes( )
+   {
+      int year = DateTime.Now.Year;
+      Site.Exec( "DELETE FROM alpredio WHERE CveFteMT = 'P024';" +
+         "INSERT INTO alpredio (CveFteMT, PredioId, PredioUltimoEjericicioPagado, PredioUltimoPeriodoPagado) VALUES ('P024', 900, " + (year - 1) + ", 6), ('P024', 901, " + year + ", 6);");
+      string owes, paid;
+      new pverificanoaduedopredio().execute( "P024", 900L, out owes);
+      new pverificanoaduedopredio().execute( "P024", 901L, out paid);
+      Assert.Equal( ("S", "N"), (owes, paid));
+   }
+
+   [Fact]
+   public void SavedTransferKeepsItsAppraisalAndYear( )
+   {
+      Site.Exec( "DELETE FROM ALSTRASLADODOMINIO WHERE CveFteMT = 'P024';" +
+         "INSERT INTO ALSTRASLADODOMINIO (CveFteMT, STrasladoDominioId, PredioId, STrasladoDominioFecha) VALUES ('P024', 10, 900, '2025-03-04'), ('P024', 11, 900, '2026-01-02');");
+      new pactualizaavaluocatastralimportetrasladoqroo().execute( "P024", 10L, 850000.5m);
+      new pactualizaejerciciotrasladodominio().execute( "P024", 10L);
+      Assert.Equal( "850000.50|2025", Site.Scalar( "SELECT STrasladoDominioAvaluoCatastral || '|' || STrasladoDominioEjercicio FROM ALSTRASLADODOMINIO WHERE CveFteMT = 'P024' AND STrasladoDominioId = 10"));
+      Assert.Equal( "", Site.Scalar( "SELECT coalesce(STrasladoDominioAvaluoCatastral || '|' || STrasladoDominioEjercicio, '') FROM ALSTRASLADODOMINIO WHERE CveFteMT = 'P024' AND STrasladoDominioId = 11"));
+   }
+
+   [Fact]
+   public void AmountIsWrittenWithCommas( )
+   {
+      string text;
+      new pcreaimportestrseparadocomas().execute( 1234567.5m, out text);
+      Assert.Equal( "1,234,567.50", text);
+   }
 }

@@ -289,7 +289,7 @@ namespace GeneXus.Programs
 				{
 					GXATIPOOPERACIONTRASDOMID_html8297( A42CveFteM) ;
 					GXt_char7 = A4304STras;
-					new plocpreferenciavaloropcion(context ).execute(  A42CveFteM,  "ALTEP",  "ACTSISMSOL", out  GXt_char7) ;
+					new pobtienevalorpreferenciaopcion(context ).execute(  A42CveFteM,  "ALTEP",  "ACTSISMSOL", out  GXt_char7) ;
 					A4304STras = GXt_char7;
 					GXt_char7 = A4230STras;
 					new pobtienevalorpreferenciaopcion(context ).execute(  A42CveFteM,  "ALTEP",  "USAFECOCTR", out  GXt_char7) ;

@@ -36,7 +36,7 @@ namespace GeneXus.Programs
 				// These two flags choose, further down, which month and year feed the tax,
 				// actualization and surcharge calculations.
 				GXt_char7 = A4304STras;
-				new GeneXus.Programs.plocpreferenciavaloropcion(context ).execute( A42CveFteM,  "ALTEP",  "ACTSISMSOL", out  GXt_char7) ;
+				new GeneXus.Programs.pobtienevalorpreferenciaopcion(context ).execute( A42CveFteM,  "ALTEP",  "ACTSISMSOL", out  GXt_char7) ;
 				A4304STras = GXt_char7;
 				GXt_char7 = A4230STras;
 				new GeneXus.Programs.pobtienevalorpreferenciaopcion(context ).execute( A42CveFteM,  "ALTEP",  "USAFECOCTR", out  GXt_char7) ;

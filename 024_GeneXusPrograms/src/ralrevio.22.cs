@@ -444,7 +444,7 @@ namespace GeneXus.Programs
 			GXt_char57 = A4304STras;
 			// A4304STras is read from the "ALTEP"/"ACTSISMSOL" preference. Only the value "S"
 			// changes which pair of arguments the surcharge and update callbacks pass on.
-			new plocpreferenciavaloropcion(context ).execute(  A42CveFteM,  "ALTEP",  "ACTSISMSOL", out  GXt_char57) ;
+			new pobtienevalorpreferenciaopcion(context ).execute(  A42CveFteM,  "ALTEP",  "ACTSISMSOL", out  GXt_char57) ;
 			A4304STras = GXt_char57;
 			wbTemp = context.ResponseContentType( "text/html") ;
 			wbTemp = context.SetHeader( "pragma", "no-cache") ;

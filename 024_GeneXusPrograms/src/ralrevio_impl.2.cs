@@ -191,7 +191,7 @@ namespace GeneXus.Programs
 			new pobtienefteingresocambiopropietarioqroo(context ).execute( A42CveFteM, A3PredioId, out  GXt_decimal11) ;
 			A3610STras = GXt_decimal11;
 			GXt_char7 = A4304STras;
-			new plocpreferenciavaloropcion(context ).execute( A42CveFteM, "ALTEP", "ACTSISMSOL", out  GXt_char7) ;
+			new pobtienevalorpreferenciaopcion(context ).execute( A42CveFteM, "ALTEP", "ACTSISMSOL", out  GXt_char7) ;
 			A4304STras = GXt_char7;
 			GXt_char7 = A4230STras;
 			new pobtienevalorpreferenciaopcion(context ).execute( A42CveFteM, "ALTEP", "USAFECOCTR", out  GXt_char7) ;
