@@ -636,3 +636,15 @@ namespace GeneXus.Programs.xpredionavega { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.zanjageo { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.zona { internal class NamespaceMarker { } }
 namespace GeneXus.XtendedDataAccessLayer { internal class NamespaceMarker { } }
+namespace GeneXus.Builder { internal class NamespaceMarker { } }
+namespace GeneXus.Domain { internal class NamespaceMarker { } }
+namespace System.Web.DynamicData { internal class NamespaceMarker { } }
+namespace GeneXus.Controls.GxEventProvider { internal class NamespaceMarker { } }
+namespace GeneXus.Http.HttpService { internal class NamespaceMarker { } }
+namespace Isabel.WebControls.GridRender { internal class NamespaceMarker { } }
+namespace GeneXus.Security.Manager { internal class NamespaceMarker { } }
+namespace GeneXus.Message { internal class NamespaceMarker { } }
+namespace GeneXus.O2S { internal class NamespaceMarker { } }
+namespace GeneXus.Web.Theme { internal class NamespaceMarker { } }
+namespace Zentator_Predial { internal class NamespaceMarker { } }
+namespace Zentator_Predial.Services { internal class NamespaceMarker { } }
