@@ -136,4 +136,11 @@ public class Part050Tests : IClassFixture<DiscountPassData>
       new pspagopredialzalvirexdescuentopaseimportepredialdescuento().execute( "P050", 500, 0, 0, out decimal none);
       Assert.Equal( "50 80 0", (byPercentage + " " + byAmount + " " + none).Replace( ".00", ""));
    }
+
+   [Fact]
+   public void FinesAreTwoMinimumWagesForEachFinedYear( )
+   {
+      new rcalculamultapredialzalvirexporanio().execute( "P050", 50, 2023, 2023, 1, 2, out decimal fines);
+      Assert.Equal( 200m, fines);
+   }
 }

@@ -275,7 +275,7 @@ namespace GeneXus.Programs
 				// Each base amount is computed before the discount procedure that takes it as
 				// input. Reordering these pairs would feed a discount the previous value.
 				GXt_decimal7 = A3129SPago;
-				new rcalculagastosejecucionpredialzalvirex(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+				new rcalculagastoejecucionpredialporperiodorenmerix(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 				A3129SPago = GXt_decimal7;
 				GXt_decimal7 = A3347Spago;
 				new pspagopredialzalvirexdescuentopasegastosejecuciondescuento(context ).execute(  A42CveFteM,  A3129SPago,  A3341Spago,  A3342Spago, out  GXt_decimal7) ;
@@ -287,7 +287,7 @@ namespace GeneXus.Programs
 				new pspagopredialzalvirexdescuentopasemultasdescuento(context ).execute(  A42CveFteM,  A3128SPago,  A3343Spago,  A3344Spago, out  GXt_decimal7) ;
 				A3348Spago = GXt_decimal7;
 				GXt_decimal7 = A3127SPago;
-				new rcalcularecargospredialzalvirexporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+				new rcalcularecargospredialporperiodorenmerix(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 				A3127SPago = GXt_decimal7;
 				GXt_decimal7 = A3345Spago;
 				new pspagopredialzalvirexdescuentopaserecargosdescuento(context ).execute(  A42CveFteM,  A3127SPago,  A3337Spago,  A3338Spago, out  GXt_decimal7) ;
@@ -296,7 +296,7 @@ namespace GeneXus.Programs
 				new rcalculaadicionalpredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 				A1684SPago = GXt_decimal7;
 				GXt_decimal7 = A1724SPago;
-				new rcalculaimpuestopredialporperiodoboca(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+				new rcalculaimpuestopredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 				A1724SPago = GXt_decimal7;
 				GXt_decimal7 = A3346Spago;
 				new pspagopredialzalvirexdescuentopaseimportepredialdescuento(context ).execute(  A42CveFteM,  A1724SPago,  A3339Spago,  A3340Spago, out  GXt_decimal7) ;

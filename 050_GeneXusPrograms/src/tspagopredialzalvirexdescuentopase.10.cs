@@ -16,16 +16,12 @@ namespace GeneXus.Programs {
    /// totals them with whole-amount rounding, and controls which discount fields can be seen and
    /// edited.
    /// </summary>
-   public class tspagopredialzalvirexdescuentopase : GeneXus.Http.GXDataArea
+   public partial class tspagopredialzalvirexdescuentopase : GeneXus.Http.GXDataArea
    {
       private short A952SPagoP ;
       private short A954SPagoP ;
       private short A951SPagoP ;
       private short A953SPagoP ;
-      private short A2167SPago ;
-      private short A2002SPago ;
-      private short AV30Ejerci ;
-      private short AV29Period ;
       private int edtSpagoPredialZalvirexPaseImportePredialDescuentoPorcentaje_Enabled ;
       private int edtSpagoPredialZalvirexPaseImportePredialDescuentoCantidad_Enabled ;
       private int edtSpagoPredialZalvirexPaseRecargosDescuentoPorcentaje_Visible ;
@@ -54,7 +50,6 @@ namespace GeneXus.Programs {
       private decimal A3337Spago ;
       private decimal A3338Spago ;
       private decimal A2496Predi ;
-      private decimal A2164SPago ;
       private decimal A2170SPago ;
       private decimal A1725SPago ;
       private decimal A2004SPago ;
@@ -72,42 +67,10 @@ namespace GeneXus.Programs {
       private decimal A2224SPago ;
       private decimal A3229Predi ;
       private decimal A3230Predi ;
-      private decimal A2760SPago ;
-      private decimal A2766SPago ;
-      private decimal A2768SPago ;
-      private decimal A2770SPago ;
-      private decimal A2759SPago ;
-      private decimal A2765SPago ;
-      private decimal A2767SPago ;
-      private decimal A2769SPago ;
-      private decimal A1684SPago ;
-      private decimal A2013SPago ;
-      private decimal A2011SPago ;
-      private decimal A2008SPago ;
-      private decimal A2007SPago ;
-      private decimal A2003SPago ;
-      private decimal A1781SPago ;
-      private decimal A1780SPago ;
-      private decimal A2978SPago ;
-      private decimal A2014SPago ;
-      private decimal A2012SPago ;
-      private decimal A985SPagoP ;
-      private decimal A2015SPago ;
-      private decimal A2979SPago ;
-      private decimal A2016SPago ;
       private decimal GXt_decimal7 ;
-      private string Gx_mode ;
-      private string A42CveFteM ;
       private string A3250SPago ;
-      private string A1696Calif ;
-      private string A3874SPago ;
       private string bttBtn_enterbutton_Caption ;
       private string epEmbpage1_Source ;
-      private string A1182Predi ;
-      private string A1184Predi ;
-      private string A1294Predi ;
-      private string AV51Autori ;
-      private string AV54Pgmdes ;
       private bool n3250SPago ;
       private bool n2760SPago ;
       private bool n2766SPago ;
@@ -119,10 +82,6 @@ namespace GeneXus.Programs {
       private bool n2769SPago ;
       private string A3335Predi ;
       private string A3231Nombr ;
-      private string A1183Predi ;
-      private string A1241Nombr ;
-      private string A1243Apell ;
-      private string A1242Apell ;
       /// <summary>
       /// Recomputes every derived amount and UI state from the current attribute values.
       /// Calculations, sums and UI rules depend on earlier results, so the order of the steps
@@ -176,7 +135,7 @@ namespace GeneXus.Programs {
          A951SPagoP = AV30Ejerci;
          A953SPagoP = AV29Period;
          GXt_decimal7 = A3129SPago;
-         new rcalculagastosejecucionpredialzalvirex(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+         new rcalculagastoejecucionpredialporperiodorenmerix(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
          A3129SPago = GXt_decimal7;
          // Clearing the null flag makes the copied amount count as a value even when the
          // calculation returned zero.
@@ -198,7 +157,7 @@ namespace GeneXus.Programs {
          A2767SPago = A3348Spago;
          n2767SPago = false ;
          GXt_decimal7 = A3127SPago;
-         new rcalcularecargospredialzalvirexporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+         new rcalcularecargospredialporperiodorenmerix(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
          A3127SPago = GXt_decimal7;
          A2766SPago = A3127SPago;
          n2766SPago = false ;
@@ -211,7 +170,7 @@ namespace GeneXus.Programs {
          new rcalculaadicionalpredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
          A1684SPago = GXt_decimal7;
          GXt_decimal7 = A1724SPago;
-         new rcalculaimpuestopredialporperiodoboca(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+         new rcalculaimpuestopredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
          A1724SPago = GXt_decimal7;
          A2760SPago = A1724SPago;
          n2760SPago = false ;

@@ -261,7 +261,7 @@ namespace GeneXus.Programs
 			A951SPagoP = AV30Ejerci;
 			A953SPagoP = AV29Period;
 			GXt_decimal7 = A3129SPago;
-			new rcalculagastosejecucionpredialzalvirex(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+			new rcalculagastoejecucionpredialporperiodorenmerix(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A3129SPago = GXt_decimal7;
 			// A3129SPago is kept as the raw charge in A2770SPago. The discounted result goes to
 			// A2769SPago. Clearing the n flags marks the stored values as non-null. The same
@@ -284,7 +284,7 @@ namespace GeneXus.Programs
 			A2767SPago = A3348Spago;
 			n2767SPago = false;
 			GXt_decimal7 = A3127SPago;
-			new rcalcularecargospredialzalvirexporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+			new rcalcularecargospredialporperiodorenmerix(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A3127SPago = GXt_decimal7;
 			A2766SPago = A3127SPago;
 			n2766SPago = false;
@@ -297,7 +297,7 @@ namespace GeneXus.Programs
 			new rcalculaadicionalpredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A1684SPago = GXt_decimal7;
 			GXt_decimal7 = A1724SPago;
-			new rcalculaimpuestopredialporperiodoboca(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
+			new rcalculaimpuestopredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A1724SPago = GXt_decimal7;
 			A2760SPago = A1724SPago;
 			n2760SPago = false;

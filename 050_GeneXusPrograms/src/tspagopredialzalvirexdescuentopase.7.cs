@@ -415,7 +415,6 @@ namespace GeneXus.Programs {
 		/// </summary>
 		private short A949Predio ;
 		private short A950Predio ;
-		private short IsConfirmed ;
 		private short A73ZonaId ;
 		/// <summary>
 		/// Nonzero once the calendar scripts have been written during this instance's rendering.
