@@ -10,7 +10,7 @@ using GeneXus.Utils;
 using GeneXus.Data.NTier.ADO;
 using System.Runtime.CompilerServices;
 namespace GeneXus.Programs {
-   public class tconstancianoadeudopredialt : GXDataArea
+   public partial class tconstancianoadeudopredialt : GXDataArea
    {
       public override void RenderHtmlOpenForm( )
       {

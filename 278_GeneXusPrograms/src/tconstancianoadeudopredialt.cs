@@ -179,6 +179,7 @@ public partial class tconstancianoadeudopredialt : GXDataArea
       lblTextblockcatastroentrecalle_Name = "Textblockcatastroentrecalle";
       lblTextblockcatastroycalle1_Name = "Textblockcatastroycalle1";
       lblTextblockprediocatastralimporte_Name = "Textblockprediocatastralimporte";
+      initialize_properties( ) ;
       // These metadata entries are added only on a full page request, after all the background
       // branches have been passed over.
       Form.Meta.addItem("Generator", "GeneXus C#", 0) ;

@@ -10,7 +10,9 @@ namespace GeneXus.Programs {
    /// the built transactions (373's tpredioadeudo, 292's tpredioobligaciones) from this page's own
    /// cursors and columns: the read by key, the extended-table checks and the lookups that
    /// gxLoad_25 to gxLoad_30 answer, the key's two formula answers (the key given to the page, or
-   /// the next key on insert), the parcel lookup that the key field's event asks for, and cleanup.
+   /// the next key on insert), the parcel lookup that the key field's event asks for, and cleanup;
+   /// the control names; the two actions (the typed cadastral key's parcel, the parcel's count of
+   /// open periods) and the refusal of a parcel in debt, in the shape of 376's tscuotaminima.
    /// </summary>
    public partial class tconstancianoadeudopredialt : GXDataArea
    {
@@ -39,6 +41,76 @@ namespace GeneXus.Programs {
          pr_default.close(15);
          pr_default.close(9);
          pr_default.close(14);
+      }
+
+      /// <summary>
+      /// The internal names of the page's controls: each field under its attribute's name, each
+      /// variable under its name with a "_" prefix, as the page's own script names them
+      /// (ClearNonKeyFields, gxAttachCtrl("PROMPTCVECATASTRAL")) and 373's tpredioadeudo sets them.
+      /// </summary>
+      protected void initialize_properties( )
+      {
+         bttBtn_cancelbutton_Internalname = "BTN_CANCELBUTTON";
+         bttBtn_checkbutton_Internalname = "BTN_CHECKBUTTON";
+         bttBtn_enterbutton_Internalname = "BTN_ENTERBUTTON";
+         edtCatastroEntreCalle_Internalname = "CATASTROENTRECALLE";
+         edtCatastroYCalle_Internalname = "CATASTROYCALLE";
+         edtCveFteMT_Internalname = "CVEFTEMT";
+         edtCvePersona_Internalname = "CVEPERSONA";
+         edtNoAdeudoFecha_Internalname = "NOADEUDOFECHA";
+         edtNoAdeudoId_Internalname = "NOADEUDOID";
+         edtNoAdeudoNoFolio_Internalname = "NOADEUDONOFOLIO";
+         edtNombreCompletoPersona_Internalname = "NOMBRECOMPLETOPERSONA";
+         edtPredioCalle_Internalname = "PREDIOCALLE";
+         edtPredioCatastralImporte_Internalname = "PREDIOCATASTRALIMPORTE";
+         edtPredioId_Internalname = "PREDIOID";
+         edtPredioNumExt_Internalname = "PREDIONUMEXT";
+         edtPredioNumInt_Internalname = "PREDIONUMINT";
+         edtavClavepredial_Internalname = "_CLAVEPREDIAL";
+         imgPromptcvecatastral_Internalname = "PROMPTCVECATASTRAL";
+         lblK2bpgmdesc_Internalname = "K2BPGMDESC";
+         lblTextblockcatastroentrecalle_Internalname = "TEXTBLOCKCATASTROENTRECALLE";
+         lblTextblockcatastroycalle1_Internalname = "TEXTBLOCKCATASTROYCALLE1";
+         lblTextblocknoadeudofecha_Internalname = "TEXTBLOCKNOADEUDOFECHA";
+         lblTextblocknoadeudoid_Internalname = "TEXTBLOCKNOADEUDOID";
+         lblTextblocknoadeudonofolio_Internalname = "TEXTBLOCKNOADEUDONOFOLIO";
+         lblTextblocknombrecompletopersona_Internalname = "TEXTBLOCKNOMBRECOMPLETOPERSONA";
+         lblTextblockprediocalle_Internalname = "TEXTBLOCKPREDIOCALLE";
+         lblTextblockprediocatastralimporte_Internalname = "TEXTBLOCKPREDIOCATASTRALIMPORTE";
+         lblTextblockprediocvecatastral_Internalname = "TEXTBLOCKPREDIOCVECATASTRAL";
+         lblTextblockpredionumext_Internalname = "TEXTBLOCKPREDIONUMEXT";
+         lblTextblockpredionumint_Internalname = "TEXTBLOCKPREDIONUMINT";
+         tblBottomactionscontainer_Internalname = "BOTTOMACTIONSCONTAINER";
+         tblK2berrorviewercontainer_Internalname = "K2BERRORVIEWERCONTAINER";
+         tblK2btabledimensionsbottomright_Internalname = "K2BTABLEDIMENSIONSBOTTOMRIGHT";
+         tblK2btabledimensionstopleft_Internalname = "K2BTABLEDIMENSIONSTOPLEFT";
+         tblK2btableformheader_Internalname = "K2BTABLEFORMHEADER";
+         tblK2btablepageborderbottom_Internalname = "K2BTABLEPAGEBORDERBOTTOM";
+         tblK2btablepageborderbottom2_Internalname = "K2BTABLEPAGEBORDERBOTTOM2";
+         tblK2btableportal_Internalname = "K2BTABLEPORTAL";
+         tblK2btabletabpagefooter_Internalname = "K2BTABLETABPAGEFOOTER";
+         tblK2btabletrnborder_Internalname = "K2BTABLETRNBORDER";
+         tblK2btabletrnborderseparator_Internalname = "K2BTABLETRNBORDERSEPARATOR";
+         tblK2btabletrnborderseparatorend_Internalname = "K2BTABLETRNBORDERSEPARATOREND";
+         tblK2btabletrnbordertop_Internalname = "K2BTABLETRNBORDERTOP";
+         tblK2btabletrncontent_Internalname = "K2BTABLETRNCONTENT";
+         tblK2btabletrndatacontent_Internalname = "K2BTABLETRNDATACONTENT";
+         tblK2btabletrndataseparatorbottom_Internalname = "K2BTABLETRNDATASEPARATORBOTTOM";
+         tblK2btabletrndataseparatortop_Internalname = "K2BTABLETRNDATASEPARATORTOP";
+         tblK2btabletrnfooter_Internalname = "K2BTABLETRNFOOTER";
+         tblK2btabletrngeneraldata_Internalname = "K2BTABLETRNGENERALDATA";
+         tblK2btabletrnminheight_Internalname = "K2BTABLETRNMINHEIGHT";
+         tblK2btablewwseparatorminheight_Internalname = "K2BTABLEWWSEPARATORMINHEIGHT";
+         tbltbl26_Internalname = "TBL26";
+         tbltbl30_Internalname = "TBL30";
+         tbltbl34_Internalname = "TBL34";
+         tbltbl42_Internalname = "TBL42";
+         tbltbl47_Internalname = "TBL47";
+         tbltbl55_Internalname = "TBL55";
+         tbltbl59_Internalname = "TBL59";
+         tbltbl63_Internalname = "TBL63";
+         Form.Internalname = "FORM";
+         context.GX_msglist.DisplayMode = 1;
       }
 
       protected void GetKey7J231( )
@@ -177,6 +249,16 @@ namespace GeneXus.Programs {
          }
          A1261Nombr = T007J16_A1261Nombr[0];
          pr_default.close(14);
+         if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+         {
+            new pvalidanotengaadeudos(context ).execute(  A42CveFteM,  A3PredioId, out  AV23ContaA) ;
+         }
+         if ( ( AV23ContaA >= 1 ) && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) )
+         {
+            GX_msglist.addItem("No se puede generar la constancia de no adeudo porque el predio presenta adeudos", 1);
+            AnyError = 1;
+            GX_FocusControl = edtavClavepredial_Internalname;
+         }
       }
 
       protected void CloseExtendedTableCursors7J231( )
@@ -351,6 +433,38 @@ namespace GeneXus.Programs {
          }
          context.GX_webresponse.AddString(")");
          pr_default.close(13);
+      }
+
+      protected void XC_19_7J231( string AV18CveFte ,
+                                  string AV21ClaveP )
+      {
+         new rbuscapredioporclavecatastral(context ).execute(  AV18CveFte,  AV21ClaveP, out  A3PredioId) ;
+         wbTemp = context.ResponseContentType("text/html") ;
+         wbTemp = context.SetHeader("pragma", "no-cache");
+         context.GX_webresponse.AppendHeader("Content-Type", "text/plain;charset=utf-8");
+         wbTemp = context.SetHeader("Cache-Control", "max-age=0");
+         context.GX_webresponse.AddString("new Array( new Array(") ;
+         context.GX_webresponse.AddString("\"" + GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A3PredioId), 16, 0, ".", ""))) + "\"");
+         context.GX_webresponse.AddString(")") ;
+         context.GX_webresponse.AddString(",") ;
+         context.GX_webresponse.AddString("101") ;
+         context.GX_webresponse.AddString(")") ;
+      }
+
+      protected void XC_22_7J231( string A42CveFteM ,
+                                  long A3PredioId )
+      {
+         new pvalidanotengaadeudos(context ).execute(  A42CveFteM,  A3PredioId, out  AV23ContaA) ;
+         wbTemp = context.ResponseContentType("text/html") ;
+         wbTemp = context.SetHeader("pragma", "no-cache");
+         context.GX_webresponse.AppendHeader("Content-Type", "text/plain;charset=utf-8");
+         wbTemp = context.SetHeader("Cache-Control", "max-age=0");
+         context.GX_webresponse.AddString("new Array( new Array(") ;
+         context.GX_webresponse.AddString("\"" + GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(AV23ContaA), 18, 0, ".", ""))) + "\"");
+         context.GX_webresponse.AddString(")") ;
+         context.GX_webresponse.AddString(",") ;
+         context.GX_webresponse.AddString("101") ;
+         context.GX_webresponse.AddString(")") ;
       }
 
       protected void GX6ASANOADEUDOID7J231( long AV19NoAdeu )
