@@ -16,52 +16,6 @@ using System.Web.Security;
 using System.Data.Common;
 namespace GeneXus.Programs {
 	public partial class tpredio : GXDataArea {
-		private short AV44Insert ;
-		private short AV45Insert ;
-		private short AV46Insert ;
-		private int AV47Insert ;
-		private int AV48Insert ;
-		private int AV49Insert ;
-		private int AV50Insert ;
-		private int AV51Insert ;
-		private int AV52Insert ;
-		private int AV53Insert ;
-		private int AV54Insert ;
-		private int AV55Insert ;
-		private int AV56Insert ;
-		private int AV57Insert ;
-		private int AV58Insert ;
-		private int AV59Insert ;
-		private int AV60Insert ;
-		private int AV61Insert ;
-		private int AV62Insert ;
-		private int AV65GXV1 ;
-		private string Gx_mode ;
-		private string bttBtn_enterbutton_Caption ;
-		private string bttAddlineconstrucciones_Caption ;
-		private string bttAddlineesquinas_Caption ;
-		private string bttAddlinecalles_Caption ;
-		private string bttAddlineterrenos_Caption ;
-		private string bttAddlineregistropublico_Caption ;
-		private string lblK2bpgmdesc_Caption ;
-		private string AV43Insert ;
-		private string AV64Pgmnam ;
-		private string AV63Pgmdes ;
-		private string AV28K2BPgm ;
-		private string AV29K2BBtn ;
-		private bool returnInSub ;
-		private string AV30K2BUrl ;
-		private string AV37Insert ;
-		private string AV38Insert ;
-		private string AV39Insert ;
-		private string AV40Insert ;
-		private string AV41Insert ;
-		private string AV42Insert ;
-		private IDataStoreProvider pr_default ;
-		private SdtContext AV31Contex ;
-		private SdtK2BTransactionContext AV32TrnCon ;
-		private SdtK2BTransactionContext_Attribute AV33TrnCon ;
-		private GXWebForm Form ;
 		/// <summary>
 		/// Sets the title, the confirm button caption and the Add-line captions. In insert mode it
 		/// also pre-fills fields from the transaction context that the calling screen left behind.
