@@ -4,7 +4,7 @@ using GeneXus.Utils;
 using GeneXus.Programs;
 using Xunit;
 
-// Part 254: the procedures of the parcel-division page renvotixdivisonpredioshgo (the page is not in the build), run in process.
+// Part 254: the parcel-division requests page renvotixdivisonpredioshgo through the host, and its procedures in process.
 public class Part254Tests
 {
    [Fact]
@@ -106,5 +106,47 @@ public class Part254Tests
       Assert.Equal( "620 160000 150000 310000 1", string.Join( " ", fiscal.ToString( "0.##"), land.ToString( "0.##"), built.ToString( "0.##"), cadastral.ToString( "0.##"), count));
       Assert.Equal( "160000.00 150000.00 310000.00 200.00 100.00", Site.Scalar( "SELECT PredioTerrenoImporte || ' ' || PredioConstruccionImporte || ' ' || PredioCatastralImporte || ' ' || PredioTotalTerreno || ' ' || PredioTotalConstruccion FROM alpredio WHERE CveFteMT = 'P254' AND PredioId = 2546"));
       Assert.Equal( "5 90.00 0.00|6 62.00 62.00", Site.Scalar( "SELECT string_agg(PredioEdoCuentaPeriodo || ' ' || PredioEdoCuentaImporte || ' ' || PredioEdoCuentaSaldo, '|' ORDER BY PredioEdoCuentaPeriodo) FROM almovedopre WHERE CveFteMT = 'P254' AND PredioId = 2546"));
+   }
+
+   const string Page = "renvotixdivisonpredioshgo.aspx";
+
+   static void Request( string status, string debt)
+   {
+      Site.Exec( "DELETE FROM altrasladodominiodivisonpredioshgo WHERE CveFteMT = 'P254'; DELETE FROM alhistoricodivpredhgo WHERE CveFteMT = 'P254';" +
+         "DELETE FROM almovedopre WHERE CveFteMT = 'P254'; DELETE FROM alpredio WHERE CveFteMT = 'P254'; DELETE FROM alprediohistorico WHERE CveFteMT = 'P254';" +
+         "INSERT INTO alpredio (CveFteMT, PredioId, PredioCveCatastral, PredioContribuyenteNombre) VALUES ('P254', 2547, '254-007', 'LUNA SOTO EVA');" +
+         "INSERT INTO altrasladodominiodivisonpredioshgo (CveFteMT, TrasladoDominioDivisonPrediosTordazaId, PredioId, DivPredCveCatastral, DivPredStatus, DivPredioSupTerreno) VALUES ('P254', 71, 2547, '254-007-A', '" + status + "', 120);" +
+         "INSERT INTO almovedopre (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaImporte, PredioEdoCuentaSaldo, PredioEdoCuentaEstatus, PredioEdoCuentaVencimientoFecha) VALUES ('P254', 2547, 2025, 6, 90, 90, '" + debt + "', '2026-01-15');");
+   }
+
+   // The task selector's post: task 1 sends, task 2 authorises the one row ticked.
+   static Site.Answer Task( int task, string status) => Site.Send( Page, Site.SignedIn, "_EventName=EACTIONSELECTORTAREAS.CLICK.&_TAREAS=" + task +
+      "&nRC_Grid1=1&_SELECTED_0001=1&CVEFTEMT_0001=P254&TRASLADODOMINIODIVISONPREDIOSHGOID_0001=71&PREDIOID_0001=2547&DIVPREDSTATUS_0001=" + status);
+
+   [Fact]
+   public void PageListsTheRequestAndSendsIt( )
+   {
+      Request( "N", "PAG");
+      string html = Site.Send( Page, Site.SignedIn).Body;
+      Assert.Contains( "254-007-A", html);
+      Assert.Contains( "LUNA SOTO EVA", html);
+      Task( 1, "N");
+      Assert.Equal( "E|Envió", Site.Scalar( "SELECT DivPredStatus || '|' || HistoricoDivPredModo FROM altrasladodominiodivisonpredioshgo JOIN alhistoricodivpredhgo USING (CveFteMT, TrasladoDominioDivisonPrediosTordazaId) WHERE CveFteMT = 'P254'"));
+   }
+
+   [Fact]
+   public void AuthorisingIsRefusedWhileTheParcelOwesAnOverduePeriod( )
+   {
+      Request( "E", "NVO");
+      Assert.Contains( "el predio tiene adeudos", Task( 2, "E").Body);
+      Assert.Equal( "E", Site.Scalar( "SELECT DivPredStatus FROM altrasladodominiodivisonpredioshgo WHERE CveFteMT = 'P254'"));
+   }
+
+   [Fact]
+   public void AuthorisingCreatesTheNewParcelAndMarksTheRequest( )
+   {
+      Request( "E", "PAG");
+      Assert.Contains( "hmensaje.aspx?Aviso+-+Se+ha+generado+el+predio+2548", Task( 2, "E").Location);
+      Assert.Equal( "A 2548 Autorizó 254-007-A", Site.Scalar( "SELECT DivPredStatus || ' ' || PredioId2 || ' ' || HistoricoDivPredModo || ' ' || (SELECT PredioCveCatastral FROM alpredio WHERE CveFteMT = 'P254' AND PredioId = 2548) FROM altrasladodominiodivisonpredioshgo JOIN alhistoricodivpredhgo USING (CveFteMT, TrasladoDominioDivisonPrediosTordazaId) WHERE CveFteMT = 'P254'"));
    }
 }
