@@ -1,9 +1,11 @@
+using System;
+using System.Linq;
 using GeneXus.Programs;
 using Xunit;
 
 // Part 139: the procedures of the incorporation request (its page, calvidex, is not in the build),
 // run in process: the cadastral-key field conversions, the vacant-lot construction check, and the
-// module's preset preferences (178's copy, over XI000005).
+// module's preset preferences (178's copy, over XI000005), and the new parcel of an incorporation.
 public class Part139Tests
 {
    [Fact]
@@ -55,5 +57,23 @@ public class Part139Tests
       Assert.Equal( "N", Site.Scalar( "SELECT ValOpcPref FROM xi000005 WHERE CveFteMT = 'P139' AND CvePref = 'CAVEPREEXC'"));
       new pcreapreferenciasmodulotonal().execute( ref source, ref year, ref module, out created);
       Assert.Equal( 0L, created);
+   }
+
+   // The request's parcel takes the source's next id (026's rsiguientepredio), its address joined from street,
+   // outer and inner number, and its registration goes into the parcel's history.
+   [Fact]
+   public void IncorporationCreatesTheSourcesNextParcelWithItsRegistration( )
+   {
+      Site.Exec( "DELETE FROM alprediohistorico WHERE CveFteMT = 'P139'; DELETE FROM alpredio WHERE CveFteMT = 'P139';" +
+         "INSERT INTO alpredio (CveFteMT, PredioId, PredioCveCatastral) VALUES ('P139', 41, '139-041');");
+      var execute = typeof( pcreaprediozalvirex).GetMethod( "execute");
+      var given = new System.Collections.Generic.Dictionary<string, object> { { "CveFteMT", "P139" },
+         { "CveCatastral", "139-042" }, { "PredioCalle", "HIDALGO" }, { "NoExtPredio", "12" }, { "NoIntPredio", "B" } };
+      object[] args = execute.GetParameters().Select( p => { var t = p.ParameterType.GetElementType();
+         var k = given.Keys.FirstOrDefault( n => p.Name.EndsWith( n)); return k != null ? given[k] : t == typeof( string) ? "" : Activator.CreateInstance( t); }).ToArray();
+      execute.Invoke( new pcreaprediozalvirex(), args);
+      Assert.Equal( 42L, args[69]);
+      Assert.Equal( "139-042|HIDALGO 12-B|A", Site.Scalar( "SELECT PredioCveCatastral || '|' || PredioEvtevelDireccion || '|' || PredioStatus FROM alpredio WHERE CveFteMT = 'P139' AND PredioId = 42"));
+      Assert.Equal( "1 Alta de predio", Site.Scalar( "SELECT PredioHistoricoId || ' ' || PredioHistoricoMovimientoDescripcion FROM alprediohistorico WHERE CveFteMT = 'P139' AND PredioId = 42"));
    }
 }

@@ -531,7 +531,7 @@ namespace GeneXus.Programs {
          // with the same key.
          GXt_int1 = AV40Predio;
          // The lookup receives only the source key, so the new id is chosen per source key.
-         new pbuscaultimoalradex2(context ).execute( AV8CveFteM, out  GXt_int1) ;
+         new rsiguientepredio(context ).execute( ref  AV8CveFteM, out  GXt_int1) ;
          AV40Predio = GXt_int1;
          // Each pass overwrites AV79Predio through AV86Predio and AV90Predio, so only the last
          // session item reaches the insert. Items are indexed from 1: with three items the loop

@@ -167,7 +167,7 @@ namespace GeneXus.Programs
          GXt_int1 = AV9UltPred;
          // The last parcel id is read before any insert in this method, so it does not include the
          // parcel created further down. The same value is written to the request by cursor 5.
-         new pbuscaultimoalradex2(context ).execute(  A42CveFteM, out  GXt_int1) ;
+         new rsiguientepredio(context ).execute( ref  A42CveFteM, out  GXt_int1) ;
          AV9UltPred = GXt_int1;
          /* Using cursor P00JH2 */
          pr_default.execute(0, new Object[] {A42CveFteM, A2579Trasl});
