@@ -22,6 +22,7 @@ namespace GeneXus.Application
    public partial interface IGxContext
    {
       HttpContext HttpContext { get; }
+      HttpContext GetHttpContext( );
       int handle { get; }
       DataStores DataStores { get; }
       IGxDataStore GetDataStore( string name);
@@ -143,6 +144,13 @@ namespace GeneXus.Application
       void DeletePostValue( string name);
    }
 
+   // The request's application path, ending in '/', that the pages put before their script files.
+   public static class HttpContextPaths
+   {
+      public static string GetBasePath( this HttpContext httpContext) =>
+         httpContext == null ? "/" : System.Web.VirtualPathUtility.AppendTrailingSlash( httpContext.Request.ApplicationPath);
+   }
+
    public partial class GxContext : IGxContext
    {
       HttpContext httpContext;
@@ -162,6 +170,7 @@ namespace GeneXus.Application
       }
 
       public HttpContext HttpContext => httpContext;
+      public HttpContext GetHttpContext( ) => httpContext;
       public int handle { get; private set; }
       public DataStores DataStores { get; private set; }
       public IGxDataStore GetDataStore( string name) => DataStores.Get( name);

@@ -421,6 +421,11 @@ namespace GeneXus.Http
          WriteHtmlText( "</span>");
       }
 
+      // The label of the later generator: caption, link and the jsonclick and event code first, then
+      // style and class, the click hook, visibility, enabled and format.
+      protected void gx_label_ctrl( string sInternalName, string sCaption, string sLinkURL, string sLinkTarget, string sJsonclick, string sEventJsCode, string sStyleString, string sClassString, int nJScriptCode, string sUserOnClickCode, int nVisible, int nEnabled, int nFormat, int nHtmlFormat, string sCallerPgm) =>
+         gx_label_ctrl( sInternalName, nVisible, nEnabled, (short)nFormat, sCaption, sLinkURL, sLinkTarget, nJScriptCode, sUserOnClickCode, "", sStyleString, sClassString, sCallerPgm);
+
       // An enabled field is a text input; a disabled one travels in a hidden field and shows as
       // a read-only span.
       protected void gx_single_line_edit2( string sCtrlName, string sValue, int nSize, int nLength, int nVisible, int nRTVisible, int nEnabled, int nRTEnabled, short nIsPassword, short nFormat, string sLinkURL, string sLinkTarget, string sStyleString, string sClassString, string sROClassString, string sFormatedValue, string sTags, int nJScriptCode, string sUserOnClickCode, string sEventName, int nParentId, short bHasTheme, short nAutoComplete, string sCallerPgm)
@@ -439,6 +444,11 @@ namespace GeneXus.Http
          SendWebValueSpace( sFormatedValue);
          WriteHtmlText( "</span>");
       }
+
+      // The edit of the later generator, which passes the event's parameters after the tags and the
+      // jsonclick after the script code.
+      protected void gx_single_line_edit2( string sCtrlName, string sValue, int nSize, int nLength, int nVisible, int nRTVisible, int nEnabled, int nRTEnabled, int nIsPassword, int nFormat, string sLinkURL, string sLinkTarget, string sStyleString, string sClassString, string sROClassString, string sFormatedValue, string sTags, string sEventParms, int nJScriptCode, string sJsonclick, string sUserOnClickCode, int nParentId, int bHasTheme, int nAutoComplete, string sEventParms2, string sCallerPgm) =>
+         gx_single_line_edit2( sCtrlName, sValue, nSize, nLength, nVisible, nRTVisible, nEnabled, nRTEnabled, (short)nIsPassword, (short)nFormat, sLinkURL, sLinkTarget, sStyleString, sClassString, sROClassString, sFormatedValue, sTags, nJScriptCode, sUserOnClickCode, "", nParentId, (short)bHasTheme, (short)nAutoComplete, sCallerPgm);
 
       // A button that posts its event: the page's stand-in script sets _EventName and submits.
       protected void gx_button_ctrl2( int nReset, string sCtrlName, string sCaption, string sTooltipText, string sAccesskey, string sStyleString, string sClassString, int nVisible, int nEnabled, int nJScriptCode, string sUserOnClickCode, string sEventName, string sTags, string sJsCode, string sJsDynCode, string sCallerPgm)
@@ -484,6 +494,11 @@ namespace GeneXus.Http
       }
 
       protected void gx_combobox_ctrl( GXCombobox cmb, string sCtrlName, string sValue, string sType, int nVisible, int nEnabled, int nRows, short nFormat, string sStyleString, string sClassString, string sFormatedValue, int nJScriptCode, string sUserOnClickCode, string sEventName, string sTags, string sCallerPgm) =>
+         ComboBox( cmb, sCtrlName, sValue, nVisible, nEnabled, sStyleString, sClassString, sTags);
+
+      // The combo of the later generator, with the jsonclick before the click hook and the event's
+      // parameters after the tags.
+      protected void gx_combobox_ctrl( GXCombobox cmb, string sCtrlName, string sValue, string sType, int nVisible, int nEnabled, int nRows, short nFormat, string sStyleString, string sClassString, string sFormatedValue, int nJScriptCode, string sJsonclick, string sUserOnClickCode, string sTags, string sEventParms, string sCallerPgm) =>
          ComboBox( cmb, sCtrlName, sValue, nVisible, nEnabled, sStyleString, sClassString, sTags);
 
       protected void gx_combobox_ctrl2( GXCombobox cmb, string sCtrlName, string sValue, string sType, int nVisible, int nEnabled, int nRows, short nFormat, string sStyleString, string sClassString, string sFormatedValue, int nJScriptCode, string sUserOnClickCode, string sEventName, string sTags, string sCallerPgm) =>
@@ -815,6 +830,11 @@ namespace GeneXus.Http
       {
          gx_single_line_edit( context, sCtrlName, sValue, nSize, nLength, nVisible, nRTVisible, nEnabled, nRTEnabled, nIsPassword, nFormat, sLinkURL, sLinkTarget, sStyleString, sClassString, sROClassString, sFormatedValue, sTags, nJScriptCode, sUserOnClickCode, sEventName, nParentId, bHasTheme, nAutoComplete, sCallerPgm);
       }
+
+      // The image of the later generator: link, target and access key after the URL, then the theme,
+      // visibility, jsonclick, style and class, and the sizes each with its unit.
+      public static void gx_bitmap( IGxContext context, string sInternalName, string sImageURL, string sLinkURL, string sLinkTarget, string sAccesskey, string sThemeName, int nVisible, string sJsonclick, string sStyleString, string sClassString, string sAlign, string sEventParms, string sTooltipText, int nBorderWidth, int nAutoresize, int nWidth, string sWidthUnit, int nHeight, string sHeightUnit, string sAlternateText, string sUseMap, string sTags, int nVerticalSpace, int nHorizontalSpace, int nWidth2, string sWidthUnit2, int nHeight2, string sHeightUnit2, string sJsDynCode, string sCallerPgm) =>
+         gx_bitmap( context, sInternalName, sAccesskey, sImageURL, nVisible, 0, sAlternateText, sTooltipText, nBorderWidth, nAutoresize, nWidth, nHeight, nVerticalSpace, nHorizontalSpace, sLinkURL, sLinkTarget, 0, "", "", sStyleString, sClassString, sAlign, sTags, sUseMap, sJsDynCode, sCallerPgm);
 
       // An image: while enabled, a clickable image (an <a> round an <img> for older browsers, an
       // image input for the rest) whose click posts the event; while disabled, an <img> inside

@@ -648,3 +648,14 @@ namespace GeneXus.O2S { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Theme { internal class NamespaceMarker { } }
 namespace Zentator_Predial { internal class NamespaceMarker { } }
 namespace Zentator_Predial.Services { internal class NamespaceMarker { } }
+namespace GeneXus.Controls.Logical { internal class NamespaceMarker { } }
+namespace GeneXus.Artech.Connector { internal class NamespaceMarker { } }
+namespace GeneXus.WebControls.ExternalProvider { internal class NamespaceMarker { } }
+namespace GeneXus.Gx.BusinessRules { internal class NamespaceMarker { } }
+namespace GeneXus.Web.PushNotifications { internal class NamespaceMarker { } }
+namespace GeneXus.Data.SqlUpdate { internal class NamespaceMarker { } }
+namespace GeneXus.Data.Rules { internal class NamespaceMarker { } }
+namespace GeneXus.Webserver { internal class NamespaceMarker { } }
+namespace GxEncryptionKey { internal class NamespaceMarker { } }
+namespace GeneXus.Listas { internal class NamespaceMarker { } }
+namespace GeneXus.Utils { public enum GxEncryptionMethod { } public enum GxKeyHashMethod { } }
