@@ -13,7 +13,7 @@ using GeneXus.Http;
 using System.Web.UI;
 namespace GeneXus.Programs
 {
-	public partial class tsjaltanexjuatodescuentopase : GXDataArea
+	public partial class tspagopredialzalvirexdescuentopase : GXDataArea
 	{
 		/// <summary>
 		/// Sets field visibility, enabled state and prompt links from Gx_mode, AV18CveFte and
@@ -113,17 +113,17 @@ namespace GeneXus.Programs
 			}
 			if ( StringUtil.StrCmp(Gx_mode.TrimEnd( ), "UPD")==0 )
 			{
-				cmbSJaltaNexjuatoDescuentoPaseEstatus.Visible = 1;
+				cmbSPagoPredialZalvirexDescuentoPaseEstatus.Visible = 1;
 			}
 			else if ( StringUtil.StrCmp(Gx_mode.TrimEnd( ), "INS")==0 )
 			{
-				cmbSJaltaNexjuatoDescuentoPaseEstatus.Visible = 0;
+				cmbSPagoPredialZalvirexDescuentoPaseEstatus.Visible = 0;
 			}
 			else if ( StringUtil.StrCmp(Gx_mode.TrimEnd( ), "UPD")==0 )
 			{
 				if ( StringUtil.StrCmp(AV51Autori.TrimEnd( ), "S")==0 )
 				{
-					cmbSJaltaNexjuatoDescuentoPaseEstatus.Visible = 0;
+					cmbSPagoPredialZalvirexDescuentoPaseEstatus.Visible = 0;
 				}
 			}
 			if ( StringUtil.StrCmp(Gx_mode.TrimEnd( ), "UPD")==0 )
@@ -243,68 +243,68 @@ namespace GeneXus.Programs
 				// visibility they already had.
 				if ( Convert.ToDecimal(0) == A3127SPago )
 				{
-					edtSjaltaNexjuatoPaseRecargosDescuentoPorcentaje_Visible = 0;
+					edtSpagoPredialZalvirexPaseRecargosDescuentoPorcentaje_Visible = 0;
 				}
 				else
 				{
 					if ( ! ( Convert.ToDecimal(0) == A3127SPago ) )
 					{
-						edtSjaltaNexjuatoPaseRecargosDescuentoPorcentaje_Visible = 1;
+						edtSpagoPredialZalvirexPaseRecargosDescuentoPorcentaje_Visible = 1;
 					}
 				}
 				if ( Convert.ToDecimal(0) == A3127SPago )
 				{
-					edtSjaltaNexjuatoPaseRecargosDescuentoCantidad_Visible = 0;
+					edtSpagoPredialZalvirexPaseRecargosDescuentoCantidad_Visible = 0;
 				}
 				else
 				{
 					if ( ! ( Convert.ToDecimal(0) == A3127SPago ) )
 					{
-						edtSjaltaNexjuatoPaseRecargosDescuentoCantidad_Visible = 1;
+						edtSpagoPredialZalvirexPaseRecargosDescuentoCantidad_Visible = 1;
 					}
 				}
 				if ( Convert.ToDecimal(0) == A3129SPago )
 				{
-					edtSjaltaNexjuatoPaseGastosEjecucionDescuentoPorcentaje_Visible = 0;
+					edtSpagoPredialZalvirexPaseGastosEjecucionDescuentoPorcentaje_Visible = 0;
 				}
 				else
 				{
 					if ( ! ( Convert.ToDecimal(0) == A3129SPago ) )
 					{
-						edtSjaltaNexjuatoPaseGastosEjecucionDescuentoPorcentaje_Visible = 1;
+						edtSpagoPredialZalvirexPaseGastosEjecucionDescuentoPorcentaje_Visible = 1;
 					}
 				}
 				if ( Convert.ToDecimal(0) == A3129SPago )
 				{
-					edtSjaltaNexjuatoPaseGastosEjecucionDescuentoCantidad_Visible = 0;
+					edtSpagoPredialZalvirexPaseGastosEjecucionDescuentoCantidad_Visible = 0;
 				}
 				else
 				{
 					if ( ! ( Convert.ToDecimal(0) == A3129SPago ) )
 					{
-						edtSjaltaNexjuatoPaseGastosEjecucionDescuentoCantidad_Visible = 1;
+						edtSpagoPredialZalvirexPaseGastosEjecucionDescuentoCantidad_Visible = 1;
 					}
 				}
 				if ( Convert.ToDecimal(0) == A3128SPago )
 				{
-					edtSjaltaNexjuatoPaseMultasDescuentoPorcentaje_Visible = 0;
+					edtSpagoPredialZalvirexPaseMultasDescuentoPorcentaje_Visible = 0;
 				}
 				else
 				{
 					if ( ! ( Convert.ToDecimal(0) == A3128SPago ) )
 					{
-						edtSjaltaNexjuatoPaseMultasDescuentoPorcentaje_Visible = 1;
+						edtSpagoPredialZalvirexPaseMultasDescuentoPorcentaje_Visible = 1;
 					}
 				}
 				if ( Convert.ToDecimal(0) == A3128SPago )
 				{
-					edtSjaltaNexjuatoPaseMultasDescuentoCantidad_Visible = 0;
+					edtSpagoPredialZalvirexPaseMultasDescuentoCantidad_Visible = 0;
 				}
 				else
 				{
 					if ( ! ( Convert.ToDecimal(0) == A3128SPago ) )
 					{
-						edtSjaltaNexjuatoPaseMultasDescuentoCantidad_Visible = 1;
+						edtSpagoPredialZalvirexPaseMultasDescuentoCantidad_Visible = 1;
 					}
 				}
 			}

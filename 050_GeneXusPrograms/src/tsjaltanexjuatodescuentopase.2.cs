@@ -14,7 +14,7 @@ using System.Web.UI.HtmlControls;
 
 namespace GeneXus.Programs
 {
-	public partial class tsjaltanexjuatodescuentopase : GXDataArea
+	public partial class tspagopredialzalvirexdescuentopase : GXDataArea
 	{
 		/// <summary>
 		/// This is the server start-up run on each request. It runs the Start event and applies
@@ -171,7 +171,7 @@ namespace GeneXus.Programs
 					// request.
 					Gx_mode = GXUtil.ValueDecode( cgiGet( "_MODE"));
 					AV51Autori = GXUtil.ValueDecode( cgiGet( "_AUTORIZADO"));
-					A3371SPago = GXUtil.ValueDecode( cgiGet( "SJALTANEXJUATODESCUENTOPASEUSUARIO"));
+					A3371SPago = GXUtil.ValueDecode( cgiGet( "SPAGOPREDIALZALVIREXDESCUENTOPASEUSUARIO"));
 					A2760SPago = NumberUtil.CToN( cgiGet( "SPAGOPREDIALREALANTERIORIMPUESTOIMPORTE"), ".", ",");
 					A2766SPago = NumberUtil.CToN( cgiGet( "SPAGOPREDIALREALANTERIORRECARGOIMPORTE"), ".", ",");
 					A2768SPago = NumberUtil.CToN( cgiGet( "SPAGOPREDIALREALANTERIORMULTAIMPORTE"), ".", ",");
@@ -322,7 +322,7 @@ namespace GeneXus.Programs
 					{
 						A859SPagoP = (long)(NumberUtil.CToN( cgiGet( edtSPagoPredialId_Internalname), "", ""));
 					}
-					A3249SPago = StringUtil.Upper( cgiGet( edtSJaltaNexjuatoDescuentoNaturaleza_Internalname));
+					A3249SPago = StringUtil.Upper( cgiGet( edtSPagoPredialZalvirexDescuentoNaturaleza_Internalname));
 					n3249SPago = false;
 					// This overrides the flag cleared just above. A value that is empty after
 					// right-trimming, such as "   ", is flagged null.
@@ -369,28 +369,28 @@ namespace GeneXus.Programs
 					A3238Tipos = StringUtil.Upper( cgiGet( edtTiposDescuentosPredioDescripcion_Internalname));
 					// The range goes up to 9999999999 (10 digits), which is past the int range, so
 					// the value is held in a long.
-					if ( ( NumberUtil.CToN( cgiGet( edtSJaltaNexjuatoDescuentoPaseFteIng_Internalname), "", "") < Convert.ToDecimal( 0 )) || ( NumberUtil.CToN( cgiGet( edtSJaltaNexjuatoDescuentoPaseFteIng_Internalname), "", "") > Convert.ToDecimal( 9999999999L )) )
+					if ( ( NumberUtil.CToN( cgiGet( edtSPagoPredialZalvirexDescuentoPaseFteIng_Internalname), "", "") < Convert.ToDecimal( 0 )) || ( NumberUtil.CToN( cgiGet( edtSPagoPredialZalvirexDescuentoPaseFteIng_Internalname), "", "") > Convert.ToDecimal( 9999999999L )) )
 					{
 						GX_msglist.addItem(GXResourceManager.GetMessage("badnum"), 1);
 						AnyError = 1;
-						GX_FocusControl = edtSJaltaNexjuatoDescuentoPaseFteIng_Internalname;
+						GX_FocusControl = edtSPagoPredialZalvirexDescuentoPaseFteIng_Internalname;
 						wbErr = true;
 						A3251SPago = 0;
 						n3251SPago = false;
 					}
 					else
 					{
-						A3251SPago = (long)(NumberUtil.CToN( cgiGet( edtSJaltaNexjuatoDescuentoPaseFteIng_Internalname), "", ""));
+						A3251SPago = (long)(NumberUtil.CToN( cgiGet( edtSPagoPredialZalvirexDescuentoPaseFteIng_Internalname), "", ""));
 						n3251SPago = false;
 					}
 					n3251SPago = ((0==A3251SPago) ? true : false);
-					A3252SPago = StringUtil.Upper( cgiGet( edtSJaltaNexjuatoDescuentoPaseFteIngDes_Internalname));
+					A3252SPago = StringUtil.Upper( cgiGet( edtSPagoPredialZalvirexDescuentoPaseFteIngDes_Internalname));
 					n3252SPago = false;
 					// As with the naturaleza field, a description that is blank after
 					// right-trimming is flagged null.
 					n3252SPago = (String.Compare("", StringUtil.RTrim( A3252SPago), StringComparison.OrdinalIgnoreCase)==0);
-					cmbSJaltaNexjuatoDescuentoPaseEstatus.CurrentValue = cgiGet( cmbSJaltaNexjuatoDescuentoPaseEstatus_Internalname);
-					A3250SPago = cgiGet( cmbSJaltaNexjuatoDescuentoPaseEstatus_Internalname);
+					cmbSPagoPredialZalvirexDescuentoPaseEstatus.CurrentValue = cgiGet( cmbSPagoPredialZalvirexDescuentoPaseEstatus_Internalname);
+					A3250SPago = cgiGet( cmbSPagoPredialZalvirexDescuentoPaseEstatus_Internalname);
 					n3250SPago = false;
 					// A status that is blank after right-trimming is flagged null.
 					n3250SPago = (String.Compare("", StringUtil.RTrim( A3250SPago), StringComparison.OrdinalIgnoreCase)==0);
@@ -424,136 +424,136 @@ namespace GeneXus.Programs
 					// has one integer digit fewer than the upper. The same bounds and the same
 					// zero-means-null rule repeat for the percentage and amount fields of
 					// recargos, multas and gastos de ejecución below.
-					if ( ( NumberUtil.CToN( cgiGet( edtSjaltaNexjuatoPaseImportePredialDescuentoPorcentaje_Internalname), ".", ",") < -99999999999999.99m ) || ( NumberUtil.CToN( cgiGet( edtSjaltaNexjuatoPaseImportePredialDescuentoPorcentaje_Internalname), ".", ",") > 999999999999999.99m ) )
+					if ( ( NumberUtil.CToN( cgiGet( edtSpagoPredialZalvirexPaseImportePredialDescuentoPorcentaje_Internalname), ".", ",") < -99999999999999.99m ) || ( NumberUtil.CToN( cgiGet( edtSpagoPredialZalvirexPaseImportePredialDescuentoPorcentaje_Internalname), ".", ",") > 999999999999999.99m ) )
 					{
 						GX_msglist.addItem(GXResourceManager.GetMessage("badnum"), 1);
 						AnyError = 1;
-						GX_FocusControl = edtSjaltaNexjuatoPaseImportePredialDescuentoPorcentaje_Internalname;
+						GX_FocusControl = edtSpagoPredialZalvirexPaseImportePredialDescuentoPorcentaje_Internalname;
 						wbErr = true;
 						A3339Spago = 0;
 						n3339Spago = false;
 					}
 					else
 					{
-						A3339Spago = NumberUtil.CToN( cgiGet( edtSjaltaNexjuatoPaseImportePredialDescuentoPorcentaje_Internalname), ".", ",");
+						A3339Spago = NumberUtil.CToN( cgiGet( edtSpagoPredialZalvirexPaseImportePredialDescuentoPorcentaje_Internalname), ".", ",");
 						n3339Spago = false;
 					}
 					// Zero counts as null here. Entering 0.00 leaves the attribute flagged null
 					// rather than holding zero, and a rejected entry also ends null because its
 					// branch set it to 0.
 					n3339Spago = ((Convert.ToDecimal(0)==A3339Spago) ? true : false);
-					if ( ( NumberUtil.CToN( cgiGet( edtSjaltaNexjuatoPaseImportePredialDescuentoCantidad_Internalname), ".", ",") < -99999999999999.99m ) || ( NumberUtil.CToN( cgiGet( edtSjaltaNexjuatoPaseImportePredialDescuentoCantidad_Internalname), ".", ",") > 999999999999999.99m ) )
+					if ( ( NumberUtil.CToN( cgiGet( edtSpagoPredialZalvirexPaseImportePredialDescuentoCantidad_Internalname), ".", ",") < -99999999999999.99m ) || ( NumberUtil.CToN( cgiGet( edtSpagoPredialZalvirexPaseImportePredialDescuentoCantidad_Internalname), ".", ",") > 999999999999999.99m ) )
 					{
 						GX_msglist.addItem(GXResourceManager.GetMessage("badnum"), 1);
 						AnyError = 1;
-						GX_FocusControl = edtSjaltaNexjuatoPaseImportePredialDescuentoCantidad_Internalname;
+						GX_FocusControl = edtSpagoPredialZalvirexPaseImportePredialDescuentoCantidad_Internalname;
 						wbErr = true;
 						A3340Spago = 0;
 						n3340Spago = false;
 					}
 					else
 					{
-						A3340Spago = NumberUtil.CToN( cgiGet( edtSjaltaNexjuatoPaseImportePredialDescuentoCantidad_Internalname), ".", ",");
+						A3340Spago = NumberUtil.CToN( cgiGet( edtSpagoPredialZalvirexPaseImportePredialDescuentoCantidad_Internalname), ".", ",");
 						n3340Spago = false;
 					}
 					n3340Spago = ((Convert.ToDecimal(0)==A3340Spago) ? true : false);
-					A3346Spago = NumberUtil.CToN( cgiGet( edtSjaltaNexjuatoPaseImportePredialTotalDescuento_Internalname), ".", ",");
-					A3127SPago = NumberUtil.CToN( cgiGet( edtSJaltaNexjuatoPaseRecargosZalvirex_Internalname), ".", ",");
-					if ( ( NumberUtil.CToN( cgiGet( edtSjaltaNexjuatoPaseRecargosDescuentoPorcentaje_Internalname), ".", ",") < -99999999999999.99m ) || ( NumberUtil.CToN( cgiGet( edtSjaltaNexjuatoPaseRecargosDescuentoPorcentaje_Internalname), ".", ",") > 999999999999999.99m ) )
+					A3346Spago = NumberUtil.CToN( cgiGet( edtSpagoPredialZalvirexPaseImportePredialTotalDescuento_Internalname), ".", ",");
+					A3127SPago = NumberUtil.CToN( cgiGet( edtSPagoPredialZalvirexPaseRecargosZalvirex_Internalname), ".", ",");
+					if ( ( NumberUtil.CToN( cgiGet( edtSpagoPredialZalvirexPaseRecargosDescuentoPorcentaje_Internalname), ".", ",") < -99999999999999.99m ) || ( NumberUtil.CToN( cgiGet( edtSpagoPredialZalvirexPaseRecargosDescuentoPorcentaje_Internalname), ".", ",") > 999999999999999.99m ) )
 					{
 						GX_msglist.addItem(GXResourceManager.GetMessage("badnum"), 1);
 						AnyError = 1;
-						GX_FocusControl = edtSjaltaNexjuatoPaseRecargosDescuentoPorcentaje_Internalname;
+						GX_FocusControl = edtSpagoPredialZalvirexPaseRecargosDescuentoPorcentaje_Internalname;
 						wbErr = true;
 						A3337Spago = 0;
 						n3337Spago = false;
 					}
 					else
 					{
-						A3337Spago = NumberUtil.CToN( cgiGet( edtSjaltaNexjuatoPaseRecargosDescuentoPorcentaje_Internalname), ".", ",");
+						A3337Spago = NumberUtil.CToN( cgiGet( edtSpagoPredialZalvirexPaseRecargosDescuentoPorcentaje_Internalname), ".", ",");
 						n3337Spago = false;
 					}
 					n3337Spago = ((Convert.ToDecimal(0)==A3337Spago) ? true : false);
-					if ( ( NumberUtil.CToN( cgiGet( edtSjaltaNexjuatoPaseRecargosDescuentoCantidad_Internalname), ".", ",") < -99999999999999.99m ) || ( NumberUtil.CToN( cgiGet( edtSjaltaNexjuatoPaseRecargosDescuentoCantidad_Internalname), ".", ",") > 999999999999999.99m ) )
+					if ( ( NumberUtil.CToN( cgiGet( edtSpagoPredialZalvirexPaseRecargosDescuentoCantidad_Internalname), ".", ",") < -99999999999999.99m ) || ( NumberUtil.CToN( cgiGet( edtSpagoPredialZalvirexPaseRecargosDescuentoCantidad_Internalname), ".", ",") > 999999999999999.99m ) )
 					{
 						GX_msglist.addItem(GXResourceManager.GetMessage("badnum"), 1);
 						AnyError = 1;
-						GX_FocusControl = edtSjaltaNexjuatoPaseRecargosDescuentoCantidad_Internalname;
+						GX_FocusControl = edtSpagoPredialZalvirexPaseRecargosDescuentoCantidad_Internalname;
 						wbErr = true;
 						A3338Spago = 0;
 						n3338Spago = false;
 					}
 					else
 					{
-						A3338Spago = NumberUtil.CToN( cgiGet( edtSjaltaNexjuatoPaseRecargosDescuentoCantidad_Internalname), ".", ",");
+						A3338Spago = NumberUtil.CToN( cgiGet( edtSpagoPredialZalvirexPaseRecargosDescuentoCantidad_Internalname), ".", ",");
 						n3338Spago = false;
 					}
 					n3338Spago = ((Convert.ToDecimal(0)==A3338Spago) ? true : false);
-					A3345Spago = NumberUtil.CToN( cgiGet( edtSjaltaNexjuatoPaseRecargosTotalDescuento_Internalname), ".", ",");
-					A3128SPago = NumberUtil.CToN( cgiGet( edtSJaltaNexjuatoPaseMultasZalvirex_Internalname), ".", ",");
-					if ( ( NumberUtil.CToN( cgiGet( edtSjaltaNexjuatoPaseMultasDescuentoPorcentaje_Internalname), ".", ",") < -99999999999999.99m ) || ( NumberUtil.CToN( cgiGet( edtSjaltaNexjuatoPaseMultasDescuentoPorcentaje_Internalname), ".", ",") > 999999999999999.99m ) )
+					A3345Spago = NumberUtil.CToN( cgiGet( edtSpagoPredialZalvirexPaseRecargosTotalDescuento_Internalname), ".", ",");
+					A3128SPago = NumberUtil.CToN( cgiGet( edtSPagoPredialZalvirexPaseMultasZalvirex_Internalname), ".", ",");
+					if ( ( NumberUtil.CToN( cgiGet( edtSpagoPredialZalvirexPaseMultasDescuentoPorcentaje_Internalname), ".", ",") < -99999999999999.99m ) || ( NumberUtil.CToN( cgiGet( edtSpagoPredialZalvirexPaseMultasDescuentoPorcentaje_Internalname), ".", ",") > 999999999999999.99m ) )
 					{
 						GX_msglist.addItem(GXResourceManager.GetMessage("badnum"), 1);
 						AnyError = 1;
-						GX_FocusControl = edtSjaltaNexjuatoPaseMultasDescuentoPorcentaje_Internalname;
+						GX_FocusControl = edtSpagoPredialZalvirexPaseMultasDescuentoPorcentaje_Internalname;
 						wbErr = true;
 						A3343Spago = 0;
 						n3343Spago = false;
 					}
 					else
 					{
-						A3343Spago = NumberUtil.CToN( cgiGet( edtSjaltaNexjuatoPaseMultasDescuentoPorcentaje_Internalname), ".", ",");
+						A3343Spago = NumberUtil.CToN( cgiGet( edtSpagoPredialZalvirexPaseMultasDescuentoPorcentaje_Internalname), ".", ",");
 						n3343Spago = false;
 					}
 					n3343Spago = ((Convert.ToDecimal(0)==A3343Spago) ? true : false);
-					if ( ( NumberUtil.CToN( cgiGet( edtSjaltaNexjuatoPaseMultasDescuentoCantidad_Internalname), ".", ",") < -99999999999999.99m ) || ( NumberUtil.CToN( cgiGet( edtSjaltaNexjuatoPaseMultasDescuentoCantidad_Internalname), ".", ",") > 999999999999999.99m ) )
+					if ( ( NumberUtil.CToN( cgiGet( edtSpagoPredialZalvirexPaseMultasDescuentoCantidad_Internalname), ".", ",") < -99999999999999.99m ) || ( NumberUtil.CToN( cgiGet( edtSpagoPredialZalvirexPaseMultasDescuentoCantidad_Internalname), ".", ",") > 999999999999999.99m ) )
 					{
 						GX_msglist.addItem(GXResourceManager.GetMessage("badnum"), 1);
 						AnyError = 1;
-						GX_FocusControl = edtSjaltaNexjuatoPaseMultasDescuentoCantidad_Internalname;
+						GX_FocusControl = edtSpagoPredialZalvirexPaseMultasDescuentoCantidad_Internalname;
 						wbErr = true;
 						A3344Spago = 0;
 						n3344Spago = false;
 					}
 					else
 					{
-						A3344Spago = NumberUtil.CToN( cgiGet( edtSjaltaNexjuatoPaseMultasDescuentoCantidad_Internalname), ".", ",");
+						A3344Spago = NumberUtil.CToN( cgiGet( edtSpagoPredialZalvirexPaseMultasDescuentoCantidad_Internalname), ".", ",");
 						n3344Spago = false;
 					}
 					n3344Spago = ((Convert.ToDecimal(0)==A3344Spago) ? true : false);
-					A3348Spago = NumberUtil.CToN( cgiGet( edtSjaltaNexjuatoPaseMultasTotalDescuento_Internalname), ".", ",");
-					A3129SPago = NumberUtil.CToN( cgiGet( edtSJaltaNexjuatoPaseGastosEjecucionZalvirex_Internalname), ".", ",");
-					if ( ( NumberUtil.CToN( cgiGet( edtSjaltaNexjuatoPaseGastosEjecucionDescuentoPorcentaje_Internalname), ".", ",") < -99999999999999.99m ) || ( NumberUtil.CToN( cgiGet( edtSjaltaNexjuatoPaseGastosEjecucionDescuentoPorcentaje_Internalname), ".", ",") > 999999999999999.99m ) )
+					A3348Spago = NumberUtil.CToN( cgiGet( edtSpagoPredialZalvirexPaseMultasTotalDescuento_Internalname), ".", ",");
+					A3129SPago = NumberUtil.CToN( cgiGet( edtSPagoPredialZalvirexPaseGastosEjecucionZalvirex_Internalname), ".", ",");
+					if ( ( NumberUtil.CToN( cgiGet( edtSpagoPredialZalvirexPaseGastosEjecucionDescuentoPorcentaje_Internalname), ".", ",") < -99999999999999.99m ) || ( NumberUtil.CToN( cgiGet( edtSpagoPredialZalvirexPaseGastosEjecucionDescuentoPorcentaje_Internalname), ".", ",") > 999999999999999.99m ) )
 					{
 						GX_msglist.addItem(GXResourceManager.GetMessage("badnum"), 1);
 						AnyError = 1;
-						GX_FocusControl = edtSjaltaNexjuatoPaseGastosEjecucionDescuentoPorcentaje_Internalname;
+						GX_FocusControl = edtSpagoPredialZalvirexPaseGastosEjecucionDescuentoPorcentaje_Internalname;
 						wbErr = true;
 						A3341Spago = 0;
 						n3341Spago = false;
 					}
 					else
 					{
-						A3341Spago = NumberUtil.CToN( cgiGet( edtSjaltaNexjuatoPaseGastosEjecucionDescuentoPorcentaje_Internalname), ".", ",");
+						A3341Spago = NumberUtil.CToN( cgiGet( edtSpagoPredialZalvirexPaseGastosEjecucionDescuentoPorcentaje_Internalname), ".", ",");
 						n3341Spago = false;
 					}
 					n3341Spago = ((Convert.ToDecimal(0)==A3341Spago) ? true : false);
-					if ( ( NumberUtil.CToN( cgiGet( edtSjaltaNexjuatoPaseGastosEjecucionDescuentoCantidad_Internalname), ".", ",") < -99999999999999.99m ) || ( NumberUtil.CToN( cgiGet( edtSjaltaNexjuatoPaseGastosEjecucionDescuentoCantidad_Internalname), ".", ",") > 999999999999999.99m ) )
+					if ( ( NumberUtil.CToN( cgiGet( edtSpagoPredialZalvirexPaseGastosEjecucionDescuentoCantidad_Internalname), ".", ",") < -99999999999999.99m ) || ( NumberUtil.CToN( cgiGet( edtSpagoPredialZalvirexPaseGastosEjecucionDescuentoCantidad_Internalname), ".", ",") > 999999999999999.99m ) )
 					{
 						GX_msglist.addItem(GXResourceManager.GetMessage("badnum"), 1);
 						AnyError = 1;
-						GX_FocusControl = edtSjaltaNexjuatoPaseGastosEjecucionDescuentoCantidad_Internalname;
+						GX_FocusControl = edtSpagoPredialZalvirexPaseGastosEjecucionDescuentoCantidad_Internalname;
 						wbErr = true;
 						A3342Spago = 0;
 						n3342Spago = false;
 					}
 					else
 					{
-						A3342Spago = NumberUtil.CToN( cgiGet( edtSjaltaNexjuatoPaseGastosEjecucionDescuentoCantidad_Internalname), ".", ",");
+						A3342Spago = NumberUtil.CToN( cgiGet( edtSpagoPredialZalvirexPaseGastosEjecucionDescuentoCantidad_Internalname), ".", ",");
 						n3342Spago = false;
 					}
 					n3342Spago = ((Convert.ToDecimal(0)==A3342Spago) ? true : false);
-					A3347Spago = NumberUtil.CToN( cgiGet( edtSjaltaNexjuatoPaseGastosEjecucionTotalDescuento_Internalname), ".", ",");
+					A3347Spago = NumberUtil.CToN( cgiGet( edtSpagoPredialZalvirexPaseGastosEjecucionTotalDescuento_Internalname), ".", ",");
 					A1109SPago = NumberUtil.CToN( cgiGet( edtSPagoPredialTotal_Internalname), ".", ",");
 					A2170SPago = NumberUtil.CToN( cgiGet( edtSPagoPredialDescuentoEvtevel_Internalname), ".", ",");
 					A1725SPago = NumberUtil.CToN( cgiGet( edtSPagoPredialBocaImpuestoPago_Internalname), ".", ",");

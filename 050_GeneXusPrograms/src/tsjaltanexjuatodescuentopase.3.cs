@@ -2,7 +2,7 @@ using GeneXus.Http;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs {
-	public partial class tsjaltanexjuatodescuentopase : GXDataArea {
+	public partial class tspagopredialzalvirexdescuentopase : GXDataArea {
 		protected void include_jscripts( ) {
 			WriteHtmlTextNl( "<script language=\"JavaScript\" type=\"text/javascript\">");
 			WriteHtmlTextNl( "var GXBadNumMsg = \"" + "El valor no representa un número correcto." + "\";");
@@ -269,7 +269,7 @@ namespace GeneXus.Programs {
 			WriteHtmlTextNl( "obj.RFCPERSONA.value = \"" + StringUtil.RTrim( "") + "\";");
 			WriteHtmlTextNl( "obj.CURPPERSONA.value = \"" + StringUtil.RTrim( "") + "\";");
 			WriteHtmlTextNl( "obj.PREDIOQRODIRECCION.value = \"" + StringUtil.RTrim( "") + "\";");
-			WriteHtmlTextNl( "obj.SJALTANEXJUATODESCUENTONATURALEZA.value = \"" + StringUtil.RTrim( "") + "\";");
+			WriteHtmlTextNl( "obj.SPAGOPREDIALZALVIREXDESCUENTONATURALEZA.value = \"" + StringUtil.RTrim( "") + "\";");
 			WriteHtmlTextNl( "obj.PERSONASAUTORIZADASDESCUENTOSID.value = \"" + StringUtil.LTrim( StringUtil.NToC( 0m, 1, 0, ".", "")) + "\";");
 			WriteHtmlTextNl( "obj.PERSONASAUTORIZADASDESCUENTOSNOMBRE.value = \"" + StringUtil.RTrim( "") + "\";");
 			WriteHtmlTextNl( "obj.PERSONASAUTORIZADASDESCUENTOSPUESTONOMBRE.value = \"" + StringUtil.RTrim( "") + "\";");
@@ -277,9 +277,9 @@ namespace GeneXus.Programs {
 			WriteHtmlTextNl( "obj.TIPOSDESCUENTOSPREDIODESCRIPCION.value = \"" + StringUtil.RTrim( "") + "\";");
 			// This default has exactly seven digits, which fits the length of 7 passed to NToC
 			// without truncation.
-			WriteHtmlTextNl( "obj.SJALTANEXJUATODESCUENTOPASEFTEING.value = \"" + StringUtil.LTrim( StringUtil.NToC( 4102000m, 7, 0, ".", "")) + "\";");
-			WriteHtmlTextNl( "obj.SJALTANEXJUATODESCUENTOPASEFTEINGDES.value = \"" + StringUtil.RTrim( "") + "\";");
-			WriteHtmlTextNl( "obj.SJALTANEXJUATODESCUENTOPASEESTATUS.value = \"" + StringUtil.RTrim( "") + "\";");
+			WriteHtmlTextNl( "obj.SPAGOPREDIALZALVIREXDESCUENTOPASEFTEING.value = \"" + StringUtil.LTrim( StringUtil.NToC( 4102000m, 7, 0, ".", "")) + "\";");
+			WriteHtmlTextNl( "obj.SPAGOPREDIALZALVIREXDESCUENTOPASEFTEINGDES.value = \"" + StringUtil.RTrim( "") + "\";");
+			WriteHtmlTextNl( "obj.SPAGOPREDIALZALVIREXDESCUENTOPASEESTATUS.value = \"" + StringUtil.RTrim( "") + "\";");
 			// Newlines are turned into the two characters backslash and n, so a multi-line default
 			// stays inside one JavaScript string literal.
 			WriteHtmlTextNl( "obj.SPAGOPREDIALDESCUENTOMOTIVO.value = \"" + StringUtil.RTrim( StringUtil.StringReplace( "", StringUtil.NewLine( ), "\\n")) + "\";");
@@ -298,7 +298,7 @@ namespace GeneXus.Programs {
 			WriteHtmlTextNl( "<script language=\"JavaScript\" src=\"" + convertURL( "std_messages.js") + "\"></script>");
 			WriteHtmlTextNl( "<script language=\"JavaScript\" src=\"" + convertURL( "gxvdate.js") + "\"></script>");
 			WriteHtmlTextNl( "<script language=\"JavaScript\" src=\"" + convertURL( "gx_help.js") + "\"></script>");
-			WriteHtmlTextNl( "<script language=\"JavaScript\" src=\"" + convertURL( "tsjaltanexjuatodescuentopase.js") + "\"></script>");
+			WriteHtmlTextNl( "<script language=\"JavaScript\" src=\"" + convertURL( "tspagopredialzalvirexdescuentopase.js") + "\"></script>");
 		}
 		/// <summary>
 		/// This overload fills the fourth argument of gx_button_ctrl2 with an empty string and

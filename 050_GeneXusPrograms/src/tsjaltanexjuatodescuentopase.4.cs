@@ -2,7 +2,7 @@ namespace GeneXus.Programs {
    using System;
    using System.Web;
    using GeneXus.Utils;
-   public partial class tsjaltanexjuatodescuentopase : GeneXus.Http.GXDataArea
+   public partial class tspagopredialzalvirexdescuentopase : GeneXus.Http.GXDataArea
    {
       /// <summary>
       /// Writes one input element. nReset 1 gives SUBMIT, 0 gives RESET, and any other value gives

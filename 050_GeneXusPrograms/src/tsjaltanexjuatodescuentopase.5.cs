@@ -7,7 +7,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
-	public partial class tsjaltanexjuatodescuentopase : GXDataArea
+	public partial class tspagopredialzalvirexdescuentopase : GXDataArea
 	{
 		/// <summary>
 		/// Sets the id of every control and its starting state before the page is drawn. Enabled is
@@ -119,7 +119,7 @@ namespace GeneXus.Programs
 			lblTextblockspagopredialcvecatast1_Internalname = "TEXTBLOCKSPAGOPREDIALCVECATAST1";
 			edtSPagoPredialId_Internalname = "SPAGOPREDIALID";
 			lblTextblockspagopredialcvecatas16_Internalname = "TEXTBLOCKSPAGOPREDIALCVECATAS16";
-			edtSJaltaNexjuatoDescuentoNaturaleza_Internalname = "SJALTANEXJUATODESCUENTONATURALEZA";
+			edtSPagoPredialZalvirexDescuentoNaturaleza_Internalname = "SPAGOPREDIALZALVIREXDESCUENTONATURALEZA";
 			lblTextblockspagopredialcvecatas18_Internalname = "TEXTBLOCKSPAGOPREDIALCVECATAS18";
 			edtPersonasAutorizadasDescuentosId_Internalname = "PERSONASAUTORIZADASDESCUENTOSID";
 			edtPersonasAutorizadasDescuentosNombre_Internalname = "PERSONASAUTORIZADASDESCUENTOSNOMBRE";
@@ -129,10 +129,10 @@ namespace GeneXus.Programs
 			edtTiposDescuentosPredioId_Internalname = "TIPOSDESCUENTOSPREDIOID";
 			edtTiposDescuentosPredioDescripcion_Internalname = "TIPOSDESCUENTOSPREDIODESCRIPCION";
 			lblTextblockspagopredialcvecatas21_Internalname = "TEXTBLOCKSPAGOPREDIALCVECATAS21";
-			edtSJaltaNexjuatoDescuentoPaseFteIng_Internalname = "SJALTANEXJUATODESCUENTOPASEFTEING";
-			edtSJaltaNexjuatoDescuentoPaseFteIngDes_Internalname = "SJALTANEXJUATODESCUENTOPASEFTEINGDES";
+			edtSPagoPredialZalvirexDescuentoPaseFteIng_Internalname = "SPAGOPREDIALZALVIREXDESCUENTOPASEFTEING";
+			edtSPagoPredialZalvirexDescuentoPaseFteIngDes_Internalname = "SPAGOPREDIALZALVIREXDESCUENTOPASEFTEINGDES";
 			lblTextblockspagopredialcvecatas17_Internalname = "TEXTBLOCKSPAGOPREDIALCVECATAS17";
-			cmbSJaltaNexjuatoDescuentoPaseEstatus_Internalname = "SJALTANEXJUATODESCUENTOPASEESTATUS";
+			cmbSPagoPredialZalvirexDescuentoPaseEstatus_Internalname = "SPAGOPREDIALZALVIREXDESCUENTOPASEESTATUS";
 			lblTextblockspagopredialcvecatas22_Internalname = "TEXTBLOCKSPAGOPREDIALCVECATAS22";
 			edtSPagoPredialDescuentoMotivo_Internalname = "SPAGOPREDIALDESCUENTOMOTIVO";
 			tbltbl113_Internalname = "TBL113";
@@ -159,24 +159,24 @@ namespace GeneXus.Programs
 			lblTextblockspagopredialimpuesto9_Internalname = "TEXTBLOCKSPAGOPREDIALIMPUESTO9";
 			lblTextblockspagopredialimpuesto5_Internalname = "TEXTBLOCKSPAGOPREDIALIMPUESTO5";
 			edtSPagoPredialImpuestoBoca_Internalname = "SPAGOPREDIALIMPUESTOBOCA";
-			edtSjaltaNexjuatoPaseImportePredialDescuentoPorcentaje_Internalname = "SJALTANEXJUATOPASEIMPORTEPREDIALDESCUENTOPORCENTAJE";
-			edtSjaltaNexjuatoPaseImportePredialDescuentoCantidad_Internalname = "SJALTANEXJUATOPASEIMPORTEPREDIALDESCUENTOCANTIDAD";
-			edtSjaltaNexjuatoPaseImportePredialTotalDescuento_Internalname = "SJALTANEXJUATOPASEIMPORTEPREDIALTOTALDESCUENTO";
+			edtSpagoPredialZalvirexPaseImportePredialDescuentoPorcentaje_Internalname = "SPAGOPREDIALZALVIREXPASEIMPORTEPREDIALDESCUENTOPORCENTAJE";
+			edtSpagoPredialZalvirexPaseImportePredialDescuentoCantidad_Internalname = "SPAGOPREDIALZALVIREXPASEIMPORTEPREDIALDESCUENTOCANTIDAD";
+			edtSpagoPredialZalvirexPaseImportePredialTotalDescuento_Internalname = "SPAGOPREDIALZALVIREXPASEIMPORTEPREDIALTOTALDESCUENTO";
 			lblTextblockspagopredialrecargos4_Internalname = "TEXTBLOCKSPAGOPREDIALRECARGOS4";
-			edtSJaltaNexjuatoPaseRecargosZalvirex_Internalname = "SJALTANEXJUATOPASERECARGOSZALVIREX";
-			edtSjaltaNexjuatoPaseRecargosDescuentoPorcentaje_Internalname = "SJALTANEXJUATOPASERECARGOSDESCUENTOPORCENTAJE";
-			edtSjaltaNexjuatoPaseRecargosDescuentoCantidad_Internalname = "SJALTANEXJUATOPASERECARGOSDESCUENTOCANTIDAD";
-			edtSjaltaNexjuatoPaseRecargosTotalDescuento_Internalname = "SJALTANEXJUATOPASERECARGOSTOTALDESCUENTO";
+			edtSPagoPredialZalvirexPaseRecargosZalvirex_Internalname = "SPAGOPREDIALZALVIREXPASERECARGOSZALVIREX";
+			edtSpagoPredialZalvirexPaseRecargosDescuentoPorcentaje_Internalname = "SPAGOPREDIALZALVIREXPASERECARGOSDESCUENTOPORCENTAJE";
+			edtSpagoPredialZalvirexPaseRecargosDescuentoCantidad_Internalname = "SPAGOPREDIALZALVIREXPASERECARGOSDESCUENTOCANTIDAD";
+			edtSpagoPredialZalvirexPaseRecargosTotalDescuento_Internalname = "SPAGOPREDIALZALVIREXPASERECARGOSTOTALDESCUENTO";
 			lblTextblockspagopredialrecargos8_Internalname = "TEXTBLOCKSPAGOPREDIALRECARGOS8";
-			edtSJaltaNexjuatoPaseMultasZalvirex_Internalname = "SJALTANEXJUATOPASEMULTASZALVIREX";
-			edtSjaltaNexjuatoPaseMultasDescuentoPorcentaje_Internalname = "SJALTANEXJUATOPASEMULTASDESCUENTOPORCENTAJE";
-			edtSjaltaNexjuatoPaseMultasDescuentoCantidad_Internalname = "SJALTANEXJUATOPASEMULTASDESCUENTOCANTIDAD";
-			edtSjaltaNexjuatoPaseMultasTotalDescuento_Internalname = "SJALTANEXJUATOPASEMULTASTOTALDESCUENTO";
+			edtSPagoPredialZalvirexPaseMultasZalvirex_Internalname = "SPAGOPREDIALZALVIREXPASEMULTASZALVIREX";
+			edtSpagoPredialZalvirexPaseMultasDescuentoPorcentaje_Internalname = "SPAGOPREDIALZALVIREXPASEMULTASDESCUENTOPORCENTAJE";
+			edtSpagoPredialZalvirexPaseMultasDescuentoCantidad_Internalname = "SPAGOPREDIALZALVIREXPASEMULTASDESCUENTOCANTIDAD";
+			edtSpagoPredialZalvirexPaseMultasTotalDescuento_Internalname = "SPAGOPREDIALZALVIREXPASEMULTASTOTALDESCUENTO";
 			lblTextblockspagopredialrecargos10_Internalname = "TEXTBLOCKSPAGOPREDIALRECARGOS10";
-			edtSJaltaNexjuatoPaseGastosEjecucionZalvirex_Internalname = "SJALTANEXJUATOPASEGASTOSEJECUCIONZALVIREX";
-			edtSjaltaNexjuatoPaseGastosEjecucionDescuentoPorcentaje_Internalname = "SJALTANEXJUATOPASEGASTOSEJECUCIONDESCUENTOPORCENTAJE";
-			edtSjaltaNexjuatoPaseGastosEjecucionDescuentoCantidad_Internalname = "SJALTANEXJUATOPASEGASTOSEJECUCIONDESCUENTOCANTIDAD";
-			edtSjaltaNexjuatoPaseGastosEjecucionTotalDescuento_Internalname = "SJALTANEXJUATOPASEGASTOSEJECUCIONTOTALDESCUENTO";
+			edtSPagoPredialZalvirexPaseGastosEjecucionZalvirex_Internalname = "SPAGOPREDIALZALVIREXPASEGASTOSEJECUCIONZALVIREX";
+			edtSpagoPredialZalvirexPaseGastosEjecucionDescuentoPorcentaje_Internalname = "SPAGOPREDIALZALVIREXPASEGASTOSEJECUCIONDESCUENTOPORCENTAJE";
+			edtSpagoPredialZalvirexPaseGastosEjecucionDescuentoCantidad_Internalname = "SPAGOPREDIALZALVIREXPASEGASTOSEJECUCIONDESCUENTOCANTIDAD";
+			edtSpagoPredialZalvirexPaseGastosEjecucionTotalDescuento_Internalname = "SPAGOPREDIALZALVIREXPASEGASTOSEJECUCIONTOTALDESCUENTO";
 			lblTextblockspagopredialrecargos9_Internalname = "TEXTBLOCKSPAGOPREDIALRECARGOS9";
 			edtSPagoPredialTotal_Internalname = "SPAGOPREDIALTOTAL";
 			tblTable8_Internalname = "TABLE8";
@@ -373,14 +373,14 @@ namespace GeneXus.Programs
 			// The discount reason, nature, status and income source fields are editable, so the
 			// discount can be described before it is confirmed.
 			edtSPagoPredialDescuentoMotivo_Enabled = 1;
-			cmbSJaltaNexjuatoDescuentoPaseEstatus_Jsonclick = "";
-			cmbSJaltaNexjuatoDescuentoPaseEstatus.Enabled = 1;
-			cmbSJaltaNexjuatoDescuentoPaseEstatus.Visible = 1;
+			cmbSPagoPredialZalvirexDescuentoPaseEstatus_Jsonclick = "";
+			cmbSPagoPredialZalvirexDescuentoPaseEstatus.Enabled = 1;
+			cmbSPagoPredialZalvirexDescuentoPaseEstatus.Visible = 1;
 			lblTextblockspagopredialcvecatas17_Visible = 1;
-			edtSJaltaNexjuatoDescuentoPaseFteIngDes_Jsonclick = "";
-			edtSJaltaNexjuatoDescuentoPaseFteIngDes_Enabled = 1;
-			edtSJaltaNexjuatoDescuentoPaseFteIng_Jsonclick = "";
-			edtSJaltaNexjuatoDescuentoPaseFteIng_Enabled = 1;
+			edtSPagoPredialZalvirexDescuentoPaseFteIngDes_Jsonclick = "";
+			edtSPagoPredialZalvirexDescuentoPaseFteIngDes_Enabled = 1;
+			edtSPagoPredialZalvirexDescuentoPaseFteIng_Jsonclick = "";
+			edtSPagoPredialZalvirexDescuentoPaseFteIng_Enabled = 1;
 			edtTiposDescuentosPredioDescripcion_Jsonclick = "";
 			edtTiposDescuentosPredioDescripcion_Enabled = 0;
 			imgprompt_42_3237_Link = "";
@@ -395,8 +395,8 @@ namespace GeneXus.Programs
 			// The authorised person id and the discount type id are editable and have a prompt
 			// image. Their name, job title and description fields are read-only (0).
 			edtPersonasAutorizadasDescuentosId_Enabled = 1;
-			edtSJaltaNexjuatoDescuentoNaturaleza_Jsonclick = "";
-			edtSJaltaNexjuatoDescuentoNaturaleza_Enabled = 1;
+			edtSPagoPredialZalvirexDescuentoNaturaleza_Jsonclick = "";
+			edtSPagoPredialZalvirexDescuentoNaturaleza_Enabled = 1;
 			edtSPagoPredialId_Jsonclick = "";
 			// The payment id is the only id in the payment block that is both editable and
 			// explicitly visible by default. This lets it be entered directly on load.
@@ -422,48 +422,48 @@ namespace GeneXus.Programs
 			edtSPagoPredialTotal_Jsonclick = "";
 			// The grand total is always read-only in these defaults.
 			edtSPagoPredialTotal_Enabled = 0;
-			edtSjaltaNexjuatoPaseGastosEjecucionTotalDescuento_Jsonclick = "";
-			edtSjaltaNexjuatoPaseGastosEjecucionTotalDescuento_Enabled = 0;
-			edtSjaltaNexjuatoPaseGastosEjecucionDescuentoCantidad_Jsonclick = "";
+			edtSpagoPredialZalvirexPaseGastosEjecucionTotalDescuento_Jsonclick = "";
+			edtSpagoPredialZalvirexPaseGastosEjecucionTotalDescuento_Enabled = 0;
+			edtSpagoPredialZalvirexPaseGastosEjecucionDescuentoCantidad_Jsonclick = "";
 			// Each charge block follows the same rule: tax, surcharges, fines and collection
 			// costs. The percentage and amount discount fields are editable (1). The original
 			// charge and its total after discount are read-only (0). Changing one block's Enabled
 			// values without the others leaves the four charges inconsistent on screen.
-			edtSjaltaNexjuatoPaseGastosEjecucionDescuentoCantidad_Enabled = 1;
-			edtSjaltaNexjuatoPaseGastosEjecucionDescuentoCantidad_Visible = 1;
-			edtSjaltaNexjuatoPaseGastosEjecucionDescuentoPorcentaje_Jsonclick = "";
-			edtSjaltaNexjuatoPaseGastosEjecucionDescuentoPorcentaje_Enabled = 1;
-			edtSjaltaNexjuatoPaseGastosEjecucionDescuentoPorcentaje_Visible = 1;
-			edtSJaltaNexjuatoPaseGastosEjecucionZalvirex_Jsonclick = "";
-			edtSJaltaNexjuatoPaseGastosEjecucionZalvirex_Enabled = 0;
-			edtSjaltaNexjuatoPaseMultasTotalDescuento_Jsonclick = "";
-			edtSjaltaNexjuatoPaseMultasTotalDescuento_Enabled = 0;
-			edtSjaltaNexjuatoPaseMultasDescuentoCantidad_Jsonclick = "";
-			edtSjaltaNexjuatoPaseMultasDescuentoCantidad_Enabled = 1;
-			edtSjaltaNexjuatoPaseMultasDescuentoCantidad_Visible = 1;
-			edtSjaltaNexjuatoPaseMultasDescuentoPorcentaje_Jsonclick = "";
-			edtSjaltaNexjuatoPaseMultasDescuentoPorcentaje_Enabled = 1;
-			edtSjaltaNexjuatoPaseMultasDescuentoPorcentaje_Visible = 1;
-			edtSJaltaNexjuatoPaseMultasZalvirex_Jsonclick = "";
-			edtSJaltaNexjuatoPaseMultasZalvirex_Enabled = 0;
-			edtSjaltaNexjuatoPaseRecargosTotalDescuento_Jsonclick = "";
-			edtSjaltaNexjuatoPaseRecargosTotalDescuento_Enabled = 0;
-			edtSjaltaNexjuatoPaseRecargosDescuentoCantidad_Jsonclick = "";
-			edtSjaltaNexjuatoPaseRecargosDescuentoCantidad_Enabled = 1;
-			edtSjaltaNexjuatoPaseRecargosDescuentoCantidad_Visible = 1;
-			edtSjaltaNexjuatoPaseRecargosDescuentoPorcentaje_Jsonclick = "";
-			edtSjaltaNexjuatoPaseRecargosDescuentoPorcentaje_Enabled = 1;
-			edtSjaltaNexjuatoPaseRecargosDescuentoPorcentaje_Visible = 1;
-			edtSJaltaNexjuatoPaseRecargosZalvirex_Jsonclick = "";
-			edtSJaltaNexjuatoPaseRecargosZalvirex_Enabled = 0;
-			edtSjaltaNexjuatoPaseImportePredialTotalDescuento_Jsonclick = "";
-			edtSjaltaNexjuatoPaseImportePredialTotalDescuento_Enabled = 0;
-			edtSjaltaNexjuatoPaseImportePredialDescuentoCantidad_Jsonclick = "";
+			edtSpagoPredialZalvirexPaseGastosEjecucionDescuentoCantidad_Enabled = 1;
+			edtSpagoPredialZalvirexPaseGastosEjecucionDescuentoCantidad_Visible = 1;
+			edtSpagoPredialZalvirexPaseGastosEjecucionDescuentoPorcentaje_Jsonclick = "";
+			edtSpagoPredialZalvirexPaseGastosEjecucionDescuentoPorcentaje_Enabled = 1;
+			edtSpagoPredialZalvirexPaseGastosEjecucionDescuentoPorcentaje_Visible = 1;
+			edtSPagoPredialZalvirexPaseGastosEjecucionZalvirex_Jsonclick = "";
+			edtSPagoPredialZalvirexPaseGastosEjecucionZalvirex_Enabled = 0;
+			edtSpagoPredialZalvirexPaseMultasTotalDescuento_Jsonclick = "";
+			edtSpagoPredialZalvirexPaseMultasTotalDescuento_Enabled = 0;
+			edtSpagoPredialZalvirexPaseMultasDescuentoCantidad_Jsonclick = "";
+			edtSpagoPredialZalvirexPaseMultasDescuentoCantidad_Enabled = 1;
+			edtSpagoPredialZalvirexPaseMultasDescuentoCantidad_Visible = 1;
+			edtSpagoPredialZalvirexPaseMultasDescuentoPorcentaje_Jsonclick = "";
+			edtSpagoPredialZalvirexPaseMultasDescuentoPorcentaje_Enabled = 1;
+			edtSpagoPredialZalvirexPaseMultasDescuentoPorcentaje_Visible = 1;
+			edtSPagoPredialZalvirexPaseMultasZalvirex_Jsonclick = "";
+			edtSPagoPredialZalvirexPaseMultasZalvirex_Enabled = 0;
+			edtSpagoPredialZalvirexPaseRecargosTotalDescuento_Jsonclick = "";
+			edtSpagoPredialZalvirexPaseRecargosTotalDescuento_Enabled = 0;
+			edtSpagoPredialZalvirexPaseRecargosDescuentoCantidad_Jsonclick = "";
+			edtSpagoPredialZalvirexPaseRecargosDescuentoCantidad_Enabled = 1;
+			edtSpagoPredialZalvirexPaseRecargosDescuentoCantidad_Visible = 1;
+			edtSpagoPredialZalvirexPaseRecargosDescuentoPorcentaje_Jsonclick = "";
+			edtSpagoPredialZalvirexPaseRecargosDescuentoPorcentaje_Enabled = 1;
+			edtSpagoPredialZalvirexPaseRecargosDescuentoPorcentaje_Visible = 1;
+			edtSPagoPredialZalvirexPaseRecargosZalvirex_Jsonclick = "";
+			edtSPagoPredialZalvirexPaseRecargosZalvirex_Enabled = 0;
+			edtSpagoPredialZalvirexPaseImportePredialTotalDescuento_Jsonclick = "";
+			edtSpagoPredialZalvirexPaseImportePredialTotalDescuento_Enabled = 0;
+			edtSpagoPredialZalvirexPaseImportePredialDescuentoCantidad_Jsonclick = "";
 			// The tax discount amount and percentage are editable, matching the other three
 			// charges. Their base, ImpuestoBoca, and their total are read-only.
-			edtSjaltaNexjuatoPaseImportePredialDescuentoCantidad_Enabled = 1;
-			edtSjaltaNexjuatoPaseImportePredialDescuentoPorcentaje_Jsonclick = "";
-			edtSjaltaNexjuatoPaseImportePredialDescuentoPorcentaje_Enabled = 1;
+			edtSpagoPredialZalvirexPaseImportePredialDescuentoCantidad_Enabled = 1;
+			edtSpagoPredialZalvirexPaseImportePredialDescuentoPorcentaje_Jsonclick = "";
+			edtSpagoPredialZalvirexPaseImportePredialDescuentoPorcentaje_Enabled = 1;
 			edtSPagoPredialImpuestoBoca_Jsonclick = "";
 			edtSPagoPredialImpuestoBoca_Enabled = 0;
 			edtSPagoPredialRedondeoObnovia_Jsonclick = "";

@@ -20,7 +20,7 @@ using System.Web.Services;
 
 namespace GeneXus.Programs
 {
-	public partial class tsjaltanexjuatodescuentopase : GXDataArea
+	public partial class tspagopredialzalvirexdescuentopase : GXDataArea
 	{
 		/// <summary>
 		/// Puts the page into its starting state for a request, in a fixed order. First every
@@ -338,70 +338,70 @@ namespace GeneXus.Programs
 			edtSPagoPredialImpuestoBoca_Internalname = "";
 			edtSPagoPredialImpuestoBoca_Enabled = 0;
 			edtSPagoPredialImpuestoBoca_Jsonclick = "";
-			edtSjaltaNexjuatoPaseImportePredialDescuentoPorcentaje_Internalname = "";
-			edtSjaltaNexjuatoPaseImportePredialDescuentoPorcentaje_Enabled = 0;
-			edtSjaltaNexjuatoPaseImportePredialDescuentoPorcentaje_Jsonclick = "";
-			edtSjaltaNexjuatoPaseImportePredialDescuentoCantidad_Internalname = "";
-			edtSjaltaNexjuatoPaseImportePredialDescuentoCantidad_Enabled = 0;
-			edtSjaltaNexjuatoPaseImportePredialDescuentoCantidad_Jsonclick = "";
-			edtSjaltaNexjuatoPaseImportePredialTotalDescuento_Internalname = "";
+			edtSpagoPredialZalvirexPaseImportePredialDescuentoPorcentaje_Internalname = "";
+			edtSpagoPredialZalvirexPaseImportePredialDescuentoPorcentaje_Enabled = 0;
+			edtSpagoPredialZalvirexPaseImportePredialDescuentoPorcentaje_Jsonclick = "";
+			edtSpagoPredialZalvirexPaseImportePredialDescuentoCantidad_Internalname = "";
+			edtSpagoPredialZalvirexPaseImportePredialDescuentoCantidad_Enabled = 0;
+			edtSpagoPredialZalvirexPaseImportePredialDescuentoCantidad_Jsonclick = "";
+			edtSpagoPredialZalvirexPaseImportePredialTotalDescuento_Internalname = "";
 			A3346Spago = 0;
-			edtSjaltaNexjuatoPaseImportePredialTotalDescuento_Enabled = 0;
-			edtSjaltaNexjuatoPaseImportePredialTotalDescuento_Jsonclick = "";
+			edtSpagoPredialZalvirexPaseImportePredialTotalDescuento_Enabled = 0;
+			edtSpagoPredialZalvirexPaseImportePredialTotalDescuento_Jsonclick = "";
 			lblTextblockspagopredialrecargos4_Internalname = "";
 			lblTextblockspagopredialrecargos4_Jsonclick = "";
-			edtSJaltaNexjuatoPaseRecargosZalvirex_Internalname = "";
-			edtSJaltaNexjuatoPaseRecargosZalvirex_Enabled = 0;
-			edtSJaltaNexjuatoPaseRecargosZalvirex_Jsonclick = "";
-			edtSjaltaNexjuatoPaseRecargosDescuentoPorcentaje_Internalname = "";
+			edtSPagoPredialZalvirexPaseRecargosZalvirex_Internalname = "";
+			edtSPagoPredialZalvirexPaseRecargosZalvirex_Enabled = 0;
+			edtSPagoPredialZalvirexPaseRecargosZalvirex_Jsonclick = "";
+			edtSpagoPredialZalvirexPaseRecargosDescuentoPorcentaje_Internalname = "";
 			// The discount percentage and quantity controls for surcharges, fines and enforcement
 			// costs start both hidden and disabled. Their total-discount fields and the
 			// property-tax discount fields have only an Enabled switch here.
-			edtSjaltaNexjuatoPaseRecargosDescuentoPorcentaje_Visible = 0;
-			edtSjaltaNexjuatoPaseRecargosDescuentoPorcentaje_Enabled = 0;
-			edtSjaltaNexjuatoPaseRecargosDescuentoPorcentaje_Jsonclick = "";
-			edtSjaltaNexjuatoPaseRecargosDescuentoCantidad_Internalname = "";
-			edtSjaltaNexjuatoPaseRecargosDescuentoCantidad_Visible = 0;
-			edtSjaltaNexjuatoPaseRecargosDescuentoCantidad_Enabled = 0;
-			edtSjaltaNexjuatoPaseRecargosDescuentoCantidad_Jsonclick = "";
-			edtSjaltaNexjuatoPaseRecargosTotalDescuento_Internalname = "";
+			edtSpagoPredialZalvirexPaseRecargosDescuentoPorcentaje_Visible = 0;
+			edtSpagoPredialZalvirexPaseRecargosDescuentoPorcentaje_Enabled = 0;
+			edtSpagoPredialZalvirexPaseRecargosDescuentoPorcentaje_Jsonclick = "";
+			edtSpagoPredialZalvirexPaseRecargosDescuentoCantidad_Internalname = "";
+			edtSpagoPredialZalvirexPaseRecargosDescuentoCantidad_Visible = 0;
+			edtSpagoPredialZalvirexPaseRecargosDescuentoCantidad_Enabled = 0;
+			edtSpagoPredialZalvirexPaseRecargosDescuentoCantidad_Jsonclick = "";
+			edtSpagoPredialZalvirexPaseRecargosTotalDescuento_Internalname = "";
 			A3345Spago = 0;
-			edtSjaltaNexjuatoPaseRecargosTotalDescuento_Enabled = 0;
-			edtSjaltaNexjuatoPaseRecargosTotalDescuento_Jsonclick = "";
+			edtSpagoPredialZalvirexPaseRecargosTotalDescuento_Enabled = 0;
+			edtSpagoPredialZalvirexPaseRecargosTotalDescuento_Jsonclick = "";
 			lblTextblockspagopredialrecargos8_Internalname = "";
 			lblTextblockspagopredialrecargos8_Jsonclick = "";
-			edtSJaltaNexjuatoPaseMultasZalvirex_Internalname = "";
-			edtSJaltaNexjuatoPaseMultasZalvirex_Enabled = 0;
-			edtSJaltaNexjuatoPaseMultasZalvirex_Jsonclick = "";
-			edtSjaltaNexjuatoPaseMultasDescuentoPorcentaje_Internalname = "";
-			edtSjaltaNexjuatoPaseMultasDescuentoPorcentaje_Visible = 0;
-			edtSjaltaNexjuatoPaseMultasDescuentoPorcentaje_Enabled = 0;
-			edtSjaltaNexjuatoPaseMultasDescuentoPorcentaje_Jsonclick = "";
-			edtSjaltaNexjuatoPaseMultasDescuentoCantidad_Internalname = "";
-			edtSjaltaNexjuatoPaseMultasDescuentoCantidad_Visible = 0;
-			edtSjaltaNexjuatoPaseMultasDescuentoCantidad_Enabled = 0;
-			edtSjaltaNexjuatoPaseMultasDescuentoCantidad_Jsonclick = "";
-			edtSjaltaNexjuatoPaseMultasTotalDescuento_Internalname = "";
+			edtSPagoPredialZalvirexPaseMultasZalvirex_Internalname = "";
+			edtSPagoPredialZalvirexPaseMultasZalvirex_Enabled = 0;
+			edtSPagoPredialZalvirexPaseMultasZalvirex_Jsonclick = "";
+			edtSpagoPredialZalvirexPaseMultasDescuentoPorcentaje_Internalname = "";
+			edtSpagoPredialZalvirexPaseMultasDescuentoPorcentaje_Visible = 0;
+			edtSpagoPredialZalvirexPaseMultasDescuentoPorcentaje_Enabled = 0;
+			edtSpagoPredialZalvirexPaseMultasDescuentoPorcentaje_Jsonclick = "";
+			edtSpagoPredialZalvirexPaseMultasDescuentoCantidad_Internalname = "";
+			edtSpagoPredialZalvirexPaseMultasDescuentoCantidad_Visible = 0;
+			edtSpagoPredialZalvirexPaseMultasDescuentoCantidad_Enabled = 0;
+			edtSpagoPredialZalvirexPaseMultasDescuentoCantidad_Jsonclick = "";
+			edtSpagoPredialZalvirexPaseMultasTotalDescuento_Internalname = "";
 			A3348Spago = 0;
-			edtSjaltaNexjuatoPaseMultasTotalDescuento_Enabled = 0;
-			edtSjaltaNexjuatoPaseMultasTotalDescuento_Jsonclick = "";
+			edtSpagoPredialZalvirexPaseMultasTotalDescuento_Enabled = 0;
+			edtSpagoPredialZalvirexPaseMultasTotalDescuento_Jsonclick = "";
 			lblTextblockspagopredialrecargos10_Internalname = "";
 			lblTextblockspagopredialrecargos10_Jsonclick = "";
-			edtSJaltaNexjuatoPaseGastosEjecucionZalvirex_Internalname = "";
-			edtSJaltaNexjuatoPaseGastosEjecucionZalvirex_Enabled = 0;
-			edtSJaltaNexjuatoPaseGastosEjecucionZalvirex_Jsonclick = "";
-			edtSjaltaNexjuatoPaseGastosEjecucionDescuentoPorcentaje_Internalname = "";
-			edtSjaltaNexjuatoPaseGastosEjecucionDescuentoPorcentaje_Visible = 0;
-			edtSjaltaNexjuatoPaseGastosEjecucionDescuentoPorcentaje_Enabled = 0;
-			edtSjaltaNexjuatoPaseGastosEjecucionDescuentoPorcentaje_Jsonclick = "";
-			edtSjaltaNexjuatoPaseGastosEjecucionDescuentoCantidad_Internalname = "";
-			edtSjaltaNexjuatoPaseGastosEjecucionDescuentoCantidad_Visible = 0;
-			edtSjaltaNexjuatoPaseGastosEjecucionDescuentoCantidad_Enabled = 0;
-			edtSjaltaNexjuatoPaseGastosEjecucionDescuentoCantidad_Jsonclick = "";
-			edtSjaltaNexjuatoPaseGastosEjecucionTotalDescuento_Internalname = "";
+			edtSPagoPredialZalvirexPaseGastosEjecucionZalvirex_Internalname = "";
+			edtSPagoPredialZalvirexPaseGastosEjecucionZalvirex_Enabled = 0;
+			edtSPagoPredialZalvirexPaseGastosEjecucionZalvirex_Jsonclick = "";
+			edtSpagoPredialZalvirexPaseGastosEjecucionDescuentoPorcentaje_Internalname = "";
+			edtSpagoPredialZalvirexPaseGastosEjecucionDescuentoPorcentaje_Visible = 0;
+			edtSpagoPredialZalvirexPaseGastosEjecucionDescuentoPorcentaje_Enabled = 0;
+			edtSpagoPredialZalvirexPaseGastosEjecucionDescuentoPorcentaje_Jsonclick = "";
+			edtSpagoPredialZalvirexPaseGastosEjecucionDescuentoCantidad_Internalname = "";
+			edtSpagoPredialZalvirexPaseGastosEjecucionDescuentoCantidad_Visible = 0;
+			edtSpagoPredialZalvirexPaseGastosEjecucionDescuentoCantidad_Enabled = 0;
+			edtSpagoPredialZalvirexPaseGastosEjecucionDescuentoCantidad_Jsonclick = "";
+			edtSpagoPredialZalvirexPaseGastosEjecucionTotalDescuento_Internalname = "";
 			A3347Spago = 0;
-			edtSjaltaNexjuatoPaseGastosEjecucionTotalDescuento_Enabled = 0;
-			edtSjaltaNexjuatoPaseGastosEjecucionTotalDescuento_Jsonclick = "";
+			edtSpagoPredialZalvirexPaseGastosEjecucionTotalDescuento_Enabled = 0;
+			edtSpagoPredialZalvirexPaseGastosEjecucionTotalDescuento_Jsonclick = "";
 			lblTextblockspagopredialrecargos9_Internalname = "";
 			lblTextblockspagopredialrecargos9_Jsonclick = "";
 			edtSPagoPredialTotal_Internalname = "";
@@ -453,10 +453,10 @@ namespace GeneXus.Programs
 			edtSPagoPredialId_Jsonclick = "";
 			lblTextblockspagopredialcvecatas16_Internalname = "";
 			lblTextblockspagopredialcvecatas16_Jsonclick = "";
-			edtSJaltaNexjuatoDescuentoNaturaleza_Internalname = "";
+			edtSPagoPredialZalvirexDescuentoNaturaleza_Internalname = "";
 			A3249SPago = "";
-			edtSJaltaNexjuatoDescuentoNaturaleza_Enabled = 0;
-			edtSJaltaNexjuatoDescuentoNaturaleza_Jsonclick = "";
+			edtSPagoPredialZalvirexDescuentoNaturaleza_Enabled = 0;
+			edtSPagoPredialZalvirexDescuentoNaturaleza_Jsonclick = "";
 			lblTextblockspagopredialcvecatas18_Internalname = "";
 			lblTextblockspagopredialcvecatas18_Jsonclick = "";
 			edtPersonasAutorizadasDescuentosId_Internalname = "";
@@ -487,18 +487,18 @@ namespace GeneXus.Programs
 			edtTiposDescuentosPredioDescripcion_Jsonclick = "";
 			lblTextblockspagopredialcvecatas21_Internalname = "";
 			lblTextblockspagopredialcvecatas21_Jsonclick = "";
-			edtSJaltaNexjuatoDescuentoPaseFteIng_Internalname = "";
-			edtSJaltaNexjuatoDescuentoPaseFteIng_Enabled = 0;
-			edtSJaltaNexjuatoDescuentoPaseFteIng_Jsonclick = "";
-			edtSJaltaNexjuatoDescuentoPaseFteIngDes_Internalname = "";
+			edtSPagoPredialZalvirexDescuentoPaseFteIng_Internalname = "";
+			edtSPagoPredialZalvirexDescuentoPaseFteIng_Enabled = 0;
+			edtSPagoPredialZalvirexDescuentoPaseFteIng_Jsonclick = "";
+			edtSPagoPredialZalvirexDescuentoPaseFteIngDes_Internalname = "";
 			A3252SPago = "";
-			edtSJaltaNexjuatoDescuentoPaseFteIngDes_Enabled = 0;
-			edtSJaltaNexjuatoDescuentoPaseFteIngDes_Jsonclick = "";
+			edtSPagoPredialZalvirexDescuentoPaseFteIngDes_Enabled = 0;
+			edtSPagoPredialZalvirexDescuentoPaseFteIngDes_Jsonclick = "";
 			lblTextblockspagopredialcvecatas17_Internalname = "";
 			lblTextblockspagopredialcvecatas17_Visible = 0;
 			lblTextblockspagopredialcvecatas17_Jsonclick = "";
-			cmbSJaltaNexjuatoDescuentoPaseEstatus_Internalname = "";
-			cmbSJaltaNexjuatoDescuentoPaseEstatus_Jsonclick = "";
+			cmbSPagoPredialZalvirexDescuentoPaseEstatus_Internalname = "";
+			cmbSPagoPredialZalvirexDescuentoPaseEstatus_Jsonclick = "";
 			lblTextblockspagopredialcvecatas22_Internalname = "";
 			lblTextblockspagopredialcvecatas22_Jsonclick = "";
 			smlStyle = "";
@@ -1596,7 +1596,7 @@ namespace GeneXus.Programs
 			// after it. Moving, adding or removing one entry shifts every column behind it. The
 			// three empty lists fill the positions between T006923 and T006927 and receive no
 			// buffers.
-			pr_default = new DataStoreProvider(context, new tsjaltanexjuatodescuentopase__default(),
+			pr_default = new DataStoreProvider(context, new tspagopredialzalvirexdescuentopase__default(),
 				new Object[][] {
 					new Object[] {
 					T00692_A859SPagoP, T00692_A2164SPago, T00692_A1109SPago, T00692_A3250SPago, T00692_n3250SPago, T00692_A3371SPago, T00692_n3371SPago, T00692_A2760SPago, T00692_n2760SPago, T00692_A2766SPago,

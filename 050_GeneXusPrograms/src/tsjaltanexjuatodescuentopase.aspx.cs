@@ -9,7 +9,7 @@ using System.Runtime.CompilerServices;
 using System.Web;
 namespace GeneXus.Programs
 {
-	public partial class tsjaltanexjuatodescuentopase : GeneXus.Http.GXDataArea
+	public partial class tspagopredialzalvirexdescuentopase : GeneXus.Http.GXDataArea
 	{
 	  /// <summary>
 	  /// Writes an image control. Disabled images become a plain img inside an optional link;

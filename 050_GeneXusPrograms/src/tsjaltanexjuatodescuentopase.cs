@@ -14,7 +14,7 @@ using System.Web.UI.HtmlControls;
 using GeneXus.Http.Server;
 using GeneXus.Http;
 namespace GeneXus.Programs {
-   public partial class tsjaltanexjuatodescuentopase : GXDataArea
+   public partial class tspagopredialzalvirexdescuentopase : GXDataArea
    {
       /// <summary>
       /// Writes the four-column section. Column 1 holds the row label, column 2 the amount, column
@@ -60,23 +60,23 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "<DIV align=right>") ;
             ClassString = "K2BTextView" ;
             StyleString = "" ;
-            gx_label_ctrl( lblTextblockspagopredialimpuesto1_Internalname, 1, 1, 0, "Importe", "", "", 0, lblTextblockspagopredialimpuesto1_Jsonclick, "", StyleString, ClassString, "'"+"HLP_TSJaltaNexjuatoDescuentoPase.htm"+"'");
+            gx_label_ctrl( lblTextblockspagopredialimpuesto1_Internalname, 1, 1, 0, "Importe", "", "", 0, lblTextblockspagopredialimpuesto1_Jsonclick, "", StyleString, ClassString, "'"+"HLP_TSPagoPredialZalvirexDescuentoPase.htm"+"'");
             context.WriteHtmlTextNl( "</DIV></TD>") ;
             context.WriteHtmlText( "<TD align=right>") ;
             ClassString = "K2BTextView" ;
             StyleString = "" ;
-            gx_label_ctrl( lblTextblockspagopredialimpuesto2_Internalname, 1, 1, 0, "Descuento", "", "", 0, lblTextblockspagopredialimpuesto2_Jsonclick, "", StyleString, ClassString, "'"+"HLP_TSJaltaNexjuatoDescuentoPase.htm"+"'");
+            gx_label_ctrl( lblTextblockspagopredialimpuesto2_Internalname, 1, 1, 0, "Descuento", "", "", 0, lblTextblockspagopredialimpuesto2_Jsonclick, "", StyleString, ClassString, "'"+"HLP_TSPagoPredialZalvirexDescuentoPase.htm"+"'");
             context.WriteHtmlTextNl( "</TD>") ;
             context.WriteHtmlText( "<TD align=right>") ;
             ClassString = "K2BTextView" ;
             StyleString = "" ;
-            gx_label_ctrl( lblTextblockspagopredialimpuesto3_Internalname, 1, 1, 0, "Importe", "", "", 0, lblTextblockspagopredialimpuesto3_Jsonclick, "", StyleString, ClassString, "'"+"HLP_TSJaltaNexjuatoDescuentoPase.htm"+"'");
+            gx_label_ctrl( lblTextblockspagopredialimpuesto3_Internalname, 1, 1, 0, "Importe", "", "", 0, lblTextblockspagopredialimpuesto3_Jsonclick, "", StyleString, ClassString, "'"+"HLP_TSPagoPredialZalvirexDescuentoPase.htm"+"'");
             context.WriteHtmlTextNl( "</TD></TR>") ;
             context.WriteHtmlTextNl( "<TR>") ;
             context.WriteHtmlText( "<TD>") ;
             ClassString = "K2BTextView" ;
             StyleString = "" ;
-            gx_label_ctrl( lblTextblockspagopredialimpuesto4_Internalname, 1, 1, 0, "Impuesto", "", "", 0, lblTextblockspagopredialimpuesto4_Jsonclick, "", StyleString, ClassString, "'"+"HLP_TSJaltaNexjuatoDescuentoPase.htm"+"'");
+            gx_label_ctrl( lblTextblockspagopredialimpuesto4_Internalname, 1, 1, 0, "Impuesto", "", "", 0, lblTextblockspagopredialimpuesto4_Jsonclick, "", StyleString, ClassString, "'"+"HLP_TSPagoPredialZalvirexDescuentoPase.htm"+"'");
             context.WriteHtmlTextNl( "</TD>") ;
             context.WriteHtmlTextNl( "<TD align=right></TD>") ;
             context.WriteHtmlText( "<TD align=right>") ;
@@ -90,7 +90,7 @@ namespace GeneXus.Programs {
             // separator and no grouping, and the picture gives the shown text. For example, 15
             // becomes raw "15.0000" and shown "15.0000", with leading positions blank up to
             // 999.9999. The '4' passed to valid_decimal must match the scale used here.
-            gx_single_line_edit2( edtSPagoPredialDescuentoEvtevel_Internalname, StringUtil.LTrim( StringUtil.NToC( A2170SPago, 8, 4, ".", "")), 8, 8, 1, 0, edtSPagoPredialDescuentoEvtevel_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( A2170SPago, "ZZ9.9999"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_decimal( this,',','.','4');"+";GXOnBlur(191);"+"\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtSPagoPredialDescuentoEvtevel_Jsonclick, "", 0, 1, 1, "'"+"HLP_TSJaltaNexjuatoDescuentoPase.htm"+"'");
+            gx_single_line_edit2( edtSPagoPredialDescuentoEvtevel_Internalname, StringUtil.LTrim( StringUtil.NToC( A2170SPago, 8, 4, ".", "")), 8, 8, 1, 0, edtSPagoPredialDescuentoEvtevel_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( A2170SPago, "ZZ9.9999"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_decimal( this,',','.','4');"+";GXOnBlur(191);"+"\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtSPagoPredialDescuentoEvtevel_Jsonclick, "", 0, 1, 1, "'"+"HLP_TSPagoPredialZalvirexDescuentoPase.htm"+"'");
             context.WriteHtmlTextNl( "</TD>") ;
             context.WriteHtmlText( "<TD align=right>") ;
             TempTags = " gxctx=\"_\" onFocus=\"gxonfocus2(this, 192,'',0)\"";
@@ -100,7 +100,7 @@ namespace GeneXus.Programs {
             // Amount field with 2 decimals, drawn in bold. For example, 1234.5 becomes raw
             // "1234.50" and shown "1,234.50". The picture groups thousands with ',' and allows up
             // to 99,999,999,999.99, which matches the ',' and '.' given to valid_decimal.
-            gx_single_line_edit2( edtSPagoPredialBocaImpuestoPago_Internalname, StringUtil.LTrim( StringUtil.NToC( A1725SPago, 18, 2, ".", "")), 18, 18, 1, 0, edtSPagoPredialBocaImpuestoPago_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( A1725SPago, "ZZ,ZZZ,ZZZ,ZZ9.99"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_decimal( this,',','.','2');"+";GXOnBlur(192);"+"\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtSPagoPredialBocaImpuestoPago_Jsonclick, "", 0, 1, 1, "'"+"HLP_TSJaltaNexjuatoDescuentoPase.htm"+"'");
+            gx_single_line_edit2( edtSPagoPredialBocaImpuestoPago_Internalname, StringUtil.LTrim( StringUtil.NToC( A1725SPago, 18, 2, ".", "")), 18, 18, 1, 0, edtSPagoPredialBocaImpuestoPago_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( A1725SPago, "ZZ,ZZZ,ZZZ,ZZ9.99"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_decimal( this,',','.','2');"+";GXOnBlur(192);"+"\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtSPagoPredialBocaImpuestoPago_Jsonclick, "", 0, 1, 1, "'"+"HLP_TSPagoPredialZalvirexDescuentoPase.htm"+"'");
             context.WriteHtmlTextNl( "</TD></TR>") ;
             // Rows of empty cells only add vertical space. Each keeps four cells so the grid stays
             // aligned.
@@ -119,7 +119,7 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "<TD>") ;
             ClassString = "K2BTextView" ;
             StyleString = "" ;
-            gx_label_ctrl( lblTextblockspagopredialrecargos3_Internalname, 1, 1, 0, "Recargos", "", "", 0, lblTextblockspagopredialrecargos3_Jsonclick, "", StyleString, ClassString, "'"+"HLP_TSJaltaNexjuatoDescuentoPase.htm"+"'");
+            gx_label_ctrl( lblTextblockspagopredialrecargos3_Internalname, 1, 1, 0, "Recargos", "", "", 0, lblTextblockspagopredialrecargos3_Jsonclick, "", StyleString, ClassString, "'"+"HLP_TSPagoPredialZalvirexDescuentoPase.htm"+"'");
             context.WriteHtmlTextNl( "</TD>") ;
             // The amount cell of this row holds two values, one under the other.
             context.WriteHtmlText( "<TD align=right>") ;
@@ -127,7 +127,7 @@ namespace GeneXus.Programs {
             /* Attribute/Variable Decimal Property */
             ClassString = "K2BTrnAttribute" ;
             StyleString = "font-family:'" + "Verdana" + "'; font-size:" + "10pt" + "; font-weight:" + "normal" + "; font-style:" + "normal";
-            gx_single_line_edit2( edtSPagoPredialRecargosRalvavan_Internalname, StringUtil.LTrim( StringUtil.NToC( A2004SPago, 18, 2, ".", "")), 18, 18, 1, 0, edtSPagoPredialRecargosRalvavan_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( A2004SPago, "ZZ,ZZZ,ZZZ,ZZ9.99"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_decimal( this,',','.','2');"+";GXOnBlur(194);"+"\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtSPagoPredialRecargosRalvavan_Jsonclick, "", 0, 1, 1, "'"+"HLP_TSJaltaNexjuatoDescuentoPase.htm"+"'");
+            gx_single_line_edit2( edtSPagoPredialRecargosRalvavan_Internalname, StringUtil.LTrim( StringUtil.NToC( A2004SPago, 18, 2, ".", "")), 18, 18, 1, 0, edtSPagoPredialRecargosRalvavan_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( A2004SPago, "ZZ,ZZZ,ZZZ,ZZ9.99"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_decimal( this,',','.','2');"+";GXOnBlur(194);"+"\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtSPagoPredialRecargosRalvavan_Jsonclick, "", 0, 1, 1, "'"+"HLP_TSPagoPredialZalvirexDescuentoPase.htm"+"'");
             // Puts the second value of the cell on its own line.
             skipLines( 1) ;
             TempTags = " gxctx=\"_\" onFocus=\"gxonfocus2(this, 195,'',0)\"";
@@ -136,7 +136,7 @@ namespace GeneXus.Programs {
             // Empty inline style, so this field takes only the class styling and not the explicit
             // Verdana font of its neighbours.
             StyleString = "";
-            gx_single_line_edit2( edtavImporterecargoszalvirex_Internalname, StringUtil.LTrim( StringUtil.NToC( AV35Import, 18, 2, ".", "")), 18, 18, 1, 0, edtavImporterecargoszalvirex_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( AV35Import, "ZZ,ZZZ,ZZZ,ZZ9.99"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_decimal( this,',','.','2');"+";GXOnBlur(195);"+"\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtavImporterecargoszalvirex_Jsonclick, "", 0, 1, 1, "'"+"HLP_TSJaltaNexjuatoDescuentoPase.htm"+"'");
+            gx_single_line_edit2( edtavImporterecargoszalvirex_Internalname, StringUtil.LTrim( StringUtil.NToC( AV35Import, 18, 2, ".", "")), 18, 18, 1, 0, edtavImporterecargoszalvirex_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( AV35Import, "ZZ,ZZZ,ZZZ,ZZ9.99"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_decimal( this,',','.','2');"+";GXOnBlur(195);"+"\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtavImporterecargoszalvirex_Jsonclick, "", 0, 1, 1, "'"+"HLP_TSPagoPredialZalvirexDescuentoPase.htm"+"'");
             context.WriteHtmlTextNl( "</TD>") ;
             context.WriteHtmlText( "<TD align=right>") ;
             TempTags = " gxctx=\"_\" onFocus=\"gxonfocus2(this, 196,'',0)\"";
@@ -144,14 +144,14 @@ namespace GeneXus.Programs {
             ClassString = "K2BTrnAttribute" ;
             StyleString = "font-family:'" + "Verdana" + "'; font-size:" + "10pt" + "; font-weight:" + "normal" + "; font-style:" + "normal";
             // The discount percentage uses the same 8-digit, 4-decimal format as the tax discount.
-            gx_single_line_edit2( edtSPagoPredialRecargosDescuento_Internalname, StringUtil.LTrim( StringUtil.NToC( A1596SPago, 8, 4, ".", "")), 8, 8, 1, 0, edtSPagoPredialRecargosDescuento_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( A1596SPago, "ZZ9.9999"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_decimal( this,',','.','4');"+";GXOnBlur(196);"+"\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtSPagoPredialRecargosDescuento_Jsonclick, "", 0, 1, 1, "'"+"HLP_TSJaltaNexjuatoDescuentoPase.htm"+"'");
+            gx_single_line_edit2( edtSPagoPredialRecargosDescuento_Internalname, StringUtil.LTrim( StringUtil.NToC( A1596SPago, 8, 4, ".", "")), 8, 8, 1, 0, edtSPagoPredialRecargosDescuento_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( A1596SPago, "ZZ9.9999"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_decimal( this,',','.','4');"+";GXOnBlur(196);"+"\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtSPagoPredialRecargosDescuento_Jsonclick, "", 0, 1, 1, "'"+"HLP_TSPagoPredialZalvirexDescuentoPase.htm"+"'");
             context.WriteHtmlTextNl( "</TD>") ;
             context.WriteHtmlText( "<TD align=right>") ;
             TempTags = " gxctx=\"_\" onFocus=\"gxonfocus2(this, 197,'',0)\"";
             /* Attribute/Variable Decimal Property */
             ClassString = "K2BTrnAttribute" ;
             StyleString = "font-family:'" + "Verdana" + "'; font-size:" + "10pt" + "; font-weight:" + "normal" + "; font-style:" + "normal";
-            gx_single_line_edit2( edtSPagoPredialRecargosRalvavanPago_Internalname, StringUtil.LTrim( StringUtil.NToC( A2005SPago, 18, 2, ".", "")), 18, 18, 1, 0, edtSPagoPredialRecargosRalvavanPago_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( A2005SPago, "ZZ,ZZZ,ZZZ,ZZ9.99"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_decimal( this,',','.','2');"+";GXOnBlur(197);"+"\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtSPagoPredialRecargosRalvavanPago_Jsonclick, "", 0, 1, 1, "'"+"HLP_TSJaltaNexjuatoDescuentoPase.htm"+"'");
+            gx_single_line_edit2( edtSPagoPredialRecargosRalvavanPago_Internalname, StringUtil.LTrim( StringUtil.NToC( A2005SPago, 18, 2, ".", "")), 18, 18, 1, 0, edtSPagoPredialRecargosRalvavanPago_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( A2005SPago, "ZZ,ZZZ,ZZZ,ZZ9.99"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_decimal( this,',','.','2');"+";GXOnBlur(197);"+"\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtSPagoPredialRecargosRalvavanPago_Jsonclick, "", 0, 1, 1, "'"+"HLP_TSPagoPredialZalvirexDescuentoPase.htm"+"'");
             context.WriteHtmlTextNl( "</TD></TR>") ;
             context.WriteHtmlTextNl( "<TR>") ;
             context.WriteHtmlTextNl( "<TD></TD>") ;
@@ -169,48 +169,48 @@ namespace GeneXus.Programs {
             StyleString = "" ;
             // The fine row also has two amounts in column 2, this time with the unstyled variable
             // first.
-            gx_label_ctrl( lblTextblockspagopredialrecargos6_Internalname, 1, 1, 0, "Multa", "", "", 0, lblTextblockspagopredialrecargos6_Jsonclick, "", StyleString, ClassString, "'"+"HLP_TSJaltaNexjuatoDescuentoPase.htm"+"'");
+            gx_label_ctrl( lblTextblockspagopredialrecargos6_Internalname, 1, 1, 0, "Multa", "", "", 0, lblTextblockspagopredialrecargos6_Jsonclick, "", StyleString, ClassString, "'"+"HLP_TSPagoPredialZalvirexDescuentoPase.htm"+"'");
             context.WriteHtmlTextNl( "</TD>") ;
             context.WriteHtmlText( "<TD align=right>") ;
             TempTags = " gxctx=\"_\" onFocus=\"gxonfocus2(this, 199,'',0)\"";
             /* Attribute/Variable Decimal Property */
             ClassString = "K2BTrnAttribute" ;
             StyleString = "";
-            gx_single_line_edit2( edtavImportemultazalvirex_Internalname, StringUtil.LTrim( StringUtil.NToC( AV36Import, 18, 2, ".", "")), 18, 18, 1, 0, edtavImportemultazalvirex_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( AV36Import, "ZZ,ZZZ,ZZZ,ZZ9.99"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_decimal( this,',','.','2');"+";GXOnBlur(199);"+"\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtavImportemultazalvirex_Jsonclick, "", 0, 1, 1, "'"+"HLP_TSJaltaNexjuatoDescuentoPase.htm"+"'");
+            gx_single_line_edit2( edtavImportemultazalvirex_Internalname, StringUtil.LTrim( StringUtil.NToC( AV36Import, 18, 2, ".", "")), 18, 18, 1, 0, edtavImportemultazalvirex_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( AV36Import, "ZZ,ZZZ,ZZZ,ZZ9.99"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_decimal( this,',','.','2');"+";GXOnBlur(199);"+"\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtavImportemultazalvirex_Jsonclick, "", 0, 1, 1, "'"+"HLP_TSPagoPredialZalvirexDescuentoPase.htm"+"'");
             skipLines( 1) ;
             TempTags = " gxctx=\"_\" onFocus=\"gxonfocus2(this, 200,'',0)\"";
             /* Attribute/Variable Decimal Property */
             ClassString = "K2BTrnAttribute" ;
             StyleString = "font-family:'" + "Verdana" + "'; font-size:" + "10pt" + "; font-weight:" + "normal" + "; font-style:" + "normal";
-            gx_single_line_edit2( edtSPagoPredialMultaRalvavan_Internalname, StringUtil.LTrim( StringUtil.NToC( A2006SPago, 18, 2, ".", "")), 18, 18, 1, 0, edtSPagoPredialMultaRalvavan_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( A2006SPago, "ZZ,ZZZ,ZZZ,ZZ9.99"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_decimal( this,',','.','2');"+";GXOnBlur(200);"+"\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtSPagoPredialMultaRalvavan_Jsonclick, "", 0, 1, 1, "'"+"HLP_TSJaltaNexjuatoDescuentoPase.htm"+"'");
+            gx_single_line_edit2( edtSPagoPredialMultaRalvavan_Internalname, StringUtil.LTrim( StringUtil.NToC( A2006SPago, 18, 2, ".", "")), 18, 18, 1, 0, edtSPagoPredialMultaRalvavan_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( A2006SPago, "ZZ,ZZZ,ZZZ,ZZ9.99"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_decimal( this,',','.','2');"+";GXOnBlur(200);"+"\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtSPagoPredialMultaRalvavan_Jsonclick, "", 0, 1, 1, "'"+"HLP_TSPagoPredialZalvirexDescuentoPase.htm"+"'");
             context.WriteHtmlTextNl( "</TD>") ;
             context.WriteHtmlText( "<TD align=right>") ;
             TempTags = " gxctx=\"_\" onFocus=\"gxonfocus2(this, 201,'',0)\"";
             /* Attribute/Variable Decimal Property */
             ClassString = "K2BTrnAttribute" ;
             StyleString = "font-family:'" + "Verdana" + "'; font-size:" + "10pt" + "; font-weight:" + "normal" + "; font-style:" + "normal";
-            gx_single_line_edit2( edtSPagoPredialMultaDescuento_Internalname, StringUtil.LTrim( StringUtil.NToC( A2009SPago, 8, 4, ".", "")), 8, 8, 1, 0, edtSPagoPredialMultaDescuento_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( A2009SPago, "ZZ9.9999"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_decimal( this,',','.','4');"+";GXOnBlur(201);"+"\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtSPagoPredialMultaDescuento_Jsonclick, "", 0, 1, 1, "'"+"HLP_TSJaltaNexjuatoDescuentoPase.htm"+"'");
+            gx_single_line_edit2( edtSPagoPredialMultaDescuento_Internalname, StringUtil.LTrim( StringUtil.NToC( A2009SPago, 8, 4, ".", "")), 8, 8, 1, 0, edtSPagoPredialMultaDescuento_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( A2009SPago, "ZZ9.9999"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_decimal( this,',','.','4');"+";GXOnBlur(201);"+"\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtSPagoPredialMultaDescuento_Jsonclick, "", 0, 1, 1, "'"+"HLP_TSPagoPredialZalvirexDescuentoPase.htm"+"'");
             context.WriteHtmlTextNl( "</TD>") ;
             context.WriteHtmlText( "<TD align=right>") ;
             TempTags = " gxctx=\"_\" onFocus=\"gxonfocus2(this, 202,'',0)\"";
             /* Attribute/Variable Decimal Property */
             ClassString = "K2BTrnAttribute" ;
             StyleString = "font-family:'" + "Verdana" + "'; font-size:" + "10pt" + "; font-weight:" + "normal" + "; font-style:" + "normal";
-            gx_single_line_edit2( edtSPagoPredialMultaPago_Internalname, StringUtil.LTrim( StringUtil.NToC( A2010SPago, 18, 2, ".", "")), 18, 18, 1, 0, edtSPagoPredialMultaPago_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( A2010SPago, "ZZ,ZZZ,ZZZ,ZZ9.99"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_decimal( this,',','.','2');"+";GXOnBlur(202);"+"\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtSPagoPredialMultaPago_Jsonclick, "", 0, 1, 1, "'"+"HLP_TSJaltaNexjuatoDescuentoPase.htm"+"'");
+            gx_single_line_edit2( edtSPagoPredialMultaPago_Internalname, StringUtil.LTrim( StringUtil.NToC( A2010SPago, 18, 2, ".", "")), 18, 18, 1, 0, edtSPagoPredialMultaPago_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( A2010SPago, "ZZ,ZZZ,ZZZ,ZZ9.99"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_decimal( this,',','.','2');"+";GXOnBlur(202);"+"\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtSPagoPredialMultaPago_Jsonclick, "", 0, 1, 1, "'"+"HLP_TSPagoPredialZalvirexDescuentoPase.htm"+"'");
             context.WriteHtmlTextNl( "</TD></TR>") ;
             context.WriteHtmlTextNl( "<TR>") ;
             context.WriteHtmlText( "<TD>") ;
             ClassString = "K2BTextView" ;
             StyleString = "" ;
             // The rounding row has no discount cell, only an amount and a value to pay.
-            gx_label_ctrl( lblTextblockspagopredialrecargos7_Internalname, 1, 1, 0, "Redondeo", "", "", 0, lblTextblockspagopredialrecargos7_Jsonclick, "", StyleString, ClassString, "'"+"HLP_TSJaltaNexjuatoDescuentoPase.htm"+"'");
+            gx_label_ctrl( lblTextblockspagopredialrecargos7_Internalname, 1, 1, 0, "Redondeo", "", "", 0, lblTextblockspagopredialrecargos7_Jsonclick, "", StyleString, ClassString, "'"+"HLP_TSPagoPredialZalvirexDescuentoPase.htm"+"'");
             context.WriteHtmlTextNl( "</TD>") ;
             context.WriteHtmlText( "<TD>") ;
             TempTags = " gxctx=\"_\" onFocus=\"gxonfocus2(this, 204,'',0)\"";
             /* Attribute/Variable Decimal Property */
             ClassString = "K2BTrnAttribute" ;
             StyleString = "";
-            gx_single_line_edit2( edtavImportegastosejecucionzalvirex_Internalname, StringUtil.LTrim( StringUtil.NToC( AV37Import, 18, 2, ".", "")), 18, 18, 1, 0, edtavImportegastosejecucionzalvirex_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( AV37Import, "ZZ,ZZZ,ZZZ,ZZ9.99"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_decimal( this,',','.','2');"+";GXOnBlur(204);"+"\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtavImportegastosejecucionzalvirex_Jsonclick, "", 0, 1, 1, "'"+"HLP_TSJaltaNexjuatoDescuentoPase.htm"+"'");
+            gx_single_line_edit2( edtavImportegastosejecucionzalvirex_Internalname, StringUtil.LTrim( StringUtil.NToC( AV37Import, 18, 2, ".", "")), 18, 18, 1, 0, edtavImportegastosejecucionzalvirex_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( AV37Import, "ZZ,ZZZ,ZZZ,ZZ9.99"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_decimal( this,',','.','2');"+";GXOnBlur(204);"+"\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtavImportegastosejecucionzalvirex_Jsonclick, "", 0, 1, 1, "'"+"HLP_TSPagoPredialZalvirexDescuentoPase.htm"+"'");
             context.WriteHtmlTextNl( "</TD>") ;
             context.WriteHtmlTextNl( "<TD></TD>") ;
             context.WriteHtmlText( "<TD align=right>") ;
@@ -218,13 +218,13 @@ namespace GeneXus.Programs {
             /* Attribute/Variable Decimal Property */
             ClassString = "K2BTrnAttribute" ;
             StyleString = "font-family:'" + "Verdana" + "'; font-size:" + "10pt" + "; font-weight:" + "normal" + "; font-style:" + "normal";
-            gx_single_line_edit2( edtSPagoPredialRedondeoObnovia_Internalname, StringUtil.LTrim( StringUtil.NToC( A2980SPago, 18, 2, ".", "")), 18, 18, 1, 0, edtSPagoPredialRedondeoObnovia_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( A2980SPago, "ZZ,ZZZ,ZZZ,ZZ9.99"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_decimal( this,',','.','2');"+";GXOnBlur(205);"+"\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtSPagoPredialRedondeoObnovia_Jsonclick, "", 0, 1, 1, "'"+"HLP_TSJaltaNexjuatoDescuentoPase.htm"+"'");
+            gx_single_line_edit2( edtSPagoPredialRedondeoObnovia_Internalname, StringUtil.LTrim( StringUtil.NToC( A2980SPago, 18, 2, ".", "")), 18, 18, 1, 0, edtSPagoPredialRedondeoObnovia_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( A2980SPago, "ZZ,ZZZ,ZZZ,ZZ9.99"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_decimal( this,',','.','2');"+";GXOnBlur(205);"+"\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtSPagoPredialRedondeoObnovia_Jsonclick, "", 0, 1, 1, "'"+"HLP_TSPagoPredialZalvirexDescuentoPase.htm"+"'");
             context.WriteHtmlTextNl( "</TD></TR>") ;
             context.WriteHtmlTextNl( "<TR>") ;
             context.WriteHtmlText( "<TD>") ;
             ClassString = "K2BTextView" ;
             StyleString = "" ;
-            gx_label_ctrl( lblTextblockspagopredialtotal1_Internalname, 1, 1, 0, "Total", "", "", 0, lblTextblockspagopredialtotal1_Jsonclick, "", StyleString, ClassString, "'"+"HLP_TSJaltaNexjuatoDescuentoPase.htm"+"'");
+            gx_label_ctrl( lblTextblockspagopredialtotal1_Internalname, 1, 1, 0, "Total", "", "", 0, lblTextblockspagopredialtotal1_Jsonclick, "", StyleString, ClassString, "'"+"HLP_TSPagoPredialZalvirexDescuentoPase.htm"+"'");
             context.WriteHtmlTextNl( "</TD>") ;
             context.WriteHtmlTextNl( "<TD></TD>") ;
             context.WriteHtmlTextNl( "<TD></TD>") ;
