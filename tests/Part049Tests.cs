@@ -54,6 +54,9 @@ public class Part049Tests
       finally
       {
          HttpContext.Current = null;
+         // robtienedescuentoimpuestotasa reads every source's discount of the day: the
+         // other tests' passes must not get this one.
+         Site.Exec( "DELETE FROM alpredialdescuentos WHERE CveFteMT = 'P049D'");
       }
       Assert.Equal( "Pago del impuesto predial del " + (y - 1) + " 1 al " + y + " 1 C.C CAT-0049", description);
       Assert.Equal( until < endOfMonth ? until : endOfMonth, Site.Scalar( "SELECT SolicitudVencimientoFecha FROM tlsolicitud WHERE CveFteMT = 'P049D' AND SolicitudId = 1"));
