@@ -7,8 +7,8 @@ using GeneXus.Programs;
 using Xunit;
 
 // Part 018: the pending valuation-request check that the property pages and cash passes run, in
-// process; and the property transaction tpredio, on parcels 1801 and 1802 of source P018 with their
-// lookups and a public-registry row.
+// process; and the property transaction tpredio, on parcels 1801, 1802 and 1804 of source P018 with
+// their lookups and a public-registry row (a delete moves on to the next parcel, 1803 or 1804).
 public class PropertyTransactionData
 {
    public PropertyTransactionData( )
@@ -37,7 +37,7 @@ public class PropertyTransactionData
          "INSERT INTO xicolonias (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, CveLocalidad, CveColonia, NombreColonia) VALUES ('P18', '23', '1', '2', '5', '1', '7', 'CENTRO 18');" +
          "INSERT INTO xipersonas (CveFteMT, CvePersona, NombreCompletoPersona, RFCPersona) VALUES ('P018', 181, 'MENDEZ DIECIOCHO', 'MEDI180101');" +
          "INSERT INTO alzonaregistral (CveFteMT, ZonaRegistralId, ZonaRegistralNombre) VALUES ('P018', 181, 'CHETUMAL 18');");
-      foreach ( int predio in new[] {1801, 1802})
+      foreach ( int predio in new[] {1801, 1802, 1804})
          Site.Exec( "INSERT INTO alpredio (CveFteMT, PredioId, PredioCveCatastral, PredioContribuyenteNombre, PredioContribuyenteCalle, PredioAltaFecha, PredioTipo," +
             " EstadoFisicoId, PredioStatus, PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId," +
             " PredioColoniaId, PredioCalle, PredioNumExt, PredioNumInt, PredioLetra, PredioEvtevelDireccion, CatastroPoblacionId, PredioCatastralImporte," +
