@@ -172,9 +172,9 @@ namespace GeneXus.Http.Server
 
    public partial class GxHttpResponse
    {
-      readonly HttpResponse response;
+      readonly System.Web.HttpResponse response;
 
-      public GxHttpResponse( HttpResponse response)
+      public GxHttpResponse( System.Web.HttpResponse response)
       {
          this.response = response;
       }

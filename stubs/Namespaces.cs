@@ -648,3 +648,8 @@ namespace GeneXus.O2S { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Theme { internal class NamespaceMarker { } }
 namespace Zentator_Predial { internal class NamespaceMarker { } }
 namespace Zentator_Predial.Services { internal class NamespaceMarker { } }
+namespace Functions { internal class NamespaceMarker { } }
+namespace ModelGXPerms { internal class NamespaceMarker { } }
+namespace GeneXus.SoapService { internal class NamespaceMarker { } }
+namespace GeneXus.WebCommon { internal class NamespaceMarker { } }
+namespace GeneXus.Http.HttpResponse { internal class NamespaceMarker { } }

@@ -21,7 +21,7 @@ namespace GeneXus.Programs
    /// Data-entry page for the neighbourhood register, built on GXDataArea. initialize fixes its
    /// starting state and wires the statement buffers to the data store.
    /// </summary>
-   public class tcoloniasvelvinix : GXDataArea
+   public partial class tcoloniasvelvinix : GXDataArea
    {
       /// <summary>
       /// Resets every field to an empty string, zero, false or a new object, then registers the

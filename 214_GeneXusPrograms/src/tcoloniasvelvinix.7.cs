@@ -9,50 +9,6 @@ using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    public partial class tcoloniasvelvinix : GXDataArea
    {
-      private short IsConfirmed ;
-      private short AnyError ;
-      private short nKeyPressed ;
-      private short RcdFound90 ;
-      private String Gx_mode ;
-      private String GX_FocusControl ;
-      String dynCvePais_Internalname ;
-      String bttBtn_enterbutton_Internalname ;
-      private String A1176CveCo ;
-      private String Z1176CveCo ;
-      private bool n1127CvePa ;
-      private bool n1129CveEn ;
-      private bool n1131CveRe ;
-      private bool n1133CveDi ;
-      private bool n1146CveMu ;
-      private bool n1148CveLo ;
-      private bool n1176CveCo ;
-      private String A1127CvePa ;
-      private String A1129CveEn ;
-      private String A1131CveRe ;
-      private String A1133CveDi ;
-      private String A1146CveMu ;
-      private String A1148CveLo ;
-      private String Z1127CvePa ;
-      private String Z1129CveEn ;
-      private String Z1131CveRe ;
-      private String Z1133CveDi ;
-      private String Z1146CveMu ;
-      private String Z1148CveLo ;
-      private IDataStoreProvider pr_default ;
-      private String[] T005B17_A1127CvePa ;
-      private bool[] T005B17_n1127CvePa ;
-      private String[] T005B17_A1129CveEn ;
-      private bool[] T005B17_n1129CveEn ;
-      private String[] T005B17_A1131CveRe ;
-      private bool[] T005B17_n1131CveRe ;
-      private String[] T005B17_A1133CveDi ;
-      private bool[] T005B17_n1133CveDi ;
-      private String[] T005B17_A1146CveMu ;
-      private bool[] T005B17_n1146CveMu ;
-      private String[] T005B17_A1148CveLo ;
-      private bool[] T005B17_n1148CveLo ;
-      private String[] T005B17_A1176CveCo ;
-      private bool[] T005B17_n1176CveCo ;
       /// <summary>
       /// Loads the record just before the current key into the A fields and sets RcdFound90 to 1.
       /// On no match the A fields are left unchanged.
