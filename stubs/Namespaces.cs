@@ -653,3 +653,14 @@ namespace ModelGXPerms { internal class NamespaceMarker { } }
 namespace GeneXus.SoapService { internal class NamespaceMarker { } }
 namespace GeneXus.WebCommon { internal class NamespaceMarker { } }
 namespace GeneXus.Http.HttpResponse { internal class NamespaceMarker { } }
+namespace GeneXus.Controls.Logical { internal class NamespaceMarker { } }
+namespace GeneXus.Artech.Connector { internal class NamespaceMarker { } }
+namespace GeneXus.WebControls.ExternalProvider { internal class NamespaceMarker { } }
+namespace GeneXus.Gx.BusinessRules { internal class NamespaceMarker { } }
+namespace GeneXus.Web.PushNotifications { internal class NamespaceMarker { } }
+namespace GeneXus.Data.SqlUpdate { internal class NamespaceMarker { } }
+namespace GeneXus.Data.Rules { internal class NamespaceMarker { } }
+namespace GeneXus.Webserver { internal class NamespaceMarker { } }
+namespace GxEncryptionKey { internal class NamespaceMarker { } }
+namespace GeneXus.Listas { internal class NamespaceMarker { } }
+namespace GeneXus.Utils { public enum GxEncryptionMethod { } public enum GxKeyHashMethod { } }
