@@ -648,6 +648,11 @@ namespace GeneXus.O2S { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Theme { internal class NamespaceMarker { } }
 namespace Zentator_Predial { internal class NamespaceMarker { } }
 namespace Zentator_Predial.Services { internal class NamespaceMarker { } }
+namespace Functions { internal class NamespaceMarker { } }
+namespace ModelGXPerms { internal class NamespaceMarker { } }
+namespace GeneXus.SoapService { internal class NamespaceMarker { } }
+namespace GeneXus.WebCommon { internal class NamespaceMarker { } }
+namespace GeneXus.Http.HttpResponse { internal class NamespaceMarker { } }
 namespace GeneXus.Controls.Logical { internal class NamespaceMarker { } }
 namespace GeneXus.Artech.Connector { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.ExternalProvider { internal class NamespaceMarker { } }
