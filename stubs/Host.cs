@@ -3,6 +3,7 @@
 // site lacks.
 using System;
 using System.IO;
+using System.Linq;
 using System.Web;
 using System.Net;
 
@@ -46,6 +47,9 @@ namespace GeneXus.Http
    // Mono.Security), so this small server runs the site folder in ASP.NET instead: it takes each
    // request off the listener and hands it to the thread pool, which runs it through HttpRuntime.
    // Start: mono site/bin/GeneXus.Stubs.dll --root site --port 8080
+   // A batch program: mono site/bin/GeneXus.Stubs.dll --root site --run <class> [args…] runs the
+   // class's own Main from the site's bin with the args that follow, in the working directory, and
+   // exits with its code.
    public partial class GxHost : MarshalByRefObject
    {
       public static void Main( string[] args)
@@ -55,6 +59,11 @@ namespace GeneXus.Http
             if ( args[i] == "--root") root = args[i + 1];
             else if ( args[i] == "--address") address = args[i + 1];
             else if ( args[i] == "--port") port = args[i + 1];
+            else if ( args[i] == "--run")
+            {
+               var batch = System.Reflection.Assembly.LoadFrom( Path.Combine( root, "bin", "GeneXus.Programs.dll")).GetType( "GeneXus.Programs." + args[i + 1], true);
+               Environment.Exit( (int)batch.GetMethod( "Main").Invoke( null, new object[] { args.Skip( i + 2).ToArray() }));
+            }
          var host = (GxHost)ApplicationHost.CreateApplicationHost( typeof( GxHost), "/", Path.GetFullPath( root));
          host.Listen( "http://" + address + ":" + port + "/", Path.GetFullPath( root));
       }

@@ -1,12 +1,11 @@
 using System;
 using System.IO;
-using GeneXus.Programs;
 using Xunit;
 
 // The property load of part 026 (aactualizadatosprediossolidaridad), a batch program that no page
-// calls: run by its own way in, Main, from a working directory that holds its file
-// obtienedatospredio.txt (and the valuation file obtienedatospredio_avaluo.txt that the valuation
-// update it runs at the end reads), on the owners and properties that the fixture puts in.
+// calls: run by its own way in, Main, through README's start (--run), from a working directory that
+// holds its file obtienedatospredio.txt (and the valuation file obtienedatospredio_avaluo.txt that
+// the valuation update it runs at the end reads), on the owners and properties that the fixture puts in.
 public class PropertyLoadData
 {
    // Properties 2640 and 2650 (and the new 2651) are this test's own: the load reads a property by
@@ -30,23 +29,22 @@ public class PropertyLoadData
             " CatastroPoblacionId, EstadoFisicoId, TasaImpuestoPredialTasa) VALUES ('MSOL', 2024, 'URBANO', 3, 1, 0.003);");
    }
 
-   // Writes the files into a new working directory and runs the program there.
-   public int Run( string lines, string valuations = null)
+   // Writes the files into a new working directory and runs the program there through README's
+   // start (or another batch that reads them, such as 191's amodificaavaluos).
+   public int Run( string lines, string valuations = null, string batch = "aactualizadatosprediossolidaridad")
    {
       string dir = Path.Combine( Path.GetTempPath(), "p026-" + Guid.NewGuid().ToString( "N"));
       Directory.CreateDirectory( dir);
-      File.WriteAllText( Path.Combine( dir, "obtienedatospredio.txt"), lines);
+      if ( lines != null)
+         File.WriteAllText( Path.Combine( dir, "obtienedatospredio.txt"), lines);
       if ( valuations != null)
          File.WriteAllText( Path.Combine( dir, "obtienedatospredio_avaluo.txt"), valuations);
-      string before = Environment.CurrentDirectory;
-      Environment.CurrentDirectory = dir;
       try
       {
-         return aactualizadatosprediossolidaridad.Main( new string[0]);
+         return Site.Batch( dir, batch);
       }
       finally
       {
-         Environment.CurrentDirectory = before;
          Directory.Delete( dir, true);
       }
    }
@@ -86,6 +84,14 @@ public class Part026Tests : IClassFixture<PropertyLoadData>
       Assert.Equal( "6|360.00|NVO", Text( "SELECT count(*) || '|' || sum(PredioEdoCuentaImporte) || '|' || min(PredioEdoCuentaEstatus) FROM alpredioedocuenta WHERE CveFteMT = 'MSOL' AND PredioId = 2640 AND PredioEdoCuentaEjercicio = 2024"));
       Assert.Equal( "2024-01-31", Text( "SELECT to_char(PredioEdoCuentaVencimientoFecha, 'YYYY-MM-DD') FROM alpredioedocuenta WHERE CveFteMT = 'MSOL' AND PredioId = 2640 AND PredioEdoCuentaPeriodo = 1"));
       Assert.Equal( 6L, Site.Scalar( "SELECT count(*) FROM alpredioedocuentamov WHERE CveFteMT = 'MSOL' AND PredioId = 2640 AND PredioEdoCuentaMovId = 1"));
+   }
+
+   [Fact]
+   public void ANumberTooLargeForItsColumnEndsTheRunWithOne( )
+   {
+      // The zip code is read into an int: the cast throws, Main writes the error and returns 1.
+      Assert.Equal( 1, data.Run( New.Replace( "|42001|", "|99999999999|")));
+      Assert.Equal( 0L, Site.Scalar( "SELECT count(*) FROM alpredio WHERE CveFteMT = 'MSOL' AND PredioCveCatastral = '333333333333333-444'"));
    }
 
    [Fact]

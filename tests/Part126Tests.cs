@@ -3,11 +3,11 @@ using GeneXus.Programs;
 using Xunit;
 
 // Part 126: the batch that rebuilds the solidarity temporary debt, which no page in any part calls,
-// run in process for the source P126; part 137's spreadsheet, under the running host, reads what it
-// writes. Parcel 1261 (active, last paid 2025/6) owes 2025/6 (100, accessory 15) and 2026/1 (200,
-// accessory 5, due yesterday); parcel 1262 (active, last paid 2026/1) owes only 2026/2, due in two
-// months; parcel 1263 is not active. INPC 2025/10 = 100, 2025/12 = 104, 2026/2 = 110; monthly
-// surcharge 1% from 2025/11 to 2026/3.
+// run in process through its Main for the source P126; part 137's spreadsheet, under the running
+// host, reads what it writes. Parcel 1261 (active, last paid 2025/6) owes 2025/6 (100, accessory
+// 15) and 2026/1 (200, accessory 5, due yesterday); parcel 1262 (active, last paid 2026/1) owes
+// only 2026/2, due in two months; parcel 1263 is not active. INPC 2025/10 = 100, 2025/12 = 104,
+// 2026/2 = 110; monthly surcharge 1% from 2025/11 to 2026/3.
 public class SolidarityDebtData
 {
    public SolidarityDebtData( )
@@ -28,12 +28,10 @@ public class SolidarityDebtData
             " ('P126', 2026, 1, 0, 1), ('P126', 2026, 2, 110, 1), ('P126', 2026, 3, 0, 1);");
    }
 
+   // Its own way in, Main: source, final year, final period and the date dd/MM/yyyy.
    public static void Run( int month)
    {
-      string source = "P126";
-      short year = 2026, period = 6;
-      DateTime date = new DateTime( 2026, month, 5);
-      new aguardatemporaladeudopredialsolidaridad().execute( ref source, ref year, ref period, ref date);
+      Assert.Equal( 0, aguardatemporaladeudopredialsolidaridad.Main( new[] { "P126", "2026", "6", "05/" + month.ToString( "00") + "/2026"}));
    }
 
    public static string Rows( ) => Convert.ToString( Site.Scalar( "SELECT string_agg(concat_ws(':', TemporalAdeudoPredialSolidaridadId, TemporalAdeudoPredialSolidaridadImpuestoImporte," +

@@ -3,7 +3,8 @@ using GeneXus.Programs;
 using Xunit;
 
 // Part 141: the export of one payment to ./transRegreso.txt, which no page in any part calls, run
-// in process through ractualizapagosprogress, which starts oactualizapagosprogress by name.
+// in process through its Main and through ractualizapagosprogress, which starts
+// oactualizapagosprogress by name.
 // Payment 14101 of source P141 is of parcel 14101 (registered 2020/3/15, cadastral value 500000);
 // payment 14102 is of parcel 14102, which has no row in ALPREDIO.
 public class PaymentExportData
@@ -23,6 +24,13 @@ public class PaymentExportData
       new ractualizapagosprogress().execute( ref source, ref paymentId);
       return File.ReadAllText( "./transRegreso.txt");
    }
+
+   // The batch's own way in, Main (source, payment id).
+   public static string ExportByMain( string paymentId)
+   {
+      Assert.Equal( 0, oactualizapagosprogress.Main( new[] { "P141", paymentId}));
+      return File.ReadAllText( "./transRegreso.txt");
+   }
 }
 
 public class Part141Tests : IClassFixture<PaymentExportData>
@@ -30,7 +38,7 @@ public class Part141Tests : IClassFixture<PaymentExportData>
    [Fact]
    public void ThePaymentIsWrittenAsOneDelimitedLine( )
    {
-      Assert.Equal( "15/03/2020|02/01/2026|1234.50|500000.00|\"SIGEM\"|2025|2026|1|6\n", PaymentExportData.Export( 14101));
+      Assert.Equal( "15/03/2020|02/01/2026|1234.50|500000.00|\"SIGEM\"|2025|2026|1|6\n", PaymentExportData.ExportByMain( "14101"));
    }
 
    [Fact]

@@ -3,8 +3,8 @@ using GeneXus.Programs;
 using Xunit;
 
 // Part 170: the batch that rebuilds the temporary property-tax debt (ALTEMPORALADEUDOPREDIAL), which
-// no page in any part calls, run in process through its caller pguardatemporaladeudopredial001 for
-// the source P170. It empties the table that 110's, 128's and 130's tests fill; the tests run
+// no page in any part calls, run in process through its caller pguardatemporaladeudopredial001 and
+// through its own Main for the source P170. It empties the table that 110's, 128's and 130's tests fill; the tests run
 // one class at a time (Site.cs), so each of those puts its rows in again. Parcel 1701 (active, last paid 2025/6) owes 2026/1
 // (250, due in a month) and 2025/6 (80, a back year); its last paid request is 1701. Parcel 1702 is
 // not active.
@@ -32,6 +32,16 @@ public class Part170Tests
       Assert.Equal( "1701|CAT-1701|ANA LOPEZ|250.00|80.00|2025-1|2025-5|321.50", Convert.ToString( Site.Scalar( "SELECT string_agg(concat_ws('|', TemporalAdeudoPredialId," +
             " TemporalAdeudoPredialCveCatastral, rtrim(TemporalAdeudoPredialContribuyenteNombre), TemporalAdeudoPredialCorrienteImporte, TemporalAdeudoPredialRezagoImporte," +
             " TemporalAdeudoPredialPagadoInicialPeriodo, TemporalAdeudoPredialPagadoFinalPeriodo, TemporalAdeudoPredialPagadoImporte), ' ') FROM altemporaladeudopredial")));
+   }
+
+   [Fact]
+   public void ItsOwnMainTakesTheArgumentsAndEndsTheProgressRow( )
+   {
+      Site.Exec( "DELETE FROM coqporcentajeavanceprocesos WHERE PorcentajeAvanceProcesosId = 1701;" +
+            "INSERT INTO coqporcentajeavanceprocesos (PorcentajeAvanceProcesosId, PorcentajeAvanceProcesosStatus) VALUES (1701, 'PRC');");
+      Assert.Equal( 0, aguardatemporaladeudopredial001.Main( new[] { "P170", (DateTime.Today.Year + 1).ToString(), "6", "", "S", "1701", ""}));
+      Assert.Equal( "1701|TRM", Convert.ToString( Site.Scalar( "SELECT (SELECT string_agg(TemporalAdeudoPredialId::text, ' ') FROM altemporaladeudopredial) || '|' ||" +
+            " PorcentajeAvanceProcesosStatus FROM coqporcentajeavanceprocesos WHERE PorcentajeAvanceProcesosId = 1701")));
    }
 
    [Fact]

@@ -68,4 +68,19 @@ public static class Site
             return cmd.ExecuteScalar();
       }
    }
+
+   // A batch program run as README's start runs it: mono site/bin/GeneXus.Stubs.dll --root site
+   // --run <class> [args…], in the working directory given, on the tests' database; its exit code.
+   public static int Batch( string directory, string name, params string[] args)
+   {
+      string site = Path.GetFullPath( Path.Combine( Path.GetDirectoryName( typeof( Site).Assembly.Location), "..", "..", "site"));
+      var start = new System.Diagnostics.ProcessStartInfo( "mono", "\"" + Path.Combine( site, "bin", "GeneXus.Stubs.dll") + "\" --root \"" + site + "\" --run " + name +
+            string.Concat( Array.ConvertAll( args, a => " \"" + a + "\""))) { WorkingDirectory = directory, UseShellExecute = false };
+      start.EnvironmentVariables["GX_CONNECTION"] = GeneXus.Data.ADO.GxDataStore.ConnectionString;
+      using ( var process = System.Diagnostics.Process.Start( start))
+      {
+         process.WaitForExit();
+         return process.ExitCode;
+      }
+   }
 }
