@@ -64,4 +64,29 @@ public class Part185Tests
       Assert.Equal( "Los datos fueron eliminados.", page.Do( "EDELETE."));
       Assert.Null( Row() as string);
    }
+
+   const string Places = "DELETE FROM xilocalidades WHERE CvePais = 'Z85'; DELETE FROM ximunicipios WHERE CvePais = 'Z85'; DELETE FROM xidistritos WHERE CvePais = 'Z85';" +
+         " DELETE FROM xiregiones WHERE CvePais = 'Z85'; DELETE FROM xientidadesfederativas WHERE CvePais = 'Z85'; DELETE FROM xipaises WHERE CvePais = 'Z85';";
+
+   [Fact]
+   public void APersonWhoseCountryHasStatesLoadsAndEachPlaceListAnswersUnderTheKeysAbove( )
+   {
+      Site.Exec( "DELETE FROM xipersonas WHERE CveFteMT = 'PER185'; DELETE FROM xi000003 WHERE CveFteMT = 'PER185'; INSERT INTO xi000003 (CveFteMT) VALUES ('PER185');" + Places +
+            "INSERT INTO xipaises (CvePais, NombrePais) VALUES ('Z85', 'PAIS OCHENTA');" +
+            "INSERT INTO xientidadesfederativas (CvePais, CveEntidadFederativa, NombreEntidadFederativa) VALUES ('Z85', 'E1', 'ESTADO UNO'), ('Z85', 'E2', 'ESTADO DOS');" +
+            "INSERT INTO xiregiones (CvePais, CveEntidadFederativa, CveRegion, NombreRegion) VALUES ('Z85', 'E1', 'R1', 'REGION UNO');" +
+            "INSERT INTO xidistritos (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, NombreDistrito) VALUES ('Z85', 'E1', 'R1', 'D1', 'DISTRITO UNO');" +
+            "INSERT INTO ximunicipios (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, NombreMunicipio) VALUES ('Z85', 'E1', 'R1', 'D1', 'M1', 'MUNICIPIO UNO');" +
+            "INSERT INTO xilocalidades (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, CveLocalidad, NombreLocalidad) VALUES ('Z85', 'E1', 'R1', 'D1', 'M1', 'L1', 'LOCALIDAD UNO');" +
+            "INSERT INTO xipersonas (CveFteMT, CvePersona, TipoPersona, NombrePersona, ApellidoPaternoPersona, CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, CveLocalidad)" +
+            " VALUES ('PER185', 8, 'F', 'LUIS', 'SOTO', 'Z85', 'E1', 'R1', 'D1', 'M1', 'L1');");
+      var page = new TrnForm( "tpersonasweb.aspx");
+      page.Do( "EGET.", "CVEFTEMT", "PER185", "CVEPERSONA", "8");
+      Assert.Equal( "UPD|LUIS|E1|R1|D1|M1|L1", string.Join( "|", new[] { "Mode", "NOMBREPERSONA", "CVEENTIDADFEDERATIVA", "CVEREGION", "CVEDISTRITO", "CVEMUNICIPIO", "CVELOCALIDAD" }.Select( f => page.Fields[f])));
+      string[] lists = { "CVEENTIDADFEDERATIVA,Z85", "{c:\"E2\",d:\"ESTADO DOS\"},{c:\"E1\",d:\"ESTADO UNO\"}", "CVEREGION,Z85,E1", "{c:\"R1\",d:\"REGION UNO\"}",
+            "CVEDISTRITO,Z85,E1,R1", "{c:\"D1\",d:\"DISTRITO UNO\"}", "CVEMUNICIPIO,Z85,E1,R1,D1", "{c:\"M1\",d:\"MUNICIPIO UNO\"}", "CVELOCALIDAD,Z85,E1,R1,D1,M1", "{c:\"L1\",d:\"LOCALIDAD UNO\"}" };
+      for ( int i = 0; i < lists.Length; i += 2)
+         Assert.EndsWith( lists[i + 1] + ")))", Site.Send( "tpersonasweb.aspx?gxajaxCallCrl_" + lists[i], Site.SignedIn).Body);
+      Site.Exec( "DELETE FROM xipersonas WHERE CveFteMT = 'PER185';" + Places);
+   }
 }

@@ -456,58 +456,38 @@ namespace GeneXus.Programs {
                   return;
                case 57 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
-                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
-                  ((string[]) buf[2])[0] = rslt.getVarchar(2) ;
-                  ((string[]) buf[3])[0] = rslt.getVarchar(3) ;
-                  ((bool[]) buf[4])[0] = rslt.wasNull(3);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+                  ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
                   return;
                case 58 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
-                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
-                  ((string[]) buf[2])[0] = rslt.getVarchar(2) ;
-                  ((bool[]) buf[3])[0] = rslt.wasNull(2);
-                  ((string[]) buf[4])[0] = rslt.getVarchar(3) ;
-                  ((string[]) buf[5])[0] = rslt.getVarchar(4) ;
-                  ((bool[]) buf[6])[0] = rslt.wasNull(4);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+                  ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
+                  ((string[]) buf[3])[0] = rslt.getVarchar(4) ;
                   return;
                case 59 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
-                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
-                  ((string[]) buf[2])[0] = rslt.getVarchar(2) ;
-                  ((bool[]) buf[3])[0] = rslt.wasNull(2);
-                  ((string[]) buf[4])[0] = rslt.getVarchar(3) ;
-                  ((bool[]) buf[5])[0] = rslt.wasNull(3);
-                  ((string[]) buf[6])[0] = rslt.getVarchar(4) ;
-                  ((string[]) buf[7])[0] = rslt.getVarchar(5) ;
-                  ((bool[]) buf[8])[0] = rslt.wasNull(5);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+                  ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
+                  ((string[]) buf[3])[0] = rslt.getVarchar(4) ;
+                  ((string[]) buf[4])[0] = rslt.getVarchar(5) ;
                   return;
                case 60 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
-                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
-                  ((string[]) buf[2])[0] = rslt.getVarchar(2) ;
-                  ((bool[]) buf[3])[0] = rslt.wasNull(2);
-                  ((string[]) buf[4])[0] = rslt.getVarchar(3) ;
-                  ((bool[]) buf[5])[0] = rslt.wasNull(3);
-                  ((string[]) buf[6])[0] = rslt.getVarchar(4) ;
-                  ((bool[]) buf[7])[0] = rslt.wasNull(4);
-                  ((string[]) buf[8])[0] = rslt.getVarchar(5) ;
-                  ((string[]) buf[9])[0] = rslt.getVarchar(6) ;
-                  ((bool[]) buf[10])[0] = rslt.wasNull(6);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+                  ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
+                  ((string[]) buf[3])[0] = rslt.getVarchar(4) ;
+                  ((string[]) buf[4])[0] = rslt.getVarchar(5) ;
+                  ((string[]) buf[5])[0] = rslt.getVarchar(6) ;
                   return;
                case 61 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
-                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
-                  ((string[]) buf[2])[0] = rslt.getVarchar(2) ;
-                  ((bool[]) buf[3])[0] = rslt.wasNull(2);
-                  ((string[]) buf[4])[0] = rslt.getVarchar(3) ;
-                  ((bool[]) buf[5])[0] = rslt.wasNull(3);
-                  ((string[]) buf[6])[0] = rslt.getVarchar(4) ;
-                  ((bool[]) buf[7])[0] = rslt.wasNull(4);
-                  ((string[]) buf[8])[0] = rslt.getVarchar(5) ;
-                  ((bool[]) buf[9])[0] = rslt.wasNull(5);
-                  ((string[]) buf[10])[0] = rslt.getVarchar(6) ;
-                  ((string[]) buf[11])[0] = rslt.getVarchar(7) ;
-                  ((bool[]) buf[12])[0] = rslt.wasNull(7);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+                  ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
+                  ((string[]) buf[3])[0] = rslt.getVarchar(4) ;
+                  ((string[]) buf[4])[0] = rslt.getVarchar(5) ;
+                  ((string[]) buf[5])[0] = rslt.getVarchar(6) ;
+                  ((string[]) buf[6])[0] = rslt.getVarchar(7) ;
                   return;
          }
       }
