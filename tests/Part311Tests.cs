@@ -15,8 +15,8 @@ public class Part311Data
             "DELETE FROM xi000003 WHERE CveFteMT = 'F311'; DELETE FROM xi000004 WHERE CveFteMT = 'F311';" +
             "INSERT INTO xi000063 (CveUsr, NomUsr) VALUES ('U311A', 'ANA TRES'), ('U311B', 'BETO TRES');" +
             "INSERT INTO xi000003 (CveFteMT, NomFteMT) VALUES ('F311', 'Fuente tres once');" +
-            "INSERT INTO xi000004 (CveFteMT, CveEjeMT, ObsEjeMT) VALUES ('F311', 2026, 'Ejercicio vigente');" +
-            "INSERT INTO xi000032 (CveUsr, CveFteMT, CveEjeMT, ObsUFE, TpoAccEnt) VALUES ('U311A', 'F311', 2026, 'nota A', 'T');" +
+            "INSERT INTO xi000004 (CveFteMT, CveEjeMT, ObsEjeMT) VALUES ('F311', 2026, 'Ejercicio vigente'), ('F311', 2025, 'Ejercicio anterior'), ('F311', 2027, 'Ejercicio siguiente');" +
+            "INSERT INTO xi000032 (CveUsr, CveFteMT, CveEjeMT, ObsUFE, TpoAccEnt) VALUES ('U311A', 'F311', 2026, 'nota A', 'T'), ('U311A', 'F311', 2025, 'nota 25', 'T'), ('U311A', 'F311', 2027, 'nota 27', 'A');" +
             "INSERT INTO xi000033 (CveUsr, CveFteMT, CveEjeMT, CveEntUsr) VALUES ('U311A', 'F311', 2026, 5);");
    }
 }
@@ -79,6 +79,20 @@ public class Part311Tests : IClassFixture<Part311Data>
       Assert.Equal( "UPD", page["Mode"]);
       Assert.Equal( "ANA TRES|nota A", page["NOMUSR"] + "|" + page["OBSUFE"]);
       Assert.Equal( "No existe un registro con esa clave.", new Trn( ).Get( "U311C").Messages);
+   }
+
+   [Fact]
+   public void FirstLastNextAndPreviousWalkTheKeysInOrder( )
+   {
+      string first = (string) Site.Scalar( "SELECT CveUsr || '|' || CveFteMT || '|' || CveEjeMT FROM xi000032 ORDER BY CveUsr, CveFteMT, CveEjeMT LIMIT 1");
+      string last = (string) Site.Scalar( "SELECT CveUsr || '|' || CveFteMT || '|' || CveEjeMT FROM xi000032 ORDER BY CveUsr DESC, CveFteMT DESC, CveEjeMT DESC LIMIT 1");
+      Func<Trn, string> key = p => p["Mode"] + "|" + p["CVEUSR"] + "|" + p["CVEFTEMT"] + "|" + p["CVEEJEMT"];
+      Assert.Equal( "UPD|" + first, key( new Trn( ).Do( "EFIRST.")));
+      Assert.Equal( "UPD|" + last, key( new Trn( ).Do( "ELAST.")));
+      var page = new Trn( ).Get( "U311A").Do( "ENEXT.");
+      Assert.Equal( "UPD|U311A|F311|2027|nota 27", key( page) + "|" + page["OBSUFE"]);
+      page = new Trn( ).Get( "U311A").Do( "EPREVIOUS.");
+      Assert.Equal( "UPD|U311A|F311|2025|nota 25", key( page) + "|" + page["OBSUFE"]);
    }
 
    [Fact]

@@ -206,6 +206,8 @@ namespace GeneXus.Programs {
                 stmt.SetParameter(8, (String)parms[7]);
                 stmt.SetParameter(9, (short)parms[8]);
                 return;
+             case 19 :
+                return;
              default :
                 stmt.SetParameter(1, (String)parms[0]);
                 stmt.SetParameter(2, (String)parms[1]);
