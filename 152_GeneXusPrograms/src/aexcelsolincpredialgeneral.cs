@@ -682,8 +682,9 @@ namespace GeneXus.Programs {
 					// Cursor 1 provides the detail row. The string lengths given are the maximum
 					// widths read for each column.
 					case 1 :
-					((int[]) buf[0])[0] = rslt.getInt(3) ;
+					((int[]) buf[8])[0] = rslt.getInt(3) ;
 					((string[]) buf[9])[0] = rslt.getString(4, 15) ;
+					((string[]) buf[10])[0] = rslt.getString(5, 13) ;
 					((string[]) buf[11])[0] = rslt.getString(6, 100) ;
 					((bool[]) buf[12])[0] = rslt.wasNull(6);
 					((short[]) buf[13])[0] = rslt.getShort(8) ;
