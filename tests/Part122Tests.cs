@@ -6,8 +6,9 @@ using Xunit;
 
 // The list of parcels with their debt of part 122 (hwwpredioralvavanadeudo.aspx) and the procedure
 // that its Requerir button runs (pguardasolicitudnotificacionralvavan), through the host as a user
-// reaches them. Parcels 12201-12205 of the signed-in source, keys RAD122-…: 12201 owes 500 and is
-// a widow's (C122), 12202 owes 3000, 12203 is exempt, 12204 inactive, 12205 owes nothing.
+// reaches them. Parcels 12201-12205 of the signed-in source, keys RAD122-…, each owned by the person
+// of its number: 12201 owes 500 and is a widow's (C122), 12202 (DUENA CIENTO VEINTIDOS's) owes 3000,
+// 12203 is exempt, 12204 inactive, 12205 owes nothing.
 public class ParcelDebtData
 {
    public ParcelDebtData( )
@@ -15,10 +16,12 @@ public class ParcelDebtData
       Site.Exec( "DELETE FROM masolicitudnotificacion WHERE CveFteMT = 'EVMEVAN' AND TipoIngresoPadronId BETWEEN 12201 AND 12205;" +
             "DELETE FROM alpredio WHERE CveFteMT = 'EVMEVAN' AND PredioId BETWEEN 12201 AND 12205;" +
             "DELETE FROM alcalificativopropietario WHERE CveFteMT = 'EVMEVAN' AND CalificativoPropietarioId = 'C122';" +
+            "DELETE FROM xipersonas WHERE CveFteMT = 'EVMEVAN' AND CvePersona = 12202;" +
+            "INSERT INTO xipersonas (CveFteMT, CvePersona, NombreCompletoPersona) VALUES ('EVMEVAN', 12202, 'DUENA CIENTO VEINTIDOS');" +
             "INSERT INTO alcalificativopropietario (CveFteMT, CalificativoPropietarioId, CalificativoPropietarioNombre) VALUES ('EVMEVAN', 'C122', 'VIUDA 122');" +
             "INSERT INTO alpredio (CveFteMT, PredioId, PredioCveCatastral, PredioStatus, PredioExcento, PredioAdeudoImporte, PredioContribuyenteNombre," +
-            " PredioEvtevelColoniaNombre, PredioCalle, CalificativoPropietarioId, PredioTipo, ZonaId, PredioCatastralImporte)" +
-            " SELECT 'EVMEVAN', id, key, st, ex, adeudo, owner, 'CENTRO', 'JUAREZ', cal, 'U', 3, 100000 FROM (VALUES" +
+            " PredioEvtevelColoniaNombre, PredioCalle, CalificativoPropietarioId, PredioTipo, ZonaId, PredioCatastralImporte, CvePersona)" +
+            " SELECT 'EVMEVAN', id, key, st, ex, adeudo, owner, 'CENTRO', 'JUAREZ', cal, 'U', 3, 100000, id FROM (VALUES" +
             " (12201, 'RAD122-01', 'A', 0, 500.00, 'LOPEZ ANA', 'C122'), (12202, 'RAD122-02', 'A', 0, 3000.00, 'PEREZ JUAN', NULL)," +
             " (12203, 'RAD122-03', 'A', 1, 900.00, 'EXENTO', NULL), (12204, 'RAD122-04', 'B', 0, 900.00, 'BAJA', NULL)," +
             " (12205, 'RAD122-05', 'A', 0, 0.00, 'SIN ADEUDO', NULL)) p (id, key, st, ex, adeudo, owner, cal);");
@@ -75,6 +78,10 @@ public class Part122Tests : IClassFixture<ParcelDebtData>
       Assert.Equal( HttpStatusCode.Found, answer.Status);
       Assert.Equal( "/hwwsolicitudnotificacionqro.aspx", answer.Location);
       Assert.Equal( "PRE12202/1/NU/RAD122-02", Requests( ));
+      // The request carries the parcel's owner, so 158's list (which joins the person) shows it.
+      Assert.Equal( 12202, Site.Scalar( "SELECT CvePersona FROM masolicitudnotificacion WHERE CveFteMT = 'EVMEVAN' AND TipoIngresoPadronId = 12202"));
+      Assert.Contains( "DUENA CIENTO VEINTIDOS", Site.Send( answer.Location.TrimStart( '/'), Site.SignedIn).Body);
+      Site.Exec( "DELETE FROM masolicitudnotificacion WHERE CveFteMT = 'EVMEVAN' AND TipoIngresoPadronId BETWEEN 12201 AND 12205;");
    }
 
    [Fact]

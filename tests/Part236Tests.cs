@@ -24,6 +24,10 @@ public class Part236Tests
       Assert.Equal( "Confirme los datos.", page.Do( "EENTER.", "SOLICITUDNOTIFICACIONSTATUS", "AR"));
       page.Do( "EENTER.");
       Assert.Equal( "AR/N236/150.50", Row());
+      page = new TrnForm( "tsolicitudnotificacionlight.aspx?UPD,FTE236,PRE,1,1");
+      Assert.Equal( "Confirme los datos.", page.Do( "EENTER.", "SOLICITUDNOTIFICACIONDETALLEIMPORTE_0001", "200.25", "nIsMod_130_0001", "1"));
+      Assert.Equal( "", page.Do( "EENTER."));
+      Assert.Equal( "AR/N236/200.25", Row());
       Assert.Equal( "new Array( new Array(\"Diaz\",\"Perez\",\"Luis\",\"0\"))", Site.Send( "tsolicitudnotificacionlight.aspx?gxajaxExecAct_gxLoad_45,FTE236,N236", Site.SignedIn).Body);
       page = new TrnForm( "tsolicitudnotificacionlight.aspx?DLT,FTE236,PRE,1,1");
       page.Do( "EENTER.");

@@ -17,7 +17,9 @@ public class Part301Tests
             " PredioHistoricoAnteriorDescripcion, PredioHistoricoActualDescripcion, PredioHistoricoObservaciones) VALUES" +
             " ('P301', 3011, 1, 'ANA301', '2026-03-14', 'CAMBIO DE USO 301', 'HABITACIONAL', 'COMERCIAL', 'Local nuevo')," +
             " ('P301', 3011, 2, 'LUIS301', '2026-05-02', 'CAMBIO DE VALOR 301', '100000', '125000', '')," +
-            " ('P301', 3012, 1, 'OTRO301', '2026-06-01', 'OTRO PREDIO 301', '', '', '');");
+            " ('P301', 3012, 1, 'OTRO301', '2026-06-01', 'OTRO PREDIO 301', '', '', '');" +
+            "INSERT INTO alprediohistorico (CveFteMT, PredioId, PredioHistoricoId, PredioHistoricoUsuario, PredioHistoricoFecha, PredioHistoricoMovimientoDescripcion)" +
+            " SELECT 'P301', 3014, n, 'USR301', date '2026-01-01' + n, 'MOVIMIENTO 301-' || n FROM generate_series(1, 26) n;");
    }
 
    static string Draw( long parcel)
@@ -59,5 +61,20 @@ public class Part301Tests
       string page = Site.Send( "hviewprediohistorico.aspx?P301,3011,1", Site.SignedIn).Body;
       Assert.Contains( "<title>Predio Historico</title>", page);
       Assert.Contains( "CAMBIO DE USO 301", page);
+   }
+
+   // In the view (prefix W0027) the paging images page through a parcel's 26 moves, 20 a page.
+   [Fact]
+   public void ItsViewPagesThroughTheHistory( )
+   {
+      var view = new TrnForm( "hviewprediohistorico.aspx?P301,3014");
+      Assert.Equal( "MOVIMIENTO 301-1", view.Fields["W0027PREDIOHISTORICOMOVIMIENTODESCRIPCION_0001"]);
+      view.Do( "W0027ENEXT.CLICK.");
+      Assert.Equal( "MOVIMIENTO 301-21", view.Fields["W0027PREDIOHISTORICOMOVIMIENTODESCRIPCION_0001"]);
+      Assert.False( view.Fields.ContainsKey( "W0027PREDIOHISTORICOMOVIMIENTODESCRIPCION_0007"));
+      view.Do( "W0027EFIRST.CLICK.");
+      Assert.Equal( "MOVIMIENTO 301-1", view.Fields["W0027PREDIOHISTORICOMOVIMIENTODESCRIPCION_0001"]);
+      view.Do( "W0027ELAST.CLICK.");
+      Assert.Equal( "MOVIMIENTO 301-21", view.Fields["W0027PREDIOHISTORICOMOVIMIENTODESCRIPCION_0001"]);
    }
 }

@@ -12,8 +12,9 @@ namespace GeneXus.Programs {
    /// Saves a notification request for each parcel selected in the list of parcels with their debt:
    /// a row of MASOLICITUDNOTIFICACION for the property register ('PRE') and the parcel, with the
    /// next request number of the parcel (one more than the highest, 1 for the first), status "NU"
-   /// (new, as the requests list names it), today's date and the cadastral key. Written from its
-   /// caller (part 122, Export) and the requests list of part 158, which names the columns.
+   /// (new, as the requests list names it), today's date, the cadastral key and the parcel's owner
+   /// (ALPREDIO.CvePersona). Written from its caller (part 122, Export) and the requests list of
+   /// part 158, which names the columns.
    /// </summary>
    public class pguardasolicitudnotificacionralvavan : GXProcedure
    {
@@ -60,6 +61,14 @@ namespace GeneXus.Programs {
                AV11Solici = (int)(P00PG2_A1833Solic[0]+1);
             }
             pr_default.close(0);
+            A1240CvePe = 0;
+            /* Using cursor P00PG4 */
+            pr_default.execute(2, new Object[] {A42CveFteM, A1832TipoI});
+            if ( (pr_default.getStatus(2) != 101) )
+            {
+               A1240CvePe = P00PG4_A1240CvePe[0];
+            }
+            pr_default.close(2);
             /*
                INSERT RECORD ON TABLE MASOLICITUDNOTIFICACION
 
@@ -69,7 +78,7 @@ namespace GeneXus.Programs {
             A1823Solic = DateTimeUtil.ServerDate( context, "DEFAULT");
             A1824Solic = AV10Item.gxTpr_Prediocvecatastral;
             /* Using cursor P00PG3 */
-            pr_default.execute(1, new Object[] {A42CveFteM, A1831TipoI, A1832TipoI, A1833Solic, A1822Solic, A1823Solic, A1824Solic});
+            pr_default.execute(1, new Object[] {A42CveFteM, A1831TipoI, A1832TipoI, A1833Solic, A1822Solic, A1823Solic, A1824Solic, A1240CvePe});
             pr_default.close(1);
             if ( (pr_default.getStatus(1) == 1) )
             {
@@ -111,12 +120,16 @@ namespace GeneXus.Programs {
          A1823Solic = DateTime.MinValue;
          A1824Solic = "";
          P00PG2_A1833Solic = new int[1] ;
+         P00PG4_A1240CvePe = new int[1] ;
          pr_default = new DataStoreProvider(context, new pguardasolicitudnotificacionralvavan__default(),
             new Object[][] {
                 new Object[] {
                P00PG2_A1833Solic
                }
                , new Object[] {
+               }
+               , new Object[] {
+               P00PG4_A1240CvePe
                }
             }
          );
@@ -132,11 +145,13 @@ namespace GeneXus.Programs {
       private string A1831TipoI ;
       private long A1832TipoI ;
       private int A1833Solic ;
+      private int A1240CvePe ;
       private string A1822Solic ;
       private DateTime A1823Solic ;
       private string A1824Solic ;
       private string Gx_emsg ;
       private int[] P00PG2_A1833Solic ;
+      private int[] P00PG4_A1240CvePe ;
       private IDataStoreProvider pr_default ;
    }
 
@@ -148,6 +163,7 @@ namespace GeneXus.Programs {
          return new Cursor[] {
              new ForEachCursor(def[0])
             ,new UpdateCursor(def[1])
+            ,new ForEachCursor(def[2])
          };
       }
 
@@ -170,11 +186,18 @@ namespace GeneXus.Programs {
              new Object[] {"@SolicitudNotificacionId",SqlDbType.Int,8,0} ,
              new Object[] {"@SolicitudNotificacionStatus",SqlDbType.Char,2,0} ,
              new Object[] {"@SolicitudNotificacionFecha",SqlDbType.DateTime,8,0} ,
-             new Object[] {"@SolicitudNotificacionCveCatastral",SqlDbType.VarChar,25,0}
+             new Object[] {"@SolicitudNotificacionCveCatastral",SqlDbType.VarChar,25,0} ,
+             new Object[] {"@CvePersona",SqlDbType.Int,8,0}
+             };
+             Object[] prmP00PG4;
+             prmP00PG4 = new Object[] {
+             new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+             new Object[] {"@PredioId",SqlDbType.Decimal,16,0}
              };
              def= new CursorDef[] {
                  new CursorDef("P00PG2", "SELECT TOP 1 [SolicitudNotificacionId] FROM [MASOLICITUDNOTIFICACION] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT and [TipoIngresoId] = @TipoIngresoId and [TipoIngresoPadronId] = @TipoIngresoPadronId ORDER BY [CveFteMT] DESC, [TipoIngresoId] DESC, [TipoIngresoPadronId] DESC, [SolicitudNotificacionId] DESC ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00PG2,1, 0,false,true )
-                ,new CursorDef("P00PG3", "INSERT INTO [MASOLICITUDNOTIFICACION] ([CveFteMT], [TipoIngresoId], [TipoIngresoPadronId], [SolicitudNotificacionId], [SolicitudNotificacionStatus], [SolicitudNotificacionFecha], [SolicitudNotificacionCveCatastral]) VALUES (@CveFteMT, @TipoIngresoId, @TipoIngresoPadronId, @SolicitudNotificacionId, @SolicitudNotificacionStatus, @SolicitudNotificacionFecha, @SolicitudNotificacionCveCatastral)", GxErrorMask.GX_NOMASK,prmP00PG3)
+                ,new CursorDef("P00PG3", "INSERT INTO [MASOLICITUDNOTIFICACION] ([CveFteMT], [TipoIngresoId], [TipoIngresoPadronId], [SolicitudNotificacionId], [SolicitudNotificacionStatus], [SolicitudNotificacionFecha], [SolicitudNotificacionCveCatastral], [CvePersona]) VALUES (@CveFteMT, @TipoIngresoId, @TipoIngresoPadronId, @SolicitudNotificacionId, @SolicitudNotificacionStatus, @SolicitudNotificacionFecha, @SolicitudNotificacionCveCatastral, @CvePersona)", GxErrorMask.GX_NOMASK,prmP00PG3)
+                ,new CursorDef("P00PG4", "SELECT [CvePersona] FROM [ALPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [PredioId] = @PredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmP00PG4,1, 0,true,true )
              };
          }
       }
@@ -186,6 +209,9 @@ namespace GeneXus.Programs {
          switch ( cursor )
          {
             case 0 :
+               ((int[]) buf[0])[0] = rslt.getInt(1);
+               return;
+            case 2 :
                ((int[]) buf[0])[0] = rslt.getInt(1);
                return;
          }
@@ -210,6 +236,11 @@ namespace GeneXus.Programs {
                stmt.SetParameter(5, (string)parms[4]);
                stmt.SetParameterDatetime(6, (DateTime)parms[5]);
                stmt.SetParameter(7, (string)parms[6]);
+               stmt.SetParameter(8, (int)parms[7]);
+               return;
+            case 2 :
+               stmt.SetParameter(1, (string)parms[0]);
+               stmt.SetParameter(2, (long)parms[1]);
                return;
          }
       }

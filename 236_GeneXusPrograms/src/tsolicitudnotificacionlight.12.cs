@@ -219,11 +219,11 @@ namespace GeneXus.Programs {
 			GXCCtl = "Z1828Solic_" + sGXsfl_117_idx;
 			Z1828Solic = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
 			GXCCtl = "Z1829Solic_" + sGXsfl_117_idx;
-			Z1829Solic = context.localUtil.CToN( cgiGet( GXCCtl), ",", ".");
+			Z1829Solic = context.localUtil.CToN( cgiGet( GXCCtl), ".", ",");
 			GXCCtl = "Z1897Solic_" + sGXsfl_117_idx;
 			Z1897Solic = (long)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
 			GXCCtl = "O1829Solic_" + sGXsfl_117_idx;
-			O1829Solic = context.localUtil.CToN( cgiGet( GXCCtl), ",", ".");
+			O1829Solic = context.localUtil.CToN( cgiGet( GXCCtl), ".", ",");
 			GXCCtl = "nRcdExists_130_" + sGXsfl_117_idx;
 			nRcdExists_130 = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
 			GXCCtl = "nIsMod_130_" + sGXsfl_117_idx;

@@ -40,6 +40,10 @@ namespace GeneXus.Programs {
                   if ( StringUtil.StrCmp(sEvtType, "E") == 0 && StringUtil.StrCmp(StringUtil.Right( sEvt, 1), ".") == 0 )
                   {
                      sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+                     if ( StringUtil.Len( sPrefix) != 0 )
+                     {
+                        STRUPE30( ) ;
+                     }
                      context.wbHandled = 1;
                      dynload_actions( ) ;
                      if ( StringUtil.StrCmp(sEvt, "_ORDEREDBY.CLICK") == 0 )
