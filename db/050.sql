@@ -57,7 +57,3 @@ CREATE TABLE IF NOT EXISTS coqpase (
    Predio                     char(20)      NOT NULL DEFAULT '',
    PRIMARY KEY (CveFteMT, PredioId, AnioPredio, Periodo)
 );
-
--- The discount status of the pass (P Aprobado, A Autorizado, L Aplicado, C cancelled), which
--- pvalidaestatusautorizado and pvalidaestatuscancelado read.
-ALTER TABLE alspagopredial ADD COLUMN IF NOT EXISTS SPagoPredialZalvirexDescuentoPaseEstatus char(1);

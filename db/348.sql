@@ -1,5 +1,5 @@
 -- Part 348: the padron-change request (tsmodificacionpadron, pmodificapadronbasesolicitud): the lookup columns its
--- cursor helpers read and the block streets and parcel detail columns they read and write, which no earlier file makes.
+-- controls name and the block streets and parcel detail columns it reads and writes, which no earlier file makes.
 ALTER TABLE alcalle ADD COLUMN IF NOT EXISTS CalleNombre varchar(60) NOT NULL DEFAULT '';
 ALTER TABLE alesquina ADD COLUMN IF NOT EXISTS EsquinaNombre varchar(60) NOT NULL DEFAULT '';
 ALTER TABLE alesquina ADD COLUMN IF NOT EXISTS EsquinaAreaIncremento numeric(14,2) NOT NULL DEFAULT 0;

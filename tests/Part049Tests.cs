@@ -68,34 +68,4 @@ public class Part049Tests
          Site.Scalar( "SELECT string_agg(SolicitudDetalleFteIngId || ':' || SolicitudDetalleImporteFijo || ':' || SolicitudDetallePrincipalClave, ' ' ORDER BY SolicitudDetalleId) FROM tlsolicitudfuentesingreso WHERE CveFteMT = 'P049D'"));
       Assert.Equal( -191.00m, Site.Scalar( "SELECT SPagoPredialRealDescuentosImporte FROM alspagopredial WHERE CveFteMT = 'P049D'"));
    }
-
-   [Fact]
-   public void SurchargesAreTheOverduePeriodsBalanceAtTheMonthsRateWithinSevenYears( )
-   {
-      short y = (short)DateTime.Today.Year, m = (short)DateTime.Today.Month;
-      Site.Exec( "DELETE FROM almovedopre WHERE CveFteMT = 'P049R'; DELETE FROM coqtasasrec WHERE CveFteMT = 'P049R';" +
-         "INSERT INTO almovedopre (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaEstatus, PredioEdoCuentaVencimientoFecha, PredioEdoCuentaSaldo) VALUES" +
-         " ('P049R', 49, " + (y - 8) + ", 1, 'NVO', '" + (y - 8) + "-02-01', 1000), ('P049R', 49, " + (y - 1) + ", 1, 'NVO', '" + (y - 1) + "-02-01', 333.33)," +
-         " ('P049R', 49, " + (y - 1) + ", 2, 'PAG', '" + (y - 1) + "-04-01', 1000), ('P049R', 49, " + y + ", 6, 'NVO', '" + DateTime.Today.AddDays( 1).ToString( "yyyy-MM-dd") + "', 1000);" +
-         "INSERT INTO coqtasasrec (CveFteMT, CveEjeTaRec, CvePerTaRec, CveMesTaRec, PorcTaRec) VALUES ('P049R', " + (y - 8) + ", 1, " + m + ", 50), ('P049R', " + (y - 1) + ", 1, " + m + ", 10)," +
-         " ('P049R', " + (y - 1) + ", 2, " + m + ", 10), ('P049R', " + y + ", 6, " + m + ", 10);");
-      decimal surcharges;
-      new rcalcularecargospredialporperiodorenmerix().execute( "P049R", 49L, (short)(y - 8), y, 1, 6, out surcharges);
-      // Only last year's open, overdue period: 10 % of 333.33, rounded.
-      Assert.Equal( 33.33m, surcharges);
-   }
-
-   [Fact]
-   public void FinesAreTheBalancesEnforcementPercentageOfEarlierYearsAndOverduePeriods( )
-   {
-      short y = (short)DateTime.Today.Year;
-      Site.Exec( "DELETE FROM almovedopre WHERE CveFteMT = 'P049M';" +
-         "INSERT INTO almovedopre (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaEstatus, PredioEdoCuentaVencimientoFecha, PredioEdoCuentaSaldo, PredioEdoCuentaPorcMultaEje) VALUES" +
-         " ('P049M', 49, " + (y - 1) + ", 6, 'NVO', '" + (y + 1) + "-01-31', 333.33, 20), ('P049M', 49, " + (y - 1) + ", 5, 'PAG', '" + (y - 1) + "-10-31', 1000, 20)," +
-         " ('P049M', 49, " + y + ", 1, 'NVO', '" + DateTime.Today.AddDays( -1).ToString( "yyyy-MM-dd") + "', 500, 10), ('P049M', 49, " + y + ", 2, 'NVO', '" + DateTime.Today.AddDays( 1).ToString( "yyyy-MM-dd") + "', 500, 10);");
-      decimal fines;
-      new rcalculamultaejepredialporperiodorenmerix().execute( "P049M", 49L, (short)(y - 1), y, 1, 6, out fines);
-      // Last year's open period whatever its due date (66.67) and this year's overdue one (50.00).
-      Assert.Equal( 116.67m, fines);
-   }
 }

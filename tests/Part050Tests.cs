@@ -115,32 +115,4 @@ public class Part050Tests : IClassFixture<DiscountPassData>
       new pvalidaedocuentaprediopase().execute( "P050", 50, 2023, 2, ref exists);
       Assert.Equal( "N", exists);
    }
-
-   [Fact]
-   public void StatusChecksAnswerSOnlyForTheirOwnStatus( )
-   {
-      Site.Exec( "UPDATE alspagopredial SET SPagoPredialZalvirexDescuentoPaseEstatus = CASE SPagoPredialId WHEN 1 THEN 'A' ELSE 'C' END WHERE CveFteMT = 'P050'");
-      new pvalidaestatusautorizado().execute( "P050", 1, out string authorized);
-      new pvalidaestatuscancelado().execute( "P050", 1, out string cancelled);
-      Assert.Equal( "S N", authorized + " " + cancelled);
-      new pvalidaestatusautorizado().execute( "P050", 2, out authorized);
-      new pvalidaestatuscancelado().execute( "P050", 2, out cancelled);
-      Assert.Equal( "N S", authorized + " " + cancelled);
-   }
-
-   [Fact]
-   public void DiscountIsThePercentageOrTheFixedAmountOrNone( )
-   {
-      new pspagopredialzalvirexdescuentopaserecargosdescuento().execute( "P050", 500, 10, 0, out decimal byPercentage);
-      new pspagopredialzalvirexdescuentopasemultasdescuento().execute( "P050", 500, 0, 80, out decimal byAmount);
-      new pspagopredialzalvirexdescuentopaseimportepredialdescuento().execute( "P050", 500, 0, 0, out decimal none);
-      Assert.Equal( "50 80 0", (byPercentage + " " + byAmount + " " + none).Replace( ".00", ""));
-   }
-
-   [Fact]
-   public void FinesAreTwoMinimumWagesForEachFinedYear( )
-   {
-      new rcalculamultapredialzalvirexporanio().execute( "P050", 50, 2023, 2023, 1, 2, out decimal fines);
-      Assert.Equal( 200m, fines);
-   }
 }

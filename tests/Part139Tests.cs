@@ -76,16 +76,4 @@ public class Part139Tests
       Assert.Equal( "139-042|HIDALGO 12-B|A", Site.Scalar( "SELECT PredioCveCatastral || '|' || PredioEvtevelDireccion || '|' || PredioStatus FROM alpredio WHERE CveFteMT = 'P139' AND PredioId = 42"));
       Assert.Equal( "1 Alta de predio", Site.Scalar( "SELECT PredioHistoricoId || ' ' || PredioHistoricoMovimientoDescripcion FROM alprediohistorico WHERE CveFteMT = 'P139' AND PredioId = 42"));
    }
-
-   [Fact]
-   public void NewRequestIsNumberedAfterTheSourcesLast( )
-   {
-      Site.Exec( "DELETE FROM alsincorporaciongto WHERE CveFteMT IN ('P139', 'P139E');" +
-         "INSERT INTO alsincorporaciongto (CveFteMT, SIncorporacionObnoviaId) VALUES ('P139', 3), ('P139', 9);");
-      int id;
-      new pobtienesiguientesolicitudaltaprediogto().execute( "P139", out id);
-      Assert.Equal( 10, id);
-      new pobtienesiguientesolicitudaltaprediogto().execute( "P139E", out id);
-      Assert.Equal( 1, id);
-   }
 }

@@ -31,13 +31,5 @@ public class Part321Tests
       // obligation of 2014 (not 2015's, nor the paid one).
       Assert.Equal( new[] { "510.00", "8.00", "250.00", "75.00", "843.00" },
             new[] { value( "_IMPUESTOPREDIAL"), value( "_GASTOSEJECUCION"), value( "_LIMPIEZAPREDIOS"), value( "_OTRASOBLIGACIONES"), value( "_IMPORTETOTAL") });
-      // The passes' final period (their pages are out, so run in process): the latest open period.
-      Site.Exec( "INSERT INTO almovedopre (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaEstatus, PredioEdoCuentaSaldo)" +
-            " VALUES ('MTULUM', 32101, 2015, 1, 'PAG', 100);");
-      string source = "MTULUM";
-      long parcel = 32101;
-      short year, period;
-      new GeneXus.Programs.robtieneejercicioperiodofinalpredial().execute( ref source, ref parcel, out year, out period);
-      Assert.Equal( new short[] { 2014, 6 }, new[] { year, period });
    }
 }

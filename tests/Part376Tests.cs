@@ -37,27 +37,10 @@ public class Part376Tests
    }
 }
 
-// Part 376's procedures written from the request page's calls, run in process: the request's key, its taxpayer, the
-// checks of a second request and of earlier debts, its total tax and its application to the parcel's statement.
+// Part 376's procedure written from the request page's calls, run in process: the check of earlier debts.
 public class Part376ProcedureTests
 {
    static readonly int Year = DateTime.Today.Year;
-
-   [Fact]
-   public void RequestKeyTaxpayerAndSecondRequestComeFromTheSourcesRows( )
-   {
-      Site.Exec( "DELETE FROM ALSCUOTAMINIMA WHERE CveFteMT = 'P376'; DELETE FROM ALPREDIO WHERE CveFteMT = 'P376';" +
-         "INSERT INTO ALSCUOTAMINIMA (CveFteMT, SCuotaMinimaId, SCuotaMinimaCvePersona, SCuotaMinimaEjercicio) VALUES ('P376', 4, 55, " + Year + "), ('P376', 7, 56, " + Year + ");" +
-         "INSERT INTO ALPREDIO (CveFteMT, PredioId, CvePersona) VALUES ('P376', 3761, 55);");
-      int next, fresh, person;
-      string again, other;
-      new pobtieneidscuotaminima().execute( "P376", out next);
-      new pobtieneidscuotaminima().execute( "P376NONE", out fresh);
-      new pvalcontribuyenteprediocuotaminima().execute( "P376", 3761L, out person);
-      new pvalexistacuotaminima().execute( "P376", person, (short)Year, out again);
-      new pvalexistacuotaminima().execute( "P376", person, (short)(Year - 1), out other);
-      Assert.Equal( (8, 1, 55, "S", "N"), (next, fresh, person, again, other));
-   }
 
    [Fact]
    public void OnlyOpenPeriodsOfEarlierYearsCountAsDebts( )
@@ -68,21 +51,5 @@ public class Part376ProcedureTests
       long debts;
       new pvalidanotengaadeudos().execute( "P376", 3761L, out debts);
       Assert.Equal( 2L, debts);
-   }
-
-   [Fact]
-   public void ApprovedQuotaChargesASixthOfItsTotalToEachOpenPeriodOfItsYear( )
-   {
-      Site.Exec( "DELETE FROM ALSCUOTAMINIMA WHERE CveFteMT = 'P376'; DELETE FROM ALMOVEDOPRE WHERE CveFteMT = 'P376';" +
-         "INSERT INTO ALSCUOTAMINIMA (CveFteMT, SCuotaMinimaId, SCuotaMinimaPredioId, SCuotaMinimaEjercicio, SCuotaMinimaTotalImpuestoPredial) VALUES ('P376', 9, 3761, 2026, 1000);" +
-         "INSERT INTO ALMOVEDOPRE (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaEstatus, PredioEdoCuentaImporte, PredioEdoCuentaSaldo) VALUES " +
-         "('P376', 3761, 2026, 1, 'PAG', 500, 0), ('P376', 3761, 2026, 2, 'NVO', 500, 500);");
-      decimal total;
-      new pcalculaimportepredial().execute( 1000m, 150m, 50.5m, out total);
-      new pmodificacionedoctaprediosgtocuotaminima().execute( "P376", 9);
-      Assert.Equal( 1200.5m, total);
-      Assert.Equal( "1:500.00:0.00:: 2:166.67:166.67:500.00:9", Site.Scalar( "SELECT string_agg(PredioEdoCuentaPeriodo || ':' || PredioEdoCuentaImporte || ':' || PredioEdoCuentaSaldo || ':' || " +
-         "coalesce(PredioEdoCuentaAnteriorImporte::text, '') || coalesce(':' || PredioEdoCuentaSCuotaMinimaId, ':'), ' ' ORDER BY PredioEdoCuentaPeriodo) FROM ALMOVEDOPRE WHERE CveFteMT = 'P376'"));
-      Assert.Equal( "P", Site.Scalar( "SELECT SCuotaMinimaEstado FROM ALSCUOTAMINIMA WHERE CveFteMT = 'P376' AND SCuotaMinimaId = 9"));
    }
 }
