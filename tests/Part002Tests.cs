@@ -9,8 +9,11 @@ public class PaymentPageData
    public PaymentPageData( )
    {
       Site.Exec( "DELETE FROM alpredio; DELETE FROM alspagopredial; DELETE FROM almovedopre; DELETE FROM tlsolicitud; DELETE FROM tlsolicitudmovimiento; DELETE FROM tlsolicitudfuentesingreso; DELETE FROM altasaaccesoriospredial;" +
-            "INSERT INTO alpredio (CveFteMT, PredioId, CvePersona, PredioCveCatastral, PredioContribuyenteNombre, PredioTipo, EstadoFisicoId, PredioStatus, PredioEvtevelDireccion, PredioEvtevelColoniaNombre, PredioUltimoEjericicioPagado, PredioUltimoPeriodoPagado, PredioConvenio) VALUES " +
-            "('EVMEVAN', 7, 5, 'CAT-0007', 'JUAN PEREZ', 'U', 1, 'A', 'CALLE 1', 'CENTRO', 2025, 6, 'N'), ('EVMEVAN', 8, 5, 'CAT-0008', 'ANA LOPEZ', 'U', 1, 'B', '', '', 2025, 6, 'S'), ('EVMEVAN', 9, 5, 'CAT-0009', 'LUIS RUIZ', 'U', 1, 'A', '', '', 2025, 6, 'N');" +
+            "DELETE FROM alcalificativopropietario WHERE CveFteMT = 'EVMEVAN' AND CalificativoPropietarioId = 'C002';" +
+            "INSERT INTO alpredio (CveFteMT, PredioId, CvePersona, PredioCveCatastral, PredioContribuyenteNombre, PredioTipo, EstadoFisicoId, PredioStatus, PredioEvtevelDireccion, PredioEvtevelColoniaNombre, PredioUltimoEjericicioPagado, PredioUltimoPeriodoPagado, PredioConvenio, CalificativoPropietarioId) VALUES " +
+            "('EVMEVAN', 7, 5, 'CAT-0007', 'JUAN PEREZ', 'U', 1, 'A', 'CALLE 1', 'CENTRO', 2025, 6, 'N', NULL), ('EVMEVAN', 8, 5, 'CAT-0008', 'ANA LOPEZ', 'U', 1, 'B', '', '', 2025, 6, 'S', NULL), ('EVMEVAN', 9, 5, 'CAT-0009', 'LUIS RUIZ', 'U', 1, 'A', '', '', 2025, 6, 'N', 'C002');" +
+            // Parcel 9's owner rating, read with the request (no discount: its month limit is 0).
+            "INSERT INTO alcalificativopropietario (CveFteMT, CalificativoPropietarioId, CalificativoPropietarioLimiteMes, CalificativoPropietarioDescuento, CalificativoPropietarioAplicaDescuento, CalificativoPropietarioFteIngresoId) VALUES ('EVMEVAN', 'C002', 0, 10, 'S', 1699);" +
             "INSERT INTO alspagopredial (CveFteMT, SPagoPredialId, PredioId, SPagoPredialEstatus, SPagoPredialFecha, SPagoPredialInicialEjercicio, SPagoPredialInicialPeriodo, SPagoPredialFinalEjercicio, SPagoPredialFinalPeriodo) VALUES ('EVMEVAN', 1, 7, 'NVO', '2026-03-15', 2026, 1, 2026, 6);" +
             "INSERT INTO almovedopre VALUES ('EVMEVAN', 8, 2026, 1, 'NVO', 500, '2026-02-28', 0), ('EVMEVAN', 9, 2026, 1, 'NVO', 500, '2026-02-28', 0), ('EVMEVAN', 9, 2026, 2, 'NVO', 500, '2026-04-30', 0);" +
             "INSERT INTO altasaaccesoriospredial VALUES ('EVMEVAN', 2026, 1, 'A', 0.15);");

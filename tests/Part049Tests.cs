@@ -28,9 +28,11 @@ public class Part049Tests
       DateTime until = DateTime.Today.AddDays( 2), endOfMonth = new DateTime( y, m, DateTime.DaysInMonth( y, m));
       Site.Exec( "DELETE FROM alpredio WHERE CveFteMT = 'P049D'; DELETE FROM alspagopredial WHERE CveFteMT = 'P049D'; DELETE FROM almovedopre WHERE CveFteMT = 'P049D'; DELETE FROM coqtasasrec WHERE CveFteMT = 'P049D';" +
          "DELETE FROM tlsolicitud WHERE CveFteMT = 'P049D'; DELETE FROM tlsolicitudmovimiento WHERE CveFteMT = 'P049D'; DELETE FROM tlsolicitudfuentesingreso WHERE CveFteMT = 'P049D';" +
-         "DELETE FROM alpredialdescuentos WHERE CveFteMT = 'P049D'; DELETE FROM alfteingresopredial WHERE CveFteMT = 'P049D'; DELETE FROM xi000005 WHERE CveFteMT = 'P049D';" +
-         "INSERT INTO alpredio (CveFteMT, PredioId, CvePersona, PredioCveCatastral, PredioTipo, EstadoFisicoId, PredioStatus, PredioCatastralImporte, PredioTerrenoImporte, PredioConstruccionImporte, PredioArticulo)" +
-         " VALUES ('P049D', 49, 4, 'CAT-0049', 'U', 1, 'A', 300000, 200000, 100000, 'S');" +
+         "DELETE FROM alpredialdescuentos WHERE CveFteMT = 'P049D'; DELETE FROM alfteingresopredial WHERE CveFteMT = 'P049D'; DELETE FROM xi000005 WHERE CveFteMT = 'P049D'; DELETE FROM alcalificativopropietario WHERE CveFteMT = 'P049D';" +
+         "INSERT INTO alpredio (CveFteMT, PredioId, CvePersona, PredioCveCatastral, PredioTipo, EstadoFisicoId, PredioStatus, PredioCatastralImporte, PredioTerrenoImporte, PredioConstruccionImporte, PredioArticulo, CalificativoPropietarioId)" +
+         " VALUES ('P049D', 49, 4, 'CAT-0049', 'U', 1, 'A', 300000, 200000, 100000, 'S', 'C049');" +
+         // The owner's rating, read with the request; its month limit 0 gives no rating discount.
+         "INSERT INTO alcalificativopropietario (CveFteMT, CalificativoPropietarioId, CalificativoPropietarioLimiteMes, CalificativoPropietarioDescuento, CalificativoPropietarioAplicaDescuento, CalificativoPropietarioFteIngresoId) VALUES ('P049D', 'C049', 0, 10, 'S', 1699);" +
          // 10 % off the tax (source 900), half off the surcharges.
          "INSERT INTO alspagopredial (CveFteMT, SPagoPredialId, PredioId, SPagoPredialEstatus, SPagoPredialInicialEjercicio, SPagoPredialInicialPeriodo, SPagoPredialFinalEjercicio, SPagoPredialFinalPeriodo," +
          " SPagoPredialDescuentoAutoridad, SPagoPredialDescuentoFteIngId, SPagoPredialDescuentoRecargos) VALUES ('P049D', 1, 49, 'NVO', " + (y - 1) + ", 1, " + y + ", 1, 10, 900, 50);" +

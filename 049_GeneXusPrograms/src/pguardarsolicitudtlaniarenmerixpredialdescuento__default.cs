@@ -235,11 +235,10 @@ namespace GeneXus.Programs {
             case 10 :
                ((string[]) buf[0])[0] = rslt.getString(1, 10);
                ((string[]) buf[1])[0] = rslt.getString(2, 10);
-               ((bool[]) buf[2])[0] = rslt.wasNull(2);
-               ((short[]) buf[3])[0] = rslt.getShort(3);
-               ((decimal[]) buf[4])[0] = rslt.getDecimal(4);
-               ((string[]) buf[5])[0] = rslt.getString(5, 1);
-               ((long[]) buf[6])[0] = rslt.getLong(6);
+               ((short[]) buf[2])[0] = rslt.getShort(3);
+               ((decimal[]) buf[3])[0] = rslt.getDecimal(4);
+               ((string[]) buf[4])[0] = rslt.getString(5, 1);
+               ((long[]) buf[5])[0] = rslt.getLong(6);
                return;
             case 11 :
                ((string[]) buf[0])[0] = rslt.getString(1, 10);
