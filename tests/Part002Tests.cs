@@ -9,7 +9,12 @@ public class PaymentPageData
    public PaymentPageData( )
    {
       Site.Exec( "DELETE FROM alpredio; DELETE FROM alspagopredial; DELETE FROM almovedopre; DELETE FROM tlsolicitud; DELETE FROM tlsolicitudmovimiento; DELETE FROM tlsolicitudfuentesingreso; DELETE FROM altasaaccesoriospredial;" +
-            "DELETE FROM alcalificativopropietario WHERE CveFteMT = 'EVMEVAN' AND CalificativoPropietarioId = 'C002';" +
+            "DELETE FROM alcalificativopropietario WHERE CveFteMT = 'EVMEVAN' AND CalificativoPropietarioId = 'C002'; DELETE FROM alfteingresopredial WHERE CveFteMT = 'EVMEVAN';" +
+            // The year's income sources, each column holding its attribute's number.
+            "INSERT INTO alfteingresopredial (CveFteMT, CveEjeMT, FteIngresoPredialPredioTipo, FteIngresoPredialTipoId, EstadoFisicoId, FteIngresoPredialImpuestoId, FteIngresoPredialRezagoActualId, FteIngresoPredialRezagoAnteriorId," +
+            " FteIngresoPredialAdicionalId, FteIngresoPredialActualizacionActualId, FteIngresoPredialActualizacionAnteriorId, FteIngresoPredialRecargosActualId, FteIngresoPredialRecargosAnteriorId," +
+            " FteIngresoPredialDescuentoActualizacionId, FteIngresoPredialDescuentoRecargosId, FteIngresoPredialDiferenciaAvaluoId)" +
+            " VALUES ('EVMEVAN', 2026, 'U', 'PR', 1, 1628, 1630, 1632, 1638, 1634, 1644, 1640, 1642, 1660, 1662, 1699);" +
             "INSERT INTO alpredio (CveFteMT, PredioId, CvePersona, PredioCveCatastral, PredioContribuyenteNombre, PredioTipo, EstadoFisicoId, PredioStatus, PredioEvtevelDireccion, PredioEvtevelColoniaNombre, PredioUltimoEjericicioPagado, PredioUltimoPeriodoPagado, PredioConvenio, CalificativoPropietarioId) VALUES " +
             "('EVMEVAN', 7, 5, 'CAT-0007', 'JUAN PEREZ', 'U', 1, 'A', 'CALLE 1', 'CENTRO', 2025, 6, 'N', NULL), ('EVMEVAN', 8, 5, 'CAT-0008', 'ANA LOPEZ', 'U', 1, 'B', '', '', 2025, 6, 'S', NULL), ('EVMEVAN', 9, 5, 'CAT-0009', 'LUIS RUIZ', 'U', 1, 'A', '', '', 2025, 6, 'N', 'C002');" +
             // Parcel 9's owner rating, read with the request (no discount: its month limit is 0).
@@ -63,6 +68,8 @@ public class Part002Tests : IClassFixture<PaymentPageData>
       Assert.Equal( 1L, Site.Scalar( "SELECT count(*) FROM tlsolicitudmovimiento WHERE SolicitudId = 2"));
       // Each unpaid period in the range: its base and the 15 percent additional line.
       Assert.Equal( 1150.00m, Site.Scalar( "SELECT sum(SolicitudDetalleImporteFijo) FROM tlsolicitudfuentesingreso WHERE SolicitudId = 2"));
+      // Each line's income source is the year's column for its charge; the closing line is the appraisal difference's.
+      Assert.Equal( "1630 1638 0 1628 1638 1699", Site.Scalar( "SELECT string_agg(SolicitudDetalleFteIngId::text, ' ' ORDER BY SolicitudDetalleId) FROM tlsolicitudfuentesingreso WHERE SolicitudId = 2"));
    }
 
    [Fact]

@@ -27,8 +27,8 @@ public class DiscountPassData
             " ('P050', 60, 2023, 1, 'NVO', 1000, '2023-02-28', 0), ('P050', 60, 2023, 2, 'NVO', 1000, '2023-04-30', 0);" +
             "INSERT INTO xi000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValNumPref) VALUES ('P050', 2026, 'COATL', 'SALARIOMIN', 100);" +
             "INSERT INTO altasasrecargosgto (CveFteMT, CVeEjeMTRecargos, TasasRecargosObnoviaEjercicio, TasasRecargosObnoviaTasas) VALUES ('P050', 2023, 2023, 2);" +
-            "INSERT INTO alfteingresopredial (CveFteMT, CveEjeMT, FteIngresoPredialPredioTipo, FteIngresoPredialTipoId, EstadoFisicoId, FteIngresoPredialImpuestoId, FteIngresoPredialRecargosActualId," +
-            " FteIngresoPredialMultaAdicionalAnteriorId, FteIngresoPredialMultaAnteriorId, FteIngresoPredialMultaAdicionalId, FteIngresoPredialRequerimientoActualId, FteIngresoPredialDescuentoId, FteIngresoPredialApoyoBomberosId) VALUES" +
+            "INSERT INTO alfteingresopredial (CveFteMT, CveEjeMT, FteIngresoPredialPredioTipo, FteIngresoPredialTipoId, EstadoFisicoId, FteIngresoPredialImpuestoId, FteIngresoPredialRecargosAnteriorId," +
+            " FteIngresoPredialDescuentoRecargosId, FteIngresoPredialMultaAnteriorId, FteIngresoPredialDescuentoMultaId, FteIngresoPredialRequerimientoAnteriorId, FteIngresoPredialDescuentoRequerimientoId, FteIngresoPredialDescuentoImpuestoAutoridadId) VALUES" +
             " ('P050', 2026, 'U', 'PR', 1, 101, 102, 103, 104, 105, 106, 107, 108);" +
             "INSERT INTO alcalificativopropietario (CveFteMT, CalificativoPropietarioId) VALUES ('P050', 'NOR');" +
             "INSERT INTO ximoduloreferencia (ModuloReferenciaId, ModuloReferenciaCarpetaNombre) VALUES ('Catastro', 'catastro');" +
