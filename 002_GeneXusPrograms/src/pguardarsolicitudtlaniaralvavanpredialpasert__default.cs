@@ -172,7 +172,7 @@ namespace GeneXus.Programs {
                 ,new CursorDef("P00EA14", "INSERT INTO [TLSOLICITUDFUENTESINGRESO] ([CveFteMT], [TramiteId], [GrupoTramiteId], [SolicitudId], [SolicitudDetalleId], [SolicitudDetalleFteIngId], [SolicitudDetalleProtege], [SolicitudDetalleCantidad], [SolicitudDetalleImporteFijo], [SolicitudDetalleEjericicio], [SolicitudDetallePeriodo], [SolicitudDetallePrincipalClave]) VALUES (@CveFteMT, @TramiteId, @GrupoTramiteId, @SolicitudId, @SolicitudDetalleId, @SolicitudDetalleFteIngId, @SolicitudDetalleProtege, @SolicitudDetalleCantidad, @SolicitudDetalleImporteFijo, @SolicitudDetalleEjericicio, @SolicitudDetallePeriodo, @SolicitudDetallePrincipalClave)",true, GxErrorMask.GX_NOMASK, false, this,prmP00EA14,0, 0,false,false )
                 ,new CursorDef("P00EA15", "UPDATE [ALSPAGOPREDIAL] SET [SPagoPredialDescuentoImporte]=@SPagoPredialDescuentoImporte  WHERE [CveFteMT] = @CveFteMT AND [SPagoPredialId] = @SPagoPredialId",true, GxErrorMask.GX_NOMASK, false, this,prmP00EA15,0, 0,false,false )
                 ,new CursorDef("P00EA16", "SELECT TOP 1 [CveFteMT], [CalificativoPropietarioId], [CalificativoPropietarioLimiteMes], [CalificativoPropietarioDescuento], [CalificativoPropietarioAplicaDescuento], [CalificativoPropietarioFteIngresoId] FROM [ALCALIFICATIVOPROPIETARIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [CalificativoPropietarioId] = @AV123Calif ORDER BY [CveFteMT], [CalificativoPropietarioId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00EA16,100, 0,false,true )
-                ,new CursorDef("P00EA17", "SELECT [CveFteMT], [EstadoFisicoId], [FteIngresoPredialPredioTipo], [FteIngresoPredialTipoId], [CveEjeMT], [FteIngresoPredialBaldioId], [FteIngresoPredialActualizacionActualId], [FteIngresoPredialAdicionalId], [FteIngresoPredialRequerimientoAnteriorId], [FteIngresoPredialEmbargoActualId], [FteIngresoPredialImpuestoId], [FteIngresoPredialMultaActualId], [FteIngresoPredialMultaAnteriorId], [FteIngresoPredialActualizacionAnteriorId], [FteIngresoPredialRecargosActualId], [FteIngresoPredialRecargosAnteriorId], [FteIngresoPredialRequerimientoActualId], [FteIngresoPredialRezagoActualId], [FteIngresoPredialRezagoAnteriorId], [FteIngresoPredialEmbargoAnteriorId], [FteIngresoPredialMultaAdicionalId], [FteIngresoPredialMultaAdicionalAnteriorId], [FteIngresoPredialDescuentoId], [FteIngresoPredialApoyoBomberosId], [FteIngresoPredialAdicionalRezagoId], [FteIngresoPredialAdicionalRezagoAnteriorId], [FteIngresoPredialRedondeoId], [FteIngresoPredialCuotaMinimaId] FROM [ALFTEINGRESOPREDIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [CveEjeMT] = @AV31Actual and [FteIngresoPredialPredioTipo] = @AV75Predio and [EstadoFisicoId] = @AV94Estado ORDER BY [CveFteMT], [CveEjeMT], [FteIngresoPredialPredioTipo], [FteIngresoPredialTipoId], [EstadoFisicoId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00EA17,100, 0,false,false )
+                ,new CursorDef("P00EA17", "SELECT [CveFteMT], [EstadoFisicoId], [FteIngresoPredialTipoId], [FteIngresoPredialPredioTipo], [CveEjeMT], [FteIngresoPredialActualizacionActualId], [FteIngresoPredialActualizacionAnteriorId], [FteIngresoPredialAdicionalId], [FteIngresoPredialEmbargoActualId], [FteIngresoPredialEmbargoAnteriorId], [FteIngresoPredialImpuestoId], [FteIngresoPredialMultaActualId], [FteIngresoPredialMultaAnteriorId], [FteIngresoPredialRecargosActualId], [FteIngresoPredialRecargosAnteriorId], [FteIngresoPredialRequerimientoActualId], [FteIngresoPredialRequerimientoAnteriorId], [FteIngresoPredialRezagoActualId], [FteIngresoPredialRezagoAnteriorId], [FteIngresoPredialDescuentoActualizacionId], [FteIngresoPredialDescuentoMultaId], [FteIngresoPredialDescuentoRecargosId], [FteIngresoPredialDescuentoRequerimientoId], [FteIngresoPredialDescuentoImpuestoAutoridadId], [FteIngresoPredialAdicionalAnteriorId], [FteIngresoPredialPagoAnticipadoId], [FteIngresoPredialDiferenciaAvaluoId], [FteIngresoPredialLimpiezaPrediosId] FROM [ALFTEINGRESOPREDIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [CveEjeMT] = @AV31Actual and [FteIngresoPredialPredioTipo] = @AV75Predio and [EstadoFisicoId] = @AV94Estado ORDER BY [CveFteMT], [CveEjeMT], [FteIngresoPredialPredioTipo], [FteIngresoPredialTipoId], [EstadoFisicoId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00EA17,100, 0,false,false )
             };
          }
       }
@@ -291,17 +291,16 @@ namespace GeneXus.Programs {
             case 14 :
                ((string[]) buf[0])[0] = rslt.getString(1, 10);
                ((string[]) buf[1])[0] = rslt.getString(2, 10);
-               ((bool[]) buf[2])[0] = rslt.wasNull(2);
-               ((short[]) buf[3])[0] = rslt.getShort(3);
-               ((decimal[]) buf[4])[0] = rslt.getDecimal(4);
-               ((string[]) buf[5])[0] = rslt.getString(5, 1);
-               ((long[]) buf[6])[0] = rslt.getLong(6);
+               ((short[]) buf[2])[0] = rslt.getShort(3);
+               ((decimal[]) buf[3])[0] = rslt.getDecimal(4);
+               ((string[]) buf[4])[0] = rslt.getString(5, 1);
+               ((long[]) buf[5])[0] = rslt.getLong(6);
                return;
             case 15 :
                ((string[]) buf[0])[0] = rslt.getString(1, 10);
                ((int[]) buf[1])[0] = rslt.getInt(2);
-               ((string[]) buf[2])[0] = rslt.getString(3, 10);
-               ((string[]) buf[3])[0] = rslt.getString(4, 2);
+               ((string[]) buf[2])[0] = rslt.getString(3, 2);
+               ((string[]) buf[3])[0] = rslt.getString(4, 10);
                ((short[]) buf[4])[0] = rslt.getShort(5);
                ((long[]) buf[5])[0] = rslt.getLong(6);
                ((bool[]) buf[6])[0] = rslt.wasNull(6);
