@@ -150,6 +150,7 @@ namespace GeneXus.Programs {
 			else
 			{
 				AV42FechaH = DateTimeUtil.ServerTime( context, "DEFAULT");
+				AV20FinalE = AV15Contex.gxTpr_Cveejemt;
 				AV6xml.WriteStartElement("table border=\"1\"");
 				AV6xml.WriteElement("td colspan=\"3\" align=\"center\" BGCOLOR=\"D9D9D9\" BorderColor=\"A7A7A7\"", AV109Titul);
 				AV6xml.WriteEndElement();
@@ -666,8 +667,8 @@ namespace GeneXus.Programs {
 				// with leading zeros.
 				AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.Format( (decimal)(AV9PredioI), "ZZZZZZZZZZZZZZZ9"));
 				AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.RTrim( StringUtil.Format( AV10Predio, "")));
-				AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.Format( (decimal)(AV9PredioI), "ZZZZZZZZZZZZZZZ9"));
-				AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.Format( (decimal)(AV9PredioI), "ZZZZZZZZZZZZZZZ9"));
+				AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.RTrim( AV60Tempor));
+				AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.RTrim( AV61Tempor));
 				// This picture adds thousands separators and two decimals; for example 1234.5
 				// prints as "1,234.50".
 				AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.Format( AV67Import, "ZZ,ZZZ,ZZZ,ZZ9.99"));
@@ -683,8 +684,8 @@ namespace GeneXus.Programs {
 				AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.Format( AV139Impor, "ZZ,ZZZ,ZZZ,ZZ9.99"));
 				AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.Format( AV101Impor, "ZZ,ZZZ,ZZZ,ZZ9.99"));
 				AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.Format( AV140Impor, "ZZ,ZZZ,ZZZ,ZZ9.99"));
-				AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", "");
-				AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", "");
+				AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.Format( AV62Tempor, "ZZ,ZZZ,ZZZ,ZZ9.99"));
+				AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.RTrim( AV107Tempo));
 				// A row is only written after a payment has set this date, so the MinValue reset
 				// never reaches this cell.
 				AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.Format( AV68SPagoP, "99/99/9999"));
