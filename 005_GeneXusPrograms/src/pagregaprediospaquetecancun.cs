@@ -756,6 +756,7 @@ namespace GeneXus.Programs
 											// Its window end also becomes a candidate deadline.
 											if ( ( ( A840Predio == AV13Descue ) ) && ( StringUtil.StrCmp(StringUtil.RTrim( AV18Inicio), StringUtil.RTrim( "S")) == 0 ) && ( StringUtil.StrCmp(StringUtil.RTrim( AV19FinEje), StringUtil.RTrim( "S")) == 0 ) )
 											{
+												AV70Import = (decimal)(NumberUtil.Round( A845Predio, ((StringUtil.StrCmp(StringUtil.RTrim( AV88ValOpc), StringUtil.RTrim( "N")) == 0) ? 2 : 0))+AV103Impor);
 												// Takes out the adjustment that was added into the
 												// tax line, so the percentage applies to the tax
 												// alone. Example: 1055 - 55 = 1000, then 10% gives
