@@ -95,10 +95,8 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // A failure on the queued thread is logged under the "Catastro" source and then
-            // rethrown.
+            // A failure on the queued thread is logged under the "Catastro" source.
             GXUtil.SaveToEventLog("Catastro", e);
-            throw e;
          }
       }
 
@@ -202,7 +200,7 @@ namespace GeneXus.Programs {
                   // Str pads each part to its width. Year 2019 and period 3 give "2019 3", and
                   // period 12 gives "201912".
                   AV57Ejerci = StringUtil.Str( (decimal)(A951SPagoP), 4, 0)+StringUtil.Str( (decimal)(A953SPagoP), 2, 0);
-                  AV56Ejerci = StringUtil.Str( (decimal)(AV93Predio), 4, 0)+StringUtil.Str( (decimal)(AV94Predio), 2, 0);
+                  AV56Ejerci = StringUtil.Str( (decimal)(A952SPagoP), 4, 0)+StringUtil.Str( (decimal)(A954SPagoP), 2, 0);
                   AV74SPagoP = A952SPagoP;
                   /* Using cursor P013N4 */
                   pr_default.execute(2, new Object[] {A42CveFteM, A859SPagoP, A1000SPago, A3PredioId, A951SPagoP, A952SPagoP, A953SPagoP, A954SPagoP, n1909SPago, A1909SPago, n4205SPago, A4205SPago});
