@@ -767,7 +767,7 @@ namespace GeneXus.Programs {
 												if (true) return;
 											}
 											AV95Agrega = "N";
-											if ( AV101Descu < AV85Solici )
+											if ( AV112Descu < AV85Solici )
 											{
 												AV85Solici = AV112Descu;
 											}
@@ -800,7 +800,7 @@ namespace GeneXus.Programs {
 													if (true) return;
 												}
 												AV95Agrega = "N";
-												if ( AV101Descu < AV85Solici )
+												if ( AV109Descu < AV85Solici )
 												{
 													AV85Solici = AV109Descu;
 												}
@@ -1022,7 +1022,7 @@ namespace GeneXus.Programs {
 												if (true) return;
 											}
 											AV95Agrega = "N";
-											if ( AV101Descu < AV85Solici )
+											if ( AV112Descu < AV85Solici )
 											{
 												AV85Solici = AV112Descu;
 											}
@@ -1055,7 +1055,7 @@ namespace GeneXus.Programs {
 													if (true) return;
 												}
 												AV95Agrega = "N";
-												if ( AV101Descu < AV85Solici )
+												if ( AV109Descu < AV85Solici )
 												{
 													AV85Solici = AV109Descu;
 												}
