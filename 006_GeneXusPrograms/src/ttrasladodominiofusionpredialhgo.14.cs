@@ -290,7 +290,7 @@ namespace GeneXus.Programs
 				context.WriteHtmlTextNl( "function HPromptPredioTordaza(P0, P1,isMod)") ;
 				context.WriteHtmlTextNl( "{") ;
 				GXCCtl = "PROMPT_2641_" + sGXsfl_126_idx;
-				context.WriteHtmlTextNl( "if (!gxCheckControlConds(\'GXCCtl\', \'_\', 126, [106],isMod)) {return;}") ;
+				context.WriteHtmlTextNl( "if (!gxCheckControlConds(\'PROMPT_2641\', \'_\', 126, [106],isMod)) {return;}") ;
 				context.WriteHtmlTextNl( "GXPARAMETERS[0] = {Ctrl:P0,isKey:false};") ;
 				context.WriteHtmlTextNl( "GXPARAMETERS[1] = {Ctrl:P1,isKey:false};") ;
 				// An existing prompt window is reused while it is still open. A new one opens only
