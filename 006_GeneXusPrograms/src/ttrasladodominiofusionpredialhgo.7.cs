@@ -324,9 +324,9 @@ public partial class ttrasladodominiofusionpredialhgo : GeneXus.Http.GXDataArea
                getByPrimaryKey( ) ;
                if ( RcdFound178 == 1 )
                {
-                  // Delete mode skips confirmation. Update and display modes are confirmed and
-                  // then move focus to the enter button, but only if confirmation raised no error.
-                  if ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "DLT") != 0 )
+                  // Only delete mode is confirmed here. It then moves focus to the enter button,
+                  // but only if confirmation raised no error.
+                  if ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "DLT") == 0 )
                   {
                      CONFIRM_5K0( ) ;
                      if ( AnyError == 0 )
