@@ -251,7 +251,7 @@ namespace GeneXus.Programs {
 				context.WriteHtmlTextNl( "function HPromptCalle(P0, P1, P2,isMod)") ;
 				context.WriteHtmlTextNl( "{") ;
 				GXCCtl = "PROMPT_96_" + sGXsfl_45_idx;
-				context.WriteHtmlTextNl( "if (!gxCheckControlConds('GXCCtl', '_', 45, [42],isMod)) {return;}");
+				context.WriteHtmlTextNl( "if (!gxCheckControlConds('PROMPT_96', '_', 45, [42],isMod)) {return;}");
 				context.WriteHtmlTextNl( "GXPARAMETERS[0] = {Ctrl:P0,isKey:false};");
 				// Prompt parameters are all sent as non-key controls.
 				context.WriteHtmlTextNl( "GXPARAMETERS[1] = {Ctrl:P1,isKey:false};");
