@@ -62,6 +62,7 @@ namespace GeneXus.Programs {
          this.AV20CveLoc = aP3_CveLocalidad;
          this.AV21Region = aP4_RegionId;
          this.AV22Manzan = aP5_ManzanaId;
+         this.entryPointCalled = true;
          // The key is stored before executePrivate so that webExecute and its load steps see the
          // requested block.
          executePrivate();
@@ -472,14 +473,17 @@ namespace GeneXus.Programs {
          else
          {
             // Parameters are consumed in the same order that execute accepts them.
-            Gx_mode = gxfirstwebparm;
-            AV18CveFte = GetNextPar( );
-            AV19CveMun = GetNextPar( );
-            AV20CveLoc = GetNextPar( );
-            // Region and block are narrowed to short, matching the key columns they are compared
-            // against.
-            AV21Region = (short)(NumberUtil.Val( GetNextPar( ), ""));
-            AV22Manzan = (short)(NumberUtil.Val( GetNextPar( ), ""));
+            if ( ! entryPointCalled )
+            {
+               Gx_mode = gxfirstwebparm;
+               AV18CveFte = GetNextPar( );
+               AV19CveMun = GetNextPar( );
+               AV20CveLoc = GetNextPar( );
+               // Region and block are narrowed to short, matching the key columns they are compared
+               // against.
+               AV21Region = (short)(NumberUtil.Val( GetNextPar( ), ""));
+               AV22Manzan = (short)(NumberUtil.Val( GetNextPar( ), ""));
+            }
             lblK2bpgmdesc_Name = "K2bpgmdesc";
             lblTextblockcvemunicipio_Name = "Textblockcvemunicipio";
             lblTextblockcvelocalidad_Name = "Textblockcvelocalidad";
@@ -685,6 +689,7 @@ namespace GeneXus.Programs {
       private String GXt_char7 ;
       private String GXt_char8 ;
       private bool wbErr ;
+      private bool entryPointCalled ;
       private bool grid45header ;
       private bool returnInSub ;
       private bool addContentType ;
