@@ -24,10 +24,10 @@ namespace GeneXus.Programs
 	{
 		protected void standaloneModal( )
 		{
-			// Month divided by two, truncated when cast to short: March gives 3 / 2 = 1.5, stored
-			// as 1; December gives 6. This is the period number passed to raduedoimpuestopredial
+			// Month plus one divided by two, truncated when cast to short: January gives 1, March
+			// gives 4 / 2 = 2; December gives 6. This is the period number passed to raduedoimpuestopredial
 			// as A1896Predi.
-			A1896Predi = (short)(DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT"))/ (decimal)(2));
+			A1896Predi = (short)((DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT"))+1)/ (decimal)(2));
 			// Year of the server date, taken separately from the month above. Both are set on
 			// every pass, before any tax call that reads them.
 			A1895Predi = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate( context, "DEFAULT")));
