@@ -75,7 +75,6 @@ namespace GeneXus.Programs {
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog("Catastro", e);
-         throw;
       }
    }
 
