@@ -221,6 +221,8 @@ namespace GeneXus.Programs {
 			return  ;
 		}
 
+		[SoapElement(ElementName="SolicitudDetalleImporteFijo" )]
+		[XmlElement(ElementName="SolicitudDetalleImporteFijo"   )]
 		public decimal gxTpr_Solicituddetalleimportefijo
 		{
 			get {
