@@ -70,7 +70,7 @@ namespace GeneXus.Programs {
 				{
 					// The textarea is capped at 300 characters with maxlength.
 					WriteHtmlTextNl( "<textarea cols=80 rows=4 name=\""+edtSPagoPredialDescuentoMotivo_Internalname+"\" id=\""+edtSPagoPredialDescuentoMotivo_Internalname+"\"  maxlength=\"300\""+TempTags+" onchange=\""+"gxonchange(this)"+"\""+" "+""+" onBlur=\""+";GXOnBlur(72);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\" style=\""+StyleString+"\""+" "+" class=\""+ClassString+"\""+" "+">") ;
-					WriteHtmlText( A1592SPago+"</textarea>") ;
+					WriteHtmlText( HttpUtility.HtmlEncode( A1592SPago)+"</textarea>") ;
 				}
 				if ( edtSPagoPredialDescuentoMotivo_Enabled == 0 )
 				{
