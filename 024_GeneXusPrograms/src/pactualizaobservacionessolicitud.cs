@@ -80,7 +80,7 @@ public class pactualizaobservacionessolicitud : GXProcedure
 		objpactualizaobservacionessolicitud.AV8Observa = aP4_Observaciones;
 		objpactualizaobservacionessolicitud.initialize();
 		ThreadPool.QueueUserWorkItem(new WaitCallback(objpactualizaobservacionessolicitud.executePrivateCatch));
-		aP4_Observaciones=this.AV8Observa;
+		aP4_Observaciones=objpactualizaobservacionessolicitud.AV8Observa;
 	}
 
 	private void executePrivateCatch( object stateInfo )
@@ -92,7 +92,6 @@ public class pactualizaobservacionessolicitud : GXProcedure
 		catch(Exception e)
 		{
 			GXUtil.SaveToEventLog("Catastro", e);
-			throw(e);
 		}
 	}
 
