@@ -374,11 +374,6 @@ namespace GeneXus.Programs
 					n1436Notar = T008216_n1436Notar[0];
 					pr_default.close(14);
 					GXANOTARIAMUNICIPIOID_html8297( A1434Notar) ;
-					// Only a blank A1396STras is filled, so a value already on the record is kept.
-					if ( StringUtil.StrCmp("", StringUtil.RTrim( A1396STras)) == 0 )
-					{
-						A1396STras = StringUtil.Trim( A2306Notar) + ", " + StringUtil.Trim( A1436Notar);
-					}
 					GXANOTARIOID_html8297( A42CveFteM, A1433Notar, A1434Notar, A2233Notar, A2322Notar, A2323Notar, A1054Notar) ;
 					/* Using cursor T008212 */
 					pr_default.execute(10, new Object[] {A42CveFteM, A1433Notar, A1434Notar, A2233Notar, A2322Notar, A2323Notar, A1054Notar, A1059Notar});
@@ -389,6 +384,11 @@ namespace GeneXus.Programs
 					A2306Notar = T008217_A2306Notar[0];
 					n2306Notar = T008217_n2306Notar[0];
 					pr_default.close(15);
+					// Only a blank A1396STras is filled, so a value already on the record is kept.
+					if ( StringUtil.StrCmp("", StringUtil.RTrim( A1396STras)) == 0 )
+					{
+						A1396STras = StringUtil.Trim( A2306Notar) + ", " + StringUtil.Trim( A1436Notar);
+					}
 					GXt_char7 = A3784STras;
 					new pobtienenotarialocal(context ).execute(  A42CveFteM,  A1433Notar,  A1434Notar,  A2322Notar,  A2323Notar,  A2233Notar,  A1054Notar, out  GXt_char7) ;
 					A3784STras = GXt_char7;
@@ -472,7 +472,7 @@ namespace GeneXus.Programs
 					}
 					GXt_decimal8 = A1402STras;
 					GXt_decimal11 = 0;
-					new rcalculaimpuestotrasladodominio(context ).execute( A1400STras, A42CveFteM, A4236STras, GXt_decimal8, out  GXt_decimal11) ;
+					new rcalculaimpuestotrasladodominio(context ).execute( A1400STras, A42CveFteM, A4236STras, GXt_decimal11, out  GXt_decimal8) ;
 					A1402STras = GXt_decimal8;
 					GXt_decimal11 = A1404STras;
 					// Every argument is passed by ref, so the callee may change the year, month
