@@ -365,7 +365,7 @@ namespace GeneXus.Programs {
          }
          GXt_decimal11 = A1402STras;
          GXt_decimal8 = (decimal)(0);
-         new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  GXt_decimal11, out  GXt_decimal8) ;
+         new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  GXt_decimal8, out  GXt_decimal11) ;
          A1402STras = GXt_decimal11;
          // On or after day 10 this month counts as the surcharge end period, before day 10 the
          // previous month does: 5 March gives 2 and 15 March gives 3. A date before 10 January
