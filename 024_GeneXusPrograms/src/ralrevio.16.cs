@@ -211,7 +211,7 @@ namespace GeneXus.Programs
 				}
 				GXt_decimal11 = A1402STras;
 				GXt_decimal8 = 0;
-				new GeneXus.Programs.rcalculaimpuestotrasladodominio(context ).execute( A1400STras,  A42CveFteM,  A4236STras,  GXt_decimal11, out  GXt_decimal8) ;
+				new GeneXus.Programs.rcalculaimpuestotrasladodominio(context ).execute( A1400STras,  A42CveFteM,  A4236STras,  GXt_decimal8, out  GXt_decimal11) ;
 				A1402STras = GXt_decimal11;
 				// The period month is the previous month when the day is below 10, else the same
 				// month: 5 March gives 2, 12 March gives 3, and 5 January gives 0. The two
