@@ -294,7 +294,7 @@ namespace GeneXus.Programs
 			}
 			GXt_decimal11 = A1402STras;
 			GXt_decimal8 = 0;
-			new rcalculaimpuestotrasladodominio(context ).execute( A1400STras, A42CveFteM, A4236STras, GXt_decimal11, out  GXt_decimal8) ;
+			new rcalculaimpuestotrasladodominio(context ).execute( A1400STras, A42CveFteM, A4236STras, GXt_decimal8, out  GXt_decimal11) ;
 			A1402STras = GXt_decimal11;
 			// A day before the 10th counts against the previous month. For example, 5 March gives
 			// 2 and 15 March gives 3. A date in early January gives 0, not 12.
