@@ -123,6 +123,10 @@ namespace GeneXus.Programs
 				if ( AV11Avaluo > AV13Avaluo )
 				{
 					AV8Mayor = AV11Avaluo;
+					if ( AV12Avaluo > AV8Mayor )
+					{
+						AV8Mayor = AV12Avaluo;
+					}
 				}
 				else
 				{
