@@ -1629,6 +1629,14 @@ namespace GeneXus.Programs {
 											AV43Solici = AV63FteIng;
 											if ( ( AV33Import > Convert.ToDecimal( 0 )) )
 											{
+												/* Execute user subroutine: 'AGREGAR' */
+												S11459 ();
+												if ( returnInSub )
+												{
+													pr_default.close(8);
+													cleanup();
+													return;
+												}
 												// Here the owner discount applies whenever a
 												// surcharge exists, without the AV86Descue year
 												// check used for earlier years.
