@@ -507,7 +507,7 @@ namespace GeneXus.Programs {
 				StyleString = "background:transparent";
 				// The exterior number is a string of up to 20 characters. Trailing spaces are
 				// trimmed for both the edit and the display value.
-				gx_single_line_edit2( edtSCuotaMinimaPersonaNumExt_Internalname, StringUtil.RTrim( A3083SCuot), 20, 20, 1, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.RTrim( StringUtil.Format( A3083SCuot, "ZZZZ9")), "", 0, edtSCuotaMinimaPersonaNumExt_Jsonclick, "", 0, 1, 1, "'HLP_Htscuotaminima.htm'");
+				gx_single_line_edit2( edtSCuotaMinimaPersonaNumExt_Internalname, StringUtil.RTrim( A3083SCuot), 20, 20, 1, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.RTrim( StringUtil.Format( A3083SCuot, "")), "", 0, edtSCuotaMinimaPersonaNumExt_Jsonclick, "", 0, 1, 1, "'HLP_Htscuotaminima.htm'");
 				WriteHtmlTextNl( "</P></TD>") ;
 				WriteHtmlTextNl( "<TD>") ;
 				WriteHtmlText( "<P align=center>") ;
