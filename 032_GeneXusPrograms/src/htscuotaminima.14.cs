@@ -97,7 +97,7 @@ namespace GeneXus.Programs {
             /* Single line edit */
             ClassString = "K2BTrnAttribute" ;
             StyleString = "background:transparent";
-            gx_single_line_edit2( edtSCuotaMinimaPredioNumExt_Internalname, StringUtil.RTrim( A3061SCuot), 20, 20, 1, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.RTrim( StringUtil.Format( A3061SCuot, "9")), "", 0, edtSCuotaMinimaPredioNumExt_Jsonclick, "", 0, 1, 1, "'HLP_Htscuotaminima.htm'");
+            gx_single_line_edit2( edtSCuotaMinimaPredioNumExt_Internalname, StringUtil.RTrim( A3061SCuot), 20, 20, 1, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.RTrim( StringUtil.Format( A3061SCuot, "XXXXXXXXXXXXXXXXXXXX")), "", 0, edtSCuotaMinimaPredioNumExt_Jsonclick, "", 0, 1, 1, "'HLP_Htscuotaminima.htm'");
             WriteHtmlTextNl( "</P></TD>") ;
             WriteHtmlTextNl( "<TD>") ;
             WriteHtmlText( "<P align=center>") ;
