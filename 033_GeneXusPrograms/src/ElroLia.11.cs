@@ -13,12 +13,12 @@ namespace GeneXus.Programs
 	public partial class elrolia : GXDataArea
 	{
       /// <summary>
-      /// Opening methods write markup only when wbgen is false. The matching "e" method closes it
+      /// Opening methods write markup only when wbgen is true. The matching "e" method closes it
       /// and gets true only if the opening was written.
       /// </summary>
       protected void wb_table40_150_9F97( bool wbgen )
 		{
-			if ( ! wbgen )
+			if ( wbgen )
 			{
 				WriteHtmlText( "<table") ;
 				if ( StringUtil.StrCmp(tblTable18_Internalname, "") != 0 )
@@ -57,7 +57,7 @@ namespace GeneXus.Programs
 		
 		protected void wb_table22_80_9F97( bool wbgen )
 		{
-			if ( ! wbgen )
+			if ( wbgen )
 			{
 				WriteHtmlText( "<table") ;
 				if ( StringUtil.StrCmp(tblTable1_Internalname, "") != 0 )
@@ -104,7 +104,7 @@ namespace GeneXus.Programs
 		
 		protected void wb_table45_81_9F97( bool wbgen )
 		{
-			if ( ! wbgen )
+			if ( wbgen )
 			{
 				WriteHtmlText( "<table") ;
 				if ( StringUtil.StrCmp(tblTable2_Internalname, "") != 0 )
