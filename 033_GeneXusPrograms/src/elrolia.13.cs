@@ -82,7 +82,7 @@ namespace GeneXus.Programs
 				StyleString = "";
 				// The notary number is shown with four digits and no decimals, so the field holds
 				// values up to 9999. For example, 37 is shown as "37" after the left trim.
-				gx_single_line_edit2( edtNotariaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1054Notar), 4, 0, ".", "")), 4, 4, 1, 0, edtNotariaId_Enabled, 1, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1054Notar), "9"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');"+";"+"GXOnBlur(90);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0/* row */, edtNotariaId_Jsonclick, "", 0/* tab index */, 1/* enabled */, 1, "'HLP_ElroLia.htm'");
+				gx_single_line_edit2( edtNotariaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1054Notar), 4, 0, ".", "")), 4, 4, 1, 0, edtNotariaId_Enabled, 1, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1054Notar), "ZZZ9"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');"+";"+"GXOnBlur(90);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0/* row */, edtNotariaId_Jsonclick, "", 0/* tab index */, 1/* enabled */, 1, "'HLP_ElroLia.htm'");
 				/* Cell start */
 				WriteHtmlTextNl( "</TD>") ;
 				WriteHtmlTextNl( "<TD>&nbsp;&nbsp;&nbsp;&nbsp; </TD></TR>") ;
