@@ -157,7 +157,8 @@ namespace GeneXus.Programs {
          {
             AV69Observ = "Notaria No. " + StringUtil.Trim( StringUtil.Str( (decimal)(A1054Notar), 10, 0)) + " " + StringUtil.Trim( A1055Notar) + " Escritura " + StringUtil.Trim( StringUtil.Str( (decimal)(A1398STras), 10, 0)) + " " + StringUtil.Trim( A3555STras) + " Fecha " + StringUtil.Trim( DateTimeUtil.DToC( A1399STras, 2, "/")) + " C.C. " + StringUtil.Trim( A1106Predi) + " Ubicacion del predio " + StringUtil.Trim( A95PredioU) + " Valor de operación: " + StringUtil.Trim( StringUtil.Trim( StringUtil.Format( A3771STras, "ZZ,ZZZ,ZZZ,ZZ9.99"))) + " " + "Base gravable: " + StringUtil.Trim( StringUtil.Trim( StringUtil.Format( A3582STras, "ZZ,ZZZ,ZZZ,ZZ9.99"))) + StringUtil.NewLine( ) + AV81OBSCOM;
          }
-         new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  A1402STras, out  GXt_decimal10) ;
+         new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  0, out  GXt_decimal10) ;
+         A1402STras = GXt_decimal10;
          // A payment on day 1 to 9 counts against the previous month, and from day 10 on against
          // its own month. For example, 9 March gives 2 and 10 March gives 3. A January payment
          // before day 10 gives month 0.
