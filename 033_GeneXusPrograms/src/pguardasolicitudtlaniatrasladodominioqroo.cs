@@ -184,12 +184,12 @@ namespace GeneXus.Programs {
 			GXt_char20 = "COATL";
 			GXt_char21 = "ACTISISREY";
 			GXt_decimal22 = (decimal)(AV74Vencim);
-			// This second lookup writes its numeric result into AV74Vencim again. The day used for
-			// the due date at ACTFEVENFI is therefore the value left by the ACTISISREY lookup.
+			// This second lookup's numeric result goes to AV67ValorN, so the day used for the due
+			// date at ACTFEVENFI stays the value from the ACTFEVENFI lookup.
 			new plocprefcoatl(context ).execute( ref  GXt_char18, ref  GXt_int19, ref  GXt_char20, ref  GXt_char21, ref  AV66ValorT, ref  GXt_decimal22, ref  AV76ACTISI, ref  AV69Existe) ;
 			AV13Contex.gxTpr_Cveftemt = GXt_char18;
 			AV13Contex.gxTpr_Cveejemt = GXt_int19;
-			AV74Vencim = Convert.ToInt16( GXt_decimal22);
+			AV67ValorN = GXt_decimal22;
 			// MinValue marks "no due date yet". The fallback due-date rules further down only run
 			// while it is still MinValue.
 			AV58Solici = DateTime.MinValue;
