@@ -165,7 +165,7 @@ namespace GeneXus.Programs {
             // value of 2000, a 0–100 bracket at 1% adds 100*2000*0.01 = 2000 for an area of 250.
             if ( AV8Superfi > AV11Limite )
             {
-               AV12Cuota = (decimal)(AV12Cuota+(AV11Limite-AV10Limite)*AV13ValorF*(A2751TasaP/ (decimal)(100)));
+               AV17CuotaA = (decimal)((AV11Limite-AV10Limite)*AV13ValorF*(A2751TasaP/ (decimal)(100)));
             }
             else
             {
