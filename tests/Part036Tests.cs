@@ -85,7 +85,7 @@ public class Part036Tests : IClassFixture<ParcelPatternsData>
    {
       string xls = Sheet( "EVMEVAN,36001");
       Assert.Contains( Row( "Predio Actual Ejercicio", DateTime.Now.Year.ToString()), xls);
-      Assert.Contains( Row( "Predio Actual Periodo", (DateTime.Now.Month / 2).ToString()), xls);
+      Assert.Contains( Row( "Predio Actual Periodo", ((DateTime.Now.Month + 1) / 2).ToString()), xls);
    }
 
    [Fact]

@@ -542,9 +542,9 @@ namespace GeneXus.Programs
 					// The current fiscal year is taken from DateTimeUtil.ServerDate for the
 					// "DEFAULT" data store rather than from the web server clock.
 					A1895Predi = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate( context, "DEFAULT")));
-					// Month divided by 2 as a decimal, then cast to short, which drops the
-					// fraction. July gives 3.5, printed as 3. August gives 4. December gives 6.
-					A1896Predi = (short)(DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT"))/ (decimal)(2));
+					// Month plus one divided by 2 as a decimal, then cast to short, which drops the
+					// fraction. July gives 4, printed as 4. August gives 4.5, printed as 4. December gives 6.
+					A1896Predi = (short)((DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT"))+1)/ (decimal)(2));
 					GXt_decimal1 = A1894Predi;
 					// The key and id go in by ref, so the callee can reassign them. The "Predio"
 					// row below prints A3PredioId after these calls, so it shows whatever the
