@@ -253,7 +253,7 @@ namespace GeneXus.Programs {
 			// 1.
 			AV177Calif.FromXml(AV180SDTXM);
 			AV133PagoF = DateTimeUtil.ServerDate( context, "DEFAULT");
-			// These flags are set to "N" only here. Later code only turns them to "S".
+			// These flags are set to "N" here and again for each property. Later code only turns them to "S".
 			AV80Inicio = "N";
 			AV81FinEje = "N";
 			AV83Descue = 0;
@@ -540,6 +540,8 @@ namespace GeneXus.Programs {
 					// Sums this property's tax for periods in the window that fall in the discount
 					// year AV164Descu, and notes whether periods 1 and 6 of that year appear.
 					AV239Impue = 0;
+					AV80Inicio = "N";
+					AV81FinEje = "N";
 					/* Using cursor P013V9 */
 					pr_default.execute(7, new Object[] {A42CveFteM, A3PredioId});
 					while ( (pr_default.getStatus(7) != 101) )
@@ -611,7 +613,6 @@ namespace GeneXus.Programs {
 						A1178Predi = StringUtil.Str( (decimal)(A840Predio), 4, 0)+StringUtil.Str( (decimal)(A841Predio), 2, 0);
 						if ( ( StringUtil.StrCmp(A1178Predi, AV29Ejerci) >= 0 ) && ( StringUtil.StrCmp(A1178Predi, AV30Ejerci) <= 0 ) )
 						{
-							AV115Adici = 0;
 							// Maps period 1..6 to 3, 5, ..., 13. This value, not the period, is
 							// what the factor and surcharge lookups receive. Example: period 4
 							// gives 9.
@@ -720,7 +721,7 @@ namespace GeneXus.Programs {
 									// additional, without the factor.
 									if ( A1369Predi > 1 )
 									{
-										AV221Impor = (decimal)(AV221Impor+NumberUtil.Round( (decimal)((A845Predio+AV182Impor)*AV117Embar), 2));
+										AV221Impor = NumberUtil.Round( (decimal)((A845Predio+AV182Impor)*AV117Embar), 2);
 										AV33Import = AV221Impor;
 										AV144Tempo = (decimal)(AV144Tempo+AV221Impor);
 										if ( A840Predio <= AV110Descu )
