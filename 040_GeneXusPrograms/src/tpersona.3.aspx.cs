@@ -206,13 +206,13 @@ namespace GeneXus.Programs
 			{
 				edtCveFteMT_Enabled = 0;
 			}
-			if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+			if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
 			{
 				// GXt_char6 and GXt_char5 are passed by ref, so both are set again before every
 				// plocpreferencia call rather than reused from the last one.
 				GXt_char6 = "COATL";
 				GXt_char5 = "PAISDEFAUL";
-				// Update mode only. This reads the "PAISDEFAUL" preference under "COATL" for
+				// Insert mode only. This reads the "PAISDEFAUL" preference under "COATL" for
 				// AV36CveFte and AV56CveEje into AV44Pais, which standaloneModal copies into an
 				// empty country on insert. The calls below do the same for the lower levels.
 				new plocpreferencia(context ).execute( ref  AV36CveFte, ref  AV56CveEje, ref  GXt_char6, ref  GXt_char5, ref  AV44Pais, ref  AV57ValNum, ref  AV58ValOpc, ref  AV59Existe) ;
@@ -224,31 +224,31 @@ namespace GeneXus.Programs
 				A1240CvePe = AV37CvePer;
 				n1240CvePe = false;
 			}
-			if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+			if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
 			{
 				GXt_char6 = "COATL";
 				GXt_char5 = "ENTIDEFAUL";
 				new plocpreferencia(context ).execute( ref  AV36CveFte, ref  AV56CveEje, ref  GXt_char6, ref  GXt_char5, ref  AV45Entida, ref  AV57ValNum, ref  AV58ValOpc, ref  AV59Existe) ;
 			}
-			if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+			if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
 			{
 				GXt_char6 = "COATL";
 				GXt_char5 = "REGIDEFAUL";
 				new plocpreferencia(context ).execute( ref  AV36CveFte, ref  AV56CveEje, ref  GXt_char6, ref  GXt_char5, ref  AV46Region, ref  AV57ValNum, ref  AV58ValOpc, ref  AV59Existe) ;
 			}
-			if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+			if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
 			{
 				GXt_char6 = "COATL";
 				GXt_char5 = "DISTDEFAUL";
 				new plocpreferencia(context ).execute( ref  AV36CveFte, ref  AV56CveEje, ref  GXt_char6, ref  GXt_char5, ref  AV47Distri, ref  AV57ValNum, ref  AV58ValOpc, ref  AV59Existe) ;
 			}
-			if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+			if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
 			{
 				GXt_char6 = "COATL";
 				GXt_char5 = "MUNIDEFAUL";
 				new plocpreferencia(context ).execute( ref  AV36CveFte, ref  AV56CveEje, ref  GXt_char6, ref  GXt_char5, ref  AV48Munici, ref  AV57ValNum, ref  AV58ValOpc, ref  AV59Existe) ;
 			}
-			if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+			if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
 			{
 				GXt_char6 = "COATL";
 				GXt_char5 = "LOCADEFAUL";
