@@ -17,10 +17,11 @@ public class Part040Tests
       Assert.Equal( "ANA/LOPEZ/F", Row());
       page = new TrnForm( "tpersona.aspx?UPD,PER040,1");
       Assert.Equal( "ANA|LOPEZ", page.Fields["NOMBREPERSONA"] + "|" + page.Fields["APELLIDOPATERNOPERSONA"]);
-      page.Do( "EENTER.", "NOMBREPERSONA", "ana maria");
+      Assert.Equal( "Confirme los datos.", page.Do( "EENTER.", "NOMBREPERSONA", "ana maria"));
+      page.Do( "EENTER.");
       Assert.Equal( "ANA MARIA/LOPEZ/F", Row());
+      Assert.Contains( "<li>Confirme la eliminación de los datos.</li>", Site.Send( "tpersona.aspx?DLT,PER040,1", Site.SignedIn).Body);
       page = new TrnForm( "tpersona.aspx?DLT,PER040,1");
-      Assert.Equal( "Confirme la eliminación de los datos.", page.Do( "EENTER."));
       page.Do( "EENTER.");
       Assert.Null( Row() as string);
    }

@@ -245,9 +245,9 @@ namespace GeneXus.Programs {
 						getByPrimaryKey( ) ;
 						if ( RcdFound7 == 1 )
 						{
-							// Update and display validate the loaded record at once. Delete is
+							// Delete validates the loaded record at once. Update and display are
 							// confirmed later, from the Enter button.
-							if ( StringUtil.StrCmp(Gx_mode, "DLT") != 0 )
+							if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
 							{
 								CONFIRM_020( ) ;
 								if ( AnyError == 0 )
