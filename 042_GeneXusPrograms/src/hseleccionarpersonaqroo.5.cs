@@ -321,7 +321,7 @@ namespace GeneXus.Programs
 				/* Text block */
 				ClassString = "K2BFilter";
 				StyleString = "";
-				gx_label_ctrl( lblK2bfiltertextrazonsocialperso2_Internalname, "Núm. Ext.", "", "", lblK2bfiltertextrazonsocialperso2_Jsonclick, 0, StyleString, ClassString, 0, "", "'HLP_HSeleccionarPersonaMiredex.htm'");
+				gx_label_ctrl( lblK2bfiltertextrazonsocialperso2_Internalname, "Núm. Int.", "", "", lblK2bfiltertextrazonsocialperso2_Jsonclick, 0, StyleString, ClassString, 0, "", "'HLP_HSeleccionarPersonaMiredex.htm'");
 				context.WriteHtmlTextNl( "</TD>") ;
 				context.WriteHtmlText( "<TD>") ;
 				/* Single line edit */
