@@ -99,9 +99,9 @@ namespace GeneXus.Programs
          {
             AV13strApe = StringUtil.Substring( AV8ApeMate, 1, 2);
          }
-         AV13strApe = StringUtil.Substring( AV11Nombre, 1, 2);
          // The base is two name parts followed by the date text as given.
          AV14RFC = AV13strApe + StringUtil.Substring( AV11Nombre, 1, 2) + AV10FechaF;
+         AV12strRFC = AV14RFC;
          cleanup();
       }
 
