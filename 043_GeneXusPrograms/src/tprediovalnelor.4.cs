@@ -380,7 +380,8 @@ namespace GeneXus.Programs {
                // The textarea caps input at 250 characters. The text inside it is right-trimmed so
                // padding from storage does not show as trailing blanks.
                context.WriteHtmlTextNl( "<textarea cols=80"+" rows=4"+" name=\""+edtAgenciaDescripcion_Internalname+"\" id=\""+edtAgenciaDescripcion_Internalname+"\"  maxlength=\"250\""+TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+";GXOnBlur(57);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\""+" style=\""+StyleString+"\" "+" class=\""+ClassString+"\" "+">") ;
-               context.WriteHtmlText( StringUtil.RTrim( A3781Agenc)+"</textarea>") ;
+               context.SendWebValue( StringUtil.RTrim( A3781Agenc));
+               context.WriteHtmlText( "</textarea>") ;
             }
             // The two tests on edtAgenciaDescripcion_Enabled exclude each other, so exactly one
             // form is written: an editable textarea, or a hidden field plus a display span.
