@@ -334,6 +334,8 @@ namespace GeneXus.Programs {
 							AV35Imprim = (decimal)(A845Predio*AV24Adicio*(AV44Factor+1));
 							AV62TotalA = (decimal)(AV62TotalA+AV35Imprim);
 							AV29TotalI = (decimal)(AV29TotalI+AV35Imprim);
+							AV86Recarg = AV22Actual;
+							AV85Recarg = AV23Actual;
 							if ( DateTimeUtil.Day( AV19PagoFe) <= 15 )
 							{
 								AV85Recarg = (decimal)(AV85Recarg-1);
@@ -429,6 +431,8 @@ namespace GeneXus.Programs {
 							AV35Imprim = (decimal)(A845Predio*AV24Adicio*(AV44Factor+1));
 							AV29TotalI = (decimal)(AV29TotalI+AV35Imprim);
 							AV62TotalA = (decimal)(AV62TotalA+AV35Imprim);
+							AV86Recarg = AV22Actual;
+							AV85Recarg = AV23Actual;
 							if ( DateTimeUtil.Day( AV19PagoFe) <= 15 )
 							{
 								AV85Recarg = (decimal)(AV85Recarg-1);
