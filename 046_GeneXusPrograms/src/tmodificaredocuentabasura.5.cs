@@ -26,7 +26,7 @@ namespace GeneXus.Programs
 			edtCveFteMT_Enabled = ((StringUtil.StrCmp("", StringUtil.RTrim( AV18CveFte))==0) ? 1 : 0);
 			// In display mode the prompt link is empty, so no lookup can change the property on a
 			// read-only screen.
-			imgprompt_3_Link = (StringUtil.StrCmp(Gx_mode, "DSP")==0 ? "" : "javascript:HPromptPredio('"+StringUtil.RTrim( AV18CveFte)+"',document.forms[0].PREDIOID);");
+			imgprompt_3_Link = (StringUtil.StrCmp(Gx_mode, "DSP")==0 ? "" : "javascript:HPromptPredio('"+GXUtil.EncodeJSConstant( StringUtil.RTrim( AV18CveFte))+"',document.forms[0].PREDIOID);");
 			/* Enabled property */
 			if ( StringUtil.StrCmp("", StringUtil.RTrim( AV18CveFte)) != 0 )
 			{
