@@ -157,7 +157,7 @@ namespace GeneXus.Programs
 			string sWhereStr = "";
 			// Needs the same filters as conditional_H00KX2 so that the count agrees with the
 			// listed rows.
-			string scmdbuf = "SELECT COUNT(*) FROM (([ALMODIFICAREDOCUENTABASURA] T1 WITH (NOLOCK) LEFT JOIN [ALPREDIO] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[PredioId] = T1.[PredioId]) LEFT JOIN [XIPERSONAS] T3 WITH (NOLOCK) ON T3.[CveFteMT] = T1.[CveFteMT] AND T3.[CvePersona] = T2.[CvePersona])";
+			string scmdbuf = "SELECT COUNT(*) FROM (([ALMODIFICAREDOCUENTABASURA] T1 WITH (NOLOCK) INNER JOIN [ALPREDIO] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[PredioId] = T1.[PredioId]) LEFT JOIN [XIPERSONAS] T3 WITH (NOLOCK) ON T3.[CveFteMT] = T1.[CveFteMT] AND T3.[CvePersona] = T2.[CvePersona])";
 			sWhereStr = "";
 			if ( AV31Modifi > 0 )
 			{
