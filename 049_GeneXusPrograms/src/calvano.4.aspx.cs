@@ -92,7 +92,7 @@ namespace GeneXus.Programs
 
 		protected void disable_std_buttons( )
 		{
-			if ( ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "DSP") != 0 ) && ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "DLT") != 0 ) )
+			if ( ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "DSP") == 0 ) || ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "DLT") == 0 ) )
 			{
 				if ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "DSP") == 0 )
 				{
