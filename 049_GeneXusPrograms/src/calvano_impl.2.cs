@@ -297,7 +297,7 @@ namespace GeneXus.Programs {
                context.WriteHtmlTextNl( "</script>") ;
             }
             context.WriteHtmlText( "</TD></TR></TBODY>") ;
-            context.CloseHtmlText( ) ;
+            context.WriteHtmlText( "</table>") ;
             wb_table22_26_8073e( true) ;
          }
          else
