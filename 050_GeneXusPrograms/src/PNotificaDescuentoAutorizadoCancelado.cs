@@ -129,16 +129,16 @@ namespace GeneXus.Programs {
 			}
 			AV9ExisteU = "N";
 			/* Using cursor P00QE4 */
-			pr_default.execute(2, new Object[] {AV17SPagoP});
+			pr_default.execute(2, new Object[] {AV13CveFte, AV17SPagoP});
 			while ( (pr_default.getStatus(2) != 101) )
 			{
 				A307CveUsr = P00QE4_A307CveUsr[0];
 				A791ActorI = P00QE4_A791ActorI[0];
 				A42CveFteM = P00QE4_A42CveFteM[0];
 				AV9ExisteU = "S";
-				// Every matching row is read only to set the flag. The lookup does not filter on
-				// CveFteMT, so a link for this user under actor 205 with any CveFteMT counts as
-				// existing, and nothing is inserted.
+				// Every matching row is read only to set the flag. Only a link for this user under
+				// actor 205 with the caller's CveFteMT counts as existing, and then nothing is
+				// inserted.
 				pr_default.readNext(2);
 			}
 			pr_default.close(2);
@@ -164,7 +164,7 @@ namespace GeneXus.Programs {
 			}
 			AV10Ultimo = 0;
 			/* Using cursor P00QE6 */
-			pr_default.execute(4);
+			pr_default.execute(4, new Object[] {AV13CveFte});
 			while ( (pr_default.getStatus(4) != 101) )
 			{
 				A791ActorI = P00QE6_A791ActorI[0];
@@ -174,7 +174,7 @@ namespace GeneXus.Programs {
 				pr_default.readNext(4);
 			}
 			pr_default.close(4);
-			// The message cursor reads every actor 205 row in CveFteMT, ActorId, MensajeId order
+			// The message cursor reads every actor 205 row of the caller's CveFteMT in MensajeId order
 			// and keeps the MensajeId of the last row read. The new id is one more than that. With
 			// no rows the id is 1.
 			AV10Ultimo = (long)(AV10Ultimo+1);
@@ -380,6 +380,7 @@ namespace GeneXus.Programs {
 				};
 				 Object[] prmP00QE4;
 				 prmP00QE4 = new Object[] {
+				new Object[] {"@AV13CveFte",SqlDbType.Char,10,0} ,
 				new Object[] {"@AV17SPagoP",SqlDbType.Char,8,0}
 				};
 				 Object[] prmP00QE5;
@@ -390,6 +391,7 @@ namespace GeneXus.Programs {
 				};
 				 Object[] prmP00QE6;
 				 prmP00QE6 = new Object[] {
+				new Object[] {"@AV13CveFte",SqlDbType.Char,10,0}
 				};
 				 Object[] prmP00QE7;
 				 prmP00QE7 = new Object[] {
@@ -408,9 +410,9 @@ namespace GeneXus.Programs {
 				def= new CursorDef[] {
 					new CursorDef("P00QE2", "SELECT [ActorId], [CveFteMT] FROM [TLACTOR] WITH (NOLOCK) WHERE [CveFteMT] = @AV13CveFte and [ActorId] = 205 ORDER BY [CveFteMT], [ActorId] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKNOTFOUND, false, this,prmP00QE2,1, 0 ,false,true )
 					,new CursorDef("P00QE3", "INSERT INTO [TLACTOR] ([CveFteMT], [ActorId], [ActorDescripcion]) VALUES (@CveFteMT, @ActorId, @ActorDescripcion)", GxErrorMask.GX_NOMASK,prmP00QE3)
-					,new CursorDef("P00QE4", "SELECT [CveUsr], [ActorId], [CveFteMT] FROM [TLACTORUSUARIO] WITH (NOLOCK) WHERE ([ActorId] = 205) AND ([CveUsr] = @AV17SPagoP) ORDER BY [CveFteMT], [CveUsr], [ActorId] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKNOTFOUND, false, this,prmP00QE4,100, 0 ,false,false )
+					,new CursorDef("P00QE4", "SELECT [CveUsr], [ActorId], [CveFteMT] FROM [TLACTORUSUARIO] WITH (NOLOCK) WHERE ([CveFteMT] = @AV13CveFte and [ActorId] = 205) AND ([CveUsr] = @AV17SPagoP) ORDER BY [CveFteMT], [CveUsr], [ActorId] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKNOTFOUND, false, this,prmP00QE4,100, 0 ,false,false )
 					,new CursorDef("P00QE5", "INSERT INTO [TLACTORUSUARIO] ([CveFteMT], [CveUsr], [ActorId]) VALUES (@CveFteMT, @CveUsr, @ActorId)", GxErrorMask.GX_NOMASK,prmP00QE5)
-					,new CursorDef("P00QE6", "SELECT [ActorId], [MensajeId], [CveFteMT] FROM [TLMENSAJES] WITH (NOLOCK) WHERE [ActorId] = 205 ORDER BY [CveFteMT], [ActorId], [MensajeId] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKNOTFOUND, false, this,prmP00QE6,100, 0 ,false,false )
+					,new CursorDef("P00QE6", "SELECT [ActorId], [MensajeId], [CveFteMT] FROM [TLMENSAJES] WITH (NOLOCK) WHERE [CveFteMT] = @AV13CveFte and [ActorId] = 205 ORDER BY [CveFteMT], [ActorId], [MensajeId] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKNOTFOUND, false, this,prmP00QE6,100, 0 ,false,false )
 					,new CursorDef("P00QE7", "SELECT [ModuloReferenciaId], [ModuloReferenciaCarpetaNombre] FROM [XIMODULOREFERENCIA] WITH (NOLOCK) WHERE [ModuloReferenciaId] = 'Catastro' ORDER BY [ModuloReferenciaId] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKNOTFOUND, false, this,prmP00QE7,1, 0 ,false,true )
 					,new CursorDef("P00QE8", "INSERT INTO [TLMENSAJES] ([CveFteMT], [ActorId], [MensajeId], [MensajeDescripcion], [MensajeURL], [MensajeFecha], [MensajeStatus], [MensajeUsuario], [MensajeExplicacion]) VALUES (@CveFteMT, @ActorId, @MensajeId, @MensajeDescripcion, @MensajeURL, @MensajeFecha, @MensajeStatus, @MensajeUsuario, '')", GxErrorMask.GX_NOMASK,prmP00QE8)
 				};
@@ -464,11 +466,15 @@ namespace GeneXus.Programs {
 						return;
 					case 2 :
 						stmt.SetParameter(1, (String)parms[0]);
+						stmt.SetParameter(2, (String)parms[1]);
 						return;
 					case 3 :
 						stmt.SetParameter(1, (String)parms[0]);
 						stmt.SetParameter(2, (String)parms[1]);
 						stmt.SetParameter(3, (int)parms[2]);
+						return;
+					case 4 :
+						stmt.SetParameter(1, (String)parms[0]);
 						return;
 					case 6 :
 						stmt.SetParameter(1, (String)parms[0]);
