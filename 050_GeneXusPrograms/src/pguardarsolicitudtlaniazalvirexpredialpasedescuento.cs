@@ -594,6 +594,7 @@ namespace GeneXus.Programs {
 		                        AV43Solici = AV51FteIng;
 		                        if ( AV33Import > Convert.ToDecimal( 0) )
 		                        {
+		                           AV33Import = (decimal)(AV33Import*-1);
 		                           S11698 ();
 		                           if (returnInSub) { pr_default.close(4); cleanup(); return; }
 		                        }
