@@ -132,7 +132,7 @@ namespace GeneXus.Programs {
          context.CommitDataStores("PNotificaDescuentoAutorizar");
          AV10Ultimo = 0;
          /* Using cursor P00QD4 */
-         pr_default.execute(2);
+         pr_default.execute(2, new Object[] {AV13CveFte});
          // All rows are read. AV10Ultimo ends with the MensajeId of the last row in cursor order.
          // With no rows it stays 0, so the new id becomes 1.
          while ( (pr_default.getStatus(2) != 101) )
@@ -158,6 +158,7 @@ namespace GeneXus.Programs {
             if (true) break;
          }
          pr_default.close(3);
+         A42CveFteM = AV13CveFte;
          A791ActorI = 204;
          A810Mensaj = AV10Ultimo;
          // Str(value, 10, 0) pads on the left to 10 characters, so 1234 becomes "      1234" here,

@@ -47,6 +47,7 @@ namespace GeneXus.Programs {
          };
          Object[] prmP00QD4;
          prmP00QD4 = new Object[] {
+         new Object[] {"@AV13CveFte",SqlDbType.Char,10,0}
          };
          Object[] prmP00QD5;
          prmP00QD5 = new Object[] {
@@ -67,7 +68,7 @@ namespace GeneXus.Programs {
          def= new CursorDef[] {
              new CursorDef("P00QD2", "SELECT [ActorId], [CveFteMT] FROM [TLACTOR] WITH (NOLOCK) WHERE [CveFteMT] = @AV13CveFte and [ActorId] = 204 ORDER BY [CveFteMT], [ActorId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00QD2,1, 0 ,false,true )
             ,new CursorDef("P00QD3", "INSERT INTO [TLACTOR] ([CveFteMT], [ActorId], [ActorDescripcion]) VALUES (@CveFteMT, @ActorId, @ActorDescripcion)", GxErrorMask.GX_NOMASK,prmP00QD3)
-            ,new CursorDef("P00QD4", "SELECT [ActorId], [MensajeId], [CveFteMT] FROM [TLMENSAJES] WITH (NOLOCK) WHERE [ActorId] = 204 ORDER BY [CveFteMT], [ActorId], [MensajeId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00QD4,100, 0 ,false,false )
+            ,new CursorDef("P00QD4", "SELECT [ActorId], [MensajeId], [CveFteMT] FROM [TLMENSAJES] WITH (NOLOCK) WHERE [CveFteMT] = @AV13CveFte and [ActorId] = 204 ORDER BY [CveFteMT], [ActorId], [MensajeId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00QD4,100, 0 ,false,false )
             ,new CursorDef("P00QD5", "SELECT [ModuloReferenciaId], [ModuloReferenciaCarpetaNombre] FROM [XIMODULOREFERENCIA] WITH (NOLOCK) WHERE [ModuloReferenciaId] = 'Catastro' ORDER BY [ModuloReferenciaId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00QD5,1, 0 ,false,true )
             ,new CursorDef("P00QD6", "INSERT INTO [TLMENSAJES] ([CveFteMT], [ActorId], [MensajeId], [MensajeDescripcion], [MensajeURL], [MensajeFecha], [MensajeStatus], [MensajeExplicacion], [MensajeUsuario]) VALUES (@CveFteMT, @ActorId, @MensajeId, @MensajeDescripcion, @MensajeURL, @MensajeFecha, @MensajeStatus, '', '')", GxErrorMask.GX_NOMASK,prmP00QD6)
          };
@@ -114,6 +115,9 @@ namespace GeneXus.Programs {
                 stmt.SetParameter(1, (string)parms[0]);
                 stmt.SetParameter(2, (int)parms[1]);
                 stmt.SetParameter(3, (string)parms[2]);
+                return;
+             case 2 :
+                stmt.SetParameter(1, (string)parms[0]);
                 return;
              // Seven values for P00QD6. MensajeId arrives as a long although its parameter is
              // declared Decimal(16).
