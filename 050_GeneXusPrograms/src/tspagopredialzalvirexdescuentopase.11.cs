@@ -315,13 +315,13 @@ namespace GeneXus.Programs
 			GXt_decimal7 = A2008SPago;
 			new rcalculaembargopredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A2008SPago = GXt_decimal7;
-			// A2013SPago is used here as a fraction, so 500 with 0.20 gives 400. The recargos rate
-			// at A2005SPago is instead divided by 100.
-			A2014SPago = A2008SPago*(1-A2013SPago);
+			// A2013SPago is a percentage, like the recargos rate at A2005SPago, so 500 with 20
+			// gives 400.
+			A2014SPago = A2008SPago*(1-A2013SPago/ (decimal)(100));
 			GXt_decimal7 = A2007SPago;
 			new rcalcularequerimientopredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A2007SPago = GXt_decimal7;
-			A2012SPago = A2007SPago*(1-A2011SPago);
+			A2012SPago = A2007SPago*(1-A2011SPago/ (decimal)(100));
 			GXt_decimal7 = A2006SPago;
 			new rcalculamultapredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A2006SPago = GXt_decimal7;
