@@ -238,8 +238,8 @@ namespace GeneXus.Programs
          {
             if ( wbgen )
             {
-               // This text is written as is, just before the cell closes.
-               WriteHtmlText( "0</TD>") ;
+               // This closes the full-width cell.
+               WriteHtmlText( "</TD>") ;
                WriteHtmlTextNl( "</TR>") ;
                WriteHtmlTextNl( "<TR>") ;
                WriteHtmlText( "<TD>") ;
