@@ -130,7 +130,7 @@ namespace GeneXus.Programs {
 			// Padded to four digits, e.g. row 12 becomes "0012", giving names like "_ORDEN_0012".
 			sGXsfl_147_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_147_idx), 4, 0), 4, "0");
 			edtavOrden_Internalname = "_ORDEN_"+sGXsfl_147_idx;
-			edtavConcepto_Internalname = "_CONCEPTO_"+sGXsfl_143_idx;
+			edtavConcepto_Internalname = "_CONCEPTO_"+sGXsfl_147_idx;
 			edtavImporterezago1_Internalname = "_IMPORTEREZAGO1_"+sGXsfl_147_idx;
 		}
 
@@ -196,7 +196,7 @@ namespace GeneXus.Programs {
 			nGXsfl_147_idx = 1;
 			sGXsfl_147_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_147_idx), 4, 0), 4, "0");
 			edtavOrden_Internalname = "_ORDEN_"+sGXsfl_147_idx;
-			edtavConcepto_Internalname = "_CONCEPTO_"+sGXsfl_143_idx;
+			edtavConcepto_Internalname = "_CONCEPTO_"+sGXsfl_147_idx;
 			edtavImporterezago1_Internalname = "_IMPORTEREZAGO1_"+sGXsfl_147_idx;
 			if ( ! ( ( StringUtil.StrCmp(context.wjLoc, "") != 0 ) || ( context.nUserReturn == 1 ) ) )
 			{
