@@ -75,6 +75,10 @@ namespace GeneXus.Programs
 				AV32Import = 0;
 				AV39Import = 0;
 				AV26Import = 0;
+				AV37Period = 0;
+				AV38Period = 0;
+				AV40Period = 0;
+				AV41Period = 0;
 				AV29Concep = AV22NodoCo.gxTpr_Concepto;
 				// A wbStart of -1 is left as it is. Any other value is set to 143, the grid whose
 				// rows sendrow_1432 emits.
