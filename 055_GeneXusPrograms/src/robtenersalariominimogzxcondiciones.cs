@@ -149,7 +149,7 @@ namespace GeneXus.Programs {
          }
          else if ( AV9MTEje == 1991 )
          {
-            if ( ( AV16FechaC >= DateTimeUtil.YMDToD( 91, 1, 1) ) && ( AV16FechaC < DateTimeUtil.YMDToD( 90, 11, 11) ) )
+            if ( ( AV16FechaC >= DateTimeUtil.YMDToD( 91, 1, 1) ) && ( AV16FechaC < DateTimeUtil.YMDToD( 91, 11, 11) ) )
             {
                AV15SALARI = (decimal)(99.92);
             }
