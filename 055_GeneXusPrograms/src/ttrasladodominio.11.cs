@@ -617,6 +617,10 @@ namespace GeneXus.Programs
 					new rcalculaactualizaciontrasladodominiocolon(context ).execute( ref A42CveFteM, ref A2250Trasl, ref A2248Trasl, ref A2257Trasl, ref A2251Trasl, ref A2354Trasl, ref A2236Trasl, out  GXt_decimal9) ;
 					A2266Trasl = GXt_decimal9;
 				}
+				else
+				{
+					A2266Trasl = 0;
+				}
 			}
 			sCond = (StringUtil.StrCmp(StringUtil.RTrim( A4052TipoO), StringUtil.RTrim( "S"))==0);
 			if ( sCond )
@@ -648,6 +652,10 @@ namespace GeneXus.Programs
 			if ( sCond )
 			{
 				A2270Trasl = A2267Trasl*0.05m;
+			}
+			else
+			{
+				A2270Trasl = 0;
 			}
 			A2296Trasl = A2270Trasl;
 			n2296Trasl = false;
