@@ -279,7 +279,7 @@ namespace GeneXus.Programs
 				TempTags = " gxctx=\"_\" onFocus=\"gxonfocus2(this, 56,'',0)\"";
 				ClassString = "K2BTrnAttribute";
 				StyleString = "";
-				gx_single_line_edit2( edtNotariaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1054Notar), 4, 0, ".", "")), 4, 4, 1, 0, edtNotariaId_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1054Notar), "9"), TempTags+" "+ "onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_integer( this,',');"+";GXOnBlur(56);"+"\""+" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtNotariaId_Jsonclick, "", 0, 1, 1, "'"+"HLP_TTrasladoDominio.htm"+"'");
+				gx_single_line_edit2( edtNotariaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1054Notar), 4, 0, ".", "")), 4, 4, 1, 0, edtNotariaId_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1054Notar), "ZZZ9"), TempTags+" "+ "onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_integer( this,',');"+";GXOnBlur(56);"+"\""+" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtNotariaId_Jsonclick, "", 0, 1, 1, "'"+"HLP_TTrasladoDominio.htm"+"'");
 				ClassString = "Image";
 				StyleString = "";
 				gx_bitmap( imgprompt_1434_2233_1054_Internalname, "", "prompt.gif", 1, 0, "", "", 0, 0, 0, 0, 0, 0, imgprompt_1434_2233_1054_Link, "", 0, "", "", StyleString, ClassString, "", "", "''", "", "'"+"HLP_TTrasladoDominio.htm"+"'");
