@@ -1321,9 +1321,9 @@ namespace GeneXus.Programs {
                AV18CveFte = GXUtil.ValueDecode( cgiGet( "_CVEFTEMT"));
                AV19ViasId = GXUtil.ValueDecode( cgiGet( "_VIASID"));
                Gx_mode = GXUtil.ValueDecode( cgiGet( "_MODE"));
-               // On POST the posted _BANDERA replaces the flag E115D2 has just computed. The link
-               // check made when the form was built therefore stays in force for the whole save.
-               AV21Bander = (short)(NumberUtil.CToN( cgiGet( "_BANDERA"), "", ""));
+               // On POST the posted _BANDERA can only raise the flag E115D2 has just computed,
+               // never clear it. The link check made for this request stays in force for the save.
+               AV21Bander = (short)(Math.Max( (decimal)(AV21Bander), NumberUtil.CToN( cgiGet( "_BANDERA"), "", "")));
                AV22Pgmdes = GXUtil.ValueDecode( cgiGet( "_PGMDESC"));
                // Key and name are upper-cased here as well as by the onBlur script on their
                // inputs, so a value posted without that script is still stored in upper case.
