@@ -621,9 +621,9 @@ namespace GeneXus.Programs {
          {
             sGXOnClickCode = "";
          }
-         // When enabled, the image is wrapped in the anchor chosen by gx_start_js_anchor and gets
-         // no name attribute.
-         if ( nEnabled != 0 )
+         // Unless it raises an event (code 5), an enabled image is wrapped in the anchor chosen by
+         // gx_start_js_anchor, and a disabled one in a plain link. Neither gets a name attribute.
+         if ( nEnabled == 0 || nJScriptCode != 5 )
          {
             if ( nEnabled != 0 )
             {
@@ -726,7 +726,7 @@ namespace GeneXus.Programs {
          }
          // The tag is self-closed, so the same markup ends both the img and the input forms.
          WriteHtmlText( "/>");
-         if ( nEnabled != 0 )
+         if ( nEnabled == 0 || nJScriptCode != 5 )
          {
             if ( nEnabled != 0 )
             {
