@@ -337,6 +337,7 @@ namespace GeneXus.Programs
          INITWEB();
          nDraw = 0;
          PA8I2( ) ;
+         WS8I2( ) ;
          context.GX_msglist = BackMsgLst;
       }
 
