@@ -541,7 +541,7 @@ namespace GeneXus.Programs
 					sGXOnClickCode = "";
 				}
 			}
-			if ( nEnabled != 0 )
+			if ( nEnabled == 0 || ( nJScriptCode != 5 && nJScriptCode != 6 ) )
 			{
 				if ( nEnabled != 0 )
 				{
@@ -557,8 +557,8 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				// sGXOnClickCode is empty on this path because it is set only for enabled images.
-				// The anchor handler therefore carries the user code plus gxSubmit(), which is
+				// sGXOnClickCode holds the event code on this path, as only enabled event images
+				// get here. The anchor handler carries the user code plus gxSubmit(), which is
 				// left out for code 4.
 				if ( (context.GetBrowserType()==5) || ((context.GetBrowserType()==2) && (string.CompareOrdinal(context.GetBrowserVersion().TrimEnd(), "5.0".TrimEnd())<=0)) )
 				{
@@ -639,7 +639,7 @@ namespace GeneXus.Programs
 				WriteHtmlText( " usemap=\"" + sUseMap+"\"");
 			}
 			WriteHtmlText( "/>");
-			if ( nEnabled != 0 )
+			if ( nEnabled == 0 || ( nJScriptCode != 5 && nJScriptCode != 6 ) )
 			{
 				if ( nEnabled != 0 )
 				{
