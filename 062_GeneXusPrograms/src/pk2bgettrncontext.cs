@@ -47,7 +47,7 @@ namespace GeneXus.Programs {
 			// The work runs on a thread pool thread and this method returns without waiting for
 			// it.
 			System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback( objpk2bgettrncontext.executePrivateCatch ));
-			aP0_TrnContext=this.AV8TrnCont;
+			aP0_TrnContext=objpk2bgettrncontext.AV8TrnCont;
 		}
 
 		private void executePrivateCatch( Object stateInfo )
