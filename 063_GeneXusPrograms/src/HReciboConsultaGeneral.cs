@@ -642,6 +642,11 @@ namespace GeneXus.Programs {
       protected void S112( )
       {
          /* 'PASAR VARIABLES A TRANSACCION' Routine */
+         AV20CveFte = A42CveFteM;
+         AV21CveCaj = A2184CveCa;
+         AV22CveFec = A2185CveFe;
+         AV23CveSer = A2186CveSe;
+         AV24CveFol = A2187CveFo;
          AV26TrnCon = new SdtK2BTransactionContext(context);
          AV26TrnCon.gxTpr_Transactionname = "TReciboConsulta";
          AV27TrnCon = new SdtK2BTransactionContext_Attribute(context);
