@@ -32,7 +32,7 @@ public class Part068Tests : IClassFixture<NotaryOfficesData>
       var response = Site.Send( Url + "0,,,,0", Site.SignedIn);
       Assert.Equal( "application/vnd.ms-excel", response.ContentType.Split( ';')[0]);
       Assert.Contains( ">Notaria</td></table>", response.Body);
-      Assert.Matches( "<tr><td BGCOLOR=\"FFFFFF\">NOTARIAS SUR 68</td><td BGCOLOR=\"FFFFFF\">VILLA 68</td><td BGCOLOR=\"FFFFFF\">\\d</td>"
+      Assert.Matches( "<tr><td BGCOLOR=\"FFFFFF\">NOTARIAS SUR 68</td><td BGCOLOR=\"FFFFFF\">VILLA 68</td><td BGCOLOR=\"FFFFFF\">6801</td>"
             + "<td BGCOLOR=\"FFFFFF\">CALLE UNO 68</td><td BGCOLOR=\"FFFFFF\">LIC. ANA RUIZ 68</td></tr>", response.Body);
       Assert.Contains( "LIC. BETO PAZ 68", response.Body);
       Assert.DoesNotContain( "LIC. OTRA FUENTE 68", response.Body);

@@ -222,7 +222,7 @@ namespace GeneXus.Programs {
                AV6xml.WriteStartElement("tr") ;
                AV6xml.WriteElement("td BGCOLOR=\"FFFFFF\"", StringUtil.RTrim( StringUtil.Format( A1436Notar, "@!")));
                AV6xml.WriteElement("td BGCOLOR=\"FFFFFF\"", StringUtil.RTrim( StringUtil.Format( A2306Notar, "@!")));
-               AV6xml.WriteElement("td BGCOLOR=\"FFFFFF\"", StringUtil.Format( (decimal)(A1054Notar), "9"));
+               AV6xml.WriteElement("td BGCOLOR=\"FFFFFF\"", StringUtil.LTrim( StringUtil.Str( (decimal)(A1054Notar), 4, 0)));
                AV6xml.WriteElement("td BGCOLOR=\"FFFFFF\"", StringUtil.RTrim( StringUtil.Format( A1046Notar, "@!")));
                AV6xml.WriteElement("td BGCOLOR=\"FFFFFF\"", StringUtil.RTrim( StringUtil.Format( A1047Notar, "@!")));
                AV6xml.WriteEndElement();
