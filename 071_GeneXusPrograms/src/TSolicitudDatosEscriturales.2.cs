@@ -525,7 +525,7 @@ namespace GeneXus.Programs {
             StyleString = "";
             // The notary number is limited to 4 positions in both width and length, and is
             // validated as an integer on blur.
-            gx_single_line_edit2( edtSolicitudDatosEscrituralesNotaria_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A3974Solic), 4, 0, ".", "")), 4, 4, 1, 0, 1, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A3974Solic), "9"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_integer( this,',');"+";GXOnBlur(64);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edtSolicitudDatosEscrituralesNotaria_Jsonclick, "", 0, 1, 1, "'HLP_TSolicitudDatosEscriturales.htm'");
+            gx_single_line_edit2( edtSolicitudDatosEscrituralesNotaria_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A3974Solic), 4, 0, ".", "")), 4, 4, 1, 0, 1, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A3974Solic), "ZZZ9"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_integer( this,',');"+";GXOnBlur(64);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edtSolicitudDatosEscrituralesNotaria_Jsonclick, "", 0, 1, 1, "'HLP_TSolicitudDatosEscriturales.htm'");
             WriteHtmlText( "</TD>") ;
             WriteHtmlText( "</TR>") ;
             WriteHtmlText( "<TR>") ;
