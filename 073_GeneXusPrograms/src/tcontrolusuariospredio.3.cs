@@ -65,7 +65,8 @@ namespace GeneXus.Programs {
 					// maxlength 240 matches the visible area of 80 columns by 3 rows (80 × 3 =
 					// 240).
 					context.WriteHtmlTextNl( "<textarea cols=80 rows=3 name=\""+edtControlUsuariosPredioNomUsuarios_Internalname+"\" id=\""+edtControlUsuariosPredioNomUsuarios_Internalname+"\" "+" maxlength=\"240\""+TempTags+" onchange=\"gxonchange(this)\"  onBlur=\";GXOnBlur(42);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\" style=\""+StyleString+"\""+"  class=\""+ClassString+"\" >");
-					context.WriteHtmlText( StringUtil.RTrim( A3904Contr)+"</textarea>");
+					SendWebValue( StringUtil.RTrim( A3904Contr));
+					context.WriteHtmlText( "</textarea>");
 				}
 				// When disabled, the value is written to a hidden field and also shown in a span.
 				// A span is not posted with the form, so the hidden field is what carries the
