@@ -384,6 +384,7 @@ namespace GeneXus.Programs {
             // record, whatever the mode.
             if ( ( StringUtil.StrCmp(A42CveFteM, Z42CveFteM) != 0 ) || ( A3PredioId != Z3PredioId ) || ( A3902Contr != Z3902Contr ) )
             {
+               Gx_mode = "INS";
                if ( IsConfirmed == 1 )
                {
                   Insert8R245( ) ;
