@@ -60,6 +60,7 @@ namespace GeneXus.Programs {
          this.AV16FinalP = aP1_FinalPeriodo;
          this.AV17FinalE = aP2_FinalEjercicio;
          this.AV24Todos = aP3_Todos;
+         nGotPars = (short)(1);
          executePrivate();
       }
 
@@ -96,7 +97,9 @@ namespace GeneXus.Programs {
       public override void webExecute( )
       {
          createObjects();
+         short nGotParsPrev = nGotPars;
          initialize();
+         nGotPars = nGotParsPrev;
          INITWEB( ) ;
          if ( ( gxajaxcallmode == 0 ) && ( GxWebError == 0 ) )
          {
