@@ -111,7 +111,7 @@ namespace GeneXus.Programs {
          objoreportepredialproyeccionrecaudacion.AV25RTitul = aP3_RTitulo;
          objoreportepredialproyeccionrecaudacion.Gx_out = aP4_Gx_out;
          objoreportepredialproyeccionrecaudacion.initialize();
-         ThreadPool.QueueUserWorkItem( new WaitCallback( objoreportepredialproyeccionrecaudacion.executePrivateCatch ));
+         ThreadPool.QueueUserWorkItem( new WaitCallback( objoreportepredialproyeccionrecaudacion.executePrivateCatch ), objoreportepredialproyeccionrecaudacion);
       }
 
       /// <summary>
