@@ -131,9 +131,9 @@ namespace GeneXus.Programs
 		{
 			AV29Pgmnam = "HPredioRalvavanPatternsGeneral";
 			context.Gx_err = 0;
-			// Casting the decimal to short truncates the result. January gives 0, July gives 3
-			// (7/2 = 3.5) and December gives 6.
-			A1896Predi = (short)(DateTimeUtil.Month( DateTimeUtil.ServerDate(context, "DEFAULT"))/ (decimal)(2));
+			// Casting the decimal to short truncates the result. January gives 1, July gives 4
+			// (8/2 = 4) and December gives 6 (13/2 = 6.5).
+			A1896Predi = (short)((DateTimeUtil.Month( DateTimeUtil.ServerDate(context, "DEFAULT"))+1)/ (decimal)(2));
 			A1895Predi = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate(context, "DEFAULT")));
 			GXt_int1 = A3497Predi;
 			// GXt_int1 is a scratch holder shared by both period and year calls. Each result is
