@@ -132,11 +132,11 @@ namespace GeneXus.Programs {
 					AV29Pgmnam = "HPredioRalvavanPatternsGeneral" ;
 					// Clears the context error code before the procedure calls below.
 					context.Gx_err = 0 ;
-					// Current bimonthly period, from the server month divided by 2 and truncated.
-					// Month 1 gives 0, months 2 and 3 give 1, months 10 and 11 give 5, and month
-					// 12 gives 6. The value is always between 0 and 6, so the cast to short cannot
+					// Current bimonthly period, from the server month plus 1, divided by 2 and truncated.
+					// Months 1 and 2 give 1, months 3 and 4 give 2, months 9 and 10 give 5, and months
+					// 11 and 12 give 6. The value is always between 1 and 6, so the cast to short cannot
 					// overflow. The trailing multiplication by 1 leaves it unchanged.
-					A1896Predi = (short)(NumberUtil.Int( (long)(NumberUtil.Trunc( (decimal)(DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT")))/ (decimal)(2), 0))*1)) ;
+					A1896Predi = (short)(NumberUtil.Int( (long)(NumberUtil.Trunc( (decimal)(DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT"))+1)/ (decimal)(2), 0))*1)) ;
 					// Current year, from the server date read through the DEFAULT data store. It
 					// must be set before raduedoimpuestopredial, which takes it by ref.
 					A1895Predi = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate( context, "DEFAULT"))) ;
@@ -185,7 +185,7 @@ namespace GeneXus.Programs {
 		private short nGotPars ;
 		private short GxWebError ;
 		/// <summary>
-		/// Current period, 0 to 6, set in webExecute and passed by ref to raduedoimpuestopredial.
+		/// Current period, 1 to 6, set in webExecute and passed by ref to raduedoimpuestopredial.
 		/// </summary>
 		private short A1896Predi ;
 		/// <summary>
