@@ -599,11 +599,11 @@ namespace GeneXus.Programs {
        objpk2bsettrncontext.AV8TrnCont = aP0_TrnContext;
        objpk2bsettrncontext.initialize();
        ThreadPool.QueueUserWorkItem( new WaitCallback( objpk2bsettrncontext.executePrivateCatch ));
-       aP0_TrnContext=this.AV8TrnCont;
+       aP0_TrnContext=objpk2bsettrncontext.AV8TrnCont;
     }
 
     /// <summary>
-    /// Thread-pool entry point. The exception is logged under "Catastro" before it is rethrown, so
+    /// Thread-pool entry point. The exception is logged under "Catastro" and not rethrown, so
     /// the error is recorded even though no caller waits for this work.
     /// </summary>
     private void executePrivateCatch( object stateInfo )
@@ -615,7 +615,6 @@ namespace GeneXus.Programs {
        catch ( Exception e )
        {
           GXUtil.SaveToEventLog("Catastro", e);
-          throw ;
        }
     }
 
