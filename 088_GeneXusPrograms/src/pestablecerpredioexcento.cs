@@ -155,6 +155,7 @@ namespace GeneXus.Programs {
                         A846Predio = "EXC";
                         AV85Predio = A840Predio;
                         AV86Predio = A841Predio;
+                        AV84Primer = "N";
                         /* Using cursor P009V5 */
                         pr_default.execute(3, new Object[] {A846Predio, A42CveFteM, A3PredioId, A840Predio, A841Predio});
                         pr_default.close(3);
@@ -190,24 +191,28 @@ namespace GeneXus.Programs {
                   }
                   pr_default.close(4);
                   // Steps back one period, wrapping at 1. (A, 1) becomes (A-1, 6) and (A, 4)
-                  // becomes (A, 3). If no EXC row matched, the step applies to whatever value is
-                  // left from the previous parcel, or to 0 on the first parcel, which gives -1.
-                  if ( AV86Predio == 1 )
+                  // becomes (A, 3). If no EXC row matched, no step is applied.
+                  if ( StringUtil.StrCmp(StringUtil.RTrim( AV84Primer), StringUtil.RTrim( "N")) == 0 )
                   {
-                     AV86Predio = 6;
-                     AV85Predio = (short)(AV85Predio-1);
-                  }
-                  else
-                  {
-                     AV86Predio = (short)(AV86Predio-1);
+                     if ( AV86Predio == 1 )
+                     {
+                        AV86Predio = 6;
+                        AV85Predio = (short)(AV85Predio-1);
+                     }
+                     else
+                     {
+                        AV86Predio = (short)(AV86Predio-1);
+                     }
                   }
                }
-               // If no row matched in either branch, the period still holds the previous parcel's
-               // values, because these fields are not reset per parcel.
-               A949Predio = AV85Predio;
-               n949Predio = false;
-               A950Predio = AV86Predio;
-               n950Predio = false;
+               // If no row matched in either branch, the parcel keeps its stored period.
+               if ( StringUtil.StrCmp(StringUtil.RTrim( AV84Primer), StringUtil.RTrim( "N")) == 0 )
+               {
+                  A949Predio = AV85Predio;
+                  n949Predio = false;
+                  A950Predio = AV86Predio;
+                  n950Predio = false;
+               }
                /* Using cursor P009V8 */
                pr_default.execute(6, new Object[] {A142Predio, n4123Predi, A4123Predi, n949Predio, A949Predio, n950Predio, A950Predio, A42CveFteM, A3PredioId});
                pr_default.close(6);
