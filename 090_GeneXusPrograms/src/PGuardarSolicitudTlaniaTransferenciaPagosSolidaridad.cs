@@ -187,6 +187,8 @@ namespace GeneXus.Programs {
             AV18Fecha = A1773STran;
             AV22Actual = 0;
             AV23Actual = 0;
+            AV28Actual = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate( context, "DEFAULT")));
+            AV29Actual = (short)(DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT")));
             /* Execute user subroutine: S1260 */
             S1260 ();
             if ( returnInSub )
