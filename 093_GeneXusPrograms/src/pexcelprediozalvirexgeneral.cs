@@ -66,7 +66,6 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Catastro", e);
-            throw e ;
          }
       }
 
