@@ -232,10 +232,9 @@ namespace GeneXus.Programs {
                      nRowsProcessed229 = (short)(nRowsProcessed229+1);
                      SendRow76229( ) ;
                   }
-                  // Resets the row counter to the number of rows kept, so the blank rows added
-                  // below are numbered after them. For example, 4 posted rows with 1 dropped give
-                  // 3.
-                  nGXsfl_244_idx = nRowsProcessed229 ;
+                  // Keeps the row counter past every posted row, so the blank rows added below
+                  // are numbered after them. For example, 4 posted rows with 1 dropped give 4.
+                  nGXsfl_244_idx = nRC_Griddocumentos ;
                   nBlankRcdCount229 = subGriddocumentos_Rows ;
                }
                else if ( StringUtil.RTrim( Gx_mode) != "INS" )
