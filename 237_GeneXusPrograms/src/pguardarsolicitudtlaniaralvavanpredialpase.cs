@@ -986,7 +986,7 @@ namespace GeneXus.Programs {
 												if (true) return;
 											}
 											AV95Agrega = "N";
-											if ( AV101Descu < AV85Solici )
+											if ( AV112Descu < AV85Solici )
 											{
 												AV85Solici = AV112Descu;
 											}
@@ -1020,7 +1020,7 @@ namespace GeneXus.Programs {
 													if (true) return;
 												}
 												AV95Agrega = "N";
-												if ( AV101Descu < AV85Solici )
+												if ( AV109Descu < AV85Solici )
 												{
 													AV85Solici = AV109Descu;
 												}
@@ -1097,9 +1097,9 @@ namespace GeneXus.Programs {
 											}
 										}
 										AV95Agrega = "N";
-										if ( AV101Descu < AV85Solici )
+										if ( AV103Descu < AV85Solici )
 										{
-											AV85Solici = AV112Descu;
+											AV85Solici = AV103Descu;
 										}
 									}
 								}
@@ -1383,7 +1383,7 @@ namespace GeneXus.Programs {
 												if (true) return;
 											}
 											AV95Agrega = "N";
-											if ( AV101Descu < AV85Solici )
+											if ( AV112Descu < AV85Solici )
 											{
 												AV85Solici = AV112Descu;
 											}
@@ -1414,7 +1414,7 @@ namespace GeneXus.Programs {
 													if (true) return;
 												}
 												AV95Agrega = "N";
-												if ( AV101Descu < AV85Solici )
+												if ( AV109Descu < AV85Solici )
 												{
 													AV85Solici = AV109Descu;
 												}
@@ -1480,9 +1480,9 @@ namespace GeneXus.Programs {
 											}
 										}
 										AV95Agrega = "N";
-										if ( AV101Descu < AV85Solici )
+										if ( AV103Descu < AV85Solici )
 										{
-											AV85Solici = AV112Descu;
+											AV85Solici = AV103Descu;
 										}
 									}
 								}
