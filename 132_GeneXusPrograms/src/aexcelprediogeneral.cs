@@ -339,11 +339,10 @@ namespace GeneXus.Programs {
                // The year and the period are taken from the server date of the Default data store,
                // not from the web host's clock.
                A1895Predi = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate( context, "DEFAULT")));
-               // The month is divided as a decimal and the cast to short truncates toward zero, so
-               // the period runs 0 to 6. Month 1 gives 0.5 and becomes 0. Month 7 gives 3.5 and
-               // becomes 3. Month 12 gives 6. Every value from 1 to 5 covers two months, for
-               // example 2 and 3 both give 1.
-               A1896Predi = (short)(DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT"))/ (decimal)(2));
+               // The month plus one is divided as a decimal and the cast to short truncates toward
+               // zero, so the period runs 1 to 6. Month 1 gives 1. Month 7 gives 4. Month 12 gives
+               // 6.5 and becomes 6. Every value covers two months, for example 1 and 2 both give 1.
+               A1896Predi = (short)((DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT"))+1)/ (decimal)(2));
                GXt_decimal1 = A1894Predi;
                // All four inputs are passed by ref, so the callee may change the key, the property
                // id, the year or the period. The rows written below, such as Clave, Predio Actual
@@ -624,7 +623,7 @@ namespace GeneXus.Programs {
                AV6xml.WriteEndElement();
                AV6xml.WriteStartElement("tr");
                AV6xml.WriteElement("td BGCOLOR = \"66CCCC\"", "Predio Actual Periodo");
-               // This is the period derived from the server month, from 0 to 6, unless the debt
+               // This is the period derived from the server month, from 1 to 6, unless the debt
                // call changed it.
                AV6xml.WriteElement("td BGcolor=\"FFFFFF\"", StringUtil.LTrim( StringUtil.Str( (decimal)(A1896Predi), 2, 0)));
                AV6xml.WriteEndElement();
