@@ -185,8 +185,8 @@ namespace GeneXus.Programs {
       {
          /* Before Start, stand alone formulas. */
          context.Gx_err = 0;
-         // The decimal quotient is truncated by the cast, so month 7 gives 3 and month 12 gives 6.
-         A1896Predi = (short)(DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT"))/ (decimal)(2));
+         // The decimal quotient is truncated by the cast, so month 7 gives 4 and month 12 gives 6.
+         A1896Predi = (short)((DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT"))+1)/ (decimal)(2));
          A1895Predi = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate( context, "DEFAULT")));
          /* Execute Start event if defined. */
          context.wbGlbDoneStart = 0;
