@@ -378,9 +378,9 @@ namespace GeneXus.Programs
 
 		protected void standaloneModal( )
 		{
-			// Decimal division then a cast to short truncates: month 7 gives 3.5, stored as 3;
-			// month 1 gives 0; month 12 gives 6.
-			A1896Predi = (short)(GeneXus.Utils.DateTimeUtil.Month( GeneXus.Utils.DateTimeUtil.ServerDate( context, "DEFAULT") )/ (decimal) (2));
+			// Decimal division then a cast to short truncates: month 8 gives 4.5, stored as 4;
+			// month 1 gives 1; month 12 gives 6.
+			A1896Predi = (short)((GeneXus.Utils.DateTimeUtil.Month( GeneXus.Utils.DateTimeUtil.ServerDate( context, "DEFAULT") )+1)/ (decimal) (2));
 			A1895Predi = (short)(GeneXus.Utils.DateTimeUtil.Year( GeneXus.Utils.DateTimeUtil.ServerDate( context, "DEFAULT") ));
 		}
 
