@@ -242,11 +242,11 @@ namespace GeneXus.Programs {
 					A2079Predi = P00CD3_A2079Predi[0];
 					n2079Predi = P00CD3_n2079Predi[0];
 					A1327Catas = P00CD3_A1327Catas[0];
-					// The month is divided as a decimal and the cast to short truncates, so this
-					// period always falls between 0 and 6. January gives 0.5, stored as 0; July
-					// gives 3.5, stored as 3; December gives 6. Month and year come from two
+					// The month plus one is divided as a decimal and the cast to short truncates, so
+					// this period always falls between 1 and 6. January gives 1; July gives 4;
+					// December gives 6.5, stored as 6. Month and year come from two
 					// separate reads of the server date.
-					A1896Predi = (short)(DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT"))/ (decimal)(2));
+					A1896Predi = (short)((DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT"))+1)/ (decimal)(2));
 					A1895Predi = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate( context, "DEFAULT")));
 					GXt_decimal1 = A1894Predi;
 					// The year and period just computed, together with the record's key, are
