@@ -481,10 +481,10 @@ namespace GeneXus.Programs {
                n2906Predi = P00MQ3_n2906Predi[0];
                A2908Predi = P00MQ3_A2908Predi[0];
                n2908Predi = P00MQ3_n2908Predi[0];
-               // The period passed to raduedoimpuestopredial is the server month halved and then
-               // truncated by the short cast. January gives 0 (1/2 = 0.5), July gives 3 (3.5) and
-               // December gives 6.
-               A1896Predi = (short)(DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT"))/ (decimal)(2));
+               // The period passed to raduedoimpuestopredial is the server month plus one, halved
+               // and then truncated by the short cast. January gives 1 (2/2), July gives 4 (8/2) and
+               // December gives 6 (6.5).
+               A1896Predi = (short)((DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT"))+1)/ (decimal)(2));
                // The year and the month come from two separate ServerDate calls.
                A1895Predi = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate( context, "DEFAULT")));
                // The debt comes back through the out parameter into GXt_decimal1 and is then
