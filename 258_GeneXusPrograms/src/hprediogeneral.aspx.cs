@@ -336,7 +336,7 @@ namespace GeneXus.Programs {
          AV29Pgmnam = "HPredioGeneral";
          context.Gx_err = 0;
          /* GeneXus formulas. */
-         A1896Predi = (short)(DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT"))/ (decimal)(2));
+         A1896Predi = (short)((DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT"))+1)/ (decimal)(2));
          A1895Predi = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate( context, "DEFAULT")));
          // The year and period must be set before this call because they are passed in by ref. The
          // tax owed comes back through the temporary and is copied into A1894Predi.
