@@ -109,9 +109,9 @@ namespace GeneXus.Programs {
 				// Year and period come from the database server's date and are recomputed for each
 				// item.
 				AV17Ejerci = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate( context, "DEFAULT")));
-				// The month is halved and the cast truncates it: July gives 3.5, stored as 3;
-				// January gives 0; December gives 6.
-				AV16Period = (short)(DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT"))/ (decimal)(2));
+				// The month plus one is halved and the cast truncates it: July gives 4;
+				// January gives 1; December gives 6.5, stored as 6.
+				AV16Period = (short)((DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT"))+1)/ (decimal)(2));
 				/* Using cursor P00VE2 */
 				pr_default.execute(0, new Object[] {AV8Requeri.gxTpr_Cveftemt, AV8Requeri.gxTpr_Predioid, AV20pSolic});
 				// The row is keyed by the item's source and property but by the request-level aP6
