@@ -259,10 +259,10 @@ namespace GeneXus.Programs {
             {
                S122 ();
                if (returnInSub) return;
-               // Month of the final date divided by two and truncated to short gives a two-month
-               // period number: December (12) gives 6, July (7) gives 3 because 3.5 is truncated,
-               // and January gives 0.
-               AV50FinalP = (short)(DateTimeUtil.Month( AV18FinalF)/ (decimal)(2));
+               // Month of the final date plus one, divided by two and truncated to short, gives a
+               // two-month period number: December (12) gives 6 because 6.5 is truncated, July (7)
+               // gives 4, and January gives 1.
+               AV50FinalP = (short)((DateTimeUtil.Month( AV18FinalF)+1)/ (decimal)(2));
                GXt_int9 = AV51Porcen;
                // The property cannot be passed as an out argument, so the percentage goes through
                // the GXt_int9 temporary and is copied back.
@@ -463,8 +463,8 @@ namespace GeneXus.Programs {
          if ( ( StringUtil.StrCmp(StringUtil.RTrim( AV19Tipo), "E") == 0 ) && ( AV32Ejerci > 0 ) )
          {
             // This uses the same month-to-period rule as the background export: December gives 6
-            // and July gives 3.
-            AV50FinalP = (short)(DateTimeUtil.Month( AV18FinalF)/ (decimal)(2));
+            // and July gives 4.
+            AV50FinalP = (short)((DateTimeUtil.Month( AV18FinalF)+1)/ (decimal)(2));
             context.wjLoc = formatLink("areporterecaudacionfomun.aspx") + "?" + UrlEncode("" +AV50FinalP) + "," + UrlEncode("" +AV32Ejerci);
          }
          else
