@@ -76,7 +76,7 @@ namespace GeneXus.Programs
 				AV12TipoIn = AV8Requeri.gxTpr_Tipoingresopadronid;
 				AV13Solici = AV8Requeri.gxTpr_Solicitudnotificacionid;
 				AV17Ejerci = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate( context, "DEFAULT")));
-				AV16Period = (short)(DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT"))/ (decimal)(2));
+				AV16Period = (short)((DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT"))+1)/ (decimal)(2));
 				/* Using cursor P00BJ2 */
 				pr_default.execute(0, new Object[] {AV8Requeri.gxTpr_Cveftemt, AV8Requeri.gxTpr_Tipoingresopadronid, AV8Requeri.gxTpr_Solicitudnotificacionid});
 				while ( (pr_default.getStatus(0) != 101) )
