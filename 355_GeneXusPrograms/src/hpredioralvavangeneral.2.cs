@@ -413,9 +413,9 @@ namespace GeneXus.Programs
          /* Before Start, stand alone formulas. */
          AV29Pgmnam = "HPredioRalvavanGeneral";
          context.Gx_err = 0;
-         // The period is the server month divided by 2, truncated by the cast. Month 5 gives 2.5,
-         // stored as 2. Month 12 gives 6, and January gives 0, so the value always lies in 0..6.
-         A1896Predi = (short)(DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT"))/ (decimal)(2));
+         // The period is the server month plus one divided by 2, truncated by the cast. Month 5
+         // gives 3. Month 12 gives 6.5, stored as 6, and January gives 1, so the value lies in 1..6.
+         A1896Predi = (short)((DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT"))+1)/ (decimal)(2));
          A1895Predi = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate( context, "DEFAULT")));
          // The amount owed is computed only after year and period are set, because both are passed
          // in with the source key and property id. The temporary receives the out value and is
