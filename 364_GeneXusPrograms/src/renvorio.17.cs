@@ -17,9 +17,9 @@ namespace GeneXus.Programs
    {
       protected void standaloneModal( )
       {
-         // Month divided by two, with the cast to short truncating toward zero. January gives 0,
-         // July gives 3 (3.5) and December gives 6, so the value stays within 0 to 6.
-         A1896Predi = (short)(DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT"))/ (decimal)(2));
+         // Month plus one divided by two, with the cast to short truncating toward zero. January
+         // gives 1, July gives 4 and December gives 6 (6.5), so the value stays within 1 to 6.
+         A1896Predi = (short)((DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT"))+1)/ (decimal)(2));
          // This period and the year are set on every call, before the tax computation below. The
          // tax is therefore always computed for the current server date.
          A1895Predi = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate( context, "DEFAULT")));
