@@ -105,9 +105,9 @@ namespace GeneXus.Programs {
             {
                AV29Pgmnam = "HAlraDexGeneral";
                context.Gx_err = 0;
-               // Integer half of the month, truncated by the short cast: January gives 0, July
-               // gives 3 (7/2 = 3.5), December gives 6, so the period ranges from 0 to 6.
-               A1896Predi = (short)(DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT")) / (decimal)(2));
+               // Integer half of the month plus one, truncated by the short cast: January gives 1,
+               // July gives 4, December gives 6 (13/2 = 6.5), so the period ranges from 1 to 6.
+               A1896Predi = (short)((DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT"))+1)/ (decimal)(2));
                // Year and period both come from the server date of the "DEFAULT" store, not the
                // client clock.
                A1895Predi = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate( context, "DEFAULT")));

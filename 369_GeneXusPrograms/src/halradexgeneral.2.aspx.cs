@@ -310,9 +310,9 @@ namespace GeneXus.Programs {
          /* Before Start, stand alone formulas. */
          AV29Pgmnam = "HAlraDexGeneral";
          context.Gx_err = 0;
-         // The cast truncates the halved month instead of rounding: March gives 1.5 → 1, December
-         // gives 6, and January gives 0 → 0, so the period ranges from 0 to 6.
-         A1896Predi = (short)(DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT"))/ (decimal)(2));
+         // The cast truncates the halved month plus one instead of rounding: March gives 2,
+         // December gives 6.5 → 6, and January gives 1, so the period ranges from 1 to 6.
+         A1896Predi = (short)((DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT"))+1)/ (decimal)(2));
          // Year and period are taken from two separate reads of the server date under the
          // "DEFAULT" data store.
          A1895Predi = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate( context, "DEFAULT")));
