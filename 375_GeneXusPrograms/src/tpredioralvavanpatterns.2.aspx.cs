@@ -32,10 +32,10 @@ namespace GeneXus.Programs {
 		#endregion
 		protected void standaloneModal( )
 		{
-			// The month is halved and cast to short, which truncates: January gives 0, July gives
-			// 3 and December gives 6. Together with the server year below, these are the inputs to
+			// The month plus one is halved and cast to short, which truncates: January gives 1, July
+			// gives 4 and December gives 6. Together with the server year below, these are the inputs to
 			// the tax-owed calculation.
-			A1896Predi = (short)(DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT") )/ (decimal)(2));
+			A1896Predi = (short)((DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT") )+1)/ (decimal)(2));
 			A1895Predi = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate( context, "DEFAULT")));
 			// In delete mode the form uses the warning style class.
 			if ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "DLT") == 0 )
@@ -402,7 +402,7 @@ namespace GeneXus.Programs {
 				}
 			}
 			GXt_decimal8 = A1894Predi;
-			// Tax owed is recomputed with the year and the halved month set in standaloneModal.
+			// Tax owed is recomputed with the year and the period set in standaloneModal.
 			new raduedoimpuestopredial(context ).execute( ref  A42CveFteM, ref  A3PredioId, ref  A1895Predi, ref  A1896Predi, out  GXt_decimal8) ;
 			A1894Predi = GXt_decimal8;
 			// The flag is left at 1 after validation, so later standaloneModal calls skip the
