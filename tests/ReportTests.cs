@@ -100,6 +100,15 @@ public class ReportTests : IClassFixture<ReportData>
    }
 
    [Fact]
+   public void SpreadsheetShowsTheFiscalYearThePaidPeriodsTheTotalAndTheReceipt( )
+   {
+      string xls = Site.Send( "areporterecaudacionpredialcan.aspx?20261101,20261130", Site.SignedIn).Body;
+      Assert.Contains( "Ejercio fiscal: </td><td colspan=\"0\" align=\"center\" BGCOLOR=\"D9D9D9\" BorderColor=\"A7A7A7\">2026</td>", xls);
+      Assert.Contains( "<td BorderColor=\"A7A7A7\">2026-1</td><td BorderColor=\"A7A7A7\">2026-6</td>", xls);
+      Assert.Contains( "1,264.50</td><td BorderColor=\"A7A7A7\">A-1234</td>", xls);
+   }
+
+   [Fact]
    public void SpreadsheetWithoutSignInAnswersNotAuthorized( )
    {
       string xls = Site.Send( "areporterecaudacionpredialcan.aspx?20261101,20261130", null).Body;
