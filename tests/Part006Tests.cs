@@ -71,6 +71,13 @@ public class Part006Tests : IClassFixture<FusionData>
    }
 
    [Fact]
+   public void OpeningADeleteChecksItAndOpeningAnUpdateLeavesItUnconfirmed( )
+   {
+      Assert.Contains( "No se puede eliminar: hay Historial Fusion Predial Tordaza que lo usan.", Site.Send( Page + "?DLT,EVMEVAN,3", Site.SignedIn).Body);
+      Assert.Contains( "name=\"IsConfirmed\" value=\"0\"", Site.Send( Page + "?UPD,EVMEVAN,3", Site.SignedIn).Body);
+   }
+
+   [Fact]
    public void DeleteOfARequestWithHistoryIsRefused( )
    {
       string html = Site.Send( Page + "?DLT,EVMEVAN,3", Site.SignedIn, Enter( 1, "DLT", 3, 1007, 0) + "&Z2654FusPr=N&Z2655FusPr=2026/12/01&Z3PredioId=1007").Body;
