@@ -83,4 +83,18 @@ public class Part035Tests
       new pobtienetasaimppredialgto().execute( "R035", 935, 900m, new DateTime( 1995, 3, 10), out none, out notFound);
       Assert.Equal( (2.5m, "S", 0m, "N"), (rate, found, none, notFound));
    }
+
+   [Fact]
+   public void BimonthlyFeeAddsEachBracketOnceWhateverTheirOrder( )
+   {
+      // Area 250 worth 500 000 (2 000 a unit): the partial 100-300 bracket at 2 % (6 000) is read
+      // before the whole 0-100 one at 1 % (2 000).
+      Site.Exec( "DELETE FROM ALTASAPREDIALXTERRENO WHERE CveFteMT = 'Q035';" +
+         "INSERT INTO ALTASAPREDIALXTERRENO (CveFteMT, TasaPredialXTerrenoId, TasaPredialXTerrenoTipoPredio, EstadoFisicoId, TasaPredialXTerrenoInferiorArea, TasaPredialXTerrenoSuperiorArea, TasaPredialXTerrenoInicialFecha, TasaPredialXTerrenoFinalFecha, TasaPredialXTerrenoTasa) " +
+         "VALUES ('Q035', 1, 'Q035', 935, 100, 300, '2000-01-01', '2099-12-31', 2), ('Q035', 2, 'Q035', 935, 0, 100, '2000-01-01', '2099-12-31', 1);");
+      decimal value = 500000m, fee;
+      DateTime deed = new DateTime( 2020, 5, 1);
+      new pcalculacuotabimestralescalonada().execute( "Q035", "Q035", 935, 250m, ref value, ref deed, out fee);
+      Assert.Equal( 8000m, fee);
+   }
 }
