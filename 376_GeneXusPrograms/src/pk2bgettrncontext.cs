@@ -52,7 +52,7 @@ namespace GeneXus.Programs {
 			objpk2bgettrncontext.AV8TrnCont = new SdtK2BTransactionContext(context) ;
 			objpk2bgettrncontext.initialize();
 			ThreadPool.QueueUserWorkItem( new WaitCallback( objpk2bgettrncontext.executePrivateCatch ));
-			aP0_TrnContext=this.AV8TrnCont;
+			aP0_TrnContext=objpk2bgettrncontext.AV8TrnCont;
 		}
 
 		private void executePrivateCatch( object stateInfo )
