@@ -338,7 +338,7 @@ namespace GeneXus.Programs
 					AV6xml.WriteElement("td", StringUtil.Format( (decimal)(A2300Trasl), "ZZZZZZZZZ9"));
 					AV6xml.WriteElement("td", StringUtil.RTrim( StringUtil.Format( A2231Trasl, "@!")));
 					AV6xml.WriteElement("td", StringUtil.Format( (decimal)(A2277Trasl), "ZZZZZZZZZ9"));
-					AV6xml.WriteElement("td", StringUtil.Format( (decimal)(A1054Notar), "9"));
+					AV6xml.WriteElement("td", StringUtil.LTrim( StringUtil.Str( (decimal)(A1054Notar), 4, 0)));
 					AV6xml.WriteElement("td", StringUtil.Format( A2246Trasl, "99/99/9999"));
 					AV6xml.WriteElement("td BGCOLOR=\"FFFFFF\"", StringUtil.Format( A2236Trasl, "99/99/9999"));
 					AV6xml.WriteElement("td BGCOLOR=\"FFFFFF\"", StringUtil.RTrim( StringUtil.Format( A1261Nombr, "@!")));
