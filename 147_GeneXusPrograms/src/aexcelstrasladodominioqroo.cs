@@ -598,7 +598,7 @@ namespace GeneXus.Programs
 					AV6xml.WriteElement("td", StringUtil.RTrim( StringUtil.Format( A1182Predi, "@!")));
 					AV6xml.WriteElement("td", StringUtil.RTrim( StringUtil.Format( A1183Predi, "9")));
 					AV6xml.WriteElement("td", StringUtil.RTrim( StringUtil.Format( A1184Predi, "XXXXXXXXXX")));
-					AV6xml.WriteElement("td", StringUtil.Format( (decimal)(A1054Notar), "9"));
+					AV6xml.WriteElement("td", StringUtil.LTrim( StringUtil.Str( (decimal)(A1054Notar), 4, 0)));
 					AV6xml.WriteElement("td", StringUtil.RTrim( StringUtil.Format( A1055Notar, "@!")));
 					AV6xml.WriteElement("td", StringUtil.Format( A4308STras, "99/99/9999"));
 					AV6xml.WriteElement("td", StringUtil.RTrim( StringUtil.Format( A1541STras, "XX")));
