@@ -400,7 +400,7 @@ namespace GeneXus.Programs{
                // The cells must stay in the same order as the header cells written above, or the
                // values fall under the wrong headings.
                AV6xml.WriteElement("td BGCOLOR=\"FFFFFF\"", StringUtil.Format( (decimal)(A2300Trasl), "ZZZZZZZZZ9"));
-               AV6xml.WriteElement("td BGCOLOR=\"FFFFFF\"", StringUtil.Format( (decimal)(A1054Notar), "9"));
+               AV6xml.WriteElement("td BGCOLOR=\"FFFFFF\"", StringUtil.LTrim( StringUtil.Str( (decimal)(A1054Notar), 4, 0)));
                AV6xml.WriteElement("td BGCOLOR=\"FFFFFF\"", StringUtil.Format( (decimal)(A2277Trasl), "ZZZZZZZZZ9"));
                // "99/99/9999" writes the date in a fixed two-two-four digit layout.
                AV6xml.WriteElement("td BGCOLOR=\"FFFFFF\"", StringUtil.Format( A2240Trasl, "99/99/9999"));
