@@ -637,7 +637,7 @@ namespace GeneXus.Programs {
                }
                AV6xml.WriteStartElement("tr");
                AV6xml.WriteElement("td BGCOLOR=\"FFFFFF\"", StringUtil.Format( (decimal)(A2300Trasl), "ZZZZZZZZZ9"));
-               AV6xml.WriteElement("td BGCOLOR=\"FFFFFF\"", StringUtil.Format( (decimal)(A1054Notar), "9"));
+               AV6xml.WriteElement("td BGCOLOR=\"FFFFFF\"", StringUtil.LTrim( StringUtil.Str( (decimal)(A1054Notar), 4, 0)));
                AV6xml.WriteElement("td BGCOLOR=\"FFFFFF\"", StringUtil.RTrim( StringUtil.Format( A2231Trasl, "@!")));
                AV6xml.WriteElement("td BGCOLOR=\"FFFFFF\"", StringUtil.Format( (decimal)(A2277Trasl), "ZZZZZZZZZ9"));
                AV6xml.WriteElement("td BGCOLOR=\"FFFFFF\"", "Prueba");
