@@ -400,7 +400,7 @@ namespace GeneXus.Programs
 				{
 					/* Multiple line edit */
 					context.WriteHtmlTextNl( "<textarea cols=80 rows=4 name=\""+edtTlaniaConstanteDescripcion_Internalname+"\" id=\""+edtTlaniaConstanteDescripcion_Internalname+"\"  maxlength=\"250\""+TempTags+" onchange=\"gxonchange(this)\"  onBlur=\";GXOnBlur(31);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\" style=\""+StyleString+"\"  class=\""+ClassString+"\" >") ;
-					context.WriteHtmlText( StringUtil.RTrim( A1850Tlani)+"</textarea>") ;
+					context.WriteHtmlText( System.Web.HttpUtility.HtmlEncode( StringUtil.RTrim( A1850Tlani))+"</textarea>") ;
 				}
 				// When disabled, the value is still posted through a hidden field, with a span
 				// showing it.
@@ -450,7 +450,7 @@ namespace GeneXus.Programs
 				{
 					/* Multiple line edit */
 					context.WriteHtmlTextNl( "<textarea cols=80 rows=7 name=\""+edtTlaniaConstanteExplicacion_Internalname+"\" id=\""+edtTlaniaConstanteExplicacion_Internalname+"\"  maxlength=\"500\""+TempTags+" onchange=\"gxonchange(this)\"  onBlur=\";GXOnBlur(33);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\" style=\""+StyleString+"\"  class=\""+ClassString+"\" >") ;
-					context.WriteHtmlText( StringUtil.RTrim( A1851Tlani)+"</textarea>") ;
+					context.WriteHtmlText( System.Web.HttpUtility.HtmlEncode( StringUtil.RTrim( A1851Tlani))+"</textarea>") ;
 				}
 				if ( edtTlaniaConstanteExplicacion_Enabled == 0 )
 				{
