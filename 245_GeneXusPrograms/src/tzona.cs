@@ -815,7 +815,7 @@ namespace GeneXus.Programs {
             if ( edtZonaDescripcion_Enabled != 0 )
             {
                WriteHtmlTextNl( "<textarea cols=80 rows=4 name=\""+edtZonaDescripcion_Internalname+"\" id=\""+edtZonaDescripcion_Internalname+"\"  maxlength=\"250\""+TempTags+" onchange=\"gxonchange(this)\"  onBlur=\";GXOnBlur(31);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\" style=\""+StyleString+"\"  class=\""+ClassString+"\" >") ;
-               WriteHtmlText( StringUtil.RTrim( A2425ZonaD)+"</textarea>") ;
+               WriteHtmlText( System.Web.HttpUtility.HtmlEncode( StringUtil.RTrim( A2425ZonaD))+"</textarea>") ;
             }
             if ( edtZonaDescripcion_Enabled == 0 )
             {
