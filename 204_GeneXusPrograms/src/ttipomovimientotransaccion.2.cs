@@ -90,7 +90,7 @@ namespace GeneXus.Programs {
 					// The textarea caps client input at 250 characters. Its content is the
 					// right-trimmed attribute value, written before the closing tag.
 					context.WriteHtmlTextNl( "<textarea cols=80 rows=4 name=\""+edtTipoMovimientoTransaccionDescripcion_Internalname+"\" id=\""+edtTipoMovimientoTransaccionDescripcion_Internalname+"\"  maxlength=\"250\""+TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\";GXOnBlur(28);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,"+"false"+",null,'"+"spa"+"');\""+" style=\""+StyleString+"\"  class=\""+ClassString+"\" >") ;
-					context.WriteHtmlText( StringUtil.RTrim( A3500TipoM)+"</textarea>") ;
+					context.WriteHtmlText( System.Web.HttpUtility.HtmlEncode( StringUtil.RTrim( A3500TipoM))+"</textarea>") ;
 				}
 				if ( ! ( edtTipoMovimientoTransaccionDescripcion_Enabled != 0 ) )
 				{
