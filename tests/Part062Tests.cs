@@ -72,6 +72,15 @@ public class Part062Tests : IClassFixture<CadastralChangeData>
       Assert.Equal( "Aplico solicitud", Column( "SELECT SolicitudMovimientoDescripcion FROM tlsolicitudmovimiento WHERE CveFteMT = 'P062FTE' AND SolicitudId = 2 AND SolicitudMovimientoId = 1"));
    }
 
+   // The owner's lookup image links to the person selector; it is no image button that submits the form.
+   [Fact]
+   public void TheOwnerLookupImageOpensTheSelector( )
+   {
+      string html = Open( "INS,P062FTE,0,2,1");
+      Assert.Contains( "<a href=\"javascript:HSeleccionarPersona(document.forms[0].CVEFTEMT,document.forms[0].SMODIFICACIONDATOSCATASTALESPERSONAID);\"><img src=\"prompt.gif\" id=\"PROMPT_1577\"", html);
+      Assert.DoesNotContain( "type=\"image\"", html);
+   }
+
    [Fact]
    public void AKeyOfNoParcelIsRefusedAndNothingIsStored( )
    {
