@@ -55,7 +55,7 @@ namespace GeneXus.Programs {
          // Runs on a thread-pool thread with its own new context; this call returns before the
          // value is stored.
          System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback( objpk2bsettrncontext.executePrivateCatch ));
-         aP0_TrnContext=this.AV8TrnCont;
+         aP0_TrnContext=objpk2bsettrncontext.AV8TrnCont;
       }
 
       void executePrivateCatch( object stateInfo )
@@ -67,7 +67,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Catastro", e);
-            throw;
          }
       }
 
