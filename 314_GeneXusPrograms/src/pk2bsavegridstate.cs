@@ -74,9 +74,8 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // The exception is written to the event log under "Catastro", then rethrown.
+            // The exception is written to the event log under "Catastro" and not rethrown.
             GXUtil.SaveToEventLog( "Catastro", e);
-            throw;
          }
       }
 
