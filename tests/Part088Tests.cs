@@ -94,4 +94,20 @@ public class Part088Tests : IClassFixture<ExemptParcelsData>
       Assert.Contains( "<li>Error : Debe seleccionar alguna linea</li>", Send( "E'EXCENTO'.", ticked: "&_SELECTEDMUNICIPAL_0001=1"));
       Assert.Equal( before, Parcel( 8801) + Parcel( 8802));
    }
+
+   // A parcel with no new period left (all paid) keeps its last paid period when it is made
+   // exempt; it does not take another parcel's, or 0.
+   [Fact]
+   public void ExentoOnAParcelWithNoNewPeriodKeepsItsLastPaidPeriod( )
+   {
+      Site.Exec( "DELETE FROM alprediohistorico WHERE CveFteMT = 'EVMEVAN' AND PredioId = 8806; DELETE FROM almovedopre WHERE CveFteMT = 'EVMEVAN' AND PredioId = 8806;" +
+            "DELETE FROM alpredio WHERE CveFteMT = 'EVMEVAN' AND PredioId = 8806;" +
+            "INSERT INTO alpredio (CveFteMT, PredioId, CvePersona, PredioCveCatastral, PredioStatus, PredioExcento, PredioExcentoMunicipal, PredioCalle, PredioPaisId," +
+            " PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId, PredioColoniaId, PredioUltimoEjericicioPagado, PredioUltimoPeriodoPagado)" +
+            " VALUES ('EVMEVAN', 8806, 8801, 'EXG88-06', 'A', 0, 0, 'HIDALGO', 'MX88', '23', 'R1', 'D1', 'M1', 'L1', 'C1', 2025, 6);" +
+            "INSERT INTO almovedopre (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaEstatus) VALUES ('EVMEVAN', 8806, 2025, 6, 'PAG');");
+      Site.Send( Page, Site.SignedIn, "_EventName=" + Uri.EscapeDataString( "E'EXCENTO'.") + "&_PREDIOID=0&_PREDIOCVECATASTRAL=EXG88&_PREDIOEXCENTO=0&_NOMBRECOMPLETOPERSONA=&_ORDEREDBY=0" +
+            "&_CURRENTPAGE=1&_K2BMAXPAGES=1&nRC_Grid1=1&Grid1_nEOF=1&Grid1_nFirstRecordOnPage=0&CVEFTEMT_0001=EVMEVAN&PREDIOID_0001=8806&_SELECTED_0001=1");
+      Assert.Equal( "1,0,2025,6,PAG", Parcel( 8806));
+   }
 }
