@@ -138,4 +138,21 @@ public class Part090Tests : IClassFixture<Part090Data>
       Assert.Equal( HttpStatusCode.Found, page.Answer.Status);
       Assert.Equal( "", Q( "SELECT 1 FROM alstransferenciapagospredial WHERE CveFteMT = 'F090' AND STransferenciaPagosPredialId = 51"));
    }
+
+   // A period of a past year is charged its surcharges (the source's monthly rates from its first
+   // month on) before it is paid: 1000 pays 2024/3 (500 and 8% of it) but not 2024/4 (500 and 6%).
+   [Fact]
+   public void APastYearPeriodIsChargedItsSurchargesBeforeItIsPaid( )
+   {
+      Site.Exec( "DELETE FROM coqtasas1 WHERE CveFteMT = 'F090'; DELETE FROM alpredio WHERE CveFteMT = 'F090' AND PredioId IN (9009, 9010);" +
+            "INSERT INTO alpredio (CveFteMT, PredioId, PredioCveCatastral, PredioCalle, PredioNumExt, PredioNumInt, PredioLoteCUP, PredioManzanaCUP, CvePersona, PredioUltimoEjericicioPagado, PredioUltimoPeriodoPagado," +
+            " PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId, PredioColoniaId)" +
+            " SELECT 'F090', p, 'C' || p, 'JUAREZ', '12', '', '7', '3', 901, 2024, 2, 'F090', '23', '1', '1', '005', '1', 'C1' FROM generate_series(9009, 9010) p;" +
+            "INSERT INTO almovedopre (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaEstatus, PredioEdoCuentaSaldo, PredioEdoCuentaVencimientoFecha)" +
+            " SELECT 'F090', 9010, 2024, p, CASE WHEN p < 3 THEN 'PAG' ELSE 'NVO' END, 500, date '2099-01-01' FROM generate_series(1, 6) p;" +
+            "INSERT INTO coqtasas1 (CveFteMT, CveEjeTasa, CveMesTasa, TasaRecMes) SELECT 'F090', 2024, m, 1 FROM generate_series(1, 12) m;");
+      new Trn( "INS", 0).Enter( 9009, 9010, "1000.00").Do( "EENTER.");
+      Assert.Equal( "1PAG 2PAG 3PAG 4NVO 5NVO 6NVO", Periods( 9010));
+      Assert.Equal( "2024/3", LastPaid( 9010));
+   }
 }
