@@ -1118,7 +1118,7 @@ namespace GeneXus.Programs
 									A2345Predi = P013310_A2345Predi[0];
 									if ( ( A956Predia <= DateTimeUtil.ServerDate( context, "DEFAULT") ) && ( A957Predia >= DateTimeUtil.ServerDate( context, "DEFAULT") ) )
 									{
-										AV70Import = (decimal)((-1)*(AV70Import*A958Predia)/ (decimal)(100));
+										AV70Import = (decimal)((-1)*(A1374SCobr*A958Predia)/ (decimal)(100));
 										if ( StringUtil.StrCmp(StringUtil.RTrim( AV88ValOpc), StringUtil.RTrim( "N")) == 0 )
 										{
 											AV70Import = (decimal)(NumberUtil.Round( AV70Import, 2));
