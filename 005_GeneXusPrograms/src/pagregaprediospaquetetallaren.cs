@@ -1422,7 +1422,7 @@ namespace GeneXus.Programs {
 								// charge.
 								if ( ( A956Predia <= DateTimeUtil.ServerDate( context, "DEFAULT") ) && ( A957Predia >= DateTimeUtil.ServerDate( context, "DEFAULT") ) )
 								{
-									AV70Import = (decimal)(AV70Import*A958Predia*-1/100);
+									AV70Import = (decimal)(A1374SCobr*A958Predia*-1/100);
 									if ( StringUtil.StrCmp(AV88ValOpc, "N") == 0 )
 									{
 										AV70Import = NumberUtil.Round( AV70Import, 2);
