@@ -1792,7 +1792,7 @@ namespace GeneXus.Programs {
 								{
 									if ( ( A957Predia >= DateTimeUtil.ServerDate( context, "DEFAULT") ) )
 									{
-										AV33Import = AV33Import*A958Predia*-1/ (decimal)(100);
+										AV33Import = NumberUtil.Round( A1374SCobr, 0)*A958Predia*-1/ (decimal)(100);
 										AV33Import = NumberUtil.Round( AV33Import, 0);
 										AV43Solici = A1668Predi;
 										if ( AV33Import != Convert.ToDecimal( 0 ) )
