@@ -1252,7 +1252,7 @@ namespace GeneXus.Programs {
 							{
 								// A958Predia is a percentage and the line is negative. Example:
 								// 800 at 25 gives -200.
-								AV33Import = AV33Import*A958Predia*-1/ (decimal)(100);
+								AV33Import = NumberUtil.Round( A1374SCobr, 0)*A958Predia*-1/ (decimal)(100);
 								AV33Import = NumberUtil.Round( AV33Import, 0);
 								AV43Solici = A1668Predi;
 								AV100Agreg = "S";
