@@ -1843,7 +1843,7 @@ namespace GeneXus.Programs {
 						A2345Predi = P008Q16_A2345Predi[0];
 						if ( ( A956Predia <= DateTimeUtil.ServerDate( context, "DEFAULT") ) && ( A957Predia >= DateTimeUtil.ServerDate( context, "DEFAULT") ) )
 						{
-							AV33Import = AV33Import*A958Predia*-1/ (decimal)(100);
+							AV33Import = NumberUtil.Round( A1374SCobr, 0)*A958Predia*-1/ (decimal)(100);
 							AV33Import = NumberUtil.Round( AV33Import, 0);
 							AV43Solici = A1668Predi;
 							AV100Agreg = "S";
