@@ -941,7 +941,7 @@ namespace GeneXus.Programs
 						{
 							if ( ( A957Predia >= DateTimeUtil.ServerDate( context, "DEFAULT") ) )
 							{
-								AV33Import = (decimal)(AV33Import*A958Predia*-1/(decimal)(100));
+								AV33Import = (decimal)(NumberUtil.Round( A1374SCobr, 0)*A958Predia*-1/(decimal)(100));
 								AV33Import = NumberUtil.Round( AV33Import, 0);
 								AV43Solici = A1668Predi;
 								/* Execute user subroutine: S11236 */
