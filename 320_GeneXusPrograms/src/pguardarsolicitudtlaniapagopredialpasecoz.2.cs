@@ -1596,7 +1596,7 @@ namespace GeneXus.Programs {
             /* Using cursor P011Q17 */
             pr_default.execute(15, new Object[] {A42CveFteM, A3PredioId});
             // Each extra charge uses the year and month of its date. Every window in force for
-            // that year adds its own negative line, computed from the current value of AV33Import.
+            // that year adds its own negative line, computed from the charge A1374SCobr.
             while ( (pr_default.getStatus(15) != 101) )
             {
                A1373SCobr = P011Q17_A1373SCobr[0];
@@ -1635,7 +1635,7 @@ namespace GeneXus.Programs {
                   {
                      if ( A957Predia >= DateTimeUtil.ServerDate( context, "DEFAULT") )
                      {
-                        AV33Import = (decimal)(AV33Import*A958Predia*-1/ (decimal)(100));
+                        AV33Import = (decimal)(A1374SCobr*A958Predia*-1/ (decimal)(100));
                         if ( StringUtil.StrCmp(StringUtil.RTrim( AV107ValOp), StringUtil.Trim( "N")) != 0 )
                         {
                            AV33Import = NumberUtil.Round( AV33Import, 2);
