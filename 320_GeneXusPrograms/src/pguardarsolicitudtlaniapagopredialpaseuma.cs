@@ -1564,7 +1564,7 @@ namespace GeneXus.Programs {
 						{
 							if ( ( A957Predia >= DateTimeUtil.ServerDate( context, "DEFAULT")) )
 							{
-								AV33Import = (decimal)(AV33Import*A958Predia*-1/ (decimal)(100));
+								AV33Import = (decimal)(A1374SCobr*A958Predia*-1/ (decimal)(100));
 								if ( StringUtil.StrCmp(AV107ValOp, "N") == 0 )
 								{
 									AV33Import = NumberUtil.Round( AV33Import, 2);
