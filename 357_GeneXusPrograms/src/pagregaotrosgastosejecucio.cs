@@ -429,9 +429,9 @@ namespace GeneXus.Programs
 								if ( A957Predia >= DateTimeUtil.ServerDate( context, "DEFAULT") )
 								{
 									// The discount is posted as a negative percentage of the
-									// amount held in AV33Import: 500 at 20 gives -100. Both
+									// rounded charge A1374SCobr: 500 at 20 gives -100. Both
 									// validity dates include today.
-									AV33Import = AV33Import*A958Predia*-1/100;
+									AV33Import = NumberUtil.Round( A1374SCobr, 0)*A958Predia*-1/100;
 									AV33Import = NumberUtil.Round( AV33Import, 0);
 									AV43Solici = A1668Predi;
 									/* Execute user subroutine: 'INSERTAACTUALIZACIONYRECARGOS' */
