@@ -62,4 +62,19 @@ public class Part187Tests
       Assert.Contains( "<Referencia></Referencia><Errordescripcion>No se encontraron adeudos", Soap( "acreapasecajapredialwebservices.aspx", "CreaPaseCajaPredialWebServices", "<Prediocvecatastral>18799-999-999</Prediocvecatastral>" +
             "<Rfcpersona></Rfcpersona><Finalejercicio>" + Y + "</Finalejercicio><Finalperiodo>2</Finalperiodo>"));
    }
+
+   [Fact]
+   public void EachDiscountWindowInForceTakesItsRateOfTheCleaningCharge( )
+   {
+      Parcel( 18702, "18702-000-001");
+      Site.Exec( "DELETE FROM alscobroprediosbaldios WHERE CveFteMT = 'EVMEVAN' AND SCobroPrediosBaldiosId = 18702; DELETE FROM alpredialdescuentos WHERE CveFteMT = 'EVMEVAN' AND PredialDescuentoTipoId = 'BAL';" +
+            "INSERT INTO alscobroprediosbaldios (CveFteMT, SCobroPrediosBaldiosId, PredioId, SCobroPrediosBaldiosEstatus, SCobroPrediosBaldiosFechaLimpieza, SCobroPrediosBaldiosImporte) VALUES ('EVMEVAN', 18702, 18702, 'PP', '" + (Y - 3) + "-03-15', 450);" +
+            "INSERT INTO alpredialdescuentos (CveFteMT, PredialDescuentoTipoId, PredialDescuentoId, PredialDescuentosFuenteIngresoId, PredialDescuentoInicialFecha, PredialDescuentoFinalFecha, PredialDescuentoTasa, PredialDescuentosEjercicio) VALUES" +
+            " ('EVMEVAN', 'BAL', 1, 140, CURRENT_DATE - 1, CURRENT_DATE + 1, 10, " + (Y - 3) + "), ('EVMEVAN', 'BAL', 2, 141, CURRENT_DATE - 1, CURRENT_DATE + 1, 20, " + (Y - 3) + ");");
+      Soap( "acreapasecajapredialwebservices.aspx", "CreaPaseCajaPredialWebServices", "<Prediocvecatastral>18702-000-001</Prediocvecatastral><Rfcpersona></Rfcpersona>" +
+            "<Finalejercicio>" + Y + "</Finalejercicio><Finalperiodo>2</Finalperiodo>");
+      string pass = Convert.ToString( Site.Scalar( "SELECT max(SPagoPredialId) FROM alspagopredial WHERE CveFteMT = 'EVMEVAN' AND PredioId = 18702"));
+      // Both windows take their rate of the cleaning charge: 10% and 20% of 450.
+      Assert.EndsWith( " " + (Y - 3) + "/3 450.00, 140 " + (Y - 3) + "/3 -45.00, 141 " + (Y - 3) + "/3 -90.00", Lines( pass));
+   }
 }
