@@ -307,14 +307,14 @@ namespace GeneXus.Programs
 				GXt_decimal7 = A2008SPago;
 				new rcalculaembargopredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 				A2008SPago = GXt_decimal7;
-				// The EMB rate is applied as a fraction, not divided by 100. For example, 500 with
-				// a rate of 0.10 gives 450.
-				A2014SPago = (decimal)(A2008SPago*((decimal)1-A2013SPago));
+				// The EMB rate is a percentage, like the REC rate. For example, 500 with a rate of
+				// 10 gives 450.
+				A2014SPago = (decimal)(A2008SPago*((decimal)1-A2013SPago/ (decimal)(100)));
 				GXt_decimal7 = A2007SPago;
 				new rcalcularequerimientopredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 				A2007SPago = GXt_decimal7;
-				// The REQ rate is also applied as a fraction: 200 with 0.25 gives 150.
-				A2012SPago = (decimal)(A2007SPago*((decimal)1-A2011SPago));
+				// The REQ rate is also a percentage: 200 with 25 gives 150.
+				A2012SPago = (decimal)(A2007SPago*((decimal)1-A2011SPago/ (decimal)(100)));
 				GXt_decimal7 = A2006SPago;
 				new rcalculamultapredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 				A2006SPago = GXt_decimal7;
