@@ -242,14 +242,13 @@ namespace GeneXus.Programs {
          GXt_decimal7 = A2008SPago;
          new rcalculaembargopredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
          A2008SPago = GXt_decimal7;
-         // A2013SPago is applied as a fraction, not a percent. For example, 200 * (1 - 0.25) =
-         // 150.
-         A2014SPago = (decimal)(A2008SPago*(1-A2013SPago));
+         // A2013SPago is a percent, like A1596SPago. For example, 200 * (1 - 25/100) = 150.
+         A2014SPago = (decimal)(A2008SPago*(1-A2013SPago/ (decimal)(100)));
          GXt_decimal7 = A2007SPago;
          new rcalcularequerimientopredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
          A2007SPago = GXt_decimal7;
-         // A2011SPago is also a fraction, the same as in the line above.
-         A2012SPago = (decimal)(A2007SPago*(1-A2011SPago));
+         // A2011SPago is also a percent, the same as in the line above.
+         A2012SPago = (decimal)(A2007SPago*(1-A2011SPago/ (decimal)(100)));
          GXt_decimal7 = A2006SPago;
          new rcalculamultapredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
          A2006SPago = GXt_decimal7;

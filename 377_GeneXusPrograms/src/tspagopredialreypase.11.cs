@@ -263,13 +263,12 @@ namespace GeneXus.Programs {
 			GXt_decimal7 = A2008SPago;
 			new rcalculaembargopredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A2008SPago = GXt_decimal7;
-			// A2013SPago is used as a fraction, not a percentage. For example, 400 at 0.25 gives
-			// 300.
-			A2014SPago = (decimal)((A2008SPago*(1-A2013SPago)));
+			// A2013SPago is a percentage. For example, 400 at 25 gives 300.
+			A2014SPago = (decimal)((A2008SPago*(1-A2013SPago/ (decimal)(100))));
 			GXt_decimal7 = A2007SPago;
 			new rcalcularequerimientopredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A2007SPago = GXt_decimal7;
-			A2012SPago = (decimal)((A2007SPago*(1-A2011SPago)));
+			A2012SPago = (decimal)((A2007SPago*(1-A2011SPago/ (decimal)(100))));
 			GXt_decimal7 = A2006SPago;
 			new rcalculamultapredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A2006SPago = GXt_decimal7;

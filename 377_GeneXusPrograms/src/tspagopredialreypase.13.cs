@@ -183,14 +183,13 @@ namespace GeneXus.Programs
             GXt_decimal7 = A2008SPago;
             new rcalculaembargopredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
             A2008SPago = GXt_decimal7;
-            // A2013SPago acts as a fraction from 0 to 1: 500 with 0.25 gives 375. This differs
-            // from A1596SPago below, which is a percentage.
-            A2014SPago = (decimal)(A2008SPago*(1-A2013SPago));
+            // A2013SPago is a percentage, as A1596SPago below: 500 with 25 gives 375.
+            A2014SPago = (decimal)(A2008SPago*(1-A2013SPago/ (decimal)(100)));
             GXt_decimal7 = A2007SPago;
             new rcalcularequerimientopredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
             A2007SPago = GXt_decimal7;
-            // Same fraction rule as the embargo line: 800 with 0.10 gives 720.
-            A2012SPago = (decimal)(A2007SPago*(1-A2011SPago));
+            // Same percentage rule as the embargo line: 800 with 10 gives 720.
+            A2012SPago = (decimal)(A2007SPago*(1-A2011SPago/ (decimal)(100)));
             GXt_decimal7 = A2006SPago;
             new rcalculamultapredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
             A2006SPago = GXt_decimal7;
