@@ -554,6 +554,10 @@ namespace GeneXus.Programs {
          {
             A2270Trasl = A2267Trasl*0.05m;
          }
+         else
+         {
+            A2270Trasl = 0;
+         }
          A2296Trasl = A2270Trasl;
          n2296Trasl = false ;
          // A2268Trasl is a rate applied to A2267Trasl and then reduced by the percentage in

@@ -335,12 +335,15 @@ namespace GeneXus.Programs {
             }
             else
             {
-               // When A2240Trasl is not after A2245Trasl, A2266Trasl is left unchanged.
                if ( A2240Trasl > A2245Trasl )
                {
                   GXt_decimal9 = A2266Trasl;
                   new GeneXus.Programs.rcalculaactualizaciontrasladodominiocolon(context ).execute( ref  A42CveFteM, ref  A2250Trasl, ref  A2248Trasl, ref  A2257Trasl, ref  A2251Trasl, ref  A2354Trasl, ref  A2236Trasl, out  GXt_decimal9) ;
                   A2266Trasl = GXt_decimal9;
+               }
+               else
+               {
+                  A2266Trasl = 0;
                }
             }
             if ( StringUtil.StrCmp(A4052TipoO, "S")==0 )
@@ -353,7 +356,7 @@ namespace GeneXus.Programs {
             }
             // Both charges are 5% of A2267Trasl; 2000 gives 100 each. A2271Trasl needs A2260Trasl
             // of at least 3, and A2270Trasl needs a positive value. At zero or less, A2270Trasl is
-            // left unchanged.
+            // 0.
             if ( A2260Trasl >= 3 )
             {
                A2271Trasl = (decimal)(A2267Trasl*5);
@@ -367,6 +370,10 @@ namespace GeneXus.Programs {
             {
                A2270Trasl = (decimal)(A2267Trasl*5);
                A2270Trasl = (decimal)(A2270Trasl/ (decimal)(100));
+            }
+            else
+            {
+               A2270Trasl = 0;
             }
             // A2268Trasl scales A2267Trasl, and A2273Trasl is a percentage taken off. 0.12 * 2000
             // = 240, and with 25 off this becomes 180.
