@@ -176,6 +176,17 @@ public class Part057Tests : IClassFixture<Part057Data>
    }
 
    [Fact]
+   public void ARoadThatAParcelTakesWhileItsDeleteIsOpenIsNotDeleted( )
+   {
+      Road( "VIAS57", "0021", "TOMADA");
+      var page = new Trn( "DLT,VIAS57,0021");
+      Site.Exec( "INSERT INTO alpredio (CveFteMT, PredioId, PredioVia) VALUES ('VIAS57', 57002, '0021')");
+      page.Do( "EENTER.");
+      Assert.Contains( "no puede ser eliminada", page.Messages);
+      Assert.Equal( 1, Count( "CveFteMT = 'VIAS57' AND ViasId = '0021'"));
+   }
+
+   [Fact]
    public void AnUpdateOverAnotherUsersChangeIsRefused( )
    {
       Road( "VIAS57", "0040", "ORIGINAL");
