@@ -98,6 +98,23 @@ public class Part050Tests : IClassFixture<DiscountPassData>
    }
 
    [Fact]
+   public void NotificationsGoToTheCallersSourceWhateverAnotherSourceHolds( )
+   {
+      Site.Exec( "DELETE FROM tlactor WHERE CveFteMT IN ('P050A', 'P050B'); DELETE FROM tlactorusuario WHERE CveFteMT IN ('P050A', 'P050B');" +
+            " DELETE FROM tlmensajes WHERE CveFteMT IN ('P050A', 'P050B');" +
+            " INSERT INTO tlactorusuario (CveFteMT, CveUsr, ActorId) VALUES ('P050B', 'cajero2', 205);" +
+            " INSERT INTO tlmensajes (CveFteMT, ActorId, MensajeId) VALUES ('P050B', 205, 7), ('P050B', 204, 7), ('P050A', 204, 1);");
+      new pnotificadescuentoautorizadocancelado().execute( "P050A", 45, 2, 1, "cajero2");
+      var context = new GeneXus.Application.GxContext();
+      new pnotificadescuentoautorizar( context).execute( "P050A", 46, 2, 1);
+      context.CommitDataStores( "");
+      context.CloseConnections();
+      Assert.Equal( 1L, Site.Scalar( "SELECT count(*) FROM tlactorusuario WHERE CveFteMT = 'P050A' AND ActorId = 205 AND CveUsr = 'cajero2'"));
+      Assert.Equal( 1L, Site.Scalar( "SELECT count(*) FROM tlmensajes WHERE CveFteMT = 'P050A' AND ActorId = 205 AND MensajeId = 1 AND MensajeUsuario = 'cajero2'"));
+      Assert.Equal( 2L, Site.Scalar( "SELECT max(MensajeId) FROM tlmensajes WHERE CveFteMT = 'P050A' AND ActorId = 204"));
+   }
+
+   [Fact]
    public void IncomeSourceNameIsFoundOrEmpty( )
    {
       new pobtienenombrefuenteingreso().execute( "P050", 101, out string name);
