@@ -475,7 +475,7 @@ namespace GeneXus.Programs {
             ROClassString = ClassString;
             // The notary id is formatted as a 4-digit integer for the raw value, while the display
             // string uses the one-character picture "9".
-            gx_single_line_edit2( edtNotariaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1054Notar), 4, 0, ".", "")), 15, 4, 1, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, ROClassString, StringUtil.Format( (decimal)(A1054Notar), "9"), "", 0, edtNotariaId_Jsonclick, "", 119, 1, 1, "'HLP_MileTec.htm'");
+            gx_single_line_edit2( edtNotariaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1054Notar), 4, 0, ".", "")), 15, 4, 1, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, ROClassString, StringUtil.Format( (decimal)(A1054Notar), "ZZZ9"), "", 0, edtNotariaId_Jsonclick, "", 119, 1, 1, "'HLP_MileTec.htm'");
             context.WriteHtmlTextNl( "</td>") ;
             /* Subfile cell */
             sStyleString = "display:none;";
@@ -488,7 +488,7 @@ namespace GeneXus.Programs {
             ClassString = "K2BGridAttribute";
             StyleString = ((subGrid1_Backstyle==0) ? "background:transparent;" : "")+"";
             ROClassString = ClassString;
-            gx_single_line_edit2( edtNotarioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1059Notar), 4, 0, ".", "")), 7, 4, 0, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, ROClassString, StringUtil.Format( (decimal)(A1059Notar), "9"), "", 0, edtNotarioId_Jsonclick, "", 119, 1, 1, "'HLP_MileTec.htm'");
+            gx_single_line_edit2( edtNotarioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1059Notar), 4, 0, ".", "")), 7, 4, 0, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, ROClassString, StringUtil.Format( (decimal)(A1059Notar), "ZZZ9"), "", 0, edtNotarioId_Jsonclick, "", 119, 1, 1, "'HLP_MileTec.htm'");
             /* Subfile cell */
             sStyleString = "";
             context.WriteHtmlText( "<td valign=top align=\"LEFT\"") ;
