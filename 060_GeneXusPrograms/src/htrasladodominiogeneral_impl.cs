@@ -161,7 +161,7 @@ namespace GeneXus.Programs {
 				ClassString = "K2BViewAttribute" ;
 				StyleString = "" ;
 				/* Single line edit */
-				gx_single_line_edit2( edtavNotariaid_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV27Notari), 4, 0, ".", "")), 4, 4, 1, 0, edtavNotariaid_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(AV27Notari), "9"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');;GXOnBlur(118);\"", 0, edtavNotariaid_Jsonclick, "", 0, 1, 1, "'HLP_HTrasladoDominioGeneral.htm'");
+				gx_single_line_edit2( edtavNotariaid_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV27Notari), 4, 0, ".", "")), 4, 4, 1, 0, edtavNotariaid_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(AV27Notari), "ZZZ9"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');;GXOnBlur(118);\"", 0, edtavNotariaid_Jsonclick, "", 0, 1, 1, "'HLP_HTrasladoDominioGeneral.htm'");
 				context.WriteHtmlTextNl( "</TD></TR>") ;
 				context.WriteHtmlTextNl( "<TR>") ;
 				/* Text block */
