@@ -423,7 +423,7 @@ namespace GeneXus.Programs
 				TempTags = " " + "gxctx=\"_\""+" onFocus=\"gxonfocus2(this, 62,'',0)\""+"";
 				ClassString = "K2BTrnAttribute";
 				StyleString = "";
-				GxWebStd.gx_single_line_edit( context, edtNotariaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1054Notar), 4, 0, ".", "")), 4, 4, 1, 0, 1, 0, 0, 0, "", "", StyleString, ClassString, "", context.localUtil.Format( (decimal)(A1054Notar), "9"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_integer( this,',');"+";GXOnBlur(62);\""+" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtNotariaId_Jsonclick, "", 0, 1, 1, "HLP_TSTrasladoDominioMiredex2.htm");
+				GxWebStd.gx_single_line_edit( context, edtNotariaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1054Notar), 4, 0, ".", "")), 4, 4, 1, 0, 1, 0, 0, 0, "", "", StyleString, ClassString, "", context.localUtil.Format( (decimal)(A1054Notar), "ZZZ9"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_integer( this,',');"+";GXOnBlur(62);\""+" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtNotariaId_Jsonclick, "", 0, 1, 1, "HLP_TSTrasladoDominioMiredex2.htm");
 				context.WriteHtmlTextNl( "</TD></TR>") ;
 				context.WriteHtmlTextNl( "<TR>") ;
 				context.WriteHtmlText( "<TD>") ;
@@ -435,7 +435,7 @@ namespace GeneXus.Programs
 				TempTags = " " + "gxctx=\"_\""+" onFocus=\"gxonfocus2(this, 64,'',0)\""+"";
 				ClassString = "K2BTrnAttribute";
 				StyleString = "";
-				GxWebStd.gx_single_line_edit( context, edtNotarioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1059Notar), 4, 0, ".", "")), 4, 4, 1, 0, 1, 0, 0, 0, "", "", StyleString, ClassString, "", context.localUtil.Format( (decimal)(A1059Notar), "9"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_integer( this,',');"+";GXOnBlur(64);\""+" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtNotarioId_Jsonclick, "", 0, 1, 1, "HLP_TSTrasladoDominioMiredex2.htm");
+				GxWebStd.gx_single_line_edit( context, edtNotarioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1059Notar), 4, 0, ".", "")), 4, 4, 1, 0, 1, 0, 0, 0, "", "", StyleString, ClassString, "", context.localUtil.Format( (decimal)(A1059Notar), "ZZZ9"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_integer( this,',');"+";GXOnBlur(64);\""+" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtNotarioId_Jsonclick, "", 0, 1, 1, "HLP_TSTrasladoDominioMiredex2.htm");
 				context.WriteHtmlTextNl( "</TD></TR>") ;
 				context.WriteHtmlTextNl( "<TR>") ;
 				context.WriteHtmlText( "<TD>") ;
