@@ -105,7 +105,7 @@ namespace GeneXus.Programs{
 				TempTags = " gxctx=\"_\" gxrow=\"" + sGXsfl_160_idx + "\" onFocus=\"gxonfocus2(this, 60,'',160)\"";
 				ClassString = "K2BSearchAttribute";
 				StyleString = "";
-				gx_single_line_edit2( edtavNotariaid_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV44Notari), 4, 0, ".", "")), 4, 4, 1, 0, 1, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(AV44Notari), "9"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\"valid_integer( this,',');;GXOnBlur(60);\"", 0, edtavNotariaid_Jsonclick, "", 0, 1, 1, "'HLP_HWWSTrasladoDominior.htm'");
+				gx_single_line_edit2( edtavNotariaid_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV44Notari), 4, 0, ".", "")), 4, 4, 1, 0, 1, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(AV44Notari), "ZZZ9"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\"valid_integer( this,',');;GXOnBlur(60);\"", 0, edtavNotariaid_Jsonclick, "", 0, 1, 1, "'HLP_HWWSTrasladoDominior.htm'");
 				context.WriteHtmlTextNl( "</TD>") ;
 				// The trailing empty cell makes this row 11 cells wide. The other rows use colSpan
 				// values that assume that width.
