@@ -313,7 +313,7 @@ namespace GeneXus.Programs
 				StyleString = ((subGrid1_Backstyle==0) ? "background:transparent;" : "");
 				ROClassString = ClassString;
 				/* Single line edit */
-				gx_single_line_edit2( edtNotarioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1059Notar), 4, 0, ".", "")), 12, 4, 0, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, ROClassString, StringUtil.Format( (decimal)(A1059Notar), "9"), "", 0, edtNotarioId_Jsonclick, "", 160, 1, 1, "'HLP_HWWSTrasladoDominior.htm'");
+				gx_single_line_edit2( edtNotarioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1059Notar), 4, 0, ".", "")), 12, 4, 0, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, ROClassString, StringUtil.Format( (decimal)(A1059Notar), "ZZZ9"), "", 0, edtNotarioId_Jsonclick, "", 160, 1, 1, "'HLP_HWWSTrasladoDominior.htm'");
 				/* Subfile cell */
 				sStyleString = "";
 				WriteHtmlText( "<td valign=top align=\"LEFT\"") ;
@@ -486,7 +486,7 @@ namespace GeneXus.Programs
 				StyleString = ((subGrid1_Backstyle==0) ? "background:transparent;" : "");
 				ROClassString = ClassString;
 				/* Single line edit */
-				gx_single_line_edit2( edtNotariaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1054Notar), 4, 0, ".", "")), 7, 4, 1, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1054Notar), "9"), "", 0, edtNotariaId_Jsonclick, "", 160, 1, 1, "'HLP_HWWSTrasladoDominior.htm'");
+				gx_single_line_edit2( edtNotariaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1054Notar), 4, 0, ".", "")), 7, 4, 1, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1054Notar), "ZZZ9"), "", 0, edtNotariaId_Jsonclick, "", 160, 1, 1, "'HLP_HWWSTrasladoDominior.htm'");
 				WriteHtmlTextNl( "</td>") ;
 				/* Subfile cell */
 				sStyleString = "";
