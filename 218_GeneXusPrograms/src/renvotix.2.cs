@@ -295,7 +295,7 @@ namespace GeneXus.Programs {
             ClassString = "K2BGridAttribute";
             StyleString = ((subGrid1_Backstyle==0) ? "background:transparent;" : "")+"";
             ROClassString = ClassString;
-            gx_single_line_edit2( edtNotariaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1054Notar), 4, 0, ".", "")), 7, 4, 1, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, ROClassString, StringUtil.Format( (decimal)(A1054Notar), "9"), "", 0, edtNotariaId_Jsonclick, "", 94, 1, 1, "'HLP_RenvoTix.htm'");
+            gx_single_line_edit2( edtNotariaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1054Notar), 4, 0, ".", "")), 7, 4, 1, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, ROClassString, StringUtil.Format( (decimal)(A1054Notar), "ZZZ9"), "", 0, edtNotariaId_Jsonclick, "", 94, 1, 1, "'HLP_RenvoTix.htm'");
             WriteHtmlTextNl( "</td>") ;
             /* Single line edit */
             sStyleString = "";
