@@ -286,7 +286,7 @@ namespace GeneXus.Programs
             StyleString = "";
             // The notary value is rendered with no decimals in a 4-character field. valid_integer
             // on blur rejects non-integer input in the browser.
-            gx_single_line_edit2( edtavNotariaid_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV13Notari), 4, 0, ".", "")), 4, 4, 1, 0, 1, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(AV13Notari), "9"), TempTags+" onchange=\""+"gxonchange(this)"+"\""+"  onBlur=\""+"valid_integer( this,',');;GXOnBlur(54);"+"\"", 0, edtavNotariaid_Jsonclick, "", 0, 1, 1, "'HLP_RenvoTix.htm'");
+            gx_single_line_edit2( edtavNotariaid_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV13Notari), 4, 0, ".", "")), 4, 4, 1, 0, 1, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(AV13Notari), "ZZZ9"), TempTags+" onchange=\""+"gxonchange(this)"+"\""+"  onBlur=\""+"valid_integer( this,',');;GXOnBlur(54);"+"\"", 0, edtavNotariaid_Jsonclick, "", 0, 1, 1, "'HLP_RenvoTix.htm'");
             WriteHtmlTextNl( "</TD>") ;
             WriteHtmlText( "<TD>") ;
             ClassString = "K2BFilter";
