@@ -116,7 +116,7 @@ namespace GeneXus.Programs
             // NToC with 4 digits and 0 decimals pads on the left, and LTrim removes the padding: a
             // value of 7 becomes "   7", then "7". On blur, valid_integer checks the entry with
             // ',' as its separator argument.
-            gx_single_line_edit2( edtNotariaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1054Notar), 4, 0, ".", "")), 4, 4, 1, 0, edtNotariaId_Enabled, 1, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1054Notar), "9"), TempTags+(((0==0)) ? " onchange=\"gxonchange(this)\" " : "")+" onBlur=\""+"valid_integer( this,',');"+";GXOnBlur(31);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,true,null,'spa');\"", 0, edtNotariaId_Jsonclick, "", 0, 1, 1, "'HLP_TNotario.htm'");
+            gx_single_line_edit2( edtNotariaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1054Notar), 4, 0, ".", "")), 4, 4, 1, 0, edtNotariaId_Enabled, 1, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1054Notar), "ZZZ9"), TempTags+(((0==0)) ? " onchange=\"gxonchange(this)\" " : "")+" onBlur=\""+"valid_integer( this,',');"+";GXOnBlur(31);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,true,null,'spa');\"", 0, edtNotariaId_Jsonclick, "", 0, 1, 1, "'HLP_TNotario.htm'");
             /* Active images/pictures */
             ClassString = "Image";
             StyleString = "";
@@ -136,7 +136,7 @@ namespace GeneXus.Programs
             StyleString = "";
             // This field follows the same 4-digit, no-decimal formatting and integer check as the
             // notary-office number above.
-            gx_single_line_edit2( edtNotarioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1059Notar), 4, 0, ".", "")), 4, 4, 1, 0, edtNotarioId_Enabled, 1, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1059Notar), "9"), TempTags+(((0==0)) ? " onchange=\"gxonchange(this)\" " : "")+" onBlur=\""+"valid_integer( this,',');"+";GXOnBlur(33);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,true,null,'spa');\"", 0, edtNotarioId_Jsonclick, "", 0, 1, 1, "'HLP_TNotario.htm'");
+            gx_single_line_edit2( edtNotarioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1059Notar), 4, 0, ".", "")), 4, 4, 1, 0, edtNotarioId_Enabled, 1, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1059Notar), "ZZZ9"), TempTags+(((0==0)) ? " onchange=\"gxonchange(this)\" " : "")+" onBlur=\""+"valid_integer( this,',');"+";GXOnBlur(33);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,true,null,'spa');\"", 0, edtNotarioId_Jsonclick, "", 0, 1, 1, "'HLP_TNotario.htm'");
             WriteHtmlTextNl( "</TD></TR>") ;
             WriteHtmlTextNl( "<TR>") ;
             WriteHtmlText( "<TD>") ;
