@@ -162,11 +162,11 @@ namespace GeneXus.Programs
                 skipLines(1);
                 ClassString = "K2BTrnAttribute";
                 StyleString = "background:transparent";
-                gx_single_line_edit2( edtNotariaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1054Notar), 4, 0, ".", "")), 4, 4, edtNotariaId_Visible, 1, 0, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1054Notar), "9"), "", 0, edtNotariaId_Jsonclick, "", 0, 1, 1, "'HLP_HSTrasladoDominioMiredexGeneral.htm'");
+                gx_single_line_edit2( edtNotariaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1054Notar), 4, 0, ".", "")), 4, 4, edtNotariaId_Visible, 1, 0, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1054Notar), "ZZZ9"), "", 0, edtNotariaId_Jsonclick, "", 0, 1, 1, "'HLP_HSTrasladoDominioMiredexGeneral.htm'");
                 skipLines(1);
                 ClassString = "K2BTrnAttribute";
                 StyleString = "background:transparent";
-                gx_single_line_edit2( edtNotarioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1059Notar), 4, 0, ".", "")), 4, 4, edtNotarioId_Visible, 1, 0, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1059Notar), "9"), "", 0, edtNotarioId_Jsonclick, "", 0, 1, 1, "'HLP_HSTrasladoDominioMiredexGeneral.htm'");
+                gx_single_line_edit2( edtNotarioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1059Notar), 4, 0, ".", "")), 4, 4, edtNotarioId_Visible, 1, 0, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1059Notar), "ZZZ9"), "", 0, edtNotarioId_Jsonclick, "", 0, 1, 1, "'HLP_HSTrasladoDominioMiredexGeneral.htm'");
                 skipLines(1);
                 ClassString = "K2BTrnAttribute";
                 StyleString = "background:transparent";
