@@ -258,7 +258,7 @@ namespace GeneXus.Programs {
             StyleString = "background:transparent";
             // The office number is shown as LTrim(NToC(n, 4, 0)), so 12 displays as "12". STRUP600
             // parses the same text back with CToN on a POST.
-            gx_single_line_edit2( edtNotariaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1054Notar), 4, 0, ".", "")), 4, 4, edtNotariaId_Visible, 1, 0, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1054Notar), "9"), "", 0, edtNotariaId_Jsonclick, "", 0, 1, 1, "'HLP_HNotarioGeneral.htm'");
+            gx_single_line_edit2( edtNotariaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1054Notar), 4, 0, ".", "")), 4, 4, edtNotariaId_Visible, 1, 0, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1054Notar), "ZZZ9"), "", 0, edtNotariaId_Jsonclick, "", 0, 1, 1, "'HLP_HNotarioGeneral.htm'");
             WriteHtmlText( " ") ;
             wb_table1_11_602( true) ;
          }
@@ -1605,7 +1605,7 @@ namespace GeneXus.Programs {
             StyleString = "background:transparent";
             // The notary number uses the same unpadded form as the office number. At top level
             // STRUP600 reads it back from the form as a key.
-            gx_single_line_edit2( edtNotarioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1059Notar), 4, 0, ".", "")), 4, 4, 1, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1059Notar), "9"), "", 0, edtNotarioId_Jsonclick, "", 0, 1, 1, "'HLP_HNotarioGeneral.htm'");
+            gx_single_line_edit2( edtNotarioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1059Notar), 4, 0, ".", "")), 4, 4, 1, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1059Notar), "ZZZ9"), "", 0, edtNotarioId_Jsonclick, "", 0, 1, 1, "'HLP_HNotarioGeneral.htm'");
             WriteHtmlText( "</TD>") ;
             WriteHtmlText( "</TR>") ;
             WriteHtmlText( " ") ;
