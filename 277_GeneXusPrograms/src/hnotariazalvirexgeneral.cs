@@ -1381,7 +1381,7 @@ namespace GeneXus.Programs {
             StyleString = "background:transparent";
             // The number is drawn with width 4 and no decimals, then left-trimmed. For example, 7
             // becomes "   7" and is shown as "7". The field's maxlength of 4 matches that width.
-            gx_single_line_edit2( edtNotariaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1054Notar), 4, 0, ".", "")), 4, 4, 1, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1054Notar), "9"), "", 0, edtNotariaId_Jsonclick, "", (short)(0), 1, 1, "'HLP_HNotariaZalvirexGeneral.htm'");
+            gx_single_line_edit2( edtNotariaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1054Notar), 4, 0, ".", "")), 4, 4, 1, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1054Notar), "ZZZ9"), "", 0, edtNotariaId_Jsonclick, "", (short)(0), 1, 1, "'HLP_HNotariaZalvirexGeneral.htm'");
             WriteHtmlText( "</TD>") ;
             WriteHtmlText( "</TR>") ;
             WriteHtmlText( " ") ;
