@@ -459,8 +459,8 @@ namespace GeneXus.Programs {
                AV6xml.WriteElement("td", StringUtil.RTrim( StringUtil.Format( AV70Notari, "@!")));
                AV6xml.WriteElement("td", StringUtil.RTrim( StringUtil.Format( AV71Notari, "@!")));
                // These notary numbers use a one-digit picture.
-               AV6xml.WriteElement("td", StringUtil.Format( (decimal)(AV74Notari), "9"));
-               AV6xml.WriteElement("td", StringUtil.Format( (decimal)(AV73Notari), "9"));
+               AV6xml.WriteElement("td", StringUtil.LTrim( StringUtil.Str( (decimal)(AV74Notari), 4, 0)));
+               AV6xml.WriteElement("td", StringUtil.LTrim( StringUtil.Str( (decimal)(AV73Notari), 4, 0)));
                AV6xml.WriteElement("td", StringUtil.RTrim( StringUtil.Format( AV72Notari, "@!")));
                AV6xml.WriteEndElement();
                // Advancing the cursor must stay the last step of the loop body; status 101 ends
