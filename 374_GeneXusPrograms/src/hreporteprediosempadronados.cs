@@ -1505,7 +1505,7 @@ namespace GeneXus.Programs {
 				TempTags = " gxctx=\"_\"" + " onFocus=\"gxonfocus2(this, 37,'',0)\"";
 				ClassString = "K2BTrnAttribute";
 				StyleString = "";
-				gx_single_line_edit2( edtavInotaria_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV27INotar), 4, 0, ".", "")), 4, 4, 1, 0, 1, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(AV27INotar), "9"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');;GXOnBlur(37);\"", 0, edtavInotaria_Jsonclick, "", 0, 1, 1, "'HLP_HReportePrediosEmpadronados.htm'");
+				gx_single_line_edit2( edtavInotaria_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV27INotar), 4, 0, ".", "")), 4, 4, 1, 0, 1, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(AV27INotar), "ZZZ9"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');;GXOnBlur(37);\"", 0, edtavInotaria_Jsonclick, "", 0, 1, 1, "'HLP_HReportePrediosEmpadronados.htm'");
 				WriteHtmlTextNl( "</TD>") ;
 				WriteHtmlTextNl( "<TD></TD>") ;
 				WriteHtmlTextNl( "<TD></TD>") ;
@@ -1521,7 +1521,7 @@ namespace GeneXus.Programs {
 				TempTags = " gxctx=\"_\"" + " onFocus=\"gxonfocus2(this, 39,'',0)\"";
 				ClassString = "K2BTrnAttribute";
 				StyleString = "";
-				gx_single_line_edit2( edtavFnotaria_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV28FNotar), 4, 0, ".", "")), 4, 4, 1, 0, 1, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(AV28FNotar), "9"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');;GXOnBlur(39);\"", 0, edtavFnotaria_Jsonclick, "", 0, 1, 1, "'HLP_HReportePrediosEmpadronados.htm'");
+				gx_single_line_edit2( edtavFnotaria_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV28FNotar), 4, 0, ".", "")), 4, 4, 1, 0, 1, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(AV28FNotar), "ZZZ9"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');;GXOnBlur(39);\"", 0, edtavFnotaria_Jsonclick, "", 0, 1, 1, "'HLP_HReportePrediosEmpadronados.htm'");
 				WriteHtmlText( "</TD></TR></TBODY>") ;
 				WriteHtmlText( "</table>") ;
 				wb_table18_24_8V2e( true) ;
