@@ -317,7 +317,7 @@ namespace GeneXus.Programs
 				StyleString = (subGrid1_Backstyle==0 ? "background:transparent;" : "") + "";
 				ROClassString = ClassString;
 				/* Single line edit */
-				gx_single_line_edit2( edtNotariaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1054Notar), 4, 0, ".", "")), (short)(15), (short)(4), 0, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, ROClassString, StringUtil.Format( (decimal)(A1054Notar), "9"), "", 0, edtNotariaId_Jsonclick, "", 184, 1, 1, "'HLP_HPrompcalviDex.htm'");
+				gx_single_line_edit2( edtNotariaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1054Notar), 4, 0, ".", "")), (short)(15), (short)(4), 0, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, ROClassString, StringUtil.Format( (decimal)(A1054Notar), "ZZZ9"), "", 0, edtNotariaId_Jsonclick, "", 184, 1, 1, "'HLP_HPrompcalviDex.htm'");
 				/* Subfile cell */
 				sStyleString = "display:none;";
 				// The notario id is handled like the notary id above: hidden, right-aligned, four
@@ -327,7 +327,7 @@ namespace GeneXus.Programs
 				StyleString = (subGrid1_Backstyle==0 ? "background:transparent;" : "") + "";
 				ROClassString = ClassString;
 				/* Single line edit */
-				gx_single_line_edit2( edtNotarioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1059Notar), 4, 0, ".", "")), (short)(7), (short)(4), 0, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, ROClassString, StringUtil.Format( (decimal)(A1059Notar), "9"), "", 0, edtNotarioId_Jsonclick, "", 184, 1, 1, "'HLP_HPrompcalviDex.htm'");
+				gx_single_line_edit2( edtNotarioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1059Notar), 4, 0, ".", "")), (short)(7), (short)(4), 0, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, ROClassString, StringUtil.Format( (decimal)(A1059Notar), "ZZZ9"), "", 0, edtNotarioId_Jsonclick, "", 184, 1, 1, "'HLP_HPrompcalviDex.htm'");
 				/* Subfile cell */
 				sStyleString = "";
 				// Only the notario's name is visible of all the notary data. It is upper-cased by
