@@ -315,7 +315,7 @@ namespace GeneXus.Programs
 					A4236STras = (short)(DateTimeUtil.Year(A1399STras));
 					GXt_decimal3 = A1402STras;
 					GXt_decimal4 = new decimal(0) ;
-					new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  GXt_decimal3, out  GXt_decimal4) ;
+					new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  GXt_decimal4, out  GXt_decimal3) ;
 					A1402STras = GXt_decimal3;
 					GXt_decimal4 = A1404STras;
 					// Every argument except the result is passed by ref, so the callee may change
