@@ -54,7 +54,7 @@ namespace GeneXus.Programs
 			A4236STras = (short)(DateTimeUtil.Year( A1399STras));
 			GXt_decimal7 = A1402STras;
 			GXt_decimal10 = 0;
-			new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  GXt_decimal7, out  GXt_decimal10) ;
+			new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  GXt_decimal10, out  GXt_decimal7) ;
 			A1402STras = GXt_decimal7;
 			// Before the 10th, the previous month is used. For a date in January this gives month
 			// 0 and keeps the same year.

@@ -195,10 +195,10 @@ namespace GeneXus.Programs {
 			A3796STras = (short)(DateTimeUtil.Month( A1399STras));
 			A3797STras = (short)(DateTimeUtil.Year( A1399STras));
 			A4236STras = (short)(DateTimeUtil.Year( A1399STras));
-				// A1402STras goes in through GXt_decimal10 and is copied back after the call.
+				// The tax comes back through GXt_decimal10 into A1402STras.
 				GXt_decimal10 = A1402STras;
 				GXt_decimal7 = 0;
-				new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  GXt_decimal10, out  GXt_decimal7) ;
+				new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  GXt_decimal7, out  GXt_decimal10) ;
 				A1402STras = GXt_decimal10;
 			if ( ! ( (DateTime.MinValue==A1399STras) || ( A1399STras >= DateTimeUtil.YMDToD( 1753, 1, 1) ) ) )
 			{

@@ -130,10 +130,7 @@ namespace GeneXus.Programs {
             A4236STras = (short)(DateTimeUtil.Year( A1399STras));
             GXt_decimal10 = A1402STras;
             GXt_decimal7 = 0;
-            // The value passed in is A1402STras itself, and the procedure's output goes to
-            // GXt_decimal7. So A1402STras is fed unchanged into the update and surcharge calls
-            // below.
-            new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  GXt_decimal10, out  GXt_decimal7) ;
+            new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  GXt_decimal7, out  GXt_decimal10) ;
             A1402STras = GXt_decimal10;
             // When the day of A1542STras is below 10 the previous month is used. For example, 5
             // March gives 2 and 10 March gives 3. A day from 1 to 9 in January gives 0, not 12.
