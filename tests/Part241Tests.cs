@@ -56,6 +56,15 @@ public class Part241Tests
       Assert.DoesNotContain( "COMPRADOR DOSCUATRO", Draw( 24199));
    }
 
+   // The tax is the year's rate on the operation amount: 2.5 % of 800,000.
+   [Fact]
+   public void TheTaxIsTheRateOfTheOperationYearOnItsAmount( )
+   {
+      Site.Exec( "DELETE FROM coqtasaimpuestotrasladodominio WHERE CveFteMT = 'P241';" +
+            "INSERT INTO coqtasaimpuestotrasladodominio VALUES ('P241', 2026, 2.5);");
+      Assert.Contains( "20,000.00", Draw( 24101));
+   }
+
    // Its view hviewstrasladodominioqroo (173's list links to it) draws it.
    [Fact]
    public void ItsViewDrawsTheRequest( )
