@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Web;
 using GeneXus.Programs;
 using Xunit;
 
@@ -51,5 +53,27 @@ public class Part024Tests
       Assert.Equal( "PP|77|ISA|900", Site.Scalar( "SELECT rtrim(SolicitudEstado) || '|' || CvePersona || '|' || rtrim(SolicitudTipoIngreso) || '|' || SolicitudPadronId FROM TLSOLICITUD WHERE CveFteMT = 'P024' AND SolicitudId = 8"));
       Assert.Equal( "Alta", Site.Scalar( "SELECT SolicitudMovimientoDescripcion FROM TLSOLICITUDMOVIMIENTO WHERE CveFteMT = 'P024' AND SolicitudId = 8"));
       Assert.Equal( "1:0.00 2:0.00 3:0.00", Site.Scalar( "SELECT string_agg(SolicitudDetalleId || ':' || SolicitudDetalleImporteFijo, ' ' ORDER BY SolicitudDetalleId) FROM TLSOLICITUDFUENTESINGRESO WHERE CveFteMT = 'P024' AND SolicitudId = 8"));
+   }
+
+   // With the source's PREPACISAB preference at S, the largest of the three appraisals, here the second.
+   [Fact]
+   public void TheLargestAppraisalIsTaken( )
+   {
+      Site.Exec( "DELETE FROM XI000005 WHERE CveFteMT = 'P024';" +
+         "INSERT INTO XI000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValOpcPref) VALUES ('P024', 2026, 'ALTEP', 'PREPACISAB', 'S');");
+      var request = new HttpRequest( "", "http://127.0.0.1/miletec.aspx", "");
+      request.Cookies.Add( new HttpCookie( "MT_Fuente", "P024"));
+      request.Cookies.Add( new HttpCookie( "MT_Ejercicio", "2026"));
+      HttpContext.Current = new HttpContext( request, new HttpResponse( new StringWriter()));
+      decimal largest;
+      try
+      {
+         new rcalculaavaluomayor().execute( 600000m, 1000000m, 500000m, out largest);
+      }
+      finally
+      {
+         HttpContext.Current = null;
+      }
+      Assert.Equal( 1000000m, largest);
    }
 }
