@@ -513,6 +513,8 @@ namespace GeneXus.Programs {
                   pr_default.readNext(4);
                }
                pr_default.close(4);
+               AV80Inicio = "N";
+               AV81FinEje = "N";
                /* Using cursor P010M7 */
                pr_default.execute(5, new Object[] {A42CveFteM, A3PredioId});
                while ( (pr_default.getStatus(5) != 101) )
