@@ -433,6 +433,8 @@ namespace GeneXus.Programs {
                }
                pr_default.close(1);
                AV239Impue = 0;
+               AV80Inicio = "N";
+               AV81FinEje = "N";
                /* Using cursor P01264 */
                pr_default.execute(2, new Object[] {A42CveFteM, A3PredioId});
                while ( (pr_default.getStatus(2) != 101) )
@@ -637,7 +639,7 @@ namespace GeneXus.Programs {
                               }
                               if ( A1369Predi > 1 )
                               {
-                                 AV221Impor = (decimal)(AV221Impor+NumberUtil.Round( (decimal)((A842Predio+AV182Impor)*AV117Embar), 2));
+                                 AV221Impor = NumberUtil.Round( (decimal)((A842Predio+AV182Impor)*AV117Embar), 2);
                                  AV33Import = AV221Impor;
                                  AV144Tempo = (decimal)(AV144Tempo+AV221Impor);
                                  if ( A840Predio <= AV110Descu )
