@@ -24,4 +24,22 @@ public class Part039Tests
             " rtrim(TemporalAdeudoPredialCveCatastral), rtrim(TemporalAdeudoPredialContribuyenteNombre), TemporalAdeudoPredialInicialPeriodo," +
             " TemporalAdeudoPredialCorrienteImporte + TemporalAdeudoPredialRezagoImporte), ' ' ORDER BY TemporalAdeudoPredialId) FROM altemporaladeudopredial")));
    }
+
+   // With a 10 % additional-tax rate for the year, each due period of 100.00 adds 10.00.
+   [Fact]
+   public void TheAdditionalTaxFollowsTheRateOfTheYear( )
+   {
+      Site.Exec( "INSERT INTO altasaaccesoriospredial (CveFteMT, CveEjeMT, TasaAccesoriosPredialId, TasaAccesoriosPredialTipo, TasaAccesoriosPredialTasa)" +
+            " VALUES ('P039', EXTRACT(YEAR FROM CURRENT_DATE), 1, 'A', 0.10)");
+      try
+      {
+         TheStartWritesARowForEachActiveParcelInDebt( );
+         Assert.Equal( "391|20.00 392|10.00", Convert.ToString( Site.Scalar( "SELECT string_agg(TemporalAdeudoPredialId || '|' || TemporalAdeudoPredialAdicionalImporte, ' '" +
+               " ORDER BY TemporalAdeudoPredialId) FROM altemporaladeudopredial")));
+      }
+      finally
+      {
+         Site.Exec( "DELETE FROM altasaaccesoriospredial WHERE CveFteMT = 'P039'");
+      }
+   }
 }
