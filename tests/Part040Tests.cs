@@ -25,4 +25,13 @@ public class Part040Tests
       page.Do( "EENTER.");
       Assert.Null( Row() as string);
    }
+
+   // A person with one surname: the RFC takes two letters of it and two of the name, then the date.
+   [Fact]
+   public void TheRfcOfAPersonWithOneSurname( )
+   {
+      var page = new TrnForm( "tpersona.aspx?INS,PER040,0");
+      page.Do( "E'CALCULARRFC'.", "TIPOPERSONA", "F", "APELLIDOPATERNOPERSONA", "lopez", "NOMBREPERSONA", "ana", "FECHANACIMIENTOPERSONA", "05/03/1987");
+      Assert.Equal( "LOAN870305", page.Fields["RFCPERSONA"]);
+   }
 }
