@@ -17,11 +17,21 @@ public class Part040Tests
       Assert.Equal( "ANA/LOPEZ/F", Row());
       page = new TrnForm( "tpersona.aspx?UPD,PER040,1");
       Assert.Equal( "ANA|LOPEZ", page.Fields["NOMBREPERSONA"] + "|" + page.Fields["APELLIDOPATERNOPERSONA"]);
-      page.Do( "EENTER.", "NOMBREPERSONA", "ana maria");
+      Assert.Equal( "Confirme los datos.", page.Do( "EENTER.", "NOMBREPERSONA", "ana maria"));
+      page.Do( "EENTER.");
       Assert.Equal( "ANA MARIA/LOPEZ/F", Row());
+      Assert.Contains( "<li>Confirme la eliminación de los datos.</li>", Site.Send( "tpersona.aspx?DLT,PER040,1", Site.SignedIn).Body);
       page = new TrnForm( "tpersona.aspx?DLT,PER040,1");
-      Assert.Equal( "Confirme la eliminación de los datos.", page.Do( "EENTER."));
       page.Do( "EENTER.");
       Assert.Null( Row() as string);
+   }
+
+   // A person with one surname: the RFC takes two letters of it and two of the name, then the date.
+   [Fact]
+   public void TheRfcOfAPersonWithOneSurname( )
+   {
+      var page = new TrnForm( "tpersona.aspx?INS,PER040,0");
+      page.Do( "E'CALCULARRFC'.", "TIPOPERSONA", "F", "APELLIDOPATERNOPERSONA", "lopez", "NOMBREPERSONA", "ana", "FECHANACIMIENTOPERSONA", "05/03/1987");
+      Assert.Equal( "LOAN870305", page.Fields["RFCPERSONA"]);
    }
 }

@@ -756,6 +756,7 @@ namespace GeneXus.Programs
 											// Its window end also becomes a candidate deadline.
 											if ( ( ( A840Predio == AV13Descue ) ) && ( StringUtil.StrCmp(StringUtil.RTrim( AV18Inicio), StringUtil.RTrim( "S")) == 0 ) && ( StringUtil.StrCmp(StringUtil.RTrim( AV19FinEje), StringUtil.RTrim( "S")) == 0 ) )
 											{
+												AV70Import = (decimal)(NumberUtil.Round( A845Predio, ((StringUtil.StrCmp(StringUtil.RTrim( AV88ValOpc), StringUtil.RTrim( "N")) == 0) ? 2 : 0))+AV103Impor);
 												// Takes out the adjustment that was added into the
 												// tax line, so the percentage applies to the tax
 												// alone. Example: 1055 - 55 = 1000, then 10% gives
@@ -1117,7 +1118,7 @@ namespace GeneXus.Programs
 									A2345Predi = P013310_A2345Predi[0];
 									if ( ( A956Predia <= DateTimeUtil.ServerDate( context, "DEFAULT") ) && ( A957Predia >= DateTimeUtil.ServerDate( context, "DEFAULT") ) )
 									{
-										AV70Import = (decimal)((-1)*(AV70Import*A958Predia)/ (decimal)(100));
+										AV70Import = (decimal)((-1)*(A1374SCobr*A958Predia)/ (decimal)(100));
 										if ( StringUtil.StrCmp(StringUtil.RTrim( AV88ValOpc), StringUtil.RTrim( "N")) == 0 )
 										{
 											AV70Import = (decimal)(NumberUtil.Round( AV70Import, 2));
