@@ -349,8 +349,8 @@ namespace GeneXus.Programs {
             A1400STras = A3564STras / (decimal)(100) * (A4219STras - A3581STras);
             GXt_decimal10 = A1402STras;
             GXt_decimal12 = 0;
-            new GeneXus.Programs.rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  0, out  GXt_decimal12) ;
-            A1402STras = GXt_decimal12;
+            new GeneXus.Programs.rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  GXt_decimal12, out  GXt_decimal10) ;
+            A1402STras = GXt_decimal10;
             GXt_decimal12 = A1404STras;
             // All arguments are passed by ref, so this routine may change the keys, months and
             // years used by the surcharge call below. It must run after A1402STras is set, because

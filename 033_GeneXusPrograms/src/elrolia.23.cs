@@ -454,8 +454,8 @@ namespace GeneXus.Programs
 			}
 			GXt_decimal12 = A1402STras;
 			GXt_decimal10 = new decimal(0);
-			new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  0, out  GXt_decimal10) ;
-			A1402STras = GXt_decimal10;
+			new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  GXt_decimal10, out  GXt_decimal12) ;
+			A1402STras = GXt_decimal12;
 			// The surcharge month is the previous month when the payment day is before the 10th.
 			// For example, 5 March gives 2 and 15 March gives 3. A date before the 10th of January
 			// gives 0.

@@ -228,8 +228,8 @@ namespace GeneXus.Programs
 				pr_default.close(43);
 				GXt_decimal12 = A1402STras;
 				GXt_decimal10 = (decimal)(0);
-				new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  0, out  GXt_decimal10) ;
-				A1402STras = GXt_decimal10;
+				new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  GXt_decimal10, out  GXt_decimal12) ;
+				A1402STras = GXt_decimal12;
 				// Surcharge end month: a day before the 10th counts as the previous month. 9 March
 				// gives 2 and 10 March gives 3. 5 January gives 0.
 				if ( DateTimeUtil.Day( A1542STras) < 10 )

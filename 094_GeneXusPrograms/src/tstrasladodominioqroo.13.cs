@@ -283,8 +283,8 @@ namespace GeneXus.Programs
 					A1400STras = A3582STras;
 					GXt_decimal14 = A1402STras;
 					GXt_decimal16 = 0;
-					new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  0, out  GXt_decimal16) ;
-					A1402STras = GXt_decimal16;
+					new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  GXt_decimal16, out  GXt_decimal14) ;
+					A1402STras = GXt_decimal14;
 					GXt_decimal16 = A1404STras;
 					// Every argument is passed by ref, so the call can change the key, years,
 					// months and tax held in these fields before later steps read them.

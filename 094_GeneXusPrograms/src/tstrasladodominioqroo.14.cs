@@ -178,8 +178,8 @@ namespace GeneXus.Programs {
 			}
 			GXt_decimal16 = A1402STras;
 			GXt_decimal14 = 0;
-			new GeneXus.Programs.rcalculaimpuestotrasladodominio(context).execute(  A1400STras,  A42CveFteM,  A4236STras,  0, out  GXt_decimal14) ;
-			A1402STras = GXt_decimal14;
+			new GeneXus.Programs.rcalculaimpuestotrasladodominio(context).execute(  A1400STras,  A42CveFteM,  A4236STras,  GXt_decimal14, out  GXt_decimal16) ;
+			A1402STras = GXt_decimal16;
 			// From day 10 on, the month of A1542STras is kept, e.g. 15 March gives 3.
 			if ( DateTimeUtil.Day( A1542STras) >= 10 )
 			{

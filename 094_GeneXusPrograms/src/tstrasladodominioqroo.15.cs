@@ -450,8 +450,8 @@ namespace GeneXus.Programs {
          }
          GXt_decimal16 = A1402STras;
          GXt_decimal14 = 0;
-         new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  0, out  GXt_decimal14) ;
-         A1402STras = GXt_decimal14;
+         new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  GXt_decimal14, out  GXt_decimal16) ;
+         A1402STras = GXt_decimal16;
          // Picks the surcharge month from A1542. A day before the 10th counts the previous month,
          // so 5 March gives 2 and 15 March gives 3. A January date before the 10th gives 0.
          if ( ! ( DateTimeUtil.Day( A1542STras) >= 10 ) )

@@ -259,8 +259,8 @@ namespace GeneXus.Programs
 				pr_default.close(43);
 				GXt_decimal16 = A1402STras;
 				GXt_decimal14 = 0;
-				new rcalculaimpuestotrasladodominio(context ).execute( A1400STras, A42CveFteM, A4236STras, 0, out  GXt_decimal14) ;
-				A1402STras = GXt_decimal14;
+				new rcalculaimpuestotrasladodominio(context ).execute( A1400STras, A42CveFteM, A4236STras, GXt_decimal14, out  GXt_decimal16) ;
+				A1402STras = GXt_decimal16;
 				// A payment day before the 10th counts as the previous month. Day 5 of March gives
 				// 2 and day 15 gives 3. Day 5 of January gives 0.
 				if ( DateTimeUtil.Day( A1542STras) < 10 )

@@ -100,8 +100,8 @@ namespace GeneXus.Programs
 			A4236STras = (short)(DateTimeUtil.Year( A1399STras));
 			GXt_decimal9 = A1402STras;
 			GXt_decimal10 = 0;
-			new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  0, out  GXt_decimal10) ;
-			A1402STras = GXt_decimal10;
+			new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  GXt_decimal10, out  GXt_decimal9) ;
+			A1402STras = GXt_decimal9;
 			// A day before the 10th counts as the previous month. So 5 March gives 2, 12 March
 			// gives 3 and 5 January gives 0. The final else is never reached.
 			if ( DateTimeUtil.Day( A1542STras) < 10 )

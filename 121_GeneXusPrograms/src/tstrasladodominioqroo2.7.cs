@@ -186,8 +186,8 @@ namespace GeneXus.Programs
 			A4236STras = (short)(DateTimeUtil.Year( A1399STras));
 			GXt_decimal10 = A1402STras;
 			GXt_decimal9 = 0;
-			new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  0, out  GXt_decimal9) ;
-			A1402STras = GXt_decimal9;
+			new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  GXt_decimal9, out  GXt_decimal10) ;
+			A1402STras = GXt_decimal10;
 			if ( ! (DateTime.MinValue==A1399STras) && ( DateTimeUtil.ResetTime ( A1399STras ) < DateTimeUtil.YMDToD( 1753, 1, 1) ) )
 			{
 				GX_msglist.addItem("Campo Fecha de operación fuera de rango", "OutOfRange", 1);

@@ -117,8 +117,8 @@ namespace GeneXus.Programs {
 				A4236STras = (short)(DateTimeUtil.Year( A1399STras));
 				GXt_decimal10 = A1402STras;
 				GXt_decimal9 = (decimal)(0);
-				new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  0, out  GXt_decimal9) ;
-				A1402STras = GXt_decimal9;
+				new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  GXt_decimal9, out  GXt_decimal10) ;
+				A1402STras = GXt_decimal10;
 				// From day 10 on, the month of A1542 counts as it is; before day 10 the previous
 				// month counts. For example, the 7th of March gives 2 and the 12th gives 3.
 				if ( DateTimeUtil.Day( A1542STras) < 10 )

@@ -863,8 +863,8 @@ namespace GeneXus.Programs
 			/* GeneXus formula. */
 			GXt_decimal9 = A1402STras;
 			GXt_decimal10 = 0;
-			new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  0, out  GXt_decimal10) ;
-			A1402STras = GXt_decimal10;
+			new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  GXt_decimal10, out  GXt_decimal9) ;
+			A1402STras = GXt_decimal9;
 			wbTemp = context.ResponseContentType("text/html");
 			wbTemp = context.SetHeader("pragma", "no-cache");
 			context.GX_webresponse.AppendHeader("Content-Type", "text/plain;charset=utf-8");

@@ -299,8 +299,8 @@ namespace GeneXus.Programs {
 			A4236STras = A3797STras;
 			GXt_decimal9 = A1402STras;
 			GXt_decimal10 = 0;
-			new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  0, out  GXt_decimal10) ;
-			A1402STras = GXt_decimal10;
+			new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  GXt_decimal10, out  GXt_decimal9) ;
+			A1402STras = GXt_decimal9;
 			GXt_decimal10 = A1404STras;
 			// Updates the tax A1402 from the month and year of A1801 to the month and year of
 			// A1542.

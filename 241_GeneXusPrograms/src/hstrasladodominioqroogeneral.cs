@@ -167,8 +167,8 @@ namespace GeneXus.Programs
                A4236STras = (short)(DateTimeUtil.Year( A1399STras));
                GXt_decimal6 = A1402STras;
                GXt_decimal7 = (decimal)(0);
-               new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  0, out  GXt_decimal7) ;
-               A1402STras = GXt_decimal7;
+               new rcalculaimpuestotrasladodominio(context ).execute(  A1400STras,  A42CveFteM,  A4236STras,  GXt_decimal7, out  GXt_decimal6) ;
+               A1402STras = GXt_decimal6;
                // The year and month of A1542STras are the second pair passed to the procedures
                // below.
                A1546STras = (short)(DateTimeUtil.Year( A1542STras));
