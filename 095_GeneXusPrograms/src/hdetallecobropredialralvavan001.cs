@@ -1208,8 +1208,8 @@ namespace GeneXus.Programs
                            if ( A840Predio < AV81INDEJE )
                            {
                               // Adicional is the base tax times the year's A rate, rounded. For
-                              // example, 1000 × 0.15 = 150.00. It is shown only when AV81INDEJE is
-                              // set and the row's year is below it.
+                              // example, 1000 × 0.15 = 150.00. It is shown when AV81INDEJE is 0,
+                              // or when it is set and the row's year is below it.
                               AV91Import = NumberUtil.Round( AV76Import*AV33Adicio, 2);
                               AV18Import = AV91Import;
                               AV39Total = (decimal)(AV39Total+AV18Import);
@@ -1218,7 +1218,7 @@ namespace GeneXus.Programs
                         }
                         else
                         {
-                           AV91Import = 0;
+                           AV91Import = NumberUtil.Round( AV76Import*AV33Adicio, 2);
                            AV18Import = AV91Import;
                            AV18Import = NumberUtil.Round( AV18Import, 2);
                            AV39Total = (decimal)(AV39Total+AV18Import);
@@ -1675,6 +1675,7 @@ namespace GeneXus.Programs
                         {
                            AV102Impor = NumberUtil.Round( A845Predio*AV47Califi*-1/ (decimal)(100), 2);
                            AV18Import = AV102Impor;
+                           AV93Salari = NumberUtil.Round( AV56SalMin/ (decimal)(6), 2);
                            if ( A845Predio+AV102Impor < AV93Salari )
                            {
                               AV18Import = (decimal)(AV93Salari-A845Predio);
