@@ -342,8 +342,8 @@ namespace GeneXus.Programs {
                   getByPrimaryKey( ) ;
                   if ( RcdFound64 == 1 )
                   {
-                     // Delete mode skips the confirmation step here.
-                     if ( StringUtil.StrCmp(Gx_mode, "DLT") != 0 )
+                     // Only delete mode runs the confirmation step here.
+                     if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
                      {
                         CONFIRM_1N0( ) ;
                         // Focus moves to the enter button only when confirmation raised no error.
