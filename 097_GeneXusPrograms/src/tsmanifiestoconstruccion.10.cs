@@ -135,7 +135,7 @@ namespace GeneXus.Programs{
          edtSManifiestoConstruccionArea_Internalname = "SMANIFIESTOCONSTRUCCIONAREA_"+sGXsfl_77_idx;
          edtSManifiestoConstruccionImporte_Internalname = "SMANIFIESTOCONSTRUCCIONIMPORTE_"+sGXsfl_77_idx;
          // Runs once per grid row. Row numbers start at 0001 because the index is bumped before
-         // use. With a row count of zero only the header swap at the end happens.
+         // use. With a row count of zero nothing is swapped.
          while ( nGXsfl_77_idx < nRC_Gridconstrucciones )
          {
             nGXsfl_77_idx = (short)(nGXsfl_77_idx+1);
@@ -163,11 +163,11 @@ namespace GeneXus.Programs{
             DeletePostValue( "ZT_Z197Estado_"+sGXsfl_77_idx) ;
             ChangePostValue( "Z201Termin_"+sGXsfl_77_idx, cgiGet( "ZT_Z201Termin_"+sGXsfl_77_idx)) ;
             DeletePostValue( "ZT_Z201Termin_"+sGXsfl_77_idx) ;
+            // The row's old amount gets the same swap: the T field's value moves into
+            // O1365SMani and the T field is dropped.
+            ChangePostValue( "O1365SMani_"+sGXsfl_77_idx, cgiGet( "T1365SMani_"+sGXsfl_77_idx)) ;
+            DeletePostValue( "T1365SMani_"+sGXsfl_77_idx) ;
          }
-         // The header-level amount gets the same swap as the rows: the T field's value moves into
-         // O1365SMani and the T field is dropped.
-         ChangePostValue( "O1365SMani", cgiGet( "T1365SMani")) ;
-         DeletePostValue( "T1365SMani") ;
       }
 
       public override void RenderHtmlHeaders( )
