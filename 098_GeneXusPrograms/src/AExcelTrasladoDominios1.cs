@@ -1192,7 +1192,7 @@ namespace GeneXus.Programs
 			// and 1 for P00DN3.
 			cursorDefinitions();
 			return new Cursor[] {
-			 new UpdateCursor(def[0])
+			 new ForEachCursor(def[0])
 			,new ForEachCursor(def[1])
 			 };
 		}
@@ -1216,7 +1216,7 @@ namespace GeneXus.Programs
 				 new Object[] {"AV8CveFteM",GXType.Char,9,0} ,
 				 new Object[] {"AV9Traslad",GXType.Decimal,10,0}
 				 };
-				 // P00DN2 reads with UPDLOCK through an update cursor, so the matched row is
+				 // P00DN2 reads with UPDLOCK, so the matched row is
 				 // locked against other updaters while it is read. P00DN3 reads with NOLOCK.
 				 def[0] = new CursorDef("P00DN2", "SELECT [Trasl] AS Trasl, [CveFteM] AS CveFteM, [Trasl] AS Trasl FROM [regtraslad] WITH (UPDLOCK) WHERE (CveFteM = @AV8CveFteM) AND ([Trasl] = @AV9Traslad) ORDER BY [CveFteM], [Trasl]  OPTION (OPTIMIZE FOR (@AV8CveFteM = '09999')) ",true, GxErrorMask.GX_NOMASK, false, this,prmP00DN2,1, GxCacheFrequency.OFF ,true,false );
 				 def[1] = new CursorDef("P00DN3", "SELECT T1.[Motiv], T1.[TipoO], T2.[Notar], T2.[Notar], T2.[Notar], T2.[Notar], T2.[Notar], T2.[Notar], T2.[Notar], T1.[Trasl], T1.[CveFteM], T1.[TipoO], T1.[Trasl], T1.[Trasl], T1.[Notar], T1.[Notar], T1.[Notar], T1.[Notar], T1.[Notar], T1.[Notar], T1.[Trasl], T1.[Trasl], T1.[Trasl], T1.[Trasl], T1.[Trasl], T1.[Trasl], T1.[Trasl], T1.[Trasl], T1.[Trasl], T1.[Trasl], T1.[Trasl], T2.[TipoO], T2.[TipoO], T2.[TipoO], T2.[TipoO], T2.[TipoO], T2.[TipoO], T1.[Trasl], T1.[Trasl], T1.[Trasl], T1.[Motiv], T1.[Trasl], T1.[Trasl], T1.[Trasl], T1.[Trasl], T1.[Trasl], T1.[Trasl], T2.[TipoO] FROM ([regtraslad] T1 WITH (NOLOCK) INNER JOIN [cattipotrasladodominio] T2 WITH (NOLOCK) ON T2.[CveFteM] = T1.[CveFteM] AND T2.[TipoO] = T1.[TipoO]) WHERE (T1.[CveFteM] = @AV8CveFteM) AND (T1.[Trasl] = @AV9Traslad) ORDER BY T1.[CveFteM], T1.[Trasl], T1.[TipoO]  OPTION (OPTIMIZE FOR (@AV8CveFteM = '09999')) ",true, GxErrorMask.GX_NOMASK, false, this,prmP00DN3,100, GxCacheFrequency.OFF ,true,false );
