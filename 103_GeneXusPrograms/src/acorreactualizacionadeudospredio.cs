@@ -81,13 +81,12 @@ namespace GeneXus.Programs {
             // The date literal joins year, month and day with hyphens, e.g. 2024, 3, 5 gives
             // '2024-03-05'. The UPDATE has no WHERE, so every property is rewritten, and one with
             // no matching entries gets NULL because SUM over no rows is NULL. Later periods are
-            // picked by comparing year and period as concatenated fixed-width text, not as
-            // numbers.
-            AV8Sentenc = "UPDATE ALPREDIO SET PredioAdeudoImporte = (SELECT     SUM(PredioEdoCuentaSaldo) AS Expr1 FROM ALPREDIOEDOCUENTA WHERE (PredioEdoCuentaEstatus = 'NVO') AND (PredioEdoCuentaVencimientoFecha <= CONVERT(DATETIME, '" + StringUtil.Format( (decimal)(AV11Ejerci), "ZZZ9") + "-" + StringUtil.Format( (decimal)(AV12Period), "99") + "-" + StringUtil.Format( (decimal)(AV13Dia), "99") + "', 102)) " + "AND (PredioId = ALPREDIO.PredioId) AND (CAST(PredioEdoCuentaEjercicio AS character(4)) + CAST(PredioEdoCuentaPeriodo AS character(2)) > CAST(ALPREDIO.PredioUltimoEjericicioPagado AS character(4)) + CAST(ALPREDIO.PredioUltimoPeriodoPagado AS character(2))))";
+            // picked by comparing year first and then period, as numbers.
+            AV8Sentenc = "UPDATE ALPREDIO SET PredioAdeudoImporte = (SELECT     SUM(PredioEdoCuentaSaldo) AS Expr1 FROM ALPREDIOEDOCUENTA WHERE (PredioEdoCuentaEstatus = 'NVO') AND (PredioEdoCuentaVencimientoFecha <= CONVERT(DATETIME, '" + StringUtil.Format( (decimal)(AV11Ejerci), "ZZZ9") + "-" + StringUtil.Format( (decimal)(AV12Period), "99") + "-" + StringUtil.Format( (decimal)(AV13Dia), "99") + "', 102)) " + "AND (PredioId = ALPREDIO.PredioId) AND ((PredioEdoCuentaEjercicio > ALPREDIO.PredioUltimoEjericicioPagado) OR (PredioEdoCuentaEjercicio = ALPREDIO.PredioUltimoEjericicioPagado AND PredioEdoCuentaPeriodo > ALPREDIO.PredioUltimoPeriodoPagado)))";
          }
          else
          {
-            AV8Sentenc = "UPDATE ALPREDIO SET PredioAdeudoImporte = (SELECT     SUM(PredioEdoCuentaSaldo) AS Expr1 FROM ALPREDIOEDOCUENTA WHERE (PredioEdoCuentaEstatus = 'NVO') " + "AND (PredioId = ALPREDIO.PredioId) AND (CAST(PredioEdoCuentaEjercicio AS character(4)) + CAST(PredioEdoCuentaPeriodo AS character(2)) > CAST(ALPREDIO.PredioUltimoEjericicioPagado AS character(4)) + CAST(ALPREDIO.PredioUltimoPeriodoPagado AS character(2))))";
+            AV8Sentenc = "UPDATE ALPREDIO SET PredioAdeudoImporte = (SELECT     SUM(PredioEdoCuentaSaldo) AS Expr1 FROM ALPREDIOEDOCUENTA WHERE (PredioEdoCuentaEstatus = 'NVO') " + "AND (PredioId = ALPREDIO.PredioId) AND ((PredioEdoCuentaEjercicio > ALPREDIO.PredioUltimoEjericicioPagado) OR (PredioEdoCuentaEjercicio = ALPREDIO.PredioUltimoEjericicioPagado AND PredioEdoCuentaPeriodo > ALPREDIO.PredioUltimoPeriodoPagado)))";
          }
          cmdBuffer=""+AV8Sentenc;
          RGZ = new GeneXus.Data.ADO.GxCommand(dsDefault.Db, cmdBuffer, dsDefault, 0, true, false, null);
