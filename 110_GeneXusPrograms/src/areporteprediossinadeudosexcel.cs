@@ -340,7 +340,7 @@ namespace GeneXus.Programs {
 					// "99/99/9999".
 					AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.Format( A3560Tempo, "99/99/9999"));
 					AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.RTrim( StringUtil.Format( AV120Predi, "X")));
-					AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.RTrim( StringUtil.Format( AV64Predio, "XXXXXXXXXX")));
+					AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.Format( AV48Predio, "99/99/9999"));
 					AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.RTrim( StringUtil.Format( AV64Predio, "XXXXXXXXXX")));
 					AV6xml.WriteEndElement();
 					pr_default.readNext(0);
