@@ -95,7 +95,7 @@ namespace GeneXus.Programs
 
       private void executePrivate()
 		{
-			this.AV14pCveCa = StringUtil.PadL( AV8SolIncP, 2, "0") + StringUtil.PadL( StringUtil.Str( AV9SolIncP, 2, 0), 2, "0") + StringUtil.PadL( AV10SolInc, 3, "0") + StringUtil.PadL( StringUtil.Str( AV11SolInc, 5, 0), 3, "0") + StringUtil.PadL( AV12SolInc, 3, "0") + StringUtil.PadL( AV13SolInc, 3, "0");
+			this.AV14pCveCa = StringUtil.PadL( AV8SolIncP, 2, "0") + StringUtil.PadL( StringUtil.Trim( StringUtil.Str( AV9SolIncP, 2, 0)), 2, "0") + StringUtil.PadL( AV10SolInc, 3, "0") + StringUtil.PadL( StringUtil.Trim( StringUtil.Str( AV11SolInc, 5, 0)), 3, "0") + StringUtil.PadL( AV12SolInc, 3, "0") + StringUtil.PadL( AV13SolInc, 3, "0");
 			cleanup();
 		}
 
