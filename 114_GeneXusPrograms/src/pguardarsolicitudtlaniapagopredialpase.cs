@@ -1715,6 +1715,7 @@ public class pguardarsolicitudtlaniapagopredialpase : GXProcedure
                AV46Solici = A1789Predi;
                AV47Solici = A1790Predi;
                AV43Solici = A1785Predi;
+               AV190Cargo = AV33Import;
                /* Execute user subroutine: S111003 */
                S111003 ();
                if ( returnInSub )
@@ -1739,7 +1740,7 @@ public class pguardarsolicitudtlaniapagopredialpase : GXProcedure
                      {
                         AV43Solici = A1211FteIn;
                         AV95Agrega = "S";
-                        AV33Import = (decimal)(AV33Import*A1214PorcA/ (decimal)(100));
+                        AV33Import = (decimal)(AV190Cargo*A1214PorcA/ (decimal)(100));
                         /* Execute user subroutine: S111003 */
                         S111003 ();
                         if ( returnInSub )
@@ -1757,7 +1758,7 @@ public class pguardarsolicitudtlaniapagopredialpase : GXProcedure
                // a negative line, booked to AV119Descu.
                if ( ( StringUtil.StrCmp(StringUtil.RTrim( A3864TipoA), "MUH") == 0 ) && ( A1789Predi <= AV117Descu ) )
                {
-                  AV33Import = (decimal)(AV33Import*AV118Descu*-1)/ (decimal)(100);
+                  AV33Import = (decimal)(AV190Cargo*AV118Descu*-1)/ (decimal)(100);
                   if ( StringUtil.StrCmp(StringUtil.RTrim( AV107ValOp), "N") == 0 )
                   {
                      AV33Import = NumberUtil.Round( AV33Import, 2);
@@ -1801,7 +1802,8 @@ public class pguardarsolicitudtlaniapagopredialpase : GXProcedure
             AV175AuxDi = (short)(DateTimeUtil.Day( AV85Solici));
             if ( AV86DiaFec <= AV174Venci )
             {
-               AV171AuxMe = (short)(AV171AuxMe-1);
+               AV171AuxMe = (short)(DateTimeUtil.Month( DateTimeUtil.AddMth( AV85Solici, -1)));
+               AV172AuxEj = (short)(DateTimeUtil.Year( DateTimeUtil.AddMth( AV85Solici, -1)));
             }
             else if ( AV175AuxDi <= AV174Venci )
             {
@@ -2927,6 +2929,7 @@ public class pguardarsolicitudtlaniapagopredialpase : GXProcedure
       private int A1924Solic ;
       private long A859SPagoP ;
       private long AV188DesDu ;
+      private decimal AV190Cargo ;
       private long A4109FteIn ;
       private long A4111FteIn ;
       private long A4113FteIn ;
