@@ -175,14 +175,17 @@ namespace GeneXus.Programs {
          }
          // When no background request name matches, the first parameter is the mode. The keys then
          // follow in the order CveFte, GrupoT, Tramit, Solici.
-         Gx_mode = gxfirstwebparm;
-         AV44CveFte = GetNextPar( );
-         // Casting the parsed decimal to short throws OverflowException when the value is out of
-         // range, so a parameter of 40000 stops the request here. The background branches above
-         // cast the same kind of value to int instead.
-         AV45GrupoT = (short)(NumberUtil.Val( GetNextPar( ), ""));
-         AV46Tramit = (short)(NumberUtil.Val( GetNextPar( ), ""));
-         AV47Solici = (long)(NumberUtil.Val( GetNextPar( ), ""));
+         if ( IsMain )
+         {
+            Gx_mode = gxfirstwebparm;
+            AV44CveFte = GetNextPar( );
+            // Casting the parsed decimal to short throws OverflowException when the value is out of
+            // range, so a parameter of 40000 stops the request here. The background branches above
+            // cast the same kind of value to int instead.
+            AV45GrupoT = (short)(NumberUtil.Val( GetNextPar( ), ""));
+            AV46Tramit = (short)(NumberUtil.Val( GetNextPar( ), ""));
+            AV47Solici = (long)(NumberUtil.Val( GetNextPar( ), ""));
+         }
          lblK2bpgmdesc_Name = "K2bpgmdesc";
          lblTextblocksolicitudfecha_Name = "Textblocksolicitudfecha";
          lblTextblockgrupotramitenombre_Name = "Textblockgrupotramitenombre";
