@@ -48,7 +48,7 @@ namespace GeneXus.Programs {
          // The work runs on a thread-pool thread, so this method can return before the session
          // write happens.
          ThreadPool.QueueUserWorkItem( new WaitCallback( objpk2bsettrncontext.executePrivateCatch ));
-         aP0_TrnContext=this.AV8TrnCont;
+         aP0_TrnContext=objpk2bsettrncontext.AV8TrnCont;
       }
 
       void executePrivateCatch( object stateInfo )
