@@ -65,8 +65,9 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Parameters go to P014K12 in the order status, observations, id. Nothing is committed
-		/// here, so the caller's CommitDataStores makes the change durable.
+		/// Parameters go to P014K12 in the order status, observations, id. The change is committed
+		/// in cleanup only when this instance owns its context; otherwise the caller's
+		/// CommitDataStores makes the change durable.
 		/// </summary>
 		private void executePrivate( )
 		{
@@ -82,6 +83,7 @@ namespace GeneXus.Programs {
 			// Connections are closed only when this instance created its own context.
 			if ( IsMain )
 			{
+				context.CommitDataStores("pactualizaporcentajeavancestatus");
 				context.CloseConnections();
 			}
 			exitApplication();
