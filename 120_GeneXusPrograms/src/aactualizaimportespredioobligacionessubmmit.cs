@@ -171,6 +171,7 @@ namespace GeneXus.Programs {
 				// new obligation.
 				if ( StringUtil.StrCmp(AV178Agreg, "S") == 0 )
 				{
+					AV38FinalP = 0;
 					/* Using cursor P014K5 */
 					pr_default.execute(3, new Object[] {A42CveFteM, A3PredioId, AV39FinalE});
 					while ( (pr_default.getStatus(3) != 101) )
