@@ -74,6 +74,7 @@ namespace GeneXus.Programs
 			{
 				if ( ( StringUtil.StrCmp(A42CveFteM, Z42CveFteM) != 0 ) || ( A1497STras != Z1497STras ) )
 				{
+					Gx_mode = "INS";
 					if ( IsConfirmed == 1 )
 					{
 						Insert2Y103( ) ;
