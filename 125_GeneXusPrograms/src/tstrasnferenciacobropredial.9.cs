@@ -515,7 +515,7 @@ namespace GeneXus.Programs {
 			}
 			// A disabled image gets no click script at all, only the plain sLinkURL link when one
 			// is given.
-			if ( nEnabled == 0 )
+			if ( ( nEnabled == 0 ) || ( ( StringUtil.StrCmp( sLinkURL, "")!=0 ) && ( StringUtil.StrCmp( sGXOnClickCode, "")==0 ) && ( StringUtil.StrCmp( sUserOnClickCode, "")==0 ) ) )
 			{
 				if ( nEnabled != 0 )
 				{
@@ -612,7 +612,7 @@ namespace GeneXus.Programs {
 				WriteHtmlText( " usemap=\"" + sUseMap + "\"") ;
 			}
 			WriteHtmlText( "/>") ;
-			if ( nEnabled == 0 )
+			if ( ( nEnabled == 0 ) || ( ( StringUtil.StrCmp( sLinkURL, "")!=0 ) && ( StringUtil.StrCmp( sGXOnClickCode, "")==0 ) && ( StringUtil.StrCmp( sUserOnClickCode, "")==0 ) ) )
 			{
 				if ( nEnabled != 0 )
 				{
