@@ -549,7 +549,7 @@ namespace GeneXus.Programs {
                if ( ! ( ( edtavErrordescripcion_Visible == 0 ) && ( edtavErrordescripcion_Visible != 0 ) ) )
                {
                   WriteHtmlTextNl( "<textarea cols=80 rows=4 name=\""+edtavErrordescripcion_Internalname+"\" id=\""+edtavErrordescripcion_Internalname+"\"  maxlength=\"250\""+TempTags+" onchange=\"gxonchange(this)\""+"  onBlur=\";GXOnBlur(45);\"" + " gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,\'spa\');\"" + " style=\""+StyleString+"\""+"  class=\""+ClassString+"\" "+">") ;
-                  WriteHtmlText( StringUtil.RTrim( AV26ErrorD)+"</textarea>") ;
+                  WriteHtmlText( System.Net.WebUtility.HtmlEncode( StringUtil.RTrim( AV26ErrorD))+"</textarea>") ;
                }
                else
                {
