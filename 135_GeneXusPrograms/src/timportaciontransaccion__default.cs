@@ -259,7 +259,7 @@ public class timportaciontransaccion__default : DataStoreHelperBase, IDataStoreH
             // The order follows prmT004P10: key, blob, extension, name, source key.
             case 8 :
                stmt.SetParameter(1, (int)parms[0]);
-               stmt.SetParameter(2, (string)parms[1]);
+               stmt.SetParameterBlob(2, (string)parms[1], false);
                stmt.SetParameter(3, (string)parms[2]);
                stmt.SetParameter(4, (string)parms[3]);
                stmt.SetParameter(5, (string)parms[4]);
@@ -272,7 +272,7 @@ public class timportaciontransaccion__default : DataStoreHelperBase, IDataStoreH
                stmt.SetParameter(4, (int)parms[3]);
                return;
             case 10 :
-               stmt.SetParameter(1, (string)parms[0]);
+               stmt.SetParameterBlob(1, (string)parms[0], false);
                stmt.SetParameter(2, (int)parms[1]);
                return;
             case 11 :
