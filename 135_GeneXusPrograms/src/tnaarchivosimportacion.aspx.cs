@@ -93,6 +93,10 @@ namespace GeneXus.Programs
 		protected void getEqualNoModal( )
 		{
 			GetKey4P144( ) ;
+			if ( RcdFound144 == 0 )
+			{
+				Gx_mode = "INS";
+			}
 			getByPrimaryKey( ) ;
 		}
 
