@@ -150,7 +150,7 @@ namespace GeneXus.Programs
 				context.WriteHtmlTextNl( "<TR>") ;
 				// This cell is left open here and closed in wb_table46_319_5U189e.
 				context.WriteHtmlText( "<TD>") ;
-				wb_table46_319_5U189( true) ;
+				wb_table46_319_5U189( false) ;
 			}
 			return  ;
 		}
@@ -165,7 +165,7 @@ namespace GeneXus.Programs
 			{
 				context.WriteHtmlTextNl( "</TD>") ;
 				context.WriteHtmlText( "<TD>") ;
-				wb_table47_323_5U189( true) ;
+				wb_table47_323_5U189( false) ;
 			}
 			return  ;
 		}
@@ -179,7 +179,7 @@ namespace GeneXus.Programs
 				// The centred paragraph opened here is closed in wb_table48_327_5U189e, after the
 				// X coordinate table.
 				context.WriteHtmlText( "<P align=center>") ;
-				wb_table48_327_5U189( true) ;
+				wb_table48_327_5U189( false) ;
 			}
 			return  ;
 		}
@@ -191,7 +191,7 @@ namespace GeneXus.Programs
 				context.WriteHtmlTextNl( "</P></TD>") ;
 				context.WriteHtmlTextNl( "<TD>") ;
 				context.WriteHtmlText( "<P align=center>") ;
-				wb_table49_330_5U189( true) ;
+				wb_table49_330_5U189( false) ;
 			}
 			return  ;
 		}
