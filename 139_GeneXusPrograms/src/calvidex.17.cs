@@ -154,7 +154,7 @@ namespace GeneXus.Programs
                // One parameter set seeds three key groups. AV48pCvePa feeds A2817SInco, A1433Notar
                // and A3175SInco. AV49pCveEn feeds A2818SInco, A1434Notar and A3176SInco.
                // AV52pCveMu feeds A2821SInco, A2233Notar and A3180SInco. AV51pCveDi feeds
-               // A2819SInco, A2323Notar and A3179SInco. AV50pCveRe feeds A2820SInco, A2322Notar
+               // A2820SInco, A2323Notar and A3179SInco. AV50pCveRe feeds A2819SInco, A2322Notar
                // and A3178SInco. Changing one pairing leaves the other two groups as they are.
                A2817SInco = AV48pCvePa;
             }
@@ -182,7 +182,7 @@ namespace GeneXus.Programs
             string gxTv_calvidex_impl_Gx_mode22 = Gx_mode;
             if ( ( StringUtil.StrCmp(StringUtil.RTrim( gxTv_calvidex_impl_Gx_mode22), "INS") == 0 ) && ( StringUtil.StrCmp(StringUtil.RTrim( ""), StringUtil.RTrim( A2819SInco)) == 0 ) && ( Gx_BScreen == 0 ) )
             {
-               A2819SInco = AV51pCveDi;
+               A2819SInco = AV50pCveRe;
             }
          }
          string gxTv_calvidex_impl_Gx_mode23 = Gx_mode;
@@ -195,7 +195,7 @@ namespace GeneXus.Programs
             string gxTv_calvidex_impl_Gx_mode24 = Gx_mode;
             if ( ( StringUtil.StrCmp(StringUtil.RTrim( gxTv_calvidex_impl_Gx_mode24), "INS") == 0 ) && ( StringUtil.StrCmp(StringUtil.RTrim( ""), StringUtil.RTrim( A2820SInco)) == 0 ) && ( Gx_BScreen == 0 ) )
             {
-               A2820SInco = AV50pCveRe;
+               A2820SInco = AV51pCveDi;
             }
          }
          string gxTv_calvidex_impl_Gx_mode25 = Gx_mode;
