@@ -403,6 +403,7 @@ namespace GeneXus.Programs {
 					lblTexttasa_Caption = "*Tasa impuesto predial";
 				}
 			}
+			A2861SInco = A2860SInco + A2859SInco;
 			new GeneXus.Programs.pobtienetasaimpuestopredial(context ).execute(  A42CveFteM,  A2872SInco,  A2828SInco,  A2858SInco, ref  A2861SInco, ref  A2896SInco, out  AV59Conta, out  A2865SInco) ;
 			// The sum replaces whatever the rate procedure returned through its ref argument. The
 			// quota call therefore always receives A2860SInco + A2859SInco. For example, 1200.50
