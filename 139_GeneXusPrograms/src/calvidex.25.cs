@@ -161,6 +161,7 @@ namespace GeneXus.Programs {
             // selected.
             cmbCOPropietarioTpoPropietario.CurrentValue = A2877COPro;
             gx_combobox_ctrl(cmbCOPropietarioTpoPropietario, cmbCOPropietarioTpoPropietario_Internalname, A2877COPro, "char", 0, cmbCOPropietarioTpoPropietario.Enabled, 1, 2, StyleString, ClassString, "", 0, cmbCOPropietarioTpoPropietario_Jsonclick, "", TempTags + " onchange=\"gxonchange(this)\"  onBlur=\";GXOnBlur(230);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", "'HLP_CalviDex.htm'");
+            base.WriteHtmlTextNl("</td>");
 
             sStyleString = "";
             base.WriteHtmlText("<td valign=top align=\"RIGHT\"");
