@@ -136,7 +136,7 @@ namespace GeneXus.Programs
 				StyleString = "";
 				// The notary id is limited to 4 digits for both display and input, and
 				// valid_integer checks it on blur.
-				gx_single_line_edit2( edtNotarioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1059Notar), 4, 0, ".", "")), 4, 4, 1, 0, edtNotarioId_Enabled, 1, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1059Notar), "9"), TempTags+" onchange=\""+"gxonchange(this)"+"\""+"  onBlur=\""+"valid_integer( this,',');"+";GXOnBlur(79);"+"\""+" gxoch2=\""+"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');"+"\"", 0, edtNotarioId_Jsonclick, "", 0, 1, 1, "'HLP_CalviDex.htm'") ;
+				gx_single_line_edit2( edtNotarioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1059Notar), 4, 0, ".", "")), 4, 4, 1, 0, edtNotarioId_Enabled, 1, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1059Notar), "ZZZ9"), TempTags+" onchange=\""+"gxonchange(this)"+"\""+"  onBlur=\""+"valid_integer( this,',');"+";GXOnBlur(79);"+"\""+" gxoch2=\""+"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');"+"\"", 0, edtNotarioId_Jsonclick, "", 0, 1, 1, "'HLP_CalviDex.htm'") ;
 				ClassString = "Image" ;
 				StyleString = "" ;
 				gx_bitmap( imgprompt_42_1054_1059_Internalname, "", "prompt.gif", 1, 0, "", "", 0, 0, 0, 0, 0, 0, imgprompt_42_1054_1059_Link, "", 0, "", "", StyleString, ClassString, "", "", "''", "", "'HLP_CalviDex.htm'") ;
