@@ -86,7 +86,7 @@ namespace GeneXus.Programs {
 				new GeneXus.Programs.pcreaclavepredialgto(context ).execute( A2755SInco, A2756SInco, A2880SInco, out  GXt_char9) ;
 				A2881SInco = GXt_char9;
 			}
-			if ( AV59Conta > 0 )
+			if ( AV59Conta > 1 )
 			{
 				lblTexttasa_Caption = "*Tasa progresiva";
 			}
