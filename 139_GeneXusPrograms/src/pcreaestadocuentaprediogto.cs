@@ -202,16 +202,17 @@ namespace GeneXus.Programs
                AV10Ejerci = (short)(AV10Ejerci+1);
                AV13Period = 1;
             }
+            AV29Period = (short)(AV13Period+1);
             if ( AV29Period > 6 )
             {
                AV29Period = 1;
             }
          }
-         // Counts the records to write, from period AV29Period of the start year through period 6
-         // of the final year, inclusive. An appraisal in March 2020 with final year 2022 gives
-         // 6-3+2*6+1 = 16. A final year before the start year gives zero or less, and then no
-         // record is written.
-         AV11TotalP = (short)(6-AV29Period+(AV9Ejercic-AV10Ejerci)*6+1);
+         // Counts the records to write, from period AV13Period of the start year through the
+         // record stored as period 6 of the final year. An appraisal in March 2020 with final year
+         // 2022 gives 6-2+2*6 = 16. A final year before the start year gives zero or less, and
+         // then no record is written.
+         AV11TotalP = (short)(6-AV13Period+(AV9Ejercic-AV10Ejerci)*6);
          GXt_decimal1 = AV16Tasa;
          // The rate is looked up once, for the starting year, and applied to every period through
          // the final year. It overwrites the rate passed in and is returned through aP10_Tasa.
@@ -529,8 +530,6 @@ namespace GeneXus.Programs
 				 prmP00ML3 = new Object[] {
 				 new ParDef("@Predio",GXType.Int16,4,0){Nullable=true} ,
 				 new ParDef("@Predio",GXType.Int16,4,0){Nullable=true} ,
-				 new ParDef("@Predio",GXType.Int16,4,0){Nullable=true} ,
-				 new ParDef("@Predio",GXType.Int16,4,0){Nullable=true} ,
 				 new ParDef("@CveFteM",GXType.NChar,10,0) ,
 				 new ParDef("@PredioId",GXType.Int64,10,0)
 				 };
@@ -567,11 +566,10 @@ namespace GeneXus.Programs
 				 new ParDef("@Predio",GXType.Int16,4,0) ,
 				 new ParDef("@Predio",GXType.Int16,4,0)
 				 };
-				// NOLOCK on the first query can read uncommitted rows. UPDLOCK on the fourth keeps
-				// the row locked until the commit.
+				// UPDLOCK on the first and fourth queries keeps the row locked until the commit.
 				def= new CursorDef[] {
-					  new CursorDef("P00ML2", "SELECT MAX([Predio]) AS Predio, MAX([Predio]) AS Predio FROM [Predio] WITH (NOLOCK) WHERE [CveFteM] = @CveFteM AND [PredioId] = @PredioId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00ML2,100, GxCacheFrequency.OFF ,false,false )
-					, new CursorDef("P00ML3", "UPDATE [Predio] SET [Predio]=@Predio, [Predio]=@Predio, [Predio]=@Predio, [Predio]=@Predio  WHERE [CveFteM] = @CveFteM AND [PredioId] = @PredioId", GxErrorMask.GX_NOMASK, prmP00ML3)
+					  new CursorDef("P00ML2", "SELECT [CveFteM], [PredioId], [Predio], [Predio] FROM [Predio] WITH (UPDLOCK) WHERE [CveFteM] = @CveFteM AND [PredioId] = @PredioId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00ML2,100, GxCacheFrequency.OFF ,true,false )
+					, new CursorDef("P00ML3", "UPDATE [Predio] SET [Predio]=@Predio, [Predio]=@Predio  WHERE [CveFteM] = @CveFteM AND [PredioId] = @PredioId", GxErrorMask.GX_NOMASK, prmP00ML3)
 					, new CursorDef("P00ML4", "INSERT INTO [Predio]([CveFteM], [PredioId], [Predio], [Predio], [Predio], [Predio], [Predio], [Predio], [Predio], [Predio], [Predio]) VALUES(@CveFteM, @PredioId, @Predio, @Predio, @Predio, @Predio, @Predio, @Predio, @Predio, @Predio, @Predio)", GxErrorMask.GX_NOMASK, prmP00ML4)
 					, new CursorDef("P00ML5", "SELECT [CveFteM], [PredioId], [Predio], [Predio], [Predio], [Predio], [Predio], [Predio], [Predio], [Predio] FROM [Predio] WITH (UPDLOCK) WHERE [CveFteM] = @CveFteM AND [PredioId] = @PredioId AND [Predio] = @Predio AND [Predio] = @Predio ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00ML5,100, GxCacheFrequency.OFF ,true,false )
 					, new CursorDef("P00ML6", "UPDATE [Predio] SET [Predio]=@Predio, [Predio]=@Predio, [Predio]=@Predio, [Predio]=@Predio, [Predio]=@Predio  WHERE [CveFteM] = @CveFteM AND [PredioId] = @PredioId AND [Predio] = @Predio AND [Predio] = @Predio", GxErrorMask.GX_NOMASK, prmP00ML6)
@@ -623,12 +621,10 @@ namespace GeneXus.Programs
 					stmt.SetParameter(2, (long)parms[1]);
 					return;
 					case 1 :
-					stmt.SetParameter(1, (short?)parms[0]);
-					stmt.SetParameter(2, (short?)parms[1]);
-					stmt.SetParameter(3, (short?)parms[2]);
-					stmt.SetParameter(4, (short?)parms[3]);
-					stmt.SetParameter(5, (string)parms[4]);
-					stmt.SetParameter(6, (long)parms[5]);
+					stmt.SetParameter(1, (bool)parms[0] ? (short?)null : (short)parms[1]);
+					stmt.SetParameter(2, (bool)parms[2] ? (short?)null : (short)parms[3]);
+					stmt.SetParameter(3, (string)parms[4]);
+					stmt.SetParameter(4, (long)parms[5]);
 					return;
 					case 2 :
 					stmt.SetParameter(1, (string)parms[0]);
