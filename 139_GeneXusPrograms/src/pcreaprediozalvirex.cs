@@ -657,9 +657,13 @@ namespace GeneXus.Programs {
             // When the exterior number is blank, this form is the one stored: street, a space,
             // interior, a comma and a space, then the trimmed colonia name. For example, "Calle
             // 5", "B" and "Centro" give "Calle 5 B, Centro".
-            if ( String.CompareOrdinal("", StringUtil.RTrim( AV20SIncor).TrimEnd(' ')) == 0 )
+            else if ( String.CompareOrdinal("", StringUtil.RTrim( AV20SIncor).TrimEnd(' ')) == 0 )
             {
                A2093Predi = StringUtil.Trim( AV19SIncor) + " " + StringUtil.Trim( AV21SIncor) + ", " + StringUtil.Trim( AV38SIncor);
+            }
+            else
+            {
+               A2093Predi = StringUtil.Trim( AV19SIncor) + " " + StringUtil.Trim( AV20SIncor) + ", " + StringUtil.Trim( AV38SIncor);
             }
          }
          A2091Predi = StringUtil.Trim( AV38SIncor);
