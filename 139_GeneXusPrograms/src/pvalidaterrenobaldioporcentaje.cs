@@ -76,7 +76,7 @@ namespace GeneXus.Programs
          AV16SIncor = StringUtil.Upper( StringUtil.Trim( AV15SIncor));
          if ( StringUtil.StrCmp(AV16SIncor, "BALDIO") == 0 )
          {
-            AV12Metros = (decimal)(AV9SIncorp+(AV11Porcen/ (decimal)(100)));
+            AV12Metros = (decimal)(AV9SIncorp+(AV9SIncorp*(AV11Porcen/ (decimal)(100))));
             if ( AV8SIncorp > AV12Metros )
             {
                AV10Excede = "S";
