@@ -53,14 +53,13 @@ namespace GeneXus.Programs
          objractualizapagosprogress.AV2CveFteM = aP0_CveFteMT;
          objractualizapagosprogress.AV3SPagoPr = aP1_SPagoPredialId;
          objractualizapagosprogress.initialize();
+         aP0_CveFteMT=objractualizapagosprogress.AV2CveFteM;
+         aP1_SPagoPredialId=objractualizapagosprogress.AV3SPagoPr;
          ThreadPool.QueueUserWorkItem( new WaitCallback( objractualizapagosprogress.executePrivateCatch ));
-         aP0_CveFteMT=this.AV2CveFteM;
-         aP1_SPagoPredialId=this.AV3SPagoPr;
       }
 
       /// <summary>
-      /// Unlike the procedure's own handler, this one rethrows after logging, so the exception
-      /// leaves the pool thread unhandled.
+      /// Logs any exception and stops it here, so it does not leave the pool thread unhandled.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -71,7 +70,6 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Catastro", e);
-            throw e;
          }
       }
 
