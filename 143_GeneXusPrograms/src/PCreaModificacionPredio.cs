@@ -254,7 +254,7 @@ namespace GeneXus.Programs {
          {
             AV17Esquin = ((SdtPredioDatos_Esquinas)AV12DatosP.gxTpr_Esquinas.Item(AV26GXV4));
             A725SModif = AV17Esquin.gxTpr_Predioesquina ;
-            AV17Esquin.gxTpr_Esquinaid = A189Esquin ;
+            A189Esquin = AV17Esquin.gxTpr_Esquinaid ;
             /* Using cursor P00025 */
             pr_default.execute(2, new Object[] {A42CveFteM, A683SModif, A684SModif, A685SModif, A725SModif});
             pr_default.close(2);
