@@ -209,13 +209,13 @@ namespace GeneXus.Programs {
 			}
 			if ( ! ( AV14STrasl == 0 ) )
 			{
-				sqlExpr1 = sqlExpr1 + " and (T1.[STrasladoDominioCveInsFin] <= " + StringUtil.Str( (decimal)(AV14STrasl), 3, 0) + ")";
+				sqlExpr1 = sqlExpr1 + " and (T1.[STrasladoDominioCveInsFin] = " + StringUtil.Str( (decimal)(AV14STrasl), 3, 0) + ")";
 			}
 			if ( ! ( string.CompareOrdinal("", StringUtil.RTrim( AV15STrasl).TrimEnd(' ')) == 0 ) )
 			{
 				sqlExpr1 = sqlExpr1 + " and (T5.[DesFiduciario] like '" + StringUtil.PadR( StringUtil.RTrim( StringUtil.StringReplace( AV15STrasl, "'", "''")), 100, "%") + "')";
 			}
-			if ( ! ( A1063TipoO == 0 ) )
+			if ( ! ( AV16TipoOp == 0 ) )
 			{
 				sqlExpr1 = sqlExpr1 + " and (T1.[TipoOperacionTrasDomId] = " + StringUtil.Str( (decimal)(AV16TipoOp), 4, 0) + ")";
 			}
