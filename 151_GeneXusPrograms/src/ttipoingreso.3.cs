@@ -104,9 +104,9 @@ namespace GeneXus.Programs {
                   getByPrimaryKey( ) ;
                   if ( RcdFound127 == 1 )
                   {
-                     // For update and display, the row is validated right away so focus can rest
-                     // on the enter button. Delete skips this step.
-                     if ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "DLT") != 0 )
+                     // For delete, the row is validated right away so focus can rest
+                     // on the enter button. Other modes skip this step.
+                     if ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "DLT") == 0 )
                      {
                         CONFIRM_400( ) ;
                         if ( AnyError == 0 )
