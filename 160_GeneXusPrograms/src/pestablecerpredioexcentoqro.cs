@@ -51,11 +51,11 @@ namespace GeneXus.Programs
 			objpestablecerpredioexcentoqro.AV8Predios = aP0_Predios;
 			objpestablecerpredioexcentoqro.AV83Predio = aP1_PredioExcento;
 			objpestablecerpredioexcentoqro.initialize();
-			// The work runs on a thread-pool copy. The ref parameters below receive this
-			// instance's fields, not that copy's results.
+			// The work runs on a thread-pool copy. The ref parameters below receive that
+			// copy's fields as set before it was queued.
 			ThreadPool.QueueUserWorkItem( new WaitCallback( objpestablecerpredioexcentoqro.executePrivateCatch ));
-			aP0_Predios=this.AV8Predios;
-			aP1_PredioExcento=this.AV83Predio;
+			aP0_Predios=objpestablecerpredioexcentoqro.AV8Predios;
+			aP1_PredioExcento=objpestablecerpredioexcentoqro.AV83Predio;
 		}
 
 		void executePrivateCatch( object stateInfo )
