@@ -81,10 +81,13 @@ namespace GeneXus.Programs
 			pr_default.execute(10, new Object[] {A42CveFteM, n1821Notif, A1821Notif, A1831TipoI});
 			if ( (pr_default.getStatus(10) == 101) )
 			{
-				// Unlike gxLoad_7, this check does not skip blank key parts.
-				GX_msglist.addItem("No existe 'Notificador Tipo Ingreso'.", "ForeignKeyNotFound", 1);
-				AnyError = 1;
-				GX_FocusControl = edtCveFteMT_Internalname;
+				// As in gxLoad_7, this check skips blank key parts.
+				if ( ! ( (StringUtil.StrCmp("", StringUtil.RTrim( A42CveFteM))==0) || (StringUtil.StrCmp("", StringUtil.RTrim( A1821Notif))==0) || (StringUtil.StrCmp("", StringUtil.RTrim( A1831TipoI))==0) ) )
+				{
+					GX_msglist.addItem("No existe 'Notificador Tipo Ingreso'.", "ForeignKeyNotFound", 1);
+					AnyError = 1;
+					GX_FocusControl = edtCveFteMT_Internalname;
+				}
 			}
 			wbTemp = context.ResponseContentType( "text/html");
 			wbTemp = context.SetHeader( "pragma", "no-cache");
