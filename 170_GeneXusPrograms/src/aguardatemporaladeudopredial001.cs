@@ -619,7 +619,7 @@ namespace GeneXus.Programs {
                            if ( A840Predio <= AV93Descue )
                            {
                               AV33Import = (decimal)(AV116Recar*AV99Descue/ (decimal)(100));
-                              AV141Tempo = (decimal)(AV116Recar*AV99Descue/ (decimal)(100));
+                              AV141Tempo = (decimal)(AV141Tempo+AV116Recar*AV99Descue/ (decimal)(100));
                            }
                            // A positive A1369Predi adds the AV118Reque fee on the updated amount,
                            // and a value above 1 also adds the AV117Embar fee on the plain base.
@@ -713,7 +713,7 @@ namespace GeneXus.Programs {
                               if ( A840Predio <= AV93Descue )
                               {
                                  AV33Import = (decimal)(AV116Recar*AV99Descue/ (decimal)(100));
-                                 AV141Tempo = (decimal)(AV116Recar*AV99Descue/ (decimal)(100));
+                                 AV141Tempo = (decimal)(AV141Tempo+AV116Recar*AV99Descue/ (decimal)(100));
                               }
                               if ( A1369Predi > 0 )
                               {
