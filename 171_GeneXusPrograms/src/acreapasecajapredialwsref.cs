@@ -989,19 +989,6 @@ namespace GeneXus.Programs {
 									this.cleanup();
 									if (true) return;
 								}
-								if ( AV108Adici > Convert.ToDecimal( 0) )
-								{
-									AV43Solici = AV75FteIng;
-									AV33Import = NumberUtil.Round( A845Predio*AV108Adici, 0);
-									/* Execute user subroutine: S11501 */
-									S11501 ();
-									if ( returnInSub )
-									{
-										pr_default.close(10);
-										this.cleanup();
-										if (true) return;
-									}
-								}
 								// This applies only when the row's year equals AV79Descue and the
 								// cursor 9 pass saw both period 1 and period 6 of that year inside
 								// the charged range. In other words, the whole year is being paid.
@@ -1033,6 +1020,19 @@ namespace GeneXus.Programs {
 										if (true) return;
 									}
 									AV100Agreg = "N";
+								}
+								if ( AV108Adici > Convert.ToDecimal( 0) )
+								{
+									AV43Solici = AV75FteIng;
+									AV33Import = NumberUtil.Round( A845Predio*AV108Adici, 0);
+									/* Execute user subroutine: S11501 */
+									S11501 ();
+									if ( returnInSub )
+									{
+										pr_default.close(10);
+										this.cleanup();
+										if (true) return;
+									}
 								}
 								if ( AV93DiaFec > 10 )
 								{
@@ -1327,6 +1327,7 @@ namespace GeneXus.Programs {
 										this.cleanup();
 										if (true) return;
 									}
+									AV100Agreg = "N";
 								}
 							}
 							pr_default.readNext(14);
