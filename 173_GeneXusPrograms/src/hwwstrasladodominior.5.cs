@@ -389,7 +389,7 @@ namespace GeneXus.Programs {
             edtavUpdate_Link = formatLink("elrolia.aspx") + "?" + UrlEncode(StringUtil.RTrim("UPD")) + "," + UrlEncode(StringUtil.RTrim(AV42Contex.gxTpr_Cveftemt)) + "," + UrlEncode("" +A1378STras) + "," + UrlEncode("" +AV40GrupoT) + "," + UrlEncode("" +AV41Tramit);
             AV26Update = "k2bimages/gridupdate.gif";
             edtavUpdate_Tooltiptext = "Modificar";
-            edtavDelete_Link = formatLink("tstrasladodominioqroo.aspx") + "?" + UrlEncode(StringUtil.RTrim("DLT")) + "," + UrlEncode(StringUtil.RTrim(AV42Contex.gxTpr_Cveftemt)) + "," + UrlEncode("" +A1378STras) + "," + UrlEncode("" +AV40GrupoT) + "," + UrlEncode("" +AV41Tramit);
+            edtavDelete_Link = formatLink("elrolia.aspx") + "?" + UrlEncode(StringUtil.RTrim("DLT")) + "," + UrlEncode(StringUtil.RTrim(AV42Contex.gxTpr_Cveftemt)) + "," + UrlEncode("" +A1378STras) + "," + UrlEncode("" +AV40GrupoT) + "," + UrlEncode("" +AV41Tramit);
             AV27Delete = "k2bimages/griddelete.gif";
             edtavDelete_Tooltiptext = "Eliminar";
          }
