@@ -387,9 +387,9 @@ namespace GeneXus.Programs
             lblK2bpgmdesc_Caption = AV56Pgmdes;
             // The year and period default from the server date, not the client date.
             AV15FinalE = (short)(DateTimeUtil.Year(DateTimeUtil.ServerDate(context, "DEFAULT")));
-            // The period is month/2+1, truncated by the cast to short. For example, May gives
-            // 5/2+1 = 3.5, which becomes 3, and January gives 1.
-            AV16FinalP = (short)((DateTimeUtil.Month(DateTimeUtil.ServerDate(context, "DEFAULT"))) / (decimal)(2)+1);
+            // The period is (month+1)/2, truncated by the cast to short. For example, May gives
+            // 6/2 = 3, February gives 3/2 = 1.5, which becomes 1, and January gives 1.
+            AV16FinalP = (short)((DateTimeUtil.Month(DateTimeUtil.ServerDate(context, "DEFAULT"))+1) / (decimal)(2));
             AV49Actual = (short)(DateTimeUtil.Year(DateTimeUtil.ServerDate(context, "DEFAULT")));
             AV21CveFte = AV14Contex.gxTpr_Cveftemt;
             AV22CveEje = AV14Contex.gxTpr_Cveejemt;
