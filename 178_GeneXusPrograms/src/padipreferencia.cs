@@ -97,7 +97,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Queues the save on a thread-pool thread and returns at once. Failures there are written to
-      /// the "Catastro" event log and rethrown on that thread.
+      /// the "Catastro" event log.
       /// </summary>
       public void executeSubmit( ref String aP0_CveFteMT ,
                                  ref short aP1_CveEjeMT ,
@@ -128,18 +128,18 @@ namespace GeneXus.Programs {
          objpadipreferencia.AV16pOpera = aP11_pOpera;
          objpadipreferencia.initialize();
          ThreadPool.QueueUserWorkItem( new WaitCallback( objpadipreferencia.executePrivateCatch ));
-         aP0_CveFteMT=this.A42CveFteM;
-         aP1_CveEjeMT=this.A43CveEjeM;
-         aP2_pModulo=this.AV15pModul;
-         aP3_Preferen=this.AV9Prefere;
-         aP4_pExpPref=this.AV13pExpPr;
-         aP5_ValNumer=this.AV10ValNum;
-         aP6_ValOpcio=this.AV11ValOpc;
-         aP7_ValTexto=this.AV12ValTex;
-         aP8_ValTL=this.AV18ValTL;
-         aP9_pNomD=this.AV19pNomD;
-         aP10_pFecP=this.AV20pFecP;
-         aP11_pOpera=this.AV16pOpera;
+         aP0_CveFteMT=objpadipreferencia.A42CveFteM;
+         aP1_CveEjeMT=objpadipreferencia.A43CveEjeM;
+         aP2_pModulo=objpadipreferencia.AV15pModul;
+         aP3_Preferen=objpadipreferencia.AV9Prefere;
+         aP4_pExpPref=objpadipreferencia.AV13pExpPr;
+         aP5_ValNumer=objpadipreferencia.AV10ValNum;
+         aP6_ValOpcio=objpadipreferencia.AV11ValOpc;
+         aP7_ValTexto=objpadipreferencia.AV12ValTex;
+         aP8_ValTL=objpadipreferencia.AV18ValTL;
+         aP9_pNomD=objpadipreferencia.AV19pNomD;
+         aP10_pFecP=objpadipreferencia.AV20pFecP;
+         aP11_pOpera=objpadipreferencia.AV16pOpera;
       }
 
       private void executePrivateCatch( object stateInfo )
@@ -151,7 +151,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Catastro", e);
-            throw;
          }
       }
 
