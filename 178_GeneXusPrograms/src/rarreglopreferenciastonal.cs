@@ -56,7 +56,7 @@ namespace GeneXus.Programs {
          objrarreglopreferenciastonal.AV8ListPre = aP0_ListPref;
          objrarreglopreferenciastonal.initialize();
          ThreadPool.QueueUserWorkItem( new WaitCallback( objrarreglopreferenciastonal.executePrivateCatch ));
-         aP0_ListPref=this.AV8ListPre;
+         aP0_ListPref=objrarreglopreferenciastonal.AV8ListPre;
       }
 
       private void executePrivateCatch( object stateInfo )
