@@ -60,7 +60,7 @@ namespace GeneXus.Programs {
 			// The work runs on a thread pool thread, and this method returns before it finishes.
 			// The caller's collection is shared with the queued instance, so it is filled later.
 			System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(objracumuladosectorimpuestopredial.executePrivateCatch));
-			aP2_Sectores=this.AV58Sector;
+			aP2_Sectores=objracumuladosectorimpuestopredial.AV58Sector;
 		}
 
 		private void executePrivateCatch( object stateInfo )
@@ -133,8 +133,8 @@ namespace GeneXus.Programs {
 				AV22Predio = A2353Conce;
 				AV56Predio = A2351Conce;
 				// This sets the sector of the current property. If the property has no row, the
-				// sector from the previous property stays in place, or the last sector listed in
-				// the first loop.
+				// sector stays 0 and its totals go to that sector's entry.
+				AV57Sector = 0;
 				S12108 ();
 				if ( returnInSub )
 				{
