@@ -72,10 +72,10 @@ namespace GeneXus.Programs {
          objpcreamanifiestoconstruccion.AV11Predio = aP1_PredioId;
          objpcreamanifiestoconstruccion.AV20SManif = aP2_SManifiestoConstruccionId;
          objpcreamanifiestoconstruccion.initialize();
+         aP0_CveFteMT=objpcreamanifiestoconstruccion.A42CveFteM;
+         aP1_PredioId=objpcreamanifiestoconstruccion.AV11Predio;
+         aP2_SManifiestoConstruccionId=objpcreamanifiestoconstruccion.AV20SManif;
          ThreadPool.QueueUserWorkItem( new WaitCallback( objpcreamanifiestoconstruccion.executePrivateCatch));
-         aP0_CveFteMT=this.A42CveFteM;
-         aP1_PredioId=this.AV11Predio;
-         aP2_SManifiestoConstruccionId=this.AV20SManif;
       }
 
       private void executePrivateCatch( object stateInfo )
