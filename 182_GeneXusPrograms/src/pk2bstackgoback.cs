@@ -103,7 +103,8 @@ namespace GeneXus.Programs {
             AV18Direct = "Tlania";
          }
          // Option "N" always pops the top entry. If that entry is the current page, the one
-         // beneath it is returned; otherwise the popped entry's own URL is returned.
+         // beneath it is returned, or the message page when none is left; otherwise the popped
+         // entry's own URL is returned.
          if ( StringUtil.StrCmp(StringUtil.RTrim( AV21ValOpc)+StringUtil.RTrim( "")+StringUtil.RTrim( ""), StringUtil.RTrim( "N")+StringUtil.RTrim( "")+StringUtil.RTrim( "")) == 0 )
          {
             if ( AV10Stack.Count > 0 )
@@ -117,8 +118,25 @@ namespace GeneXus.Programs {
                if ( StringUtil.StrCmp(StringUtil.RTrim( StringUtil.Upper( AV12Progra))+StringUtil.RTrim( ""), StringUtil.RTrim( StringUtil.Upper( StringUtil.Trim( AV9Request.ScriptName)))+StringUtil.RTrim( "")) == 0 )
                {
                   new pk2bstackpop(context ).execute(  AV10Stack) ;
-                  new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
-                  AV8Url = AV11StackI.gxTpr_Url;
+                  if ( AV10Stack.Count > 0 )
+                  {
+                     new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+                     AV8Url = AV11StackI.gxTpr_Url;
+                  }
+                  else
+                  {
+                     AV15Nombre = StringUtil.Trim( AV14Server.ServerHost);
+                     AV16Puerto = StringUtil.Trim( StringUtil.Str( (decimal)(AV14Server.ServerPort), 10, 0));
+                     if ( StringUtil.StrCmp(StringUtil.RTrim( AV16Puerto)+StringUtil.RTrim( "")+StringUtil.RTrim( ""), StringUtil.RTrim( "80")+StringUtil.RTrim( "")+StringUtil.RTrim( "")) != 0 )
+                     {
+                        AV16Puerto = ":" + AV16Puerto;
+                     }
+                     else
+                     {
+                        AV16Puerto = "";
+                     }
+                     AV8Url = "http://" + StringUtil.Trim( AV15Nombre) + StringUtil.Trim( AV16Puerto) + "/" + StringUtil.Trim( AV18Direct) + "/hwwmensaje.aspx";
+                  }
                }
                else
                {
