@@ -438,23 +438,23 @@ namespace GeneXus.Programs {
          lblPhp_Caption = lblPhp_Caption + "&PLL=" + StringUtil.Trim( StringUtil.Str( (decimal)(AV23PagoEn), 10, 0));
          lblPhp_Caption += "\"></iframe>";
          AV54Link = "http:/";
-         AV54Link = AV54Link + "/" + StringUtil.Trim( AV27Servid) + ":" + StringUtil.Trim( StringUtil.Str( (decimal)(AV26Puerto), 10, 0)) + "/Catastro/PagoEnLinea_PHP/pagoenlinea.php?&HOST=" + StringUtil.Trim( AV31HOST);
-         AV54Link = AV54Link + "&URLBASE=" + StringUtil.Trim( AV52URLBAS);
-         AV54Link = AV54Link + "&URL=" + StringUtil.Trim( AV32URL);
+         AV54Link = AV54Link + "/" + StringUtil.Trim( AV27Servid) + ":" + StringUtil.Trim( StringUtil.Str( (decimal)(AV26Puerto), 10, 0)) + "/Catastro/PagoEnLinea_PHP/pagoenlinea.php?&HOST=" + UrlEncode( StringUtil.Trim( AV31HOST));
+         AV54Link = AV54Link + "&URLBASE=" + UrlEncode( StringUtil.Trim( AV52URLBAS));
+         AV54Link = AV54Link + "&URL=" + UrlEncode( StringUtil.Trim( AV32URL));
          AV54Link = AV54Link + "&Secure=" + StringUtil.Trim( StringUtil.Str( AV53Secure, 10, 0));
          AV54Link = AV54Link + "&SPagoPredialId=" + StringUtil.Trim( StringUtil.Str( (decimal)(AV35SPagoP), 10, 0));
-         AV54Link = AV54Link + "&PagoEnLineaReferencia=" + StringUtil.Trim( AV33PagoEn);
+         AV54Link = AV54Link + "&PagoEnLineaReferencia=" + UrlEncode( StringUtil.Trim( AV33PagoEn));
          AV54Link = AV54Link + "&PagoEnLineaTipoServicio=" + StringUtil.Trim( StringUtil.Str( (decimal)(AV49PagoEn), 10, 0));
          AV54Link = AV54Link + "&Importe=" + StringUtil.Trim( StringUtil.Str( AV30Import, 14, 2));
-         AV54Link = AV54Link + "&PagoEnLineaCliente=" + StringUtil.Trim( AV41PagoEn);
+         AV54Link = AV54Link + "&PagoEnLineaCliente=" + UrlEncode( StringUtil.Trim( AV41PagoEn));
          AV54Link = AV54Link + "&PagoEnLineaMoneda=" + StringUtil.Trim( StringUtil.Str( (decimal)(AV47PagoEn), 10, 0));
          AV54Link = AV54Link + "&PagoEnLineaIdioma=" + StringUtil.Trim( StringUtil.Str( (decimal)(AV46PagoEn), 10, 0));
          AV54Link = AV54Link + "&PagoEnLineaFinanciamiento=" + StringUtil.Trim( StringUtil.Str( (decimal)(AV45PagoEn), 10, 0));
-         AV54Link = AV54Link + "&PagoEnLineaPeriodoFinanciamiento=" + StringUtil.Trim( AV42PagoEn);
-         AV54Link = AV54Link + "&PagoEnLineaEmail=" + StringUtil.Trim( AV44PagoEn);
-         AV54Link = AV54Link + "&PagoEnLineaTelefono=" + StringUtil.Trim( AV43PagoEn);
-         AV54Link = AV54Link + "&PagoEnLineaVencimiento=" + StringUtil.Trim( AV48PagoEn);
-         AV54Link = AV54Link + "&PagoEnLineaHMAC=" + StringUtil.Trim( AV34PagoEn);
+         AV54Link = AV54Link + "&PagoEnLineaPeriodoFinanciamiento=" + UrlEncode( StringUtil.Trim( AV42PagoEn));
+         AV54Link = AV54Link + "&PagoEnLineaEmail=" + UrlEncode( StringUtil.Trim( AV44PagoEn));
+         AV54Link = AV54Link + "&PagoEnLineaTelefono=" + UrlEncode( StringUtil.Trim( AV43PagoEn));
+         AV54Link = AV54Link + "&PagoEnLineaVencimiento=" + UrlEncode( StringUtil.Trim( AV48PagoEn));
+         AV54Link = AV54Link + "&PagoEnLineaHMAC=" + UrlEncode( StringUtil.Trim( AV34PagoEn));
          imgPagoonline_Link = AV54Link;
       }
 
