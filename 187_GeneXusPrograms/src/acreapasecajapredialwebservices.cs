@@ -1917,6 +1917,7 @@ namespace GeneXus.Programs {
 									cleanup();
 									return;
 								}
+								AV100Agreg = "N";
 							}
 							pr_default.readNext(16);
 						}
