@@ -228,7 +228,7 @@ namespace GeneXus.Programs
             if ( ( edtSolCambioSuperficieObs_Enabled != 0 ) )
             {
                WriteHtmlTextNl( "<textarea cols=80 rows=4 name=\""+edtSolCambioSuperficieObs_Internalname+"\" id=\""+edtSolCambioSuperficieObs_Internalname+"\"  maxlength=\"300\""+TempTags+" onchange=\"gxonchange(this)\"  onBlur=\";GXOnBlur(131);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\" style=\""+StyleString+"\"  class=\""+ClassString+"\" >") ;
-               WriteHtmlText( A2534SolCa+"</textarea>") ;
+               WriteHtmlText( System.Web.HttpUtility.HtmlEncode( A2534SolCa)+"</textarea>") ;
             }
             else
             {
