@@ -129,6 +129,7 @@ namespace GeneXus.Programs
 				{
 					if ( IsConfirmed == 1 )
 					{
+						Gx_mode = "INS";
 						Insert5F174( ) ;
 						GX_FocusControl = edtCveFteMT_Internalname;
 					}
