@@ -58,6 +58,7 @@ namespace GeneXus.Programs {
          this.AV36SConst = aP2_SConstanciaId;
          this.AV25GrupoT = aP3_GrupoTramiteId;
          this.AV24Tramit = aP4_TramiteId;
+         this.entryPointCalled = true;
          executePrivate();
       }
 
@@ -346,6 +347,7 @@ namespace GeneXus.Programs {
       private bool returnInSub ;
       private bool Gx_longc ;
       private bool addContentType ;
+      private bool entryPointCalled ;
       private GxStringCollection Formheaderjscriptsrc ;
       private GXMasterPage MasterPageObj ;
       private IDataReader T003A2 ;
@@ -624,11 +626,14 @@ namespace GeneXus.Programs {
          // A full page request takes this path. Here the first parameter is the transaction mode,
          // and the next four follow the same order as execute(): CveFteMT, SConstanciaId,
          // GrupoTramiteId, TramiteId.
-         Gx_mode = gxfirstwebparm;
-         AV35CveFte = GetNextPar( );
-         AV36SConst = (long)(NumberUtil.Val( GetNextPar( ), ""));
-         AV25GrupoT = (int)(NumberUtil.Val( GetNextPar( ), ""));
-         AV24Tramit = (int)(NumberUtil.Val( GetNextPar( ), ""));
+         if ( ! entryPointCalled )
+         {
+            Gx_mode = gxfirstwebparm;
+            AV35CveFte = GetNextPar( );
+            AV36SConst = (long)(NumberUtil.Val( GetNextPar( ), ""));
+            AV25GrupoT = (int)(NumberUtil.Val( GetNextPar( ), ""));
+            AV24Tramit = (int)(NumberUtil.Val( GetNextPar( ), ""));
+         }
          // Label control names are set only for full page requests, since background calls return
          // above.
          lblK2bpgmdesc_Name = "K2bpgmdesc" ;
