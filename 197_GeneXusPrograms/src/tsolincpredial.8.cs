@@ -42,7 +42,7 @@ namespace GeneXus.Programs
 				n2478SolIn = T005E17_n2478SolIn[0];
 				pr_default.close(15);
 				A2492SolIn = StringUtil.PadL( StringUtil.Str( (decimal)(A2444SolIn), 2, 0), 2, "0");
-				A2493SolIn = StringUtil.PadL( StringUtil.Str( (decimal)(A2446SolIn), 5, 0), 3, "0");
+				A2493SolIn = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(A2446SolIn), 5, 0)), 3, "0");
 				// The cadastral key is a fixed-order concatenation of padded parts, with the last
 				// two parts zero-padded to three. Changing any width or the order changes every
 				// key built from now on.
