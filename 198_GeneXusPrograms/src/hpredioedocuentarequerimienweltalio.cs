@@ -100,13 +100,14 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Start-up runs only if the pre-load step left no web error. The returned mode tells the
-      /// caller whether this is an ajax call.
+      /// Start-up runs only on a request that is no ajax call and that the pre-load step left
+      /// without a web error. The returned mode tells the caller whether this is an ajax call.
       /// </summary>
       public override short ExecuteStartEvent( )
       {
          PAHE2( ) ;
-         if ( ( GxWebError == 0 ) )
+         gxajaxcallmode = (short)((isAjaxCallMode( ) ? 1 : 0)) ;
+         if ( ( gxajaxcallmode == 0 ) && ( GxWebError == 0 ) )
          {
             STARTHE2( ) ;
          }
