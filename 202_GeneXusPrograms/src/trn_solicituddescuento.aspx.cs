@@ -288,9 +288,9 @@ namespace GeneXus.Programs {
                         SendRow4349( ) ;
                      }
                   }
-                  // Row numbering continues after the rows actually re-sent. Skipped rows leave no
-                  // gaps, and the blank rows follow directly.
-                  nGXsfl_72_idx = nRowsProcessed49;
+                  // Row numbering continues after the last row read, so the blank rows never reuse
+                  // an index already used above.
+                  nGXsfl_72_idx = (short)(nRC_Gridfuentesingreso);
                   nBlankRcdCount49 = subGridfuentesingreso_Rows;
                }
                else
