@@ -158,6 +158,7 @@ namespace GeneXus.Programs
 					A1184Predi = P00QQ2_A1184Predi[0];
 					A1183Predi = P00QQ2_A1183Predi[0];
 					A1182Predi = P00QQ2_A1182Predi[0];
+					A3402Predi = StringUtil.Trim( A1182Predi) + " " + StringUtil.Trim( A1183Predi) + " " + StringUtil.Trim( A1184Predi);
 					AV11Title = "Datos de Solicitud de devolución::" + A3402Predi;
 					AV6xml.WriteElement("td BGcolor=\"99CCCC\" colspan=\"8\" align=\"center\"", AV11Title);
 					// Only the first row supplies the title. If the cursor returns nothing, the
@@ -306,6 +307,7 @@ namespace GeneXus.Programs
 					// " with "Y" and "Z" gives "X Y Z". An empty paternal surname leaves two
 					// spaces: "X  Z".
 					this.A3403Nombr = StringUtil.Trim( A1241Nombr) + " " + StringUtil.Trim( A1243Apell) + " " + StringUtil.Trim( A1242Apell);
+					A3402Predi = StringUtil.Trim( A1182Predi) + " " + StringUtil.Trim( A1183Predi) + " " + StringUtil.Trim( A1184Predi);
 					AV6xml.WriteStartElement("tr");
 					AV6xml.WriteElement("td BGCOLOR = \"66CCCC\"", "SDevoluciones Zalvirex Id");
 					// Str pads to 16 places with no decimals and LTrim removes the padding, so 42
