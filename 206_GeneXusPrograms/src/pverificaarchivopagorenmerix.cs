@@ -169,6 +169,8 @@ namespace GeneXus.Programs
 					pr_default.readNext(1);
 				}
 				pr_default.close(1);
+				AV85TotalI = 0;
+				AV75SPagoP = 0;
 				/* Using cursor P00XH4 */
 				pr_default.execute(2, new Object[] {AV71CveCat});
 				while ( (pr_default.getStatus(2) != 101) )
@@ -181,7 +183,7 @@ namespace GeneXus.Programs
 					A42CveFteM = P00XH4_A42CveFteM[0];
 					A1106Predi = P00XH4_A1106Predi[0];
 					// The total is reset for each matching property. After the loop it holds the
-					// last property's total, or the previous line's value when no property
+					// last property's total, or 0 when no property
 					// matched.
 					AV85TotalI = 0;
 					GXt_int4 = AV75SPagoP;
