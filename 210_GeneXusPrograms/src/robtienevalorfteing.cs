@@ -810,6 +810,7 @@ namespace GeneXus.Programs
                         while ( AV57GXV15 <= AV11Operan.Count )
                         {
                            AV10Operan = ((SdtOperandos_Item)AV11Operan.Item(AV57GXV15));
+                           AV37indice = (int)(AV37indice+1);
                            if ( AV10Operan.gxTpr_Operandoposicion == AV19i+1+AV36Doble )
                            {
                               if ( AV10Operan.gxTpr_Operandotipo == 1 )
@@ -989,6 +990,7 @@ namespace GeneXus.Programs
                         while ( AV61GXV19 <= AV11Operan.Count )
                         {
                            AV10Operan = ((SdtOperandos_Item)AV11Operan.Item(AV61GXV19));
+                           AV37indice = (int)(AV37indice+1);
                            if ( AV10Operan.gxTpr_Operandoposicion == AV19i+1 )
                            {
                               if ( AV10Operan.gxTpr_Operandotipo == 1 )
@@ -1063,6 +1065,7 @@ namespace GeneXus.Programs
                      while ( AV64GXV22 <= AV11Operan.Count )
                      {
                         AV10Operan = ((SdtOperandos_Item)AV11Operan.Item(AV64GXV22));
+                        AV37indice = (int)(AV37indice+1);
                         if ( AV10Operan.gxTpr_Operandoposicion == AV19i+2 )
                         {
                            // The condition is read only as a type 1 value, so it must already be
@@ -1173,6 +1176,10 @@ namespace GeneXus.Programs
                               {
                                  AV10Operan.gxTpr_Operandoposicion = (short)(AV10Operan.gxTpr_Operandoposicion-2);
                               }
+                              else if ( AV10Operan.gxTpr_Operandoposicion == AV19i+1 )
+                              {
+                                 AV10Operan.gxTpr_Operandoposicion = (short)(AV19i);
+                              }
                               AV68GXV26 = (int)(AV68GXV26+1);
                            }
                         }
@@ -1194,6 +1201,10 @@ namespace GeneXus.Programs
                            if ( AV10Operan.gxTpr_Operandoposicion > AV19i+1 )
                            {
                               AV10Operan.gxTpr_Operandoposicion = (short)(AV10Operan.gxTpr_Operandoposicion-2);
+                           }
+                           else if ( AV10Operan.gxTpr_Operandoposicion == AV19i+1 )
+                           {
+                              AV10Operan.gxTpr_Operandoposicion = (short)(AV19i);
                            }
                            AV69GXV27 = (int)(AV69GXV27+1);
                         }
