@@ -480,16 +480,16 @@ namespace GeneXus.Programs {
 						Gx_mode = sMode98;
 					}
 					standaloneModal( ) ;
-					// Every mode except INS loads the record. DLT loads it but skips confirmation.
+					// Every mode except INS loads the record. Only DLT also runs confirmation.
 					if ( ! ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "INS") == 0 ) )
 					{
 						/* Try to get Primary Key parameters from url. */
 						getByPrimaryKey( ) ;
 						if ( RcdFound98 == 1 )
 						{
-							if ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "DLT") != 0 )
+							if ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "DLT") == 0 )
 							{
-								// Confirmation runs only for a found record outside delete mode,
+								// Confirmation runs only for a found record in delete mode,
 								// and the focus goes to the enter button only if that leaves no
 								// error.
 								CONFIRM_2R0( ) ;
