@@ -541,7 +541,7 @@ namespace GeneXus.Programs {
 				{
 					AV29Trasla = AV20Trasla*AV19Trasla;
 				}
-				if ( A2268Trasl >= Convert.ToDecimal( 5 ) )
+				if ( AV20Trasla >= Convert.ToDecimal( 5 ) )
 				{
 					AV29Trasla = (decimal)(5)*AV19Trasla;
 				}
