@@ -43,14 +43,15 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Sets the group and procedure ids before running. nGotPars stays as it is, so INITWEB can
-      /// still read them from the URL.
+      /// Sets the group and procedure ids before running. nGotPars is set, so INITWEB keeps them
+      /// instead of reading them from the URL.
       /// </summary>
       public void execute( int aP0_GrupoTramiteId ,
                            int aP1_TramiteId )
       {
          this.AV41GrupoT = aP0_GrupoTramiteId;
          this.AV42Tramit = aP1_TramiteId;
+         nGotPars = (short)(1);
          executePrivate();
       }
 
@@ -87,7 +88,9 @@ namespace GeneXus.Programs {
       public override void webExecute( )
       {
          createObjects();
+         short nGotParsPrev = nGotPars;
          initialize();
+         nGotPars = nGotParsPrev;
          INITWEB( ) ;
          // The master page is built only for a full-page request without errors. It gets a fresh
          // context that shares the handle, data stores and HTTP context, and it calls back into
