@@ -54,10 +54,13 @@ namespace GeneXus.Programs {
 			{
 				// This is a normal request. The first parameter is the page mode, followed by the
 				// source key, actor id and message id. This is the same order execute takes them.
-				Gx_mode = gxfirstwebparm;
-				AV18CveFte = GetNextPar( );
-				AV19ActorI = (int)(NumberUtil.Val( GetNextPar( ), ""));
-				AV20Mensaj = (long)(NumberUtil.Val( GetNextPar( ), ""));
+				if ( ! entryPointCalled )
+				{
+					Gx_mode = gxfirstwebparm;
+					AV18CveFte = GetNextPar( );
+					AV19ActorI = (int)(NumberUtil.Val( GetNextPar( ), ""));
+					AV20Mensaj = (long)(NumberUtil.Val( GetNextPar( ), ""));
+				}
 				lblK2bpgmdesc_Name = "K2bpgmdesc";
 				lblTextblockcveftemt_Name = "Textblockcveftemt";
 				lblTextblockactorid_Name = "Textblockactorid";
@@ -139,6 +142,7 @@ namespace GeneXus.Programs {
 			this.AV18CveFte = aP1_CveFteMT;
 			this.AV19ActorI = aP2_ActorId;
 			this.AV20Mensaj = aP3_MensajeId;
+			this.entryPointCalled = true;
 			executePrivate();
 		}
 
@@ -745,6 +749,7 @@ namespace GeneXus.Programs {
 		private DateTime A808Mensaj ;
 		private DateTime Z808Mensaj ;
 		private bool wbErr ;
+		private bool entryPointCalled ;
 		private bool returnInSub ;
 		private bool Gx_longc ;
 		private string sEvt ;
