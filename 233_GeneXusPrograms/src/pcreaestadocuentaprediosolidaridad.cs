@@ -129,11 +129,12 @@ namespace GeneXus.Programs {
             // rate of 0.5 gives 12000 * 0.5 / 6 = 1000 per period, and both the charge and the
             // balance start at that value.
             AV20Period = (decimal)(AV15Import*AV16Tasa/ (decimal)(6));
-            // The due date is built from the starting year, with the month equal to the period
-            // number (1 to 6) and the day set to 9. All six periods fall in that same year.
-            AV24Vencim = DateTimeUtil.YMDToD( (int)(AV10Ejerci), (int)(AV13Period), 9);
+            // The due date is built from the starting year, with the month equal to the first month
+            // of the period's two-month span (1, 3, 5, 7, 9 or 11) and the day set to 9. All six
+            // periods fall in that same year.
             AV14MesVen = (short)(AV13Period*2-1);
             AV19EjeVen = AV10Ejerci;
+            AV24Vencim = DateTimeUtil.YMDToD( (int)(AV19EjeVen), (int)(AV14MesVen), 9);
             A844Predio = DateTimeUtil.ServerDate( context, "DEFAULT");
             A840Predio = AV10Ejerci;
             A846Predio = "NVO";
