@@ -133,7 +133,7 @@ namespace GeneXus.Programs
          ROClassString = ClassString;
          /* Single line edit */
          ROClassString = ClassString;
-         gx_single_line_edit2( edtSolicitudNotificacionConceptoId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1897Solic), 10, 0, ".", "")), 13, 10, 1, 0, edtSolicitudNotificacionConceptoId_Enabled, 0, 0, 0, "", "", StyleString, ClassString, ROClassString, StringUtil.Format( (decimal)(A1897Solic), "ZZZZ9"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\"valid_integer( this,',');;GXOnBlur(112);\""+" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", (short)0, edtSolicitudNotificacionConceptoId_Jsonclick, "", (short)117, 1, 1, "'HLP_TSolicitudNotificacionlIGHT.htm'");
+         gx_single_line_edit2( edtSolicitudNotificacionConceptoId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1897Solic), 10, 0, ".", "")), 13, 10, 1, 0, edtSolicitudNotificacionConceptoId_Enabled, 0, 0, 0, "", "", StyleString, ClassString, ROClassString, StringUtil.Format( (decimal)(A1897Solic), "ZZZZZZZZZ9"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\"valid_integer( this,',');;GXOnBlur(112);\""+" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", (short)0, edtSolicitudNotificacionConceptoId_Jsonclick, "", (short)117, 1, 1, "'HLP_TSolicitudNotificacionlIGHT.htm'");
          context.WriteHtmlTextNl( "</td>") ;
          sStyleString = "";
          context.WriteHtmlText( "<td valign=top align=\"LEFT\"") ;
