@@ -340,9 +340,8 @@ namespace GeneXus.Programs {
                         SendRow44130( ) ;
                      }
                   }
-                  // Renumber so the blank rows continue right after the kept rows instead of after
-                  // every posted row.
-                  nGXsfl_117_idx = nRowsProcessed130;
+                  // Kept rows keep their posted numbers, so the blank rows continue after the
+                  // last posted row and reuse none of them.
                   nBlankRcdCount130 = subGriddetalle_Rows;
                }
                else if ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "INS")!= 0)
