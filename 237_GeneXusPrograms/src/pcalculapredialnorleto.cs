@@ -1038,7 +1038,7 @@ namespace GeneXus.Programs {
 									AV115Adici = GXt_decimal1;
 									if ( StringUtil.StrCmp(StringUtil.RTrim( AV95Agrega), "S") == 0 )
 									{
-										AV217Impor = NumberUtil.Round( AV157Impor-AV233Descu*AV115Adici, 2) ;
+										AV217Impor = NumberUtil.Round( (AV157Impor-AV233Descu)*AV115Adici, 2) ;
 										AV33Import = AV217Impor ;
 									}
 									else
