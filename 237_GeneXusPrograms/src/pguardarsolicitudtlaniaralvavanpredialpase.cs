@@ -198,6 +198,7 @@ namespace GeneXus.Programs {
 			AV134Prefe = "MAXTASAMUL";
 			GXt_char15 = "ALTEP";
 			new plocpreferencia(context ).execute( ref  A42CveFteM, ref  AV87FechaE, ref  GXt_char15, ref  AV134Prefe, ref  AV137ValTe, ref  AV135ValNu, ref  AV136ValOp, ref  AV133ExiPr) ;
+			AV183MAXTA = AV135ValNu;
 			// Due date of the request. It starts at the end of the current month, and the checks
 			// below replace it with the 10th, the 15th or discount dates.
 			AV85Solici = DateTimeUtil.DateEndOfMonth( DateTimeUtil.ServerDate( context, "DEFAULT"));
@@ -821,6 +822,10 @@ namespace GeneXus.Programs {
 										{
 											AV173Impor = 0.00m;
 										}
+									}
+									else
+									{
+										AV173Impor = NumberUtil.Round( AV157Impor*AV115Adici, 2);
 									}
 									new rfactoractualizacioninpc(context ).execute(  A42CveFteM,  A840Predio,  AV31Actual,  AV34EdoCue,  AV32Actual, out  AV40Factor) ;
 									// Update is rounded separately for tax and for additional tax.
