@@ -275,7 +275,7 @@ namespace GeneXus.Programs {
             {
                WriteHtmlTextNl( "<textarea cols=80 rows=4 name=\""+edtavPusuariospase_Internalname+"\" id=\""+edtavPusuariospase_Internalname+"\"  maxlength=\"310\""+TempTags+" onchange=\"gxonchange(this)\"  onBlur=\";GXOnBlur(26);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\" style=\""+StyleString+"\"  class=\""+ClassString+"\" >") ;
                // RTrim drops trailing padding from the stored value.
-               WriteHtmlText( StringUtil.RTrim( AV38pUsuar)+"</textarea>") ;
+               WriteHtmlText( HttpUtility.HtmlEncode( StringUtil.RTrim( AV38pUsuar))+"</textarea>") ;
             }
             else
             {
