@@ -84,13 +84,13 @@ namespace GeneXus.Programs
 			executePrivateObject.AV6Solicit = aP4_SolicitudId;
 			executePrivateObject.AV7Mensaje = aP5_Mensaje;
 			executePrivateObject.initialize();
+			aP0_CveFteMT=executePrivateObject.AV2CveFteM;
+			aP1_MTEje=executePrivateObject.AV3MTEje;
+			aP2_GrupoTramiteId=executePrivateObject.AV4GrupoTr;
+			aP3_TramiteId=executePrivateObject.AV5Tramite;
+			aP4_SolicitudId=executePrivateObject.AV6Solicit;
+			aP5_Mensaje=executePrivateObject.AV7Mensaje;
 			ThreadPool.QueueUserWorkItem(executePrivateObject.executePrivateCatch);
-			aP0_CveFteMT=this.AV2CveFteM;
-			aP1_MTEje=this.AV3MTEje;
-			aP2_GrupoTramiteId=this.AV4GrupoTr;
-			aP3_TramiteId=this.AV5Tramite;
-			aP4_SolicitudId=this.AV6Solicit;
-			aP5_Mensaje=this.AV7Mensaje;
 		}
 
 		/// <summary>
