@@ -559,7 +559,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				AV14Import = AV26Descue;
+				AV14Import += AV26Descue;
 			}
 			cleanup();
 		}
