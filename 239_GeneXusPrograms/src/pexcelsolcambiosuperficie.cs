@@ -66,7 +66,6 @@ public class pexcelsolcambiosuperficie : GXProcedure
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog( "Catastro", e);
-         throw e;
       }
       finally
       {
