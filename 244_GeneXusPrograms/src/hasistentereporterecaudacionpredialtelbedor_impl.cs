@@ -1544,7 +1544,8 @@ namespace GeneXus.Programs {
             // The 250-character limit applies in the browser only; STRUPJD0 reads whatever is
             // posted.
             WriteHtmlTextNl( "<textarea cols=80 rows=4 name=\""+edtavTitulo_Internalname+"\" id=\""+edtavTitulo_Internalname+"\"  maxlength=\"250\""+TempTags+" onchange=\"gxonchange(this)\"  onBlur=\";GXOnBlur(38);\" style=\""+StyleString+"\"  class=\""+ClassString+"\" >") ;
-            WriteHtmlText( StringUtil.RTrim( AV16Titulo)+"</textarea>") ;
+            SendWebValue( StringUtil.RTrim( AV16Titulo)) ;
+            WriteHtmlText( "</textarea>") ;
             WriteHtmlTextNl( "</TD></TR>") ;
             WriteHtmlTextNl( "<TR>") ;
             WriteHtmlTextNl( "<TD></TD>") ;
