@@ -495,6 +495,11 @@ namespace GeneXus.Programs {
 					n4356Conce = P016C2_n4356Conce[0];
 					A3776Conce = P016C2_A3776Conce[0];
 					A4158Conce = P016C2_A4158Conce[0];
+					if ( ( A3776Conce < AV56Inicia ) || ( A3776Conce > AV57FinalF ) )
+					{
+						pr_default.readNext(0);
+						continue;
+					}
 					AV53Predio = A2353Conce;
 					// Per-receipt accumulators start at zero so amounts never carry over from the
 					// previous receipt's row.
