@@ -722,25 +722,25 @@ namespace GeneXus.Programs {
          AV26TrnCon.gxTpr_Transactionname = "TNotario";
          AV27TrnCon = new SdtK2BTransactionContext_Attribute(context);
          AV27TrnCon.gxTpr_Attributename = "CveFteMT";
-         AV27TrnCon.gxTpr_Attributevalue = AV20CveFte;
+         AV27TrnCon.gxTpr_Attributevalue = A42CveFteM;
          AV26TrnCon.gxTpr_Attributes.Add(AV27TrnCon, 0);
          AV27TrnCon = new SdtK2BTransactionContext_Attribute(context);
          AV27TrnCon.gxTpr_Attributename = "NotariaPaisId";
-         AV27TrnCon.gxTpr_Attributevalue = AV21Notari;
+         AV27TrnCon.gxTpr_Attributevalue = A1433Notar;
          AV26TrnCon.gxTpr_Attributes.Add(AV27TrnCon, 0);
          AV27TrnCon = new SdtK2BTransactionContext_Attribute(context);
          AV27TrnCon.gxTpr_Attributename = "NotariaEntidadFederativaId";
-         AV27TrnCon.gxTpr_Attributevalue = AV22Notari;
+         AV27TrnCon.gxTpr_Attributevalue = A1434Notar;
          AV26TrnCon.gxTpr_Attributes.Add(AV27TrnCon, 0);
          AV27TrnCon = new SdtK2BTransactionContext_Attribute(context);
          AV27TrnCon.gxTpr_Attributename = "NotariaId";
          // Str is not trimmed here, unlike the LTrim(NToC(...)) used for the hidden parameters.
          // The attribute value keeps its padding to width 4, for example 7 as "   7".
-         AV27TrnCon.gxTpr_Attributevalue = StringUtil.Str( (decimal)(AV23Notari), 4, 0);
+         AV27TrnCon.gxTpr_Attributevalue = StringUtil.Str( (decimal)(A1054Notar), 4, 0);
          AV26TrnCon.gxTpr_Attributes.Add(AV27TrnCon, 0);
          AV27TrnCon = new SdtK2BTransactionContext_Attribute(context);
          AV27TrnCon.gxTpr_Attributename = "NotarioId";
-         AV27TrnCon.gxTpr_Attributevalue = StringUtil.Str( (decimal)(AV24Notari), 4, 0);
+         AV27TrnCon.gxTpr_Attributevalue = StringUtil.Str( (decimal)(A1059Notar), 4, 0);
          AV26TrnCon.gxTpr_Attributes.Add(AV27TrnCon, 0);
          new pk2bsettrncontext(context ).execute( ref  AV26TrnCon) ;
       }
