@@ -425,9 +425,10 @@ namespace GeneXus.Programs {
 			/* Using cursor P00JS2 */
 			pr_default.execute(0, new Object[] {AV32ValorT, AV31ValorC, AV36ValorC, AV12Predio, AV14Superf, AV15Superf, AV16Superf, AV17CveFte, AV11Predio});
 			pr_default.close(0);
-			// The fiscal year comes from the context's working date, not from the system clock.
+			// The fiscal year and its bimester come from the context's working date, not from the system clock.
 			AV40Ejerci = (short)(DateTimeUtil.Year( AV41FecTra)) ;
 			AV42AuxPer = (short)(DateTimeUtil.Month( AV41FecTra)) ;
+			AV38Period = (short)((AV42AuxPer+1)/ (decimal)(2)) ;
 			// A ref argument needs a variable, so the literal 1 is passed through GXt_int2.
 			GXt_int2 = 1 ;
 			new pactualizaedocuentapredioorigendivpred(context ).execute( ref  AV17CveFte, ref  AV11Predio, ref  AV38Period, ref  AV40Ejerci, ref  AV25Predio, ref  GXt_int2, ref  AV26Estado, ref  AV35ValorF) ;
