@@ -317,6 +317,10 @@ namespace GeneXus.Programs {
             {
                A2093Predi = StringUtil.Trim( AV39Predio) + ", " + StringUtil.Trim( AV35Nombre);
             }
+            if ( StringUtil.StrCmp(StringUtil.RTrim( AV36NumExt), StringUtil.RTrim( "")) != 0 )
+            {
+               A2093Predi = StringUtil.Trim( AV39Predio) + " " + StringUtil.Trim( AV36NumExt);
+            }
          }
          A2091Predi = StringUtil.Trim( AV35Nombre);
          n2091Predi = false;
