@@ -331,7 +331,7 @@ namespace GeneXus.Programs {
 				chkavSelected.Height = 1;
 				chkavSelected.WebTags = "";
 				chkavSelected.Caption = "";
-				chkavSelected.CheckedValue = "0";
+				chkavSelected.CheckedValue = "1";
 				GXCCtl = "PREDIOTIPO_" + sGXsfl_131_idx;
 				cmbPredioTipo.Name = GXCCtl;
 				cmbPredioTipo.Height = 1;
