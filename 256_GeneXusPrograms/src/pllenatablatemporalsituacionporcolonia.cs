@@ -110,25 +110,25 @@ namespace GeneXus.Programs
 				this.AV47DiaFin = "0" + AV47DiaFin;
 			}
 			this.AV50Ejerci = StringUtil.Trim( StringUtil.Str( (decimal)(AV10pEjerc), 10, 0));
-			if ( DateTimeUtil.Month( AV43pFecha) <= 3 )
+			if ( DateTimeUtil.Month( AV43pFecha) <= 2 )
 			{
 				this.AV52Bimest = AV50Ejerci + "01";
 			}
 			else
 			{
-				if ( ( DateTimeUtil.Month( AV43pFecha) <= 5 ) && ( DateTimeUtil.Month( AV43pFecha) > 2 ) )
+				if ( ( DateTimeUtil.Month( AV43pFecha) <= 4 ) && ( DateTimeUtil.Month( AV43pFecha) > 2 ) )
 				{
 					this.AV52Bimest = AV50Ejerci + "02";
 				}
 				else
 				{
-					if ( ( DateTimeUtil.Month( AV43pFecha) <= 7 ) && ( DateTimeUtil.Month( AV43pFecha) > 4 ) )
+					if ( ( DateTimeUtil.Month( AV43pFecha) <= 6 ) && ( DateTimeUtil.Month( AV43pFecha) > 4 ) )
 					{
 						this.AV52Bimest = AV50Ejerci + "03";
 					}
 					else
 					{
-						if ( ( DateTimeUtil.Month( AV43pFecha) <= 9 ) && ( DateTimeUtil.Month( AV43pFecha) > 6 ) )
+						if ( ( DateTimeUtil.Month( AV43pFecha) <= 8 ) && ( DateTimeUtil.Month( AV43pFecha) > 6 ) )
 						{
 							this.AV52Bimest = AV50Ejerci + "04";
 						}
