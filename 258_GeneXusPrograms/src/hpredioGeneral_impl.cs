@@ -473,9 +473,9 @@ namespace GeneXus.Programs
 				WriteHtmlText( "<TD>") ;
 				ClassString = "K2BViewAttribute";
 				StyleString = "background:transparent";
-				// Value width is 4 digits while the display picture is "9". The raw NToC text
-				// still carries all digits.
-				gx_single_line_edit2( edtPredioNotaria_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A146Predio), 4, 0, ".", "")), 4, 4, 1, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A146Predio), "9"), "", 0, edtPredioNotaria_Jsonclick, "", 0, 1, 1, "'"+""+"HLP_HPredioGeneral.htm'");
+				// Value width is 4 digits and the display picture "ZZZ9" matches it. The raw NToC
+				// text still carries all digits.
+				gx_single_line_edit2( edtPredioNotaria_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A146Predio), 4, 0, ".", "")), 4, 4, 1, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A146Predio), "ZZZ9"), "", 0, edtPredioNotaria_Jsonclick, "", 0, 1, 1, "'"+""+"HLP_HPredioGeneral.htm'");
 				WriteHtmlTextNl( "</TD></TR>") ;
 				WriteHtmlTextNl( "<TR>") ;
 				WriteHtmlText( "<TD>") ;
