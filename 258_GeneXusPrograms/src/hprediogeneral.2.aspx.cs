@@ -353,6 +353,8 @@ namespace GeneXus.Programs {
          // nDraw is 0 here, for event processing, and 1 in WCStart, where the component is drawn.
          nDraw = 0 ;
          PA0N2( ) ;
+         WCParametersGet( ) ;
+         WS0N2( ) ;
          context.GX_msglist = BackMsgLst;
       }
 
