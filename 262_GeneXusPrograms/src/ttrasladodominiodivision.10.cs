@@ -14,7 +14,7 @@ namespace GeneXus.Programs {
 			standaloneModal();
 			Gx_BScreen = 0;
 			pr_default.execute(2, new Object[] {A42CveFteM, n1240CvePe, A1240CvePe});
-			if ( (pr_default.getStatus(2) != 101) )
+			if ( (pr_default.getStatus(2) == 101) )
 			{
 				if ( ! ( (string.Compare("", StringUtil.RTrim( A42CveFteM), StringComparison.Ordinal)==0) || (0==A1240CvePe) ) )
 				{
@@ -27,7 +27,7 @@ namespace GeneXus.Programs {
 			pr_default.close(2);
 			A2259Trasl = A1261Nombr;
 			pr_default.execute(3, new Object[] {A42CveFteM, n1045Motiv, A1045Motiv});
-			if ( (pr_default.getStatus(3) != 101) )
+			if ( (pr_default.getStatus(3) == 101) )
 			{
 				if ( ! ( ( string.Compare("", StringUtil.RTrim( A42CveFteM), StringComparison.Ordinal)==0 || string.Compare("", StringUtil.RTrim( A1045Motiv), StringComparison.Ordinal)==0 ) ) )
 				{
