@@ -2,8 +2,8 @@ using System.Net;
 using Xunit;
 
 // Part 098: one transfer of ownership as a spreadsheet at its own URL (no part links to it). Its
-// title cursor runs as an update cursor, so the title carries no key; a transfer whose operation
-// type is not in the source's catalogue gives no detail row.
+// title carries the transfer's key; a transfer whose operation type is not in the source's
+// catalogue gives no detail row.
 public class Part098Tests
 {
    [Fact]
@@ -13,6 +13,6 @@ public class Part098Tests
             "INSERT INTO regtraslad VALUES ('P098', 981, 'VENTA', 2, '5');");
       var answer = Site.Send( "aexceltrasladodominiogeneral.aspx?P098,981", Site.SignedIn);
       Assert.Equal( HttpStatusCode.OK, answer.Status);
-      Assert.EndsWith( "Datos de Traslado Dominio::</td></tr></table><table border=\"0\"><tr></tr><tr></tr></table><table border=\"1\"></table>", answer.Body.Trim());
+      Assert.EndsWith( "Datos de Traslado Dominio::981</td></tr></table><table border=\"0\"><tr></tr><tr></tr></table><table border=\"1\"></table>", answer.Body.Trim());
    }
 }
