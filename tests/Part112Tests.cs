@@ -83,6 +83,15 @@ public class Part112Tests : IClassFixture<DivisionData>
    }
 
    [Fact]
+   public void TheSavedCadastralKeyPadsZoneAndPlotWithZeros( )
+   {
+      long next = Convert.ToInt64( Site.Scalar( "SELECT max(TrasladoDominioDivisonPrediosTordazaId) FROM altrasladodominiodivisonpredioshgo WHERE CveFteMT = 'P112'")) + 1;
+      Assert.Equal( HttpStatusCode.Found, Site.Send( Page + "?INS,P112,0", Site.SignedIn, Enter( 1, "5")).Status);
+      // Municipality 48, zone 1, block 3, plot 2, no building or unit.
+      Assert.Equal( "4801003002000000", Site.Scalar( "SELECT DivPredCveCatastral FROM altrasladodominiodivisonpredioshgo WHERE CveFteMT = 'P112' AND TrasladoDominioDivisonPrediosTordazaId = " + next));
+   }
+
+   [Fact]
    public void EnterWithTheNewParcelInAnotherNeighbourhoodShowsTheWarningAndSavesNothing( )
    {
       object before = Site.Scalar( "SELECT count(*) FROM altrasladodominiodivisonpredioshgo WHERE CveFteMT = 'P112'");
