@@ -77,6 +77,20 @@ public class Part095Tests : IClassFixture<ChargeDetailData>
    }
 
    [Fact]
+   public void AnOverduePastYearTakesItsYearsAdicionalWhenNoYearLimitIsSet( )
+   {
+      // A source of its own with an A rate of 0.15 for last year and no INDEJETAPR preference.
+      Site.Exec( "DELETE FROM alpredio WHERE CveFteMT = 'Q095'; DELETE FROM almovedopre WHERE CveFteMT = 'Q095'; DELETE FROM altasaaccesoriospredial WHERE CveFteMT = 'Q095';" +
+            "INSERT INTO alpredio (CveFteMT, PredioId, PredioTipo, EstadoFisicoId, PredioStatus, PredioCatastralImporte) VALUES ('Q095', 9521, 'Urbano', 2, 'A', 600000);" +
+            "INSERT INTO almovedopre (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaEstatus, PredioEdoCuentaSaldo, PredioEdoCuentaVencimientoFecha, PredioEdoCuentaCatastralImporte, PredioEdoCuentaNumVecesRequerido) VALUES" +
+            $" ('Q095', 9521, {Y - 1}, 1, 'NVO', 1000, '{Y - 1}-02-28', 600000, 0);" +
+            $"INSERT INTO altasaaccesoriospredial (CveFteMT, CveEjeMT, TasaAccesoriosPredialId, TasaAccesoriosPredialTipo, TasaAccesoriosPredialTasa) VALUES ('Q095', {Y - 1}, 1, 'A', 0.15);");
+      string page = Page( $"Q095,9521,{Y - 1},1,{Y - 1},1");
+      Assert.Equal( new[] { $"{Y - 1} 1 Impuesto predial anterior 1000.00", $"{Y - 1} 1 Adicional 150.00" }, Lines( page));
+      Assert.Equal( "1150.00", Total( page));
+   }
+
+   [Fact]
    public void SpanAndParcelBoundTheLines( )
    {
       string page = Page( $"P095,9502,{Y - 1},2,{Y - 1},2");
