@@ -38,8 +38,8 @@ namespace GeneXus.Programs
         // mirrored in the others.
         A2817SInco = AV48pCvePa;
         A2818SInco = AV49pCveEn;
-        A2819SInco = AV51pCveDi;
-        A2820SInco = AV50pCveRe;
+        A2819SInco = AV50pCveRe;
+        A2820SInco = AV51pCveDi;
         A2821SInco = AV52pCveMu;
         A2823SInco = "";
         A2825SInco = "";
