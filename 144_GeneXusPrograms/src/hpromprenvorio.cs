@@ -620,7 +620,7 @@ namespace GeneXus.Programs
 				ClassString = "K2BGridAttribute";
 				StyleString = (subGrid1_Backstyle==0) ? "background:transparent;" : "";
 				ROClassString = ClassString;
-				gx_single_line_edit2( edtPredioNotaria_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A146Predio), 4, 0, ".", "")), 7, 4, 1, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, ROClassString, StringUtil.Format( (decimal)(A146Predio), "9"), "", 0, edtPredioNotaria_Jsonclick, "", 266, 1, 1, "'"+"HLP_HPromprenvoRio.htm"+"'");
+				gx_single_line_edit2( edtPredioNotaria_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A146Predio), 4, 0, ".", "")), 7, 4, 1, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, ROClassString, StringUtil.Format( (decimal)(A146Predio), "ZZZ9"), "", 0, edtPredioNotaria_Jsonclick, "", 266, 1, 1, "'"+"HLP_HPromprenvoRio.htm"+"'");
 				context.WriteHtmlTextNl( "</td>") ;
 				sStyleString = "" ;
 				context.WriteHtmlText( "<td valign=top align=\"RIGHT\""+((StringUtil.Len(sStyleString)>0) ? " style=\""+sStyleString+"\" " : "")+">") ;
@@ -1053,7 +1053,7 @@ namespace GeneXus.Programs
 				ClassString = "K2BGridAttribute";
 				StyleString = (subGrid1_Backstyle==0) ? "background:transparent;" : "";
 				ROClassString = ClassString;
-				gx_single_line_edit2( edtPredioNotario_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A2899Predi), 4, 0, ".", "")), 7, 4, 1, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, ROClassString, StringUtil.Format( (decimal)(A2899Predi), "9"), "", 0, edtPredioNotario_Jsonclick, "", 266, 1, 1, "'"+"HLP_HPromprenvoRio.htm"+"'");
+				gx_single_line_edit2( edtPredioNotario_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A2899Predi), 4, 0, ".", "")), 7, 4, 1, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, ROClassString, StringUtil.Format( (decimal)(A2899Predi), "ZZZ9"), "", 0, edtPredioNotario_Jsonclick, "", 266, 1, 1, "'"+"HLP_HPromprenvoRio.htm"+"'");
 				context.WriteHtmlTextNl( "</td>") ;
 				sStyleString = "" ;
 				context.WriteHtmlText( "<td valign=top align=\"LEFT\""+((StringUtil.Len(sStyleString)>0) ? " style=\""+sStyleString+"\" " : "")+">") ;
