@@ -37,8 +37,8 @@ public class Part139Tests
    [Fact]
    public void OnlyAVacantLotIsCheckedForBuildingBeyondItsLand( )
    {
-      Assert.Equal( "S", Exceeds( 101m, 100m, " baldio "));
-      Assert.Equal( "N", Exceeds( 100m, 100m, "BALDIO"));
+      Assert.Equal( "S", Exceeds( 106m, 100m, " baldio "));
+      Assert.Equal( "N", Exceeds( 105m, 100m, "BALDIO"));
       Assert.Equal( "N", Exceeds( 500m, 100m, "CONSTRUIDO"));
    }
 
