@@ -76,4 +76,18 @@ public class Part139Tests
       Assert.Equal( "139-042|HIDALGO 12-B|A", Site.Scalar( "SELECT PredioCveCatastral || '|' || PredioEvtevelDireccion || '|' || PredioStatus FROM alpredio WHERE CveFteMT = 'P139' AND PredioId = 42"));
       Assert.Equal( "1 Alta de predio", Site.Scalar( "SELECT PredioHistoricoId || ' ' || PredioHistoricoMovimientoDescripcion FROM alprediohistorico WHERE CveFteMT = 'P139' AND PredioId = 42"));
    }
+
+   // With an outer number and no inner one, the address is the street, the outer number and the colony.
+   [Fact]
+   public void AnIncorporationWithNoInnerNumberKeepsItsAddress( )
+   {
+      Site.Exec( "DELETE FROM alprediohistorico WHERE CveFteMT = 'P139'; DELETE FROM alpredio WHERE CveFteMT = 'P139';");
+      var execute = typeof( pcreaprediozalvirex).GetMethod( "execute");
+      var given = new System.Collections.Generic.Dictionary<string, object> { { "CveFteMT", "P139" },
+         { "CveCatastral", "139-043" }, { "PredioCalle", "HIDALGO" }, { "NoExtPredio", "12" }, { "NomColPredio", "CENTRO" } };
+      object[] args = execute.GetParameters().Select( p => { var t = p.ParameterType.GetElementType();
+         var k = given.Keys.FirstOrDefault( n => p.Name.EndsWith( n)); return k != null ? given[k] : t == typeof( string) ? "" : Activator.CreateInstance( t); }).ToArray();
+      execute.Invoke( new pcreaprediozalvirex(), args);
+      Assert.Equal( "HIDALGO 12, CENTRO", Site.Scalar( "SELECT PredioEvtevelDireccion FROM alpredio WHERE CveFteMT = 'P139' AND PredioCveCatastral = '139-043'"));
+   }
 }
