@@ -568,7 +568,8 @@ namespace GeneXus.Programs {
                               }
                            }
                            // AV182Impor is charged only for years before AV181INDEJ, e.g. 1000.00
-                           // × AV115Adici 0.10 = 100.00. From that year on it is 0.
+                           // × AV115Adici 0.10 = 100.00. From that year on it is 0. When
+                           // AV181INDEJ is 0, it is charged for every year.
                            if ( AV181INDEJ != Convert.ToDecimal(0) )
                            {
                               if ( Convert.ToDecimal(A840Predio) < AV181INDEJ )
@@ -579,6 +580,10 @@ namespace GeneXus.Programs {
                               {
                                  AV182Impor = 0;
                               }
+                           }
+                           else
+                           {
+                              AV182Impor = NumberUtil.Round( (decimal)(A842Predio*AV115Adici), 2);
                            }
                            GXt_decimal1 = AV40Factor;
                            new rfactoractualizacioninpc(context ).execute(  A42CveFteM,  A840Predio,  AV31Actual,  AV34EdoCue,  AV32Actual, out  GXt_decimal1) ;
@@ -678,9 +683,8 @@ namespace GeneXus.Programs {
                                  AV149Multa = NumberUtil.Round( (decimal)(((A842Predio+AV182Impor)*0.5m)+AV122Actua+AV116Recar), 2);
                                  // A nonzero AV183MAXTA caps the fine at (A842Predio + AV182Impor
                                  // + AV122Actua) × AV183MAXTA / 100. At 40 that is 1155.00 × 0.40
-                                 // = 462.00, so 836.00 drops to 462.00. The comparison itself is
-                                 // made with A845Predio.
-                                 if ( AV149Multa > (A845Predio+AV182Impor+AV122Actua)*AV183MAXTA/ (decimal)(100) )
+                                 // = 462.00, so 836.00 drops to 462.00.
+                                 if ( AV149Multa > (A842Predio+AV182Impor+AV122Actua)*AV183MAXTA/ (decimal)(100) )
                                  {
                                     AV149Multa = NumberUtil.Round( (A842Predio+AV182Impor+AV122Actua)*AV183MAXTA/ (decimal)(100), 2);
                                  }
