@@ -248,13 +248,6 @@ namespace GeneXus.Programs {
          objaguardatemporaladeudopredial001.AV180SDTXM = aP6_SDTXMLCalificativo;
          objaguardatemporaladeudopredial001.initialize();
          ThreadPool.QueueUserWorkItem( new WaitCallback(objaguardatemporaladeudopredial001.executePrivateCatch ));
-         aP0_CveFteMT=this.A42CveFteM;
-         aP1_FinalEjercicio=this.AV39FinalE;
-         aP2_FinalPeriodo=this.AV38FinalP;
-         aP3_CalificativoPropietarioId=this.AV123Calif;
-         aP4_Todos=this.AV156Todos;
-         aP5_PorcentajeAvanceProcesosId=this.AV171Porce;
-         aP6_SDTXMLCalificativo=this.AV180SDTXM;
       }
 
       /// <summary>
