@@ -186,7 +186,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Runs the job on a thread-pool thread with a new instance and returns at once. The ref
-      /// arguments receive this instance's fields, not the worker's results.
+      /// arguments keep the caller's values.
       /// </summary>
       public void executeSubmit( ref String aP0_CveFteMT ,
                                  ref short aP1_FinalEjercicio ,
@@ -203,11 +203,6 @@ namespace GeneXus.Programs {
          objaguardatemporaladeudopredialfomun.AV247Final = aP4_FinalFecha;
          objaguardatemporaladeudopredialfomun.initialize();
          System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(objaguardatemporaladeudopredialfomun.executePrivateCatch), null);
-         aP0_CveFteMT=this.A42CveFteM;
-         aP1_FinalEjercicio=this.AV39FinalE;
-         aP2_FinalPeriodo=this.AV38FinalP;
-         aP3_PorcentajeAvanceProcesosId=this.AV171Porce;
-         aP4_FinalFecha=this.AV247Final;
       }
 
       /// <summary>
