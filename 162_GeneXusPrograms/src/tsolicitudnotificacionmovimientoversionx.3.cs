@@ -313,9 +313,12 @@ namespace GeneXus.Programs
 			pr_default.execute(5, new Object[] {A42CveFteM, n1821Notif, A1821Notif, A1831TipoI});
 			if ( (pr_default.getStatus(5) == 101) )
 			{
-				GX_msglist.addItem("No existe 'Notificador Tipo Ingreso'.", "ForeignKeyNotFound", 1);
-				AnyError = 1;
-				GX_FocusControl = edtCveFteMT_Internalname;
+				if ( ! ( ( StringUtil.StrCmp(StringUtil.RTrim( A42CveFteM), "") == 0 ) || ( StringUtil.StrCmp(StringUtil.RTrim( A1821Notif), "") == 0 ) || ( StringUtil.StrCmp(StringUtil.RTrim( A1831TipoI), "") == 0 ) ) )
+				{
+					GX_msglist.addItem("No existe 'Notificador Tipo Ingreso'.", "ForeignKeyNotFound", 1);
+					AnyError = 1;
+					GX_FocusControl = edtCveFteMT_Internalname;
+				}
 			}
 			pr_default.close(5);
 			// The status must be one of the listed two-letter codes. A blank status is accepted.
