@@ -29,4 +29,17 @@ public class Part162Tests
       Assert.Equal( "Los datos fueron eliminados.", page.Do( "EDELETE."));
       Assert.Null( Row() as string);
    }
+
+   // A request with no notifier yet (its NotificadorId is null) takes a movement with none.
+   [Fact]
+   public void AMovementOfARequestWithNoNotifierIsSaved( )
+   {
+      Site.Exec( "DELETE FROM masolicitudnotificacionmovimiento WHERE CveFteMT = 'SNM162'; DELETE FROM masolicitudnotificacion WHERE CveFteMT = 'SNM162';" +
+         "INSERT INTO masolicitudnotificacion (CveFteMT, TipoIngresoId, TipoIngresoPadronId, SolicitudNotificacionId, NotificadorId) VALUES ('SNM162', 'PRE', 77, 6, NULL);");
+      var page = new TrnForm( "tsolicitudnotificacionmovimientoversionx.aspx");
+      Assert.Equal( "Confirme los datos.", page.Do( "EENTER.", "CVEFTEMT", "SNM162", "TIPOINGRESOID", "PRE", "TIPOINGRESOPADRONID", "77", "SOLICITUDNOTIFICACIONID", "6", "SOLICITUDNOTIFICACIONMOVIMIENTOID", "1",
+         "SOLICITUDNOTIFICACIONMOVIMIENTOSTATUS", "NU", "SOLICITUDNOTIFICACIONMOVIMIENTOUSUARIO", "admin", "SOLICITUDNOTIFICACIONMOVIMIENTOFECHA", "13/12/2026", "SOLICITUDNOTIFICACIONMOVIMIENTOOBSERVACIONES", "nueva", "SOLICITUDNOTIFICACIONMOVIMIENTONOTIFICADORID", ""));
+      Assert.Equal( "Los datos fueron agregados.", page.Do( "EENTER.", "SOLICITUDNOTIFICACIONMOVIMIENTOOBSERVACIONES", "nueva"));
+      Assert.Equal( "NU/ADMIN/nueva", Row());
+   }
 }
