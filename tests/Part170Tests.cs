@@ -34,6 +34,27 @@ public class Part170Tests
             " TemporalAdeudoPredialPagadoInicialPeriodo, TemporalAdeudoPredialPagadoFinalPeriodo, TemporalAdeudoPredialPagadoImporte), ' ') FROM altemporaladeudopredial")));
    }
 
+   // With a second back period (last year's 5th, 100) and a 50 % surcharge discount up to last year,
+   // each period's surcharge takes its discount, so the discount is half of the surcharges.
+   [Fact]
+   public void TheSurchargeDiscountIsTakenOnEachBackPeriod( )
+   {
+      Site.Exec( "UPDATE alpredio SET PredioUltimoPeriodoPagado = 4 WHERE CveFteMT = 'P170' AND PredioId = 1701;" +
+            "INSERT INTO almovedopre (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaEstatus, PredioEdoCuentaSaldo, PredioEdoCuentaVencimientoFecha)" +
+            " VALUES ('P170', 1701, EXTRACT(YEAR FROM CURRENT_DATE) - 1, 5, 'NVO', 100, CURRENT_DATE + 30);" +
+            "DELETE FROM coqtasas1 WHERE CveFteMT = 'P170'; DELETE FROM alpredialdescuentos WHERE CveFteMT = 'P170';" +
+            "INSERT INTO coqtasas1 (CveFteMT, CveEjeTasa, CveMesTasa, TasaRecMes) SELECT 'P170', EXTRACT(YEAR FROM CURRENT_DATE) - y, m, 1 FROM generate_series(0, 1) y, generate_series(1, 12) m;" +
+            "INSERT INTO alpredialdescuentos (CveFteMT, PredialDescuentoTipoId, PredialDescuentoId, PredialDescuentoInicialFecha, PredialDescuentoFinalFecha, PredialDescuentoTasa, PredialDescuentosEjercicio)" +
+            " VALUES ('P170', 'REC', 1, CURRENT_DATE - 1, CURRENT_DATE + 1, 50, EXTRACT(YEAR FROM CURRENT_DATE) - 1);");
+      string source = "P170", rating = "", all = "S", ratings = "";
+      short year = (short)(DateTime.Today.Year + 1), period = 6;
+      int progress = 0;
+      new pguardatemporaladeudopredial001().execute( ref source, ref year, ref period, ref rating, ref all, ref progress, ref ratings);
+      Site.Exec( "DELETE FROM coqtasas1 WHERE CveFteMT = 'P170'; DELETE FROM alpredialdescuentos WHERE CveFteMT = 'P170';");
+      Assert.Equal( "180.00|true", Convert.ToString( Site.Scalar( "SELECT TemporalAdeudoPredialRezagoImporte || '|' || (TemporalAdeudoPredialRecargosImporte > 0" +
+            " AND TemporalAdeudoPredialRecargosDescuentoImporte * 2 = TemporalAdeudoPredialRecargosImporte) FROM altemporaladeudopredial")));
+   }
+
    [Fact]
    public void ItsOwnMainTakesTheArgumentsAndEndsTheProgressRow( )
    {
