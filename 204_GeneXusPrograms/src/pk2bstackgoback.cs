@@ -105,8 +105,8 @@ namespace GeneXus.Programs
             AV18Direct = "Tlania" ;
          }
          // With option "N" the top entry is always popped. If it is the current page, the result
-         // is the entry beneath it; otherwise it is the popped entry itself. An empty stack leaves
-         // the result as "".
+         // is the entry beneath it, or the message page when none is left; otherwise it is the
+         // popped entry itself. An empty stack leaves the result as "".
          if ( GeneXus.Utils.StringUtil.StrCmp(StringUtil.RTrim( AV21ValOpc), "N")==0 )
          {
             if ( AV10Stack.Count > 0 )
@@ -119,8 +119,25 @@ namespace GeneXus.Programs
                if ( GeneXus.Utils.StringUtil.StrCmp(StringUtil.RTrim( StringUtil.Upper( AV12Progra)), StringUtil.RTrim( StringUtil.Upper( StringUtil.Trim( AV9Request.ScriptName))))==0 )
                {
                   new pk2bstackpop(context ).execute(  AV10Stack) ;
-                  new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
-                  AV8Url = AV11StackI.gxTpr_Url ;
+                  if ( AV10Stack.Count > 0 )
+                  {
+                     new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+                     AV8Url = AV11StackI.gxTpr_Url ;
+                  }
+                  else
+                  {
+                     AV15Nombre = StringUtil.Trim( AV14Server.ServerHost) ;
+                     AV16Puerto = StringUtil.Trim( StringUtil.Str( (decimal)(AV14Server.ServerPort), 10, 0)) ;
+                     if ( ! (GeneXus.Utils.StringUtil.StrCmp(StringUtil.RTrim( AV16Puerto), StringUtil.RTrim( "80"))==0) )
+                     {
+                        AV16Puerto = ":"+AV16Puerto ;
+                     }
+                     else
+                     {
+                        AV16Puerto = "" ;
+                     }
+                     AV8Url = "http://"+AV15Nombre+AV16Puerto+"/"+StringUtil.Trim( AV18Direct)+"/hwwmensaje.aspx" ;
+                  }
                }
                else
                {
