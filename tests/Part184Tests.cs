@@ -13,7 +13,7 @@ public class Part184Tests
             "INSERT INTO SPagoPredial VALUES (1841, 184, 'REF184', 'ANA', 'ana@x.mx', '9981234567', 2, 1, 3, '6 MESES', '2026-12-31', 4, 1500.75);");
       string body = Site.Send( "hasistentepaseenlinea.aspx?P184,1841,P1", Site.SignedIn).Body;
       Assert.Contains( "&PagoEnLineaReferencia=REF184&PagoEnLineaTipoServicio=2&Importe=1500.75&PagoEnLineaCliente=ANA&PagoEnLineaMoneda=1" +
-            "&PagoEnLineaIdioma=4&PagoEnLineaFinanciamiento=3&PagoEnLineaPeriodoFinanciamiento=&PagoEnLineaEmail=ana@x.mx" +
+            "&PagoEnLineaIdioma=4&PagoEnLineaFinanciamiento=3&PagoEnLineaPeriodoFinanciamiento=&PagoEnLineaEmail=ana%40x.mx" +
             "&PagoEnLineaTelefono=9981234567&PagoEnLineaVencimiento=2026-12-31&PagoEnLineaHMAC=\"", body);
       Assert.Contains( "GenerarSello.php?CveFteMT=P184&ConfigLL=&PLL=1841", body);
    }
