@@ -17,4 +17,14 @@ public class Part184Tests
             "&PagoEnLineaTelefono=9981234567&PagoEnLineaVencimiento=2026-12-31&PagoEnLineaHMAC=\"", body);
       Assert.Contains( "GenerarSello.php?CveFteMT=P184&ConfigLL=&PLL=1841", body);
    }
+
+   [Fact]
+   public void AClientNameWithAnAmpersandReachesThePaymentServerWhole( )
+   {
+      Site.Exec( "DELETE FROM CatFuenteDetalle WHERE CveFteM = 'Q184'; DELETE FROM SPagoPredial WHERE PagoEnLineaId = 1842;" +
+            "INSERT INTO CatFuenteDetalle VALUES ('Q184');" +
+            "INSERT INTO SPagoPredial VALUES (1842, 184, 'REF1842', 'ANA & HIJOS', 'ana@x.mx', '9981234567', 2, 1, 3, '', '2026-12-31', 4, 100);");
+      string body = Site.Send( "hasistentepaseenlinea.aspx?Q184,1842,P1", Site.SignedIn).Body;
+      Assert.Contains( "&PagoEnLineaCliente=ANA+%26+HIJOS&PagoEnLineaMoneda=1", body);
+   }
 }
