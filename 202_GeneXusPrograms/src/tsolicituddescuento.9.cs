@@ -151,7 +151,7 @@ namespace GeneXus.Programs {
       ClassString = "K2BTrnAttribute";
       StyleString = ((subGridfuentesingreso_Backstyle==0) ? "background:transparent;" : "")+"";
       ROClassString = ClassString;
-      gx_single_line_edit2( edtSolicitudDetalleFteIngId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1193Solic), 10, 0, ".", "")), 13, 10, 1, 0, edtSolicitudDetalleFteIngId_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1193Solic), "ZZZZ9"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');;GXOnBlur(64);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edtSolicitudDetalleFteIngId_Jsonclick, "", 72, 1, 1, "'HLP_TSolicitudDescuento.htm'");
+      gx_single_line_edit2( edtSolicitudDetalleFteIngId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1193Solic), 10, 0, ".", "")), 13, 10, 1, 0, edtSolicitudDetalleFteIngId_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1193Solic), "ZZZZZZZZZ9"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');;GXOnBlur(64);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edtSolicitudDetalleFteIngId_Jsonclick, "", 72, 1, 1, "'HLP_TSolicitudDescuento.htm'");
       WriteHtmlTextNl( "</td>") ;
       /* Single line edit */
       sStyleString = "";
@@ -235,7 +235,7 @@ namespace GeneXus.Programs {
       ROClassString = ClassString;
       // Principal is validated on blur as an integer in the browser, with "," accepted as a
       // thousands separator.
-      gx_single_line_edit2( edtSolicitudDetallePrincipal_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1199Solic), 10, 0, ".", "")), 13, 10, 0, 0, edtSolicitudDetallePrincipal_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1199Solic), "ZZZZ9"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');;GXOnBlur(69);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edtSolicitudDetallePrincipal_Jsonclick, "", 72, 1, 1, "'HLP_TSolicitudDescuento.htm'");
+      gx_single_line_edit2( edtSolicitudDetallePrincipal_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1199Solic), 10, 0, ".", "")), 13, 10, 0, 0, edtSolicitudDetallePrincipal_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1199Solic), "ZZZZZZZZZ9"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');;GXOnBlur(69);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edtSolicitudDetallePrincipal_Jsonclick, "", 72, 1, 1, "'HLP_TSolicitudDescuento.htm'");
       /* Single line edit */
       sStyleString = "";
       WriteHtmlText( "<td valign=top align=\"RIGHT\"") ;
