@@ -100,7 +100,7 @@ namespace GeneXus.Programs {
 			GXt_decimal9 = A2484SolIn;
 			new pobtienevalorestconstruccion(context ).execute( ref  A2457SolIn, ref  A2458SolIn, ref  A2459SolIn, ref  A2460SolIn, ref  A2461SolIn, ref  A2462SolIn, ref  A2474SolIn, ref  A2445SolIn, out  GXt_decimal9) ;
 			A2484SolIn = GXt_decimal9;
-			A2493SolIn = StringUtil.PadL( StringUtil.Str( (decimal)(A2446SolIn), 5, 0), 3, "0");
+			A2493SolIn = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(A2446SolIn), 5, 0)), 3, "0");
 			// The parts are joined in this fixed order with no separator. A part shorter or longer
 			// than expected therefore shifts every part after it. A2449SolIn is produced
 			// separately by pgeneraclavecastralsolraro from the same inputs.
@@ -187,7 +187,7 @@ namespace GeneXus.Programs {
 			GXt_decimal9 = A2484SolIn;
 			new pobtienevalorestconstruccion(context ).execute( ref  A2457SolIn, ref  A2458SolIn, ref  A2459SolIn, ref  A2460SolIn, ref  A2461SolIn, ref  A2462SolIn, ref  A2474SolIn, ref  A2445SolIn, out  GXt_decimal9) ;
 			A2484SolIn = GXt_decimal9;
-			A2493SolIn = StringUtil.PadL( StringUtil.Str( (decimal)(A2446SolIn), 5, 0), 3, "0");
+			A2493SolIn = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(A2446SolIn), 5, 0)), 3, "0");
 			A2494SolIn = A2461SolIn + A2492SolIn + A2445SolIn + A2493SolIn + StringUtil.PadL( A2447SolIn, 3, "0") + StringUtil.PadL( A2448SolIn, 3, "0");
 			GXt_char6 = A2449SolIn;
 			new pgeneraclavecastralsolraro(context ).execute( ref  A2461SolIn, ref  A2444SolIn, ref  A2445SolIn, ref  A2446SolIn, ref  A2447SolIn, ref  A2448SolIn, out  GXt_char6) ;
