@@ -77,4 +77,22 @@ public class Part187Tests
       // Both windows take their rate of the cleaning charge: 10% and 20% of 450.
       Assert.EndsWith( " " + (Y - 3) + "/3 450.00, 140 " + (Y - 3) + "/3 -45.00, 141 " + (Y - 3) + "/3 -90.00", Lines( pass));
    }
+
+   [Fact]
+   public void OnlyTheAccessoryLineIsLinkedToTheChargeBeforeIt( )
+   {
+      Parcel( 18703, "18703-000-001");
+      Site.Exec( "DELETE FROM alpredioobligaciones WHERE CveFteMT = 'EVMEVAN' AND PredioId = 18703; DELETE FROM coqfteingresosadicionales WHERE CveFteMT = 'EVMEVAN' AND CveFteIng = 18731;" +
+            "INSERT INTO alpredioobligaciones (CveFteMT, PredioId, PredioObligacionesId, PredioObligacionesFteIngId, PredioObligacionesEjercicio, PredioObligacionesPeriodo, PredioObligacionesImporte, PredioObligacionesEstado) VALUES" +
+            " ('EVMEVAN', 18703, 1, 18731, " + Y + ", 1, 200, 'NVO'), ('EVMEVAN', 18703, 2, 18732, " + Y + ", 1, 300, 'NVO');" +
+            "INSERT INTO coqfteingresosadicionales (CveFteMT, CveFteIng, CveAdiFteIng, FteIngAdicional, PorcAdicionalFteIng, FecVInicialAdicionalFteIng, FecVFinalAdicionalFteIng) VALUES" +
+            " ('EVMEVAN', 18731, 1, 18739, 15, CURRENT_DATE - 1, CURRENT_DATE + 1);");
+      Soap( "acreapasecajapredialwebservices.aspx", "CreaPaseCajaPredialWebServices", "<Prediocvecatastral>18703-000-001</Prediocvecatastral><Rfcpersona></Rfcpersona>" +
+            "<Finalejercicio>" + Y + "</Finalejercicio><Finalperiodo>2</Finalperiodo>");
+      string pass = Convert.ToString( Site.Scalar( "SELECT max(SPagoPredialId) FROM alspagopredial WHERE CveFteMT = 'EVMEVAN' AND PredioId = 18703"));
+      // 15% of the 200 charge is linked to it; the 300 charge after it stands alone.
+      Assert.Equal( "18731 200.00 0, 18739 30.00 linked, 18732 300.00 0", Convert.ToString( Site.Scalar( "SELECT string_agg(SolicitudDetalleFteIngId || ' ' || SolicitudDetalleImporteFijo || ' ' ||" +
+            " CASE WHEN SolicitudDetallePrincipalClave = SolicitudDetalleId - 1 THEN 'linked' ELSE SolicitudDetallePrincipalClave::text END, ', ' ORDER BY SolicitudDetalleId) FROM tlsolicitudfuentesingreso" +
+            " WHERE CveFteMT = 'EVMEVAN' AND GrupoTramiteId = 3 AND TramiteId = 15 AND SolicitudId = " + pass + " AND SolicitudDetalleFteIngId IN (18731, 18732, 18739)")));
+   }
 }
