@@ -177,7 +177,7 @@ namespace GeneXus.Programs {
 				if ( edtNotariaDireccion_Enabled != 0 )
 				{
 					WriteHtmlTextNl( "<textarea cols=80 rows=3 name=\""+edtNotariaDireccion_Internalname+"\" id=\""+edtNotariaDireccion_Internalname+"\""+"  maxlength=\"240\""+TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\"this.value=this.value.toUpperCase();;GXOnBlur("+"37" +");\""+" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');"+"\""+" style=\""+StyleString+"\""+"  class=\""+ClassString+"\""+" >") ;
-					WriteHtmlText( StringUtil.RTrim( A1046Notar)+"</textarea>") ;
+					WriteHtmlText( System.Web.HttpUtility.HtmlEncode( StringUtil.RTrim( A1046Notar))+"</textarea>") ;
 				}
 				// When the address is read-only, a hidden field carries its value, because the
 				// span drawn below is not a form input and a browser posts nothing for it. Both
