@@ -46,7 +46,7 @@ namespace GeneXus.Programs
 					if ( ! ( ( edtavError_Visible == 0 ) && ( edtavError_Visible != 0 ) ) )
 					{
 						WriteHtmlTextNl( "<textarea cols=80 rows=10 name=\""+edtavError_Internalname+"\" id=\""+edtavError_Internalname+"\"  maxlength=\"1000\""+TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\";GXOnBlur(86);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\""+" style=\""+StyleString+"\""+"  class=\""+ClassString+"\" "+">" ) ;
-						WriteHtmlText( StringUtil.RTrim( AV22Error)+"</textarea>") ;
+						WriteHtmlText( System.Web.HttpUtility.HtmlEncode( StringUtil.RTrim( AV22Error))+"</textarea>") ;
 					}
 					else
 					{
