@@ -107,7 +107,7 @@ public partial class tscedulascatastrales : GXDataArea
 			ClassString = "K2BTrnAttribute";
 			StyleString = "";
 			// The picture "Z9" suppresses the leading zero, so 5 shows without one. Region uses
-			// "99", which would show it as 05.
+			// "999", which would show it as 005.
 			gx_single_line_edit2( edtSCedulasCatastralesZona_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1480SCedu), 2, 0, ".", "")), 2, 2, 1, 0, edtSCedulasCatastralesZona_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1480SCedu), "Z9"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_integer( this,',');"+";GXOnBlur(40);\""+" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edtSCedulasCatastralesZona_Jsonclick, "", 0, 1, 1, "'HLP_TSCedulasCatastrales.htm'");
 			WriteHtmlText( "</TD>") ;
 			WriteHtmlText( "<TD>") ;
@@ -131,7 +131,7 @@ public partial class tscedulascatastrales : GXDataArea
 			TempTags = " gxctx=\"_\" " + "onFocus=\"" + "gxonfocus2(this, 43,'',0)"+"\"";
 			ClassString = "K2BTrnAttribute";
 			StyleString = "";
-			gx_single_line_edit2( edtSCedulasCatastralesRegion_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1483SCedu), 3, 0, ".", "")), 3, 3, 1, 0, edtSCedulasCatastralesRegion_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1483SCedu), "99"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_integer( this,',');"+";GXOnBlur(43);\""+" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edtSCedulasCatastralesRegion_Jsonclick, "", 0, 1, 1, "'HLP_TSCedulasCatastrales.htm'");
+			gx_single_line_edit2( edtSCedulasCatastralesRegion_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1483SCedu), 3, 0, ".", "")), 3, 3, 1, 0, edtSCedulasCatastralesRegion_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1483SCedu), "999"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_integer( this,',');"+";GXOnBlur(43);\""+" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edtSCedulasCatastralesRegion_Jsonclick, "", 0, 1, 1, "'HLP_TSCedulasCatastrales.htm'");
 			WriteHtmlText( "</TD>") ;
 			WriteHtmlText( "<TD>") ;
 			/* Single line edit */
