@@ -185,7 +185,7 @@ namespace GeneXus.Programs
 				TempTags = " gxctx=\"_\" onFocus=\"gxonfocus2(this, 45,'',0)\"";
 				ClassString = "K2BTrnAttribute";
 				StyleString = "";
-				gx_single_line_edit2( edtSCambioPropietarioRegion_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1316SCamb), 3, 0, ".", "")), 3, 3, 1, 0, edtSCambioPropietarioRegion_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1316SCamb), "99"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');;GXOnBlur(45);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edtSCambioPropietarioRegion_Jsonclick, "", 0, 1, 1, "'"+"HLP_TSCambioPropietarioTD.htm"+"'");
+				gx_single_line_edit2( edtSCambioPropietarioRegion_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1316SCamb), 3, 0, ".", "")), 3, 3, 1, 0, edtSCambioPropietarioRegion_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1316SCamb), "999"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');;GXOnBlur(45);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edtSCambioPropietarioRegion_Jsonclick, "", 0, 1, 1, "'"+"HLP_TSCambioPropietarioTD.htm"+"'");
 				WriteHtmlTextNl( "</TD>") ;
 				WriteHtmlText( "<TD>") ;
 				TempTags = " gxctx=\"_\" onFocus=\"gxonfocus2(this, 46,'',0)\"";
