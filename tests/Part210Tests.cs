@@ -28,6 +28,20 @@ public class Part210Tests
       Assert.Equal( 32m, amount);
    }
 
+   // "I(V>VYV<V,V,V)": 5 > 3 and 2 < 4, so the conditional takes its first value, 10.
+   [Fact]
+   public void AConditionalFormulaTakesTheValueItsComparisonsChoose( )
+   {
+      Site.Exec( "DELETE FROM ftegvotram WHERE CveFteMT = 'C210'; DELETE FROM mref WHERE Cve1Cata = 'C210'; DELETE FROM mfte WHERE Cvefte = 'C210';" +
+            "INSERT INTO ftegvotram (CveFteMT, CveFteIng, fche6) VALUES ('C210', 22, 'I(V>VYV<V,V,V)');" +
+            "INSERT INTO mref (Cve1Cata, GrupoTramiteId, TramiteId) VALUES ('C210', 2, 10);" +
+            "INSERT INTO mfte (Cvefte, Tramite_Posicion, Tramite_Tipo, Tramite_importe2, Tramite_Ref2) VALUES ('C210', 3, 1, 5, 0), ('C210', 5, 1, 3, 0), ('C210', 7, 1, 2, 0)," +
+            " ('C210', 9, 1, 4, 0), ('C210', 11, 1, 10, 0), ('C210', 13, 1, 20, 0);");
+      decimal amount;
+      new robtienevalorfteing().execute( "C210", 2, 10, 22, 1, out amount);
+      Assert.Equal( 10m, amount);
+   }
+
    [Fact]
    public void TheViewShowsTheRequestItsPersonAndItsLines( )
    {
