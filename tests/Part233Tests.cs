@@ -32,4 +32,19 @@ public class Part233Tests
       Assert.Equal( "1:30000.00 2:30000.00 3:30000.00 4:30000.00 5:30000.00 6:30000.00", Convert.ToString( Site.Scalar(
             "SELECT string_agg(Predio841 || ':' || Predio845, ' ' ORDER BY Predio841) FROM PredioEstadoCuenta WHERE PredioId = 2331 AND Predio846 = 'NVO'")));
    }
+
+   // Each two-month period falls due on the 9th of its first month (the source has no calendar).
+   [Fact]
+   public void TheSixPeriodsFallDueOnTheFirstMonthOfTheirTwoMonths( )
+   {
+      Site.Exec( "DELETE FROM PredioEstadoCuenta WHERE PredioId = 2332; DELETE FROM PredioEstadoCuentaDeudaMovimien WHERE PredioId = 2332;");
+      string source = "P233", type = "URBANO";
+      long parcel = 2332;
+      short year = 2026;
+      decimal amount = 600000;
+      int population = 2, state = 1;
+      new pcreaestadocuentaprediosolidaridad().execute( ref source, ref parcel, ref year, ref amount, ref type, ref population, ref state);
+      Assert.Equal( "1:01-09 2:03-09 3:05-09 4:07-09 5:09-09 6:11-09", Convert.ToString( Site.Scalar(
+            "SELECT string_agg(Predio841 || ':' || to_char(Predio843, 'MM-DD'), ' ' ORDER BY Predio841) FROM PredioEstadoCuenta WHERE PredioId = 2332 AND Predio840 = 2026")));
+   }
 }
