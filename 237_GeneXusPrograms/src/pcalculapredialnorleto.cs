@@ -675,8 +675,8 @@ namespace GeneXus.Programs {
 												AV232Minim = NumberUtil.Round( AV132SalMi/ (decimal)(6), 2) ;
 												if ( A845Predio - AV230Descu < AV232Minim )
 												{
-													AV230Descu = NumberUtil.Round( AV232Minim-A845Predio, 2) ;
-													AV33Import = AV230Descu ;
+													AV230Descu = NumberUtil.Round( A845Predio-AV232Minim, 2) ;
+													AV33Import = -AV230Descu ;
 												}
 												AV43Solici = AV127Calif ;
 												AV95Agrega = "S" ;
@@ -1006,8 +1006,8 @@ namespace GeneXus.Programs {
 															AV232Minim = NumberUtil.Round( AV132SalMi/ (decimal)(6), 2) ;
 															if ( A845Predio - AV233Descu < AV232Minim )
 															{
-																AV233Descu = NumberUtil.Round( AV232Minim-A845Predio, 2) ;
-																AV33Import = AV233Descu ;
+																AV233Descu = NumberUtil.Round( A845Predio-AV232Minim, 2) ;
+																AV33Import = -AV233Descu ;
 															}
 															if ( AV91Predia < AV85Solici )
 															{
