@@ -75,6 +75,23 @@ public class Part237Tests
       Assert.Equal( 8m, amount);
    }
 
+   // rcalculaimpuestopredialporperiodocondescuento: the year's tax less its discounts. An owner qualifier of 50 % and a 10 %
+   // prompt-payment discount over bimesters 1 to 6, on five periods of 100: 500 - 50 - 250 = 200.
+   [Fact]
+   public void TheOwnersQualifierDiscountIsTakenOffTheYearsTax( )
+   {
+      Site.Exec( "DELETE FROM almovedopre WHERE CveFteMT = 'P23Q'; DELETE FROM alcalificativopropietario WHERE CveFteMT = 'P23Q'; DELETE FROM alpredialdescuentos WHERE CveFteMT = 'P23Q';" +
+         "INSERT INTO alcalificativopropietario (CveFteMT, CalificativoPropietarioId, CalificativoPropietarioLimiteMes, CalificativoPropietarioDescuento, CalificativoPropietarioAplicaDescuento)" +
+         " VALUES ('P23Q', 'JUB237', 12, 50, 'S');" +
+         "INSERT INTO alpredialdescuentos (CveFteMT, PredialDescuentoTipoId, PredialDescuentoId, PredialDescuentoInicialFecha, PredialDescuentoFinalFecha, PredialDescuentoTasa, PredialDescuentosEjercicio," +
+         " PredialDescuentoAplicaBimestres, PredialDescuentoBimestreInicial, PredialDescuentoBimestreFinal) VALUES ('P23Q', 'PAG', 1, CURRENT_DATE - 1, CURRENT_DATE + 1, 10, " + Year + ", 'S', 1, 6);" +
+         "INSERT INTO almovedopre (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaEstatus, PredioEdoCuentaSaldo)" +
+         " SELECT 'P23Q', 23704, " + Year + ", p, 'NVO', 100 FROM generate_series(1, 5) p;");
+      decimal amount;
+      new rcalculaimpuestopredialporperiodocondescuento().execute( "P23Q", 23704L, (short)Year, (short)Year, 1, 5, "JUB237", "NOR", out amount);
+      Assert.Equal( 200m, amount);
+   }
+
    [Fact]
    public void DiscountRateInForceTodayIsFound( )
    {
