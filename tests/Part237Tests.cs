@@ -63,6 +63,26 @@ public class Part237Tests
       Assert.Equal( "400.00 800.00 0 200.00 0 0", string.Join( " ", net, sub, round, extra, lot, fine));
    }
 
+   // A qualifier discount of 75 % on a period of 60 stops at the minimum of 120 / 6 = 20, so 40 is taken off and the
+   // additional of 50 % is on the 20 left: 10 a period.
+   [Fact]
+   public void TheAdditionalIsOnTheTaxLeftAtTheMinimum( )
+   {
+      Site.Exec( "DELETE FROM almovedopre WHERE CveFteMT = 'P23F'; DELETE FROM alpredio WHERE CveFteMT = 'P23F'; DELETE FROM alcalificativopropietario WHERE CveFteMT = 'P23F';" +
+         "DELETE FROM altasaaccesoriospredial WHERE CveFteMT = 'P23F'; DELETE FROM xi000005 WHERE CveFteMT = 'P23F';" +
+         "INSERT INTO alpredio (CveFteMT, PredioId, PredioCveCatastral, PredioTipo, EstadoFisicoId, PredioStatus, PredioCatastralImporte, CalificativoPropietarioId, CvePersona, CatastroPoblacionId, PredioUltimoEjericicioPagado, PredioUltimoPeriodoPagado)" +
+         " VALUES ('P23F', 23705, '237-005', 'URB237', 1, 'A', 60000, 'JUB237', 0, 1, " + (Year - 1) + ", 6);" +
+         "INSERT INTO alcalificativopropietario (CveFteMT, CalificativoPropietarioId, CalificativoPropietarioLimiteMes, CalificativoPropietarioDescuento, CalificativoPropietarioAplicaDescuento)" +
+         " VALUES ('P23F', 'JUB237', 12, 75, 'S');" +
+         "INSERT INTO altasaaccesoriospredial (CveFteMT, CveEjeMT, TasaAccesoriosPredialId, TasaAccesoriosPredialTipo, TasaAccesoriosPredialTasa) VALUES ('P23F', " + Year + ", 1, 'A', 0.5);" +
+         "INSERT INTO xi000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValNumPref) VALUES ('P23F', " + Year + ", 'ALTEP', 'MINICOBPRE', 120);" +
+         "INSERT INTO almovedopre (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaEstatus, PredioEdoCuentaSaldo, PredioEdoCuentaVencimientoFecha)" +
+         " SELECT 'P23F', 23705, " + Year + ", p, 'NVO', 60, CURRENT_DATE - 1 FROM generate_series(1, 6) p;");
+      decimal extra;
+      new rcalculaadicionalpredialralvavanporperiodo().execute( "P23F", 23705L, (short)Year, (short)Year, 1, 6, out extra);
+      Assert.Equal( 60m, extra);
+   }
+
    // rcalculaimpuestopredialporperiodosindescuento: its charge-line cursor reads the one column Predio of PredioAdeudoLin
    // as the line's year, period and amount, so a line "3" is year 3, period 3, amount 3.
    [Fact]
