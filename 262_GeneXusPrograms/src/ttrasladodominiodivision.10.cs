@@ -330,6 +330,10 @@ namespace GeneXus.Programs {
 				new rcalculaactualizaciontrasladodominiocolon(context ).execute( ref  A42CveFteM, ref  A2250Trasl, ref  A2248Trasl, ref  A2257Trasl, ref  A2251Trasl, ref  A2354Trasl, ref  A2236Trasl, out  GXt_decimal7) ;
 				A2266Trasl = GXt_decimal7;
 			}
+			else
+			{
+				A2266Trasl = 0;
+			}
 			if ( string.Compare(A4052TipoO.TrimEnd(' '), "S", StringComparison.Ordinal) == 0 )
 			{
 				A2267Trasl = 0;
