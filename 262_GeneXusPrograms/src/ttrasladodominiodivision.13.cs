@@ -339,6 +339,10 @@ namespace GeneXus.Programs {
 						new rcalculaactualizaciontrasladodominiocolon(context ).execute( ref  A42CveFteM, ref  A2250Trasl, ref  A2248Trasl, ref  A2257Trasl, ref  A2251Trasl, ref  A2354Trasl, ref  A2236Trasl, out  GXt_decimal7) ;
 						A2266Trasl = GXt_decimal7;
 					}
+					else
+					{
+						A2266Trasl = 0;
+					}
 				}
 				// A4292 is a percentage taken off the update; 100 removes it completely.
 				A4293Trasl = A2266Trasl*((decimal)(100)-A4292Trasl)/ (decimal)(100);
