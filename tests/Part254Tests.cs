@@ -1,5 +1,6 @@
 using System;
 using System.Web;
+using System.Web.Hosting;
 using GeneXus.Utils;
 using GeneXus.Programs;
 using Xunit;
@@ -68,7 +69,7 @@ public class Part254Tests
    }
 
    // The divided parcel keeps what the session's item says of it: its land and built areas at the block's
-   // unit values give its new values, and its open periods from the working date's year on (with no working
+   // unit values give its new values, and its open periods from the working date's bimester on (with no working
    // date, all) are charged on its new fiscal value; a paid period stays.
    [Fact]
    public void OriginParcelTakesItsNewValuesAndItsOpenPeriodsTheNewTax( )
@@ -106,6 +107,42 @@ public class Part254Tests
       Assert.Equal( "620 160000 150000 310000 1", string.Join( " ", fiscal.ToString( "0.##"), land.ToString( "0.##"), built.ToString( "0.##"), cadastral.ToString( "0.##"), count));
       Assert.Equal( "160000.00 150000.00 310000.00 200.00 100.00", Site.Scalar( "SELECT PredioTerrenoImporte || ' ' || PredioConstruccionImporte || ' ' || PredioCatastralImporte || ' ' || PredioTotalTerreno || ' ' || PredioTotalConstruccion FROM alpredio WHERE CveFteMT = 'P254' AND PredioId = 2546"));
       Assert.Equal( "5 90.00 0.00|6 62.00 62.00", Site.Scalar( "SELECT string_agg(PredioEdoCuentaPeriodo || ' ' || PredioEdoCuentaImporte || ' ' || PredioEdoCuentaSaldo, '|' ORDER BY PredioEdoCuentaPeriodo) FROM almovedopre WHERE CveFteMT = 'P254' AND PredioId = 2546"));
+   }
+
+   class DecemberRequest : SimpleWorkerRequest
+   {
+      public DecemberRequest( ) : base( "/", AppDomain.CurrentDomain.BaseDirectory, "renvotixdivisonpredioshgo.aspx", "", new System.IO.StringWriter()) { }
+      public override string GetKnownRequestHeader( int index) => index == HeaderCookie ? "MT_Fecha=13/12/" + DateTime.Today.Year : base.GetKnownRequestHeader( index);
+   }
+
+   // A working date in December (the sixth bimester) leaves the fifth open period as it was.
+   [Fact]
+   public void OriginParcelKeepsTheOpenPeriodsBeforeTheWorkingDatesBimester( )
+   {
+      int y = DateTime.Today.Year;
+      Site.Exec( "DELETE FROM almovedopre WHERE CveFteMT = 'P254'; DELETE FROM alpredio WHERE CveFteMT = 'P254';" +
+         "INSERT INTO alpredio (CveFteMT, PredioId, PredioCveCatastral) VALUES ('P254', 2546, '254-006');" +
+         "INSERT INTO almovedopre (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaImporte, PredioEdoCuentaSaldo, PredioEdoCuentaEstatus) VALUES ('P254', 2546, " + y + ", 5, 90, 90, 'NVO'), ('P254', 2546, " + y + ", 6, 90, 90, 'NVO');");
+      var item = new SdtSDTIncorporacionPredial_WWTrasladoDominioDivisonPrediosTordazaSDTItem();
+      item.gxTpr_Cveftemt = "P254";
+      item.gxTpr_Predioorigen = 2546;
+      var items = new GxObjectCollection( null, "SDTIncorporacionPredial.WWTrasladoDominioDivisonPrediosTordazaSDTItem", "Catastro", "SdtSDTIncorporacionPredial_WWTrasladoDominioDivisonPrediosTordazaSDTItem", "GeneXus.Programs");
+      items.Add( item);
+      var http = new HttpContext( new DecemberRequest());
+      Assert.Equal( "13/12/" + y, http.Request.Cookies["MT_Fecha"].Value);
+      HttpContext.Current = http;
+      decimal fiscal, land, built, cadastral;
+      int count;
+      try
+      {
+         HttpContext.Current.Items["GxWebSession.SDTIncorporacionPredial"] = items.ToXml( "SDTIncorporacionPredial", "");
+         new pactualizadatospredioorigendivpred().execute( out fiscal, out land, out built, out cadastral, out count);
+      }
+      finally
+      {
+         HttpContext.Current = null;
+      }
+      Assert.Equal( "5 90.00|6 0.00", Site.Scalar( "SELECT string_agg(PredioEdoCuentaPeriodo || ' ' || PredioEdoCuentaImporte, '|' ORDER BY PredioEdoCuentaPeriodo) FROM almovedopre WHERE CveFteMT = 'P254' AND PredioId = 2546"));
    }
 
    const string Page = "renvotixdivisonpredioshgo.aspx";
