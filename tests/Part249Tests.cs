@@ -54,6 +54,17 @@ public class Part249Tests : IClassFixture<Part249Data>
       Assert.Contains( "         1,730.00</td></tr></table>", sheet.Body);
    }
 
+   // On the table filled for March, the sheet of 11 to 31 March lists and totals only the receipt of the 12th.
+   [Fact]
+   public void ANarrowerRangeListsOnlyTheReceiptsOfItsDates( )
+   {
+      Site.Send( "hreporterecaudacionpredialv2.aspx", SignedIn, "_EventName=" + Uri.EscapeDataString( "E'EXCEL'.") + "&_INICIALFECHA=01%2F03%2F2025&_FINALFECHA=31%2F03%2F2025");
+      string xls = Site.Send( "aexcelpagorealizadosauditoria.aspx?AUD249,20250311,20250331", SignedIn).Body;
+      Assert.DoesNotContain( "CAT-249", xls);
+      Assert.Contains( "'CAT-250", xls);
+      Assert.Contains( "TOTAL</td><td BGCOLOR=\"D9D9D9\">           500.00</td>", xls);
+   }
+
    [Fact]
    public void SpreadsheetWithoutSignInAnswersNotAuthorized( )
    {
