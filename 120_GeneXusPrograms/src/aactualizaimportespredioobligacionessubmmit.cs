@@ -90,9 +90,9 @@ namespace GeneXus.Programs {
 			objaactualizaimportespredioobligacionessubmmit.AV171Porce = aP2_PorcentajeAvanceProcesosId;
 			objaactualizaimportespredioobligacionessubmmit.initialize();
 			ThreadPool.QueueUserWorkItem(new WaitCallback(objaactualizaimportespredioobligacionessubmmit.executePrivateCatch));
-			aP0_CveFteMT=this.A42CveFteM;
-			aP1_FinalEjercicio=this.AV39FinalE;
-			aP2_PorcentajeAvanceProcesosId=this.AV171Porce;
+			aP0_CveFteMT=objaactualizaimportespredioobligacionessubmmit.A42CveFteM;
+			aP1_FinalEjercicio=objaactualizaimportespredioobligacionessubmmit.AV39FinalE;
+			aP2_PorcentajeAvanceProcesosId=objaactualizaimportespredioobligacionessubmmit.AV171Porce;
 		}
 
 		private void executePrivateCatch( object stateInfo )
