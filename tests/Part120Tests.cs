@@ -80,6 +80,15 @@ public class Part120Tests : IClassFixture<RequirementFeeData>
    }
 
    [Fact]
+   public void AParcelWithNoDuePeriodOfTheYearDoesNotTakeThePreviousParcels( )
+   {
+      Run();
+      // 1201's new fee is in its period 2; 1202 and 1204 have no period of the year due.
+      Assert.Equal( "1201:2 1202:0 1204:0", Text( "SELECT string_agg(PredioId || ':' || PredioObligacionesPeriodo, ' ' ORDER BY PredioId) FROM alpredioobligaciones" +
+            " WHERE CveFteMT = 'P120' AND PredioObligacionesObservaciones = 'Agregada por Tramite-Actualizacion'"));
+   }
+
+   [Fact]
    public void ACancelledProcessStopsAtTheHundredthParcelAndStillEnds( )
    {
       Site.Exec( "INSERT INTO alpredio (CveFteMT, PredioId, PredioStatus) SELECT 'P120', id, 'A' FROM generate_series(1206, 1305) AS id;" +
