@@ -612,7 +612,7 @@ namespace GeneXus.Programs
 				if ( edtavPorcentajeavanceprocesosobservaciones_Enabled != 0 )
 				{
 					context.WriteHtmlTextNl( "<textarea cols=80 rows=4 name=\""+edtavPorcentajeavanceprocesosobservaciones_Internalname+"\" id=\""+edtavPorcentajeavanceprocesosobservaciones_Internalname+"\""+"  maxlength=\"300\""+TempTags+" onchange=\"gxonchange(this)\""+"  onBlur=\";GXOnBlur(3);\""+" style=\""+StyleString+"\""+"  class=\""+ClassString+"\""+" >") ;
-					context.WriteHtmlText( AV24Porcen+"</textarea>") ;
+					context.WriteHtmlText( HttpUtility.HtmlEncode( AV24Porcen)+"</textarea>") ;
 				}
 				else
 				{
