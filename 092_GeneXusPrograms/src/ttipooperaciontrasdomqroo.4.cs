@@ -104,7 +104,7 @@ namespace GeneXus.Programs
 				if ( edtTipoOperacionTrasDomDescripcion_Enabled != 0 )
 				{
 					WriteHtmlTextNl( "<textarea cols=80 rows=4 name=\""+edtTipoOperacionTrasDomDescripcion_Internalname+"\" id=\""+edtTipoOperacionTrasDomDescripcion_Internalname+"\""+"  maxlength=\"250\""+TempTags+" onchange=\""+"gxonchange(this)"+"\" "+" onBlur=\""+""+";GXOnBlur(30);"+"\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\" style=\""+StyleString+"\""+"  class=\""+ClassString+"\" >") ;
-					WriteHtmlText( StringUtil.RTrim( A1060TipoO)+"</textarea>") ;
+					WriteHtmlText( System.Web.HttpUtility.HtmlEncode( StringUtil.RTrim( A1060TipoO))+"</textarea>") ;
 				}
 				else
 				{
@@ -152,7 +152,7 @@ namespace GeneXus.Programs
 				if ( edtTipoOperacionTrasDomExplicacion_Enabled != 0 )
 				{
 					WriteHtmlTextNl( "<textarea cols=80 rows=7 name=\""+edtTipoOperacionTrasDomExplicacion_Internalname+"\" id=\""+edtTipoOperacionTrasDomExplicacion_Internalname+"\""+"  maxlength=\"500\""+TempTags+" onchange=\""+"gxonchange(this)"+"\" "+" onBlur=\""+""+";GXOnBlur(32);"+"\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\" style=\""+StyleString+"\""+"  class=\""+ClassString+"\" >") ;
-					WriteHtmlText( StringUtil.RTrim( A1061TipoO)+"</textarea>") ;
+					WriteHtmlText( System.Web.HttpUtility.HtmlEncode( StringUtil.RTrim( A1061TipoO))+"</textarea>") ;
 				}
 				else
 				{
