@@ -786,7 +786,7 @@ namespace GeneXus.Programs {
             if ( edtavAviso_Enabled != 0 )
             {
                WriteHtmlTextNl( "<textarea cols=60 rows=4 name=\""+edtavAviso_Internalname+"\" id=\""+edtavAviso_Internalname+"\"  maxlength=\"250\""+TempTags+" onchange=\"gxonchange(this)\"  onBlur=\";GXOnBlur(6);\" style=\""+StyleString+"\"  class=\""+ClassString+"\" >") ;
-               WriteHtmlText( StringUtil.RTrim( AV20Aviso)+"</textarea>") ;
+               WriteHtmlText( System.Web.HttpUtility.HtmlEncode( StringUtil.RTrim( AV20Aviso))+"</textarea>") ;
             }
             if ( edtavAviso_Enabled == 0 )
             {
