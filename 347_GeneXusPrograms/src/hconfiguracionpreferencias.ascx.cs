@@ -184,7 +184,7 @@ namespace GeneXus.Programs {
             {
                // The textarea is limited to 1000 characters and spans 97 columns by 2 rows.
                WriteHtmlTextNl( "<textarea cols=97 rows=2 name=\""+edtavExpdetpref_Internalname+"\" id=\""+edtavExpdetpref_Internalname+"\"  maxlength=\"1000\""+TempTags+" onchange=\"gxonchange(this)\"  onBlur=\""+";GXOnBlur(40);"+"\" style=\""+StyleString+"\"  class=\""+ClassString+"\" >") ;
-               WriteHtmlText( AV17ExpDet+"</textarea>") ;
+               WriteHtmlText( System.Web.HttpUtility.HtmlEncode( AV17ExpDet)+"</textarea>") ;
             }
             if ( edtavExpdetpref_Enabled == 0 )
             {
