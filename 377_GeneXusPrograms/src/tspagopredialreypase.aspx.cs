@@ -135,7 +135,7 @@ namespace GeneXus.Programs {
                // The same number 24 goes to both gxonfocus2 and GXOnBlur for this box. The
                // maxlength caps the remarks at 300 characters.
                WriteHtmlTextNl( "<textarea cols=80 rows=4 name=\""+edtavPusuariospase_Internalname+"\" id=\""+edtavPusuariospase_Internalname+"\"  maxlength=\"300\""+TempTags+" onchange=\"gxonchange(this)\"  onBlur=\";GXOnBlur(24);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\" style=\""+StyleString+"\"  class=\""+ClassString+"\" >") ;
-               WriteHtmlText( AV38pUsuar+"</textarea>") ;
+               WriteHtmlText( HttpUtility.HtmlEncode( AV38pUsuar)+"</textarea>") ;
             }
             if ( edtavPusuariospase_Enabled == 0 )
             {
