@@ -139,10 +139,8 @@ namespace GeneXus.Programs
                         SendRow5K179( ) ;
                      }
                   }
-                  // The loop leaves the index at nRC_Gridpredios. It is reset to the number of
-                  // rows actually sent so that the blank rows added below are numbered right after
-                  // them. For example, 7 posted rows with 3 kept leaves the index at 3.
-                  nGXsfl_126_idx = nRowsProcessed179;
+                  // Kept rows keep their posted numbers, so the blank rows continue after the
+                  // last posted row and reuse none of them.
                   nBlankRcdCount179 = (short)(subGridpredios_Rows);
                }
                else if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
