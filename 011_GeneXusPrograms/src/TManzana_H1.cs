@@ -156,9 +156,8 @@ namespace GeneXus.Programs
                         SendRow0913();
                      }
                   }
-                  // The row index becomes the number of rows kept, not the number read. For
-                  // example, 6 posted rows of which 4 exist or changed leave it at 4.
-                  nGXsfl_45_idx = nRowsProcessed13;
+                  // Kept rows keep their posted numbers, so the blank rows continue after the
+                  // last posted row and reuse none of them.
                   nBlankRcdCount13 = subGridcalles_Rows;
                }
                else
