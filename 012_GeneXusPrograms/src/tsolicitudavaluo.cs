@@ -672,10 +672,8 @@ namespace GeneXus.Programs
                      nRowsProcessed240 = (short)(nRowsProcessed240+1);
                      SendRow7F240 ();
                   }
-                  // The index is reset to the number of rows actually sent back, not the number
-                  // read. For example, 7 posted rows of which 2 were neither stored nor modified
-                  // leave nGXsfl_79_idx at 5 before the blank rows are appended.
-                  nGXsfl_79_idx = (int)(nRowsProcessed240);
+                  // Kept rows keep their posted numbers, so the blank rows continue after the
+                  // last posted row and reuse none of them.
                   nBlankRcdCount240 = 5;
                }
                else if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
