@@ -148,10 +148,8 @@ namespace GeneXus.Programs {
                         SendRow016( ) ;
                      }
                   }
-                  // Resets the index to the count of rows actually re-sent, so blank rows added
-                  // later are numbered right after them. With 6 posted rows of which 2 were
-                  // skipped, numbering continues from 4.
-                  nGXsfl_242_idx = nRowsProcessed6 ;
+                  // Kept rows keep their posted numbers, so the blank rows continue after the
+                  // last posted row and reuse none of them.
                   nBlankRcdCount6 = subGridconstrucciones_Rows ;
                }
                else
@@ -536,9 +534,8 @@ namespace GeneXus.Programs {
                         SendRow015( ) ;
                      }
                   }
-                  // Numbers the blank rows right after the re-sent rows, skipping those dropped as
-                  // untouched.
-                  nGXsfl_222_idx = nRowsProcessed5 ;
+                  // Kept rows keep their posted numbers, so the blank rows continue after the
+                  // last posted row and reuse none of them.
                   nBlankRcdCount5 = subGridesquinas_Rows ;
                }
                else
