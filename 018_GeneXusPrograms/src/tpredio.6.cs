@@ -150,10 +150,8 @@ namespace GeneXus.Programs
 								SendRow014( ) ;
 							}
 						}
-						// The index becomes the count of kept rows, so blank lines are numbered
-						// right after them. Example: 5 posted rows with 2 untouched blanks gives
-						// an index of 3.
-						nGXsfl_184_idx = (short)(nRowsProcessed4);
+						// Kept rows keep their posted numbers, so the blank rows continue after the
+						// last posted row and reuse none of them.
 						nBlankRcdCount4 = (short)(subGridcalles_Rows);
 					}
 					else if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
