@@ -193,10 +193,8 @@ namespace GeneXus.Programs
 								SendRow012( ) ;
 							}
 						}
-						// The index becomes the count of kept rows, so blank lines are numbered
-						// right after them. Example: 5 posted rows with 2 untouched blanks gives
-						// an index of 3.
-						nGXsfl_142_idx = (short)(nRowsProcessed2);
+						// Kept rows keep their posted numbers, so the blank rows continue after the
+						// last posted row and reuse none of them.
 						nBlankRcdCount2 = (short)(subGridregistropublico_Rows);
 					}
 					else if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
@@ -440,10 +438,8 @@ namespace GeneXus.Programs
 								SendRow013( ) ;
 							}
 						}
-						// The index becomes the count of kept rows, so blank lines are numbered
-						// right after them. Example: 5 posted rows with 2 untouched blanks gives
-						// an index of 3.
-						nGXsfl_157_idx = (short)(nRowsProcessed3);
+						// Kept rows keep their posted numbers, so the blank rows continue after the
+						// last posted row and reuse none of them.
 						nBlankRcdCount3 = (short)(subGridterrenos_Rows);
 					}
 					else if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
