@@ -135,9 +135,8 @@ namespace GeneXus.Programs {
                         SendRow82224( ) ;
                      }
                   }
-                  // Blank rows are numbered after the kept rows. For example, if 5 rows are posted
-                  // and 3 exist or were modified, the blank rows start at index 3.
-                  nGXsfl_156_idx = nRowsProcessed224;
+                  // Kept rows keep their posted numbers, so the blank rows continue after the
+                  // last posted row and reuse none of them.
                   nBlankRcdCount224 = subGridporcentajepropiedad_Rows;
                }
                else if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
