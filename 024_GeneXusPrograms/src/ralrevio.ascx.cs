@@ -126,9 +126,8 @@ namespace GeneXus.Programs {
                         SendRow82229( ) ;
                      }
                   }
-                  // Later rows are numbered after the rows kept, not after every posted row. For
-                  // example, 6 posted rows with 2 kept leave the index at 2.
-                  nGXsfl_183_idx = nRowsProcessed229;
+                  // Kept rows keep their posted numbers, so the blank rows continue after the
+                  // last posted row and reuse none of them.
                   nBlankRcdCount229 = subGriddocumentos_Rows;
                }
                else
