@@ -131,9 +131,8 @@ namespace GeneXus.Programs {
                         SendRow9F229( ) ;
                      }
                   }
-                  // Blank rows are numbered after the rows kept. For example, 5 posted rows with 3
-                  // kept leaves the index at 3, so the first blank row becomes row 4.
-                  nGXsfl_276_idx = nRowsProcessed229;
+                  // Kept rows keep their posted numbers, so the blank rows continue after the
+                  // last posted row and reuse none of them.
                   nBlankRcdCount229 = subGriddocumentos_Rows;
                }
                else if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
