@@ -421,10 +421,8 @@ namespace GeneXus.Programs
                         SendRow9F224( ) ;
                      }
                   }
-                  // The index becomes the number of rows kept, so the blank rows appended later
-                  // are numbered right after them. For example, 6 posted rows of which 2 are
-                  // dropped leave the index at 4.
-                  nGXsfl_241_idx = (short)(nRowsProcessed224);
+                  // Kept rows keep their posted numbers, so the blank rows continue after the
+                  // last posted row and reuse none of them.
                   nBlankRcdCount224 = (short)(subGridporcentajepropiedad_Rows);
                }
                else
