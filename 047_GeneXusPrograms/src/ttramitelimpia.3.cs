@@ -399,10 +399,8 @@ namespace GeneXus.Programs {
                         SendRow8F52( ) ;
                      }
                   }
-                  // The index becomes the count of rows kept, not the count read. For example, 7
-                  // posted rows of which 3 exist or were modified leave the index at 3, and the
-                  // blank rows are appended after those three.
-                  nGXsfl_41_idx = nRowsProcessed52;
+                  // Kept rows keep their posted numbers, so the blank rows continue after the
+                  // last posted row and reuse none of them.
                   nBlankRcdCount52 = 5;
                }
                else if ( String.CompareOrdinal( Gx_mode.TrimEnd(' '), "INS") != 0 )
@@ -623,9 +621,8 @@ namespace GeneXus.Programs {
                         SendRow8F53( ) ;
                      }
                   }
-                  // As in Grid1, this keeps only rows that exist or were modified. For example, 6
-                  // posted rows with 2 kept leave the index at 2.
-                  nGXsfl_46_idx = nRowsProcessed53;
+                  // Kept rows keep their posted numbers, so the blank rows continue after the
+                  // last posted row and reuse none of them.
                   nBlankRcdCount53 = 5;
                }
                else if ( String.CompareOrdinal( Gx_mode.TrimEnd(' '), "INS") != 0 )
