@@ -365,9 +365,8 @@ namespace GeneXus.Programs
 								SendRow1C45( ) ;
 							}
 						}
-						// The index becomes the count of rows kept. For example, 7 posted rows
-						// with 3 kept gives 3, so blank rows are appended after row 3.
-						nGXsfl_34_idx = nRowsProcessed45;
+						// Kept rows keep their posted numbers, so the blank rows continue after the
+						// last posted row and reuse none of them.
 						nBlankRcdCount45 = 5;
 					}
 					else if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
