@@ -207,7 +207,6 @@ namespace GeneXus.Programs {
                         SendRow8A118( ) ;
                      }
                   }
-                  nGXsfl_29_idx = nRowsProcessed118;
                   nBlankRcdCount118 = 5;
                }
                else if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
