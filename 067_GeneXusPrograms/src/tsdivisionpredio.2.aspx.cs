@@ -132,10 +132,8 @@ namespace GeneXus.Programs{
 								SendRow1L61( ) ;
 							}
 						}
-						// The index restarts at the count of kept rows, so the blank rows added
-						// below follow them without gaps. For example, 4 posted rows with 3 kept
-						// put the index at 3.
-						nGXsfl_67_idx = (short)(nRowsProcessed61);
+						// Kept rows keep their posted numbers, so the blank rows continue after the
+						// last posted row and reuse none of them.
 						nBlankRcdCount61 = subGriddivisiones_Rows;
 					}
 					else
