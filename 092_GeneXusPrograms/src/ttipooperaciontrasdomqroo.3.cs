@@ -344,8 +344,8 @@ namespace GeneXus.Programs {
             sGx_BScreen222 = Gx_BScreen;
             Gx_BScreen = 0;
             // On a confirmed submit with no errors, only rows that exist or were edited are
-            // written back, so untouched blank lines drop out. The row index is then set to the
-            // kept count, so new blank rows number on from there.
+            // written back, so untouched blank lines drop out. Kept rows keep their posted
+            // numbers, so new blank rows number on after the last posted row.
             if ( ( nKeyPressed == 1 ) && ( AnyError == 0 ) )
             {
                nBlankRcdCount222 = subGridtipoopreaciontrasdomconfiguracion_Rows;
@@ -361,7 +361,6 @@ namespace GeneXus.Programs {
                         SendRow78222( ) ;
                      }
                   }
-                  nGXsfl_61_idx = nRowsProcessed222;
                   nBlankRcdCount222 = subGridtipoopreaciontrasdomconfiguracion_Rows;
                }
                else if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
