@@ -411,9 +411,8 @@ namespace GeneXus.Programs {
 								SendRow76224( ) ;
 							}
 						}
-						// The index is set to the number of rows actually sent, not the number
-						// read. With 5 posted rows of which 3 were kept, the index becomes 3.
-						nGXsfl_213_idx = nRowsProcessed224;
+						// Kept rows keep their posted numbers, so the blank rows continue after the
+						// last posted row and reuse none of them.
 						nBlankRcdCount224 = subGridporcentajepropiedad_Rows;
 					}
 					else if ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "INS") != 0 )
