@@ -230,9 +230,8 @@ namespace GeneXus.Programs {
                         SendRow1N65( ) ;
                      }
                   }
-                  // The index is set to the number of rows actually sent, so the blank rows added
-                  // later number on from the last kept row rather than from the posted row count.
-                  nGXsfl_77_idx = nRowsProcessed65;
+                  // Kept rows keep their posted numbers, so the blank rows continue after the
+                  // last posted row and reuse none of them.
                   nBlankRcdCount65 = subGridconstrucciones_Rows;
                }
                else
