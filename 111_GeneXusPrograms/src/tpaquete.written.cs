@@ -138,7 +138,6 @@ namespace GeneXus.Programs {
                         SendRow45132( ) ;
                      }
                   }
-                  nGXsfl_33_idx = nRowsProcessed132;
                   nBlankRcdCount132 = 5;
                }
                else if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
