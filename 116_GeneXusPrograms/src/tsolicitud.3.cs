@@ -376,10 +376,8 @@ namespace GeneXus.Programs
                         SendRow1F49( ) ;
                      }
                   }
-                  // The index restarts from the count of rows kept, not the count read, so the
-                  // blank rows added below follow straight after them. For example, 5 posted rows
-                  // of which 3 were kept leave the index at 3.
-                  nGXsfl_66_idx = nRowsProcessed49;
+                  // Kept rows keep their posted numbers, so the blank rows continue after the
+                  // last posted row and reuse none of them.
                   nBlankRcdCount49 = (short)(subGridfuentesingreso_Rows);
                }
                else if ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "INS") != 0 )
