@@ -1256,10 +1256,8 @@ namespace GeneXus.Programs
 								SendRow7A224( ) ;
 							}
 						}
-						// The counter is set to the number of rows kept rather than the number
-						// read. For example, reading 7 posted rows and keeping 4 leaves it at 4,
-						// so the blank rows added later number on from the kept ones without gaps.
-						nGXsfl_161_idx = nRowsProcessed224;
+						// Kept rows keep their posted numbers, so the blank rows continue after the
+						// last posted row and reuse none of them.
 						nBlankRcdCount224 = 5;
 					}
 					else
