@@ -396,7 +396,6 @@ namespace GeneXus.Programs
 								SendRow2679( ) ;
 							}
 						}
-						nGXsfl_22_idx = nRowsProcessed79;
 						nBlankRcdCount79 = 5;
 					}
 					else if ( StringUtil.RTrim( Gx_mode) != "INS" )
