@@ -135,10 +135,8 @@ namespace GeneXus.Programs {
                      nRowsProcessed201 = (short)(nRowsProcessed201+1);
                      SendRow5U201( ) ;
                   }
-                  // The row index is reset to the count of rows kept, so blank rows are numbered
-                  // right after them. For example, 5 posted rows with 2 skipped leaves the index
-                  // at 3.
-                  nGXsfl_245_idx = nRowsProcessed201;
+                  // Kept rows keep their posted numbers, so the blank rows continue after the
+                  // last posted row and reuse none of them.
                   nBlankRcdCount201 = subGridmancomunado_Rows;
                }
                else if ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "INS") != 0 )
@@ -451,8 +449,8 @@ namespace GeneXus.Programs {
                      nRowsProcessed192 = (short)(nRowsProcessed192+1);
                      SendRow5U192( ) ;
                   }
-                  // Blank rows continue numbering after the rows kept.
-                  nGXsfl_232_idx = nRowsProcessed192;
+                  // Kept rows keep their posted numbers, so the blank rows continue after the
+                  // last posted row and reuse none of them.
                   nBlankRcdCount192 = subGridsincorporaciongtocopropietario_Rows;
                }
                else if ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "INS") != 0 )
