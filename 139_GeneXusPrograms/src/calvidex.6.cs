@@ -196,9 +196,8 @@ namespace GeneXus.Programs
 								SendRow5U193 ();
 							}
 						}
-						// Later blank rows are numbered after the kept rows. For example, 4 posted
-						// rows with 2 kept gives an index of 2.
-						nGXsfl_259_idx = nRowsProcessed193;
+						// Kept rows keep their posted numbers, so the blank rows continue after the
+						// last posted row and reuse none of them.
 						nBlankRcdCount193 = subGridsincorporaciongtousufructuarios_Rows;
 					}
 					else if ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "INS") != 0 )
