@@ -423,7 +423,6 @@ namespace GeneXus.Programs {
                         SendRow7079( ) ;
                      }
                   }
-                  nGXsfl_22_idx = nRowsProcessed79 ;
                   nBlankRcdCount79 = 5 ;
                }
                else
