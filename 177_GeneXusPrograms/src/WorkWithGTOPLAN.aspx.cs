@@ -142,10 +142,8 @@ namespace GeneXus.Programs {
                         SendRow68201( ) ;
                      }
                   }
-                  // Move the index to the count of kept rows, so the blank rows added below number
-                  // on from them. For example, if 4 rows are posted and 3 are kept, the first
-                  // blank row gets index 3.
-                  nGXsfl_284_idx = nRowsProcessed201;
+                  // Kept rows keep their posted numbers, so the blank rows continue after the
+                  // last posted row and reuse none of them.
                   nBlankRcdCount201 = subGridmancomunado_Rows;
                }
                else if ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "INS") != 0 )
