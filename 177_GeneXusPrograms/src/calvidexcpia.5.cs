@@ -236,10 +236,8 @@ namespace GeneXus.Programs
 								SendRow68192 ();
 							}
 						}
-						// The index is set to the number of kept rows, so the blank rows appended
-						// below are numbered right after them. For example, 3 posted rows with 2
-						// kept give blank rows starting after index 2.
-						nGXsfl_300_idx = nRowsProcessed192;
+						// Kept rows keep their posted numbers, so the blank rows continue after the
+						// last posted row and reuse none of them.
 						nBlankRcdCount192 = subGridsincorporaciongtocopropietario_Rows;
 					}
 					else
