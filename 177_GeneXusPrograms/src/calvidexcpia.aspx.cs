@@ -512,9 +512,8 @@ namespace GeneXus.Programs {
                         SendRow68193( ) ;
                      }
                   }
-                  // Later blank rows are numbered after the kept rows. For example, with 5 posted
-                  // rows of which 3 are kept, the next row index starts at 3.
-                  nGXsfl_315_idx = nRowsProcessed193;
+                  // Kept rows keep their posted numbers, so the blank rows continue after the
+                  // last posted row and reuse none of them.
                   nBlankRcdCount193 = subGridsincorporaciongtousufructuarios_Rows;
                }
                else
