@@ -136,10 +136,8 @@ namespace GeneXus.Programs
 							}
 						}
 						// After a confirmed post, only rows that already exist or were edited are
-						// sent back. The index then equals the number of rows kept, so blank rows
-						// follow straight after them. For example, if 3 of 5 posted rows are kept,
-						// the blank rows start after the third.
-						nGXsfl_84_idx = (short)(nRowsProcessed148);
+						// sent back. They keep their posted numbers, so the blank rows continue
+						// after the last posted row and reuse none of them.
 						nBlankRcdCount148 = (short)(subGridconceptos_Rows);
 					}
 					else if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
