@@ -356,8 +356,8 @@ namespace GeneXus.Programs
 					{
 						nRowsProcessed49 = 0;
 						// Confirm pass: posted rows that neither exist in storage nor were
-						// modified are dropped. The index is then set to the count sent, so blank
-						// rows are numbered right after them.
+						// modified are dropped. Kept rows keep their posted numbers, so blank rows
+						// are numbered after the last posted row.
 						while ( nGXsfl_64_idx < nRC_Gridfuentesingreso )
 						{
 							ReadRow4149( ) ;
@@ -370,7 +370,6 @@ namespace GeneXus.Programs
 								SendRow4149( ) ;
 							}
 						}
-						nGXsfl_64_idx = nRowsProcessed49;
 						nBlankRcdCount49 = (short)(subGridfuentesingreso_Rows);
 					}
 					else if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
