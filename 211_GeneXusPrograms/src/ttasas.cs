@@ -395,7 +395,6 @@ namespace GeneXus.Programs {
                         SendRow2379( ) ;
                      }
                   }
-                  nGXsfl_22_idx = nRowsProcessed79 ;
                   nBlankRcdCount79 = 5 ;
                }
                else if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
