@@ -331,9 +331,8 @@ namespace GeneXus.Programs
                         SendRow1M63( ) ;
                      }
                   }
-                  // The index becomes the number of kept rows, e.g. keeping 3 of 7 posted rows
-                  // gives 3, so the blank rows are numbered after them.
-                  nGXsfl_58_idx = nRowsProcessed63;
+                  // Kept rows keep their posted numbers, so the blank rows continue after the
+                  // last posted row and reuse none of them.
                   nBlankRcdCount63 = subGridfusiones_Rows;
                }
                else
