@@ -407,9 +407,8 @@ namespace GeneXus.Programs {
 				sGx_BScreen224 = Gx_BScreen;
 				Gx_BScreen = 0;
 				// This is a keypress of 1 with no errors. When confirmed, the posted rows are read
-				// back, and rows that neither exist nor were changed are dropped. The index then
-				// equals the number of rows kept. For example, 5 posted rows with 2 untouched
-				// blanks leave the index at 3.
+				// back, and rows that neither exist nor were changed are dropped. Kept rows keep
+				// their posted numbers, so the blank rows continue after the last posted row.
 				if ( ( nKeyPressed == 1 ) && ( AnyError == 0 ) )
 				{
 					nBlankRcdCount224 = subGridporcentajepropiedad_Rows;
@@ -428,7 +427,6 @@ namespace GeneXus.Programs {
 								SendRow7H224( ) ;
 							}
 						}
-						nGXsfl_212_idx = nRowsProcessed224;
 						nBlankRcdCount224 = subGridporcentajepropiedad_Rows;
 					}
 					else
