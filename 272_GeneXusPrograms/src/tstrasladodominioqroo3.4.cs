@@ -185,9 +185,8 @@ namespace GeneXus.Programs
 							nRowsProcessed229 = (short)(nRowsProcessed229+1);
 							SendRow7H229( ) ;
 						}
-						// The index becomes the count of rows actually sent, so blank rows are
-						// numbered right after them.
-						nGXsfl_199_idx = nRowsProcessed229;
+						// Kept rows keep their posted numbers, so the blank rows continue after the
+						// last posted row and reuse none of them.
 						nBlankRcdCount229 = subGriddocumentos_Rows;
 					}
 					else if ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "INS") != 0 )
