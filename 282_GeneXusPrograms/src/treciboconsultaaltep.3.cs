@@ -566,10 +566,8 @@ namespace GeneXus.Programs
                         SendRow73148( ) ;
                      }
                   }
-                  // The index is reset to the count of rows actually sent, so the blank rows added
-                  // later follow them without gaps. For example, 7 posted rows of which 4 are kept
-                  // leave the index at 4.
-                  nGXsfl_62_idx = nRowsProcessed148;
+                  // Kept rows keep their posted numbers, so the blank rows continue after the
+                  // last posted row and reuse none of them.
                   nBlankRcdCount148 = 5;
                }
                else
