@@ -147,9 +147,8 @@ namespace GeneXus.Programs
 								SendRow3W123( ) ;
 							}
 						}
-						// Blank rows are numbered right after the rows kept. For example, 5 posted
-						// rows of which 3 are stored or edited leave the index at 3.
-						nGXsfl_45_idx = nRowsProcessed123;
+						// Kept rows keep their posted numbers, so the blank rows continue after the
+						// last posted row and reuse none of them.
 						nBlankRcdCount123 = subGridvigencia_Rows;
 					}
 					else
