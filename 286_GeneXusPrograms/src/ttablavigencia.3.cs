@@ -130,10 +130,9 @@ namespace GeneXus.Programs {
 								SendRow3V121( ) ;
 							}
 						}
-						// Rows that neither exist nor were modified are not sent, so the index
-						// becomes the count of rows sent. For example, 5 posted rows with 2
-						// untouched blanks give 3, and blank rows are then numbered from there.
-						nGXsfl_46_idx = nRowsProcessed121;
+						// Rows that neither exist nor were modified are not sent. Kept rows keep
+						// their posted numbers, so the blank rows continue after the last posted
+						// row and reuse none of them.
 						nBlankRcdCount121 = (short)(subGridvalor_Rows);
 					}
 					else if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
