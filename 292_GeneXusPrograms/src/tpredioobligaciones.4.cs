@@ -136,10 +136,8 @@ namespace GeneXus.Programs {
                      nRowsProcessed112 = (short)(nRowsProcessed112+1);
                      SendRow3G112( ) ;
                   }
-                  // The index is set to the number of rows actually sent, not the number read, so
-                  // skipped blank rows leave no gap. For example, 5 posted rows with 2 blank ones
-                  // give an index of 3 before the new blank rows are added.
-                  nGXsfl_62_idx = (short)(nRowsProcessed112);
+                  // Kept rows keep their posted numbers, so the blank rows continue after the
+                  // last posted row and reuse none of them.
                   nBlankRcdCount112 = (short)(subGridobligaciones_Rows);
                }
                else
