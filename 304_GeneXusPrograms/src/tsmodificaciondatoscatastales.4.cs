@@ -142,10 +142,8 @@ namespace GeneXus.Programs {
                         SendRow33106( ) ;
                      }
                   }
-                  // The index becomes the count of rows kept, so the blank rows added below follow
-                  // them. For example, 5 posted rows with 3 existing or modified leave the index
-                  // at 3.
-                  nGXsfl_68_idx = nRowsProcessed106;
+                  // Kept rows keep their posted numbers, so the blank rows continue after the
+                  // last posted row and reuse none of them.
                   nBlankRcdCount106 = subGridavaluos_Rows;
                }
                else if ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "INS") != 0 )
