@@ -1132,10 +1132,8 @@ namespace GeneXus.Programs {
                         SendRow85130( ) ;
                      }
                   }
-                  // After the posted rows are replayed, the index becomes the number of rows kept,
-                  // so the blank rows are numbered right after them. For example, 7 posted rows of
-                  // which 3 exist or were edited leave the index at 3.
-                  nGXsfl_118_idx = (short)(nRowsProcessed130);
+                  // Kept rows keep their posted numbers, so the blank rows continue after the
+                  // last posted row and reuse none of them.
                   nBlankRcdCount130 = 5;
                }
                else if ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "INS") != 0 )
