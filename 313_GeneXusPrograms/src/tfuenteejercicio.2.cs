@@ -309,9 +309,8 @@ namespace GeneXus.Programs
 								SendRow049( ) ;
 							}
 						}
-						// The next row index continues right after the rows kept, so the blank
-						// rows appended below are numbered after them.
-						nGXsfl_20_idx = nRowsProcessed9;
+						// Kept rows keep their posted numbers, so the blank rows continue after the
+						// last posted row and reuse none of them.
 						nBlankRcdCount9 = 5;
 					}
 					else if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
