@@ -303,9 +303,8 @@ namespace GeneXus.Programs {
                         SendRow1J56( ) ;
                      }
                   }
-                  // The index restarts at the count of kept rows so blank rows are numbered after
-                  // them. For example, 5 posted rows with 3 kept leave the index at 3.
-                  nGXsfl_191_idx = nRowsProcessed56;
+                  // Kept rows keep their posted numbers, so the blank rows continue after the
+                  // last posted row and reuse none of them.
                   nBlankRcdCount56 = subGridesquinas_Rows;
                }
                else if ( StringUtil.RTrim( Gx_mode) != "INS" )
