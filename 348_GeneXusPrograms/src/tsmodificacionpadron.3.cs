@@ -268,10 +268,8 @@ namespace GeneXus.Programs
 								SendRow1J58( ) ;
 							}
 						}
-						// The index becomes the count of rows actually sent, so blank rows added
-						// later continue from there. For example, 5 posted rows with 3 kept leave
-						// the index at 3.
-						nGXsfl_218_idx = nRowsProcessed58;
+						// Kept rows keep their posted numbers, so the blank rows continue after the
+						// last posted row and reuse none of them.
 						nBlankRcdCount58 = subGridconstrucciones_Rows;
 					}
 					else
