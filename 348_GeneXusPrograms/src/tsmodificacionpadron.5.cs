@@ -280,10 +280,8 @@ namespace GeneXus.Programs {
                         SendRow1J55( ) ;
                      }
                   }
-                  // The row index is set to the number of rows kept, so the blank rows added later
-                  // are numbered straight after them. For example, if 5 rows are posted and 3 are
-                  // kept, blank rows start after index 3.
-                  nGXsfl_177_idx = nRowsProcessed55;
+                  // Kept rows keep their posted numbers, so the blank rows continue after the
+                  // last posted row and reuse none of them.
                   nBlankRcdCount55 = subGridcalles_Rows;
                }
                else
