@@ -294,10 +294,8 @@ namespace GeneXus.Programs {
 								SendRow1J57( ) ;
 							}
 						}
-						// The index becomes the count of rows kept, so the blank rows added below
-						// are numbered straight after them. For example, 5 posted rows with 3 kept
-						// give an index of 3.
-						nGXsfl_143_idx = nRowsProcessed57;
+						// Kept rows keep their posted numbers, so the blank rows continue after the
+						// last posted row and reuse none of them.
 						nBlankRcdCount57 = (short)(subGridtiposdesuelo_Rows);
 					}
 					else
