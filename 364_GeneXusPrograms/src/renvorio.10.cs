@@ -135,14 +135,13 @@ namespace GeneXus.Programs {
                   {
                      ReadRow6M2( ) ;
                      // Only rows that exist in storage or were edited are sent back. Untouched
-                     // blank rows are dropped, so the index becomes the count of rows kept.
+                     // blank rows are dropped; kept rows keep their posted numbers.
                      if ( ( nRcdExists_2 != 0 ) || ( nIsMod_2 != 0 ) )
                      {
                         nRowsProcessed2 = (short)(nRowsProcessed2+1) ;
                         SendRow6M2( ) ;
                      }
                   }
-                  nGXsfl_183_idx = nRowsProcessed2 ;
                   nBlankRcdCount2 = subGridregistropublico_Rows ;
                }
                else
