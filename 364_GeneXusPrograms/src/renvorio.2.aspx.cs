@@ -145,9 +145,8 @@ namespace GeneXus.Programs
                         SendRow6M212( ) ;
                      }
                   }
-                  // The index becomes the count of rows kept, so blank rows are numbered straight
-                  // after them. For example, 4 posted rows with 1 dropped gives 3.
-                  nGXsfl_434_idx = (short)(nRowsProcessed212);
+                  // Kept rows keep their posted numbers, so the blank rows continue after the
+                  // last posted row and reuse none of them.
                   nBlankRcdCount212 = (short)(subGridcopropietariopredio_Rows);
                }
                else if ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "INS") != 0 )
