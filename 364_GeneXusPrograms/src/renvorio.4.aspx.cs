@@ -151,10 +151,8 @@ namespace GeneXus.Programs
                         SendRow6M4( ) ;
                      }
                   }
-                  // Rows that neither existed nor were modified are dropped, and the index counts
-                  // only the rows sent back. For example, with 5 posted rows of which 3 existed or
-                  // changed, it becomes 3.
-                  nGXsfl_225_idx = nRowsProcessed4;
+                  // Kept rows keep their posted numbers, so the blank rows continue after the
+                  // last posted row and reuse none of them.
                   nBlankRcdCount4 = subGridcalles_Rows;
                }
                else if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
