@@ -148,10 +148,8 @@ namespace GeneXus.Programs {
 								SendRow6M213( ) ;
 							}
 						}
-						// Continue the index from the number of rows kept, so the blank rows added
-						// below are numbered right after them. For example, 2 kept rows out of 5
-						// posted sets it to 2.
-						nGXsfl_449_idx = nRowsProcessed213 ;
+						// Kept rows keep their posted numbers, so the blank rows continue after the
+						// last posted row and reuse none of them.
 						nBlankRcdCount213 = subGridusufructuariospredio_Rows ;
 					}
 					else if ( ! ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "INS") == 0 ) )
