@@ -143,9 +143,8 @@ namespace GeneXus.Programs {
 							SendRow6M211();
 						}
 						}
-						// Blank rows are numbered after the re-sent rows. For example, with 5
-						// posted rows of which 2 were kept, the blank rows start at index 2.
-						nGXsfl_418_idx = nRowsProcessed211;
+						// Kept rows keep their posted numbers, so the blank rows continue after the
+						// last posted row and reuse none of them.
 						nBlankRcdCount211 = subGridmancomunadopredio_Rows;
 					}
 					else if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
