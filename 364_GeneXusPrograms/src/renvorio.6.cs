@@ -245,10 +245,8 @@ namespace GeneXus.Programs
                         SendRow6M6( ) ;
                      }
                   }
-                  // The index continues after the kept rows, so the blank rows that follow are
-                  // numbered after them. For example, 3 kept rows means the first blank row gets
-                  // index 3.
-                  nGXsfl_283_idx = nRowsProcessed6 ;
+                  // Kept rows keep their posted numbers, so the blank rows continue after the
+                  // last posted row and reuse none of them.
                   nBlankRcdCount6 = subGridconstrucciones_Rows ;
                }
                else
