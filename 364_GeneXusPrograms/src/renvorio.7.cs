@@ -143,10 +143,8 @@ namespace GeneXus.Programs {
 								SendRow6M5( ) ;
 							}
 						}
-						// Renumber from the count of rows kept, so the blank rows added below
-						// follow them directly. For example, 4 posted rows with 1 untouched blank
-						// gives 3 sent rows and an index of 3.
-						nGXsfl_263_idx = nRowsProcessed5;
+						// Kept rows keep their posted numbers, so the blank rows continue after the
+						// last posted row and reuse none of them.
 						nBlankRcdCount5 = subGridesquinas_Rows;
 					}
 					else if ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "INS") != 0 )
