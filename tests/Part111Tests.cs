@@ -91,6 +91,21 @@ public class Part111Tests : IClassFixture<PackageData>
       Assert.Equal( "1:250.75:11102", Passes( 9111020));
    }
 
+   // Passes 1 and 3 filled and line 2 left blank: the confirmation keeps both at their own rows, and both are saved.
+   [Fact]
+   public void APassAfterABlankLineIsSavedToo( )
+   {
+      var first = Press( Site.Send( Page, Site.SignedIn).Body, "EENTER.", "PAQUETEID", "9111021", "PAQUETEUSUARIO", "maria",
+            "PAQUETEFECHA", "13/12/2026", "PAQUETETIPOINGRESO", "LIC", "PAQUETEESTATUS", "PP", "PAQUETEVENCIMIENTOFECHA", "31/12/2026",
+            "PAQUETEPASEID_0001", "1", "CVEFTEMT_0001", "t111", "GRUPOTRAMITEID_0001", "2", "TRAMITEID_0001", "1",
+            "SOLICITUDID_0001", "11101", "PAQUETEPASEIMPORTE_0001", "10", "nIsMod_132_0001", "1",
+            "PAQUETEPASEID_0003", "3", "CVEFTEMT_0003", "t111", "GRUPOTRAMITEID_0003", "2", "TRAMITEID_0003", "1",
+            "SOLICITUDID_0003", "11102", "PAQUETEPASEIMPORTE_0003", "20", "nIsMod_132_0003", "1");
+      Assert.Equal( "Confirme los datos.", Messages( first));
+      Assert.Equal( "Los datos fueron agregados.", Messages( Press( first, "EENTER.")));
+      Assert.Equal( "1:10.00:11101 3:20.00:11102", Passes( 9111021));
+   }
+
    [Fact]
    public void EnterUpdatesThePackageChangesAddsAndRemovesPasses( )
    {
