@@ -105,8 +105,8 @@ namespace GeneXus.Programs {
          {
             // In this mode the top entry is always popped. If it is the current page (compared
             // case-insensitively with the trimmed script name), the URL comes from the entry
-            // beneath it. Otherwise the popped entry itself is returned. An empty stack leaves the
-            // URL empty.
+            // beneath it, or is the message page when none is left. Otherwise the popped entry
+            // itself is returned. An empty stack leaves the URL empty.
             if ( AV10Stack.Count > 0 )
             {
                new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
@@ -116,8 +116,25 @@ namespace GeneXus.Programs {
                if ( StringUtil.StrCmp(StringUtil.Upper( AV12Progra), StringUtil.Upper( StringUtil.Trim( AV9Request.ScriptName)))==0 )
                {
                   new pk2bstackpop(context ).execute(  AV10Stack) ;
-                  new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
-                  AV8Url = AV11StackI.gxTpr_Url;
+                  if ( AV10Stack.Count > 0 )
+                  {
+                     new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+                     AV8Url = AV11StackI.gxTpr_Url;
+                  }
+                  else
+                  {
+                     AV15Nombre = StringUtil.Trim( AV14Server.ServerHost);
+                     AV16Puerto = StringUtil.Trim( StringUtil.Str( (decimal)(AV14Server.ServerPort), 10, 0));
+                     if ( StringUtil.StrCmp(StringUtil.RTrim( AV16Puerto), "80")==0 )
+                     {
+                        AV16Puerto = "";
+                     }
+                     else
+                     {
+                        AV16Puerto = ":"+AV16Puerto;
+                     }
+                     AV8Url = "http://"+AV15Nombre+AV16Puerto+"/"+StringUtil.Trim( AV18Direct)+"/hwwmensaje.aspx";
+                  }
                }
                else
                {
