@@ -106,8 +106,8 @@ namespace GeneXus.Programs {
             AV18Direct = "Tlania" ;
          }
          // With option "N" the top entry is always popped. If it is the current page, the entry
-         // beneath it is returned without being popped. Otherwise the popped entry itself is
-         // returned. An empty stack leaves the URL empty.
+         // beneath it is returned without being popped, or the message page when none is left.
+         // Otherwise the popped entry itself is returned. An empty stack leaves the URL empty.
          if ( String.CompareOrdinal(AV21ValOpc.TrimEnd(' '), "N".TrimEnd(' ')) == 0 )
          {
             if ( AV10Stack.Count > 0 )
@@ -121,8 +121,25 @@ namespace GeneXus.Programs {
                if ( String.CompareOrdinal(StringUtil.Upper( AV12Progra).TrimEnd(' '), StringUtil.Upper( StringUtil.Trim( AV9Request.ScriptName)).TrimEnd(' ')) == 0 )
                {
                   new pk2bstackpop(context ).execute(  AV10Stack) ;
-                  new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
-                  AV8Url = AV11StackI.gxTpr_Url ;
+                  if ( AV10Stack.Count > 0 )
+                  {
+                     new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+                     AV8Url = AV11StackI.gxTpr_Url ;
+                  }
+                  else
+                  {
+                     AV15Nombre = StringUtil.Trim( AV14Server.ServerHost) ;
+                     AV16Puerto = StringUtil.Trim( StringUtil.Str( (decimal)(AV14Server.ServerPort), 10, 0)) ;
+                     if ( String.CompareOrdinal(AV16Puerto.TrimEnd(' '), "80".TrimEnd(' ')) == 0 )
+                     {
+                        AV16Puerto = "" ;
+                     }
+                     else
+                     {
+                        AV16Puerto = ":" + AV16Puerto ;
+                     }
+                     AV8Url = "http://" + AV15Nombre + AV16Puerto + "/" + StringUtil.Trim( AV18Direct) + "/hwwmensaje.aspx" ;
+                  }
                }
                else
                {
