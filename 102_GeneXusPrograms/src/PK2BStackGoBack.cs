@@ -422,12 +422,29 @@ namespace GeneXus.Programs {
                AV12Progra = GXt_char8 ;
                // Page names are compared ignoring case, and only the request's script name is
                // trimmed. A match means the top entry is the page being left, so the target is the
-               // entry beneath it.
+               // entry beneath it, or the message page when none is left.
                if ( ( StringUtil.StrCmp(StringUtil.Upper( AV12Progra), StringUtil.Upper( StringUtil.Trim( AV9Request.ScriptName))) == 0 ) )
                {
                   new pk2bstackpop(context ).execute( AV10Stack) ;
-                  new pk2bstackgetlastitem(context ).execute( AV10Stack, out  AV11StackI) ;
-                  AV8Url = AV11StackI.gxTpr_Url ;
+                  if ( AV10Stack.Count > 0 )
+                  {
+                     new pk2bstackgetlastitem(context ).execute( AV10Stack, out  AV11StackI) ;
+                     AV8Url = AV11StackI.gxTpr_Url ;
+                  }
+                  else
+                  {
+                     AV15Nombre = StringUtil.Trim( AV14Server.ServerHost) ;
+                     AV16Puerto = StringUtil.Trim( StringUtil.Str( (decimal)(AV14Server.ServerPort), 10, 0)) ;
+                     if ( ( StringUtil.StrCmp(AV16Puerto, "80") == 0 ) )
+                     {
+                        AV16Puerto = "" ;
+                     }
+                     else
+                     {
+                        AV16Puerto = ":" + AV16Puerto ;
+                     }
+                     AV8Url = "http://" + AV15Nombre + AV16Puerto + "/" + StringUtil.Trim( AV18Direct) + "/hwwmensaje.aspx" ;
+                  }
                }
                else
                {
