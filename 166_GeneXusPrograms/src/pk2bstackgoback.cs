@@ -106,7 +106,8 @@ namespace GeneXus.Programs {
 				AV18Direct = "Zallenia" ;
 			}
 			// With option "N", the top of the stack is always popped. If the top entry is the
-			// current page, the entry beneath it is returned instead.
+			// current page, the entry beneath it is returned instead, or the message page when
+			// none is left.
 			if ( StringUtil.StrCmp(StringUtil.RTrim( AV21ValOpc), "N")==0 )
 			{
 				if ( AV10Stack.Count > 0 )
@@ -120,8 +121,17 @@ namespace GeneXus.Programs {
 					if ( StringUtil.StrCmp(StringUtil.Upper( AV12Progra), StringUtil.Upper( StringUtil.Trim( AV9Request.ScriptName)))==0 )
 					{
 						new pk2bstackpop(context ).execute(  AV10Stack) ;
-						new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
-						AV8Url = AV11StackI.gxTpr_Url ;
+						if ( AV10Stack.Count > 0 )
+						{
+							new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+							AV8Url = AV11StackI.gxTpr_Url ;
+						}
+						else
+						{
+							/* Execute user subroutine: 'DEFINE.HTTP' */
+							S131 ();
+							AV8Url = "http://"+StringUtil.Trim( AV15Nombre)+((StringUtil.StrCmp(StringUtil.Trim( AV16Puerto), "80")==0) ? "" : ":"+StringUtil.Trim( AV16Puerto))+"/"+StringUtil.Trim( AV18Direct)+"/hwwmensaje.aspx";
+						}
 					}
 					else
 					{
