@@ -90,8 +90,9 @@ namespace GeneXus.Programs {
 				AV18Direct = "Tlania" ;
 			}
 			// With option "N" the top entry is always popped. If it is the current page (names
-			// compared ignoring case), the entry beneath it is returned. Otherwise the popped
-			// entry itself is returned. An empty stack leaves the URL empty.
+			// compared ignoring case), the entry beneath it is returned, or the message page
+			// when none is left. Otherwise the popped entry itself is returned. An empty stack
+			// leaves the URL empty.
 			if ( StringUtil.StrCmp(StringUtil.RTrim( AV21ValOpc), "N") == 0 )
 			{
 				if ( AV10Stack.Count > 0 )
@@ -103,8 +104,25 @@ namespace GeneXus.Programs {
 					if ( StringUtil.StrCmp(StringUtil.Upper( AV12Progra), StringUtil.Upper( StringUtil.Trim( AV9Request.ScriptName))) == 0 )
 					{
 						new pk2bstackpop(context ).execute(  AV10Stack) ;
-						new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
-						AV8Url = AV11StackI.gxTpr_Url ;
+						if ( AV10Stack.Count > 0 )
+						{
+							new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+							AV8Url = AV11StackI.gxTpr_Url ;
+						}
+						else
+						{
+							AV15Nombre = StringUtil.Trim( AV14Server.ServerHost) ;
+							AV16Puerto = StringUtil.Trim( StringUtil.Str( (decimal)(AV14Server.ServerPort), 10, 0)) ;
+							if ( StringUtil.StrCmp(StringUtil.RTrim( AV16Puerto), "80") == 0 )
+							{
+								AV16Puerto = "" ;
+							}
+							else
+							{
+								AV16Puerto = ":"+AV16Puerto ;
+							}
+							AV8Url = "http://"+AV15Nombre+AV16Puerto+"/"+StringUtil.Trim( AV18Direct)+"/hwwmensaje.aspx" ;
+						}
 					}
 					else
 					{
