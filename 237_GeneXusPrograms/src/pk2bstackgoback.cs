@@ -89,8 +89,8 @@ namespace GeneXus.Programs
          {
             AV18Direct = "Tlania";
          }
-         // With option "N", the top entry is always popped and no fallback page is built. An empty
-         // stack leaves the URL as "".
+         // With option "N", the top entry is always popped; the message page is built only when
+         // the current page was the only entry. An empty stack leaves the URL as "".
          if ( StringUtil.StrCmp(StringUtil.RTrim( AV21ValOpc), "N") == 0 )
          {
             if ( AV10Stack.Count > 0 )
@@ -104,10 +104,27 @@ namespace GeneXus.Programs
                if ( StringUtil.StrCmp(StringUtil.RTrim( StringUtil.Upper( AV12Progra)), StringUtil.RTrim( StringUtil.Upper( StringUtil.Trim( AV9Request.ScriptName)))) == 0 )
                {
                   new pk2bstackpop(context ).execute(  AV10Stack) ;
-                  new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
-                  // If the top entry is the current page, the caller is sent to the entry below
-                  // it.
-                  AV8Url = AV11StackI.gxTpr_Url;
+                  if ( AV10Stack.Count > 0 )
+                  {
+                     new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+                     // If the top entry is the current page, the caller is sent to the entry below
+                     // it.
+                     AV8Url = AV11StackI.gxTpr_Url;
+                  }
+                  else
+                  {
+                     AV15Nombre = StringUtil.Trim( AV14Server.ServerHost);
+                     AV16Puerto = StringUtil.Trim( StringUtil.Str( (decimal)(AV14Server.ServerPort), 10, 0));
+                     if ( StringUtil.StrCmp(StringUtil.RTrim( AV16Puerto), "80") == 0 )
+                     {
+                        AV16Puerto = "";
+                     }
+                     else
+                     {
+                        AV16Puerto = ":"+AV16Puerto;
+                     }
+                     AV8Url = "http://"+StringUtil.Trim( AV15Nombre)+AV16Puerto+"/"+StringUtil.Trim( AV18Direct)+"/hwwmensaje.aspx";
+                  }
                }
                else
                {
