@@ -94,8 +94,8 @@ using System;
 				{
 					AV18Direct = "Tlania";
 				}
-				// With option "N", the result is never the message page, and an empty stack leaves
-				// the URL empty.
+				// With option "N", the result is the message page only when the current page was the
+				// only entry, and an empty stack leaves the URL empty.
 				if ( StringUtil.StrCmp(StringUtil.RTrim( AV21ValOpc), "N") == 0 )
 				{
 					if ( AV10Stack.Count > 0 )
@@ -109,8 +109,25 @@ using System;
 						if ( StringUtil.StrCmp(StringUtil.Upper( AV12Progra), StringUtil.Upper( StringUtil.Trim( AV9Request.ScriptName))) == 0 )
 						{
 							new GeneXus.Programs.pk2bstackpop(context ).execute( AV10Stack) ;
-							new GeneXus.Programs.pk2bstackgetlastitem(context ).execute( AV10Stack, out  AV11StackI) ;
-							AV8Url = AV11StackI.gxTpr_Url;
+							if ( AV10Stack.Count > 0 )
+							{
+								new GeneXus.Programs.pk2bstackgetlastitem(context ).execute( AV10Stack, out  AV11StackI) ;
+								AV8Url = AV11StackI.gxTpr_Url;
+							}
+							else
+							{
+								AV15Nombre = StringUtil.Trim( AV14Server.ServerHost);
+								AV16Puerto = StringUtil.Trim( StringUtil.Str( (decimal)(AV14Server.ServerPort), 10, 0));
+								if ( StringUtil.StrCmp(StringUtil.RTrim( AV16Puerto), "80") == 0 )
+								{
+									AV16Puerto = "";
+								}
+								else
+								{
+									AV16Puerto = ":" + AV16Puerto;
+								}
+								AV8Url = "http://" + AV15Nombre+AV16Puerto+"/" +StringUtil.Trim( AV18Direct)+"/hwwmensaje.aspx";
+							}
 						}
 						else
 						{
