@@ -108,12 +108,30 @@ namespace GeneXus.Programs {
 					new pk2burlgetprogramname(context ).execute(  AV11StackI.gxTpr_Url, out  GXt_char8) ;
 					AV12Progra = GXt_char8 ;
 					// A top entry whose program matches the current script, ignoring case, is the
-					// page being left, so it is discarded and the entry beneath it is used.
+					// page being left, so it is discarded and the entry beneath it is used,
+					// or the message page when none is left.
 					if ( StringUtil.StrCmp(StringUtil.Upper( AV12Progra), StringUtil.Upper( StringUtil.Trim( AV9Request.ScriptName)))==0 )
 					{
 						new pk2bstackpop(context ).execute(  AV10Stack) ;
-						new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
-						AV8Url = AV11StackI.gxTpr_Url;
+						if ( AV10Stack.Count > 0 )
+						{
+							new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+							AV8Url = AV11StackI.gxTpr_Url;
+						}
+						else
+						{
+							AV15Nombre = StringUtil.Trim( AV14Server.ServerHost) ;
+							AV16Puerto = StringUtil.Trim( StringUtil.Str( (decimal)(AV14Server.ServerPort), 10, 0)) ;
+							if ( StringUtil.StrCmp(StringUtil.RTrim( AV16Puerto), "80")==0 )
+							{
+								AV16Puerto = "";
+							}
+							else
+							{
+								AV16Puerto = ":" + StringUtil.Trim( AV16Puerto);
+							}
+							AV8Url = "http://" + StringUtil.Trim( AV15Nombre) + StringUtil.Trim( AV16Puerto) + "/" + StringUtil.Trim( AV18Direct) + "/" + "hwwmensaje.aspx";
+						}
 					}
 					else
 					{
