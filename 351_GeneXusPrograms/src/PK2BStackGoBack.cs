@@ -111,7 +111,7 @@ namespace GeneXus.Programs
 				AV18Direct = "Tlania";
 			}
 			// With "N", the top entry is always popped. If it names the current script, the entry
-			// below it is used instead.
+			// below it is used instead, or the message page when none is left.
 			if ( StringUtil.StrCmp(AV21ValOpc, "N")==0 )
 			{
 				if ( AV10Stack.Count > 0 )
@@ -125,8 +125,25 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp(StringUtil.Upper( AV12Progra), StringUtil.Upper( StringUtil.Trim( AV9Request.ScriptName)))==0 )
 					{
 						new pk2bstackpop(context ).execute(  AV10Stack) ;
-						new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
-						AV8Url = AV11StackI.gxTpr_Url;
+						if ( AV10Stack.Count > 0 )
+						{
+							new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+							AV8Url = AV11StackI.gxTpr_Url;
+						}
+						else
+						{
+							AV15Nombre = StringUtil.Trim( AV14Server.ServerHost);
+							AV16Puerto = StringUtil.Trim( StringUtil.Str( (decimal)(AV14Server.ServerPort), 10, 0));
+							if ( StringUtil.StrCmp(StringUtil.Trim( AV16Puerto), "80")==0 )
+							{
+								AV16Puerto = "";
+							}
+							else
+							{
+								AV16Puerto = ":"+AV16Puerto;
+							}
+							AV8Url = "http://"+AV15Nombre+AV16Puerto+"/"+StringUtil.Trim( AV18Direct)+"/hwwmensaje.aspx";
+						}
 					}
 					else
 					{
