@@ -129,12 +129,29 @@ namespace GeneXus.Programs
 					AV12Progra = GXt_char8;
 					// The top entry counts as the current page when its program name equals the
 					// request's script name, compared trimmed and case-insensitively. In that case
-					// the entry beneath it is the target.
+					// the entry beneath it is the target, or the message page when none is left.
 					if ( StringUtil.StrCmp(StringUtil.Upper( AV12Progra), StringUtil.Upper( StringUtil.Trim( AV9Request.ScriptName))) == 0 )
 					{
 						new pk2bstackpop(context ).execute(  AV10Stack) ;
-						new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
-						AV8Url = AV11StackI.gxTpr_Url;
+						if ( AV10Stack.Count > 0 )
+						{
+							new pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+							AV8Url = AV11StackI.gxTpr_Url;
+						}
+						else
+						{
+							AV15Nombre = StringUtil.Trim( AV14Server.ServerHost);
+							AV16Puerto = StringUtil.Trim( StringUtil.Str( AV14Server.ServerPort, 10, 0));
+							if ( StringUtil.StrCmp(StringUtil.RTrim( AV16Puerto), "80") == 0 )
+							{
+								AV16Puerto = "";
+							}
+							else
+							{
+								AV16Puerto = ":"+AV16Puerto;
+							}
+							AV8Url = "http://" + StringUtil.Trim( AV15Nombre) + AV16Puerto + "/" + StringUtil.Trim( AV18Direct) + "/hwwmensaje.aspx";
+						}
 					}
 					else
 					{
