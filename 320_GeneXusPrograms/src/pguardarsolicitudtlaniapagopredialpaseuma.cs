@@ -1618,6 +1618,7 @@ namespace GeneXus.Programs {
 					AV46Solici = A1789Predi;
 					AV47Solici = A1790Predi;
 					AV43Solici = A1785Predi;
+					AV190Cargo = AV33Import;
 					/* Execute user subroutine: 'INSERTAR' */
 					S11924 ();
 					if ( returnInSub )
@@ -1637,7 +1638,7 @@ namespace GeneXus.Programs {
 						A1214PorcA = P011O18_A1214PorcA[0];
 						A1222CveAd = P011O18_A1222CveAd[0];
 						// Add-on rows for that fuente that are active today add a linked line at
-						// A1214PorcA percent of AV33Import. Unlike the discounts, this amount is
+						// A1214PorcA percent of the charge. Unlike the discounts, this amount is
 						// neither negated nor rounded, and it is inserted even when zero.
 						if ( ( A1218FecVI <= DateTimeUtil.ServerDate( context, "DEFAULT")) )
 						{
@@ -1645,7 +1646,7 @@ namespace GeneXus.Programs {
 							{
 								AV43Solici = A1211FteIn;
 								AV95Agrega = "S";
-								AV33Import = (decimal)(AV33Import*A1214PorcA/ (decimal)(100));
+								AV33Import = (decimal)(AV190Cargo*A1214PorcA/ (decimal)(100));
 								/* Execute user subroutine: 'INSERTAR' */
 								S11924 ();
 								if ( returnInSub )
@@ -1666,7 +1667,7 @@ namespace GeneXus.Programs {
 					{
 						if ( ( A1789Predi <= AV117Descu ) )
 						{
-							AV33Import = (decimal)(AV33Import*(AV118Descu*-1/ (decimal)(100)));
+							AV33Import = (decimal)(AV190Cargo*(AV118Descu*-1/ (decimal)(100)));
 							if ( StringUtil.StrCmp(AV107ValOp, "N") == 0 )
 							{
 								AV33Import = NumberUtil.Round( AV33Import, 2);
@@ -1710,7 +1711,8 @@ namespace GeneXus.Programs {
 				AV169AuxDi = (short)(DateTimeUtil.Day( AV85Solici));
 				if ( ( AV86DiaFec <= AV165Venci ) )
 				{
-					AV166AuxMe = (short)(AV166AuxMe-1);
+					AV166AuxMe = (short)(DateTimeUtil.Month( DateTimeUtil.AddMth( AV85Solici, -1)));
+					AV167AuxEj = (short)(DateTimeUtil.Year( DateTimeUtil.AddMth( AV85Solici, -1)));
 				}
 				else
 				{
@@ -2954,6 +2956,7 @@ namespace GeneXus.Programs {
 		private decimal AV140Predi ;
 		private decimal AV118Descu ;
 		private decimal AV44TotalI ;
+		private decimal AV190Cargo ;
 		private decimal AV151Exced ;
 		private decimal AV149Coefi ;
 		private decimal AV150Impue ;
