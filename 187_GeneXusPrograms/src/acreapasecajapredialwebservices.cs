@@ -171,6 +171,7 @@ namespace GeneXus.Programs {
 		private decimal A1107Predi ;
 		private decimal AV108Adici ;
 		private decimal AV33Import ;
+		private decimal AV190Cargo ;
 		private decimal AV52TotalA ;
 		private decimal AV53TotalR ;
 		private decimal AV54TotalR ;
@@ -1882,6 +1883,7 @@ namespace GeneXus.Programs {
 					AV46Solici = A1789Predi;
 					AV47Solici = A1790Predi;
 					AV43Solici = A1785Predi;
+					AV190Cargo = AV33Import;
 					if ( AV33Import != 0 )
 					{
 						/* Execute user subroutine: S11506 */
@@ -1908,7 +1910,7 @@ namespace GeneXus.Programs {
 							{
 								AV43Solici = A1211FteIn;
 								AV100Agreg = "S";
-								AV33Import = (decimal)(AV33Import*A1214PorcA/ (decimal)(100));
+								AV33Import = (decimal)(AV190Cargo*A1214PorcA/ (decimal)(100));
 								/* Execute user subroutine: S11506 */
 								S11506 ();
 								if (returnInSub) 
