@@ -1289,6 +1289,7 @@ namespace GeneXus.Programs {
 					AV46Solici = A1789Predi;
 					AV47Solici = A1790Predi;
 					AV43Solici = A1785Predi;
+					AV190Cargo = AV33Import;
 					/* Execute user subroutine: S11501 */
 					S11501 ();
 					if ( returnInSub )
@@ -1318,7 +1319,7 @@ namespace GeneXus.Programs {
 								{
 									AV43Solici = A1211FteIn;
 									AV100Agreg = "S";
-									AV33Import = AV33Import*A1214PorcA/ (decimal)(100);
+									AV33Import = AV190Cargo*A1214PorcA/ (decimal)(100);
 									/* Execute user subroutine: S11501 */
 									S11501 ();
 									if ( returnInSub )
@@ -2311,6 +2312,7 @@ namespace GeneXus.Programs {
 		private decimal AV114IMPMI ;
 		private decimal AV108Adici ;
 		private decimal AV33Import ;
+		private decimal AV190Cargo ;
 		private decimal AV52TotalA ;
 		private decimal AV53TotalR ;
 		private decimal AV54TotalR ;
