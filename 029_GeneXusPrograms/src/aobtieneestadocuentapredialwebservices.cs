@@ -135,6 +135,7 @@ namespace GeneXus.Programs {
 		private decimal AV44TotalI ;
 		private decimal A1107Predi ;
 		private decimal AV33Import ;
+		private decimal AV190Cargo ;
 		private decimal AV52TotalA ;
 		private decimal AV53TotalR ;
 		private decimal AV54TotalR ;
@@ -1828,6 +1829,7 @@ namespace GeneXus.Programs {
 							AV46Solici = A1789Predi;
 							AV47Solici = A1790Predi;
 							AV43Solici = A1785Predi;
+							AV190Cargo = AV33Import;
 							if ( AV33Import != Convert.ToDecimal( 0 ) )
 							{
 								/* Execute user subroutine: 'AGREGAR' */
@@ -1857,7 +1859,7 @@ namespace GeneXus.Programs {
 											// Percentage of the agreement amount: 2000 × 10 / 100
 											// = 200. Unlike the other lines, this one is not
 											// rounded.
-											AV33Import = AV33Import*A1214PorcA/ (decimal)(100);
+											AV33Import = AV190Cargo*A1214PorcA/ (decimal)(100);
 											/* Execute user subroutine: 'AGREGAR' */
 											S11459 ();
 											if ( returnInSub )
