@@ -146,7 +146,7 @@ namespace GeneXus.Programs {
                A2553Cobro = P00IW2_A2553Cobro[0];
                A42CveFteM = P00IW2_A42CveFteM[0];
                AV6xml.WriteStartElement("tr");
-               AV6xml.WriteElement("td BGCOLOR=\"FFFFFF\"", StringUtil.Format( (decimal)(A896CveFte), "ZZZZ9"));
+               AV6xml.WriteElement("td BGCOLOR=\"FFFFFF\"", StringUtil.Format( (decimal)(A896CveFte), "ZZZZZZZZZ9"));
                AV6xml.WriteElement("td BGCOLOR=\"FFFFFF\"", StringUtil.Format( (decimal)(A2553Cobro), "ZZZZZ9"));
                AV6xml.WriteElement("td BGCOLOR=\"FFFFFF\"", StringUtil.RTrim( StringUtil.Format( A2557Cobro, "@!")));
                AV6xml.WriteElement("td BGCOLOR=\"FFFFFF\"", StringUtil.Format( A2556Cobro, "ZZ,ZZZ,ZZZ,ZZ9.99"));
