@@ -21,9 +21,9 @@ public class Part086Tests : IClassFixture<ExtraPropertyTaxChargesData>
       "<tr><td BGCOLOR=\"FFFFFF\">" + source + "</td><td BGCOLOR=\"FFFFFF\">" + id + "</td><td BGCOLOR=\"FFFFFF\">" + description +
       "</td><td BGCOLOR=\"FFFFFF\">" + amount + "</td></tr>";
 
-   static readonly string Alumbrado = Row( " 8613", "  8601", "ALUMBRADO 86", "             7.25");
-   static readonly string Zanjas = Row( " 8611", "  8601", "ZANJAS 86", "         1,234.50");
-   static readonly string Bomberos = Row( " 8612", "  8602", "BOMBEROS 86", "            20.00");
+   static readonly string Alumbrado = Row( "      8613", "  8601", "ALUMBRADO 86", "             7.25");
+   static readonly string Zanjas = Row( "      8611", "  8601", "ZANJAS 86", "         1,234.50");
+   static readonly string Bomberos = Row( "      8612", "  8602", "BOMBEROS 86", "            20.00");
 
    [Fact]
    public void SpreadsheetListsTheChargesBySourceAndId( )
