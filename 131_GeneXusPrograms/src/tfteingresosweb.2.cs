@@ -476,12 +476,12 @@ namespace GeneXus.Programs {
             // The key field is always visible (literal 1); only its enabled state comes from a
             // field. The raw value is built with NToC using "." as the decimal point and no
             // thousands separator, then left-trimmed, so 42 is sent as "42". The displayed value
-            // uses picture "ZZZZ9", which suppresses leading zeros.
+            // uses picture "ZZZZZZZZZ9", which suppresses leading zeros.
             TempTags = " gxctx=\"_\" onFocus=\"gxonfocus2(this, 28,'"+""+"',0)\"";
             ClassString = "K2BTrnAttribute" ;
             StyleString = "" ;
             /* Single line edit */
-            gx_single_line_edit2( edtCveFteIng_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A896CveFte), 10, 0, ".", "")), 10, 10, 1, 0, edtCveFteIng_Enabled, 1, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A896CveFte), "ZZZZ9"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');;GXOnBlur(28);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,true,null,'spa');\"", 0, edtCveFteIng_Jsonclick, "", 0, 1, 1, "'HLP_TFteIngresosWEB.htm'");
+            gx_single_line_edit2( edtCveFteIng_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A896CveFte), 10, 0, ".", "")), 10, 10, 1, 0, edtCveFteIng_Enabled, 1, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A896CveFte), "ZZZZZZZZZ9"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');;GXOnBlur(28);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,true,null,'spa');\"", 0, edtCveFteIng_Jsonclick, "", 0, 1, 1, "'HLP_TFteIngresosWEB.htm'");
             context.WriteHtmlText( "</TD>") ;
             context.WriteHtmlText( "</TR>") ;
             context.WriteHtmlText( "<TR>") ;
