@@ -390,7 +390,7 @@ namespace GeneXus.Programs
          ClassString = "K2BTrnAttribute";
          StyleString = (subGrid1_Backstyle==0 ? "background:transparent;" : "")+"";
          ROClassString = ClassString;
-         gx_single_line_edit2( edtCveFteIng_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A896CveFte), 10, 0, ".", "")), 17, 10, 1, 0, 1, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A896CveFte), "ZZZZ9"), TempTags+" onchange=\"gxonchange(this)\""+"  onBlur=\"valid_integer( this,',');;GXOnBlur(57);\""+" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edtCveFteIng_Jsonclick, "", 62, 1, 1, "'HLP_TReciboConsultaGalvelix.htm'");
+         gx_single_line_edit2( edtCveFteIng_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A896CveFte), 10, 0, ".", "")), 17, 10, 1, 0, 1, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A896CveFte), "ZZZZZZZZZ9"), TempTags+" onchange=\"gxonchange(this)\""+"  onBlur=\"valid_integer( this,',');;GXOnBlur(57);\""+" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edtCveFteIng_Jsonclick, "", 62, 1, 1, "'HLP_TReciboConsultaGalvelix.htm'");
          WriteHtmlTextNl( "</td>") ;
          /* Start of Columns property logic. */
          sStyleString = "";
