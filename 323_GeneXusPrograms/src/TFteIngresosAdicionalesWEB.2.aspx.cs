@@ -68,14 +68,14 @@ namespace GeneXus.Programs
             StyleString = "";
             /* Text block */
             gx_label_ctrl( lblTextblockcvefteing_Internalname, 1, 1, 0, "Fuente de ingreso", "", "", 0, lblTextblockcvefteing_Jsonclick, "", StyleString, ClassString, "'HLP_TFteIngresosAdicionalesWEB.htm'");
-            // The value is held with up to 10 digits but displayed with the ZZZZ9 picture, which
+            // The value is held and displayed with up to 10 digits (picture ZZZZZZZZZ9), which
             // blanks leading zeros. This is the only field in this table that passes true to
             // form_onchange.
             TempTags = " gxctx=\"_\" onFocus=\"gxonfocus2(this, 27,'',0)\"";
             ClassString = "K2BTrnAttribute";
             StyleString = "";
             /* Single line edit */
-            gx_single_line_edit2( edtCveFteIng_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A896CveFte), 10, 0, ".", "")), 10, 10, 1, 0, edtCveFteIng_Enabled, 1, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A896CveFte), "ZZZZ9"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');;GXOnBlur(27);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,true,null,'spa');\"", 0, edtCveFteIng_Jsonclick, "", 0, 1, 1, "'HLP_TFteIngresosAdicionalesWEB.htm'");
+            gx_single_line_edit2( edtCveFteIng_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A896CveFte), 10, 0, ".", "")), 10, 10, 1, 0, edtCveFteIng_Enabled, 1, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A896CveFte), "ZZZZZZZZZ9"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');;GXOnBlur(27);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,true,null,'spa');\"", 0, edtCveFteIng_Jsonclick, "", 0, 1, 1, "'HLP_TFteIngresosAdicionalesWEB.htm'");
             WriteHtmlText( "</TD>") ;
             WriteHtmlText( "<TD>") ;
             TempTags = " gxctx=\"_\" onFocus=\"gxonfocus2(this, 28,'',0)\"";
