@@ -116,7 +116,7 @@ namespace GeneXus.Programs {
          ROClassString = ClassString;
          // The concept id is sent as up to 10 digits, matching the 0..9999999999 range checked on
          // read.
-         gx_single_line_edit2( edtSolicitudNotificacionConceptoId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1897Solic), 10, 0, ".", "")), 13, 10, 1, 0, 1, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1897Solic), "ZZZZ9"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');;GXOnBlur(113);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edtSolicitudNotificacionConceptoId_Jsonclick, "", 118, 1, 1, "'HLP_TSolicitudNotificacionlIGHTVersionX.htm'");
+         gx_single_line_edit2( edtSolicitudNotificacionConceptoId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1897Solic), 10, 0, ".", "")), 13, 10, 1, 0, 1, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1897Solic), "ZZZZZZZZZ9"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');;GXOnBlur(113);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edtSolicitudNotificacionConceptoId_Jsonclick, "", 118, 1, 1, "'HLP_TSolicitudNotificacionlIGHTVersionX.htm'");
          WriteHtmlTextNl( "</td>") ;
          /* Subfile cell */
          sStyleString = "";
