@@ -399,8 +399,8 @@ namespace GeneXus.Programs
             ClassString = "K2BTrnAttribute";
             StyleString = "";
             // The region is written as an integer of up to 3 characters with no decimal places. It
-            // is checked as an integer on blur and formatted with the "99" picture.
-            gx_single_line_edit2( edtRegionId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A79RegionI), 3, 0, ".", "")), 3, 3, 1, 0, edtRegionId_Enabled, 1, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A79RegionI), "99"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');;GXOnBlur(31);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,true,null,'spa');\"", 0, edtRegionId_Jsonclick, "", 0, 1, 1, "'HLP_TManzana.htm'");
+            // is checked as an integer on blur and formatted with the "999" picture.
+            gx_single_line_edit2( edtRegionId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A79RegionI), 3, 0, ".", "")), 3, 3, 1, 0, edtRegionId_Enabled, 1, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A79RegionI), "999"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');;GXOnBlur(31);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,true,null,'spa');\"", 0, edtRegionId_Jsonclick, "", 0, 1, 1, "'HLP_TManzana.htm'");
             WriteHtmlText( "</TD>") ;
             WriteHtmlText( "</TR>") ;
             WriteHtmlText( "<TR>") ;
