@@ -432,7 +432,7 @@ namespace GeneXus.Programs {
             StyleString = "";
             ROClassString = ClassString;
             // The 99 picture keeps a leading zero, so 7 is shown as "07".
-            gx_single_line_edit2( edtRegionId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A79RegionI), 3, 0, ".", "")), 3, 3, 1, 0, edtRegionId_Enabled, 1, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A79RegionI), "99"), TempTags + " onchange=\"gxonchange(this)\" "+" onblur=\""+"valid_integer( this,',');"+"GXOnBlur(62);"+"\""+" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", "'"+""+"'"+",false,"+"'"+""+"'", 0, edtRegionId_Jsonclick, "", 0, -1, 1, "'"+""+"'"+",false,"+"'"+""+"'", "HLP_TPredio.htm");
+            gx_single_line_edit2( edtRegionId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A79RegionI), 3, 0, ".", "")), 3, 3, 1, 0, edtRegionId_Enabled, 1, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A79RegionI), "999"), TempTags + " onchange=\"gxonchange(this)\" "+" onblur=\""+"valid_integer( this,',');"+"GXOnBlur(62);"+"\""+" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", "'"+""+"'"+",false,"+"'"+""+"'", 0, edtRegionId_Jsonclick, "", 0, -1, 1, "'"+""+"'"+",false,"+"'"+""+"'", "HLP_TPredio.htm");
             context.WriteHtmlTextNl( "</TD></TR>") ;
             context.WriteHtmlTextNl( "<TR>") ;
             context.WriteHtmlText( "<TD>") ;
