@@ -139,7 +139,7 @@ namespace GeneXus.Programs
 				/* Single line edit */
 				ClassString = "K2BTrnAttribute";
 				StyleString = "";
-				gx_single_line_edit2( edtavRegion_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV43Region), 3, 0, ".", "")), 3, 3, 1, 0, edtavRegion_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(AV43Region), "99"), TempTags+" onchange=\""+"gxonchange(this)"+"\" "+" onBlur=\"valid_integer( this,',');;"+"GXOnBlur(41);"+"\""+" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edtavRegion_Jsonclick, "", 0, 1, 1, "'"+"HLP_TSModificacionDatosCatastrales.htm"+"'");
+				gx_single_line_edit2( edtavRegion_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV43Region), 3, 0, ".", "")), 3, 3, 1, 0, edtavRegion_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(AV43Region), "999"), TempTags+" onchange=\""+"gxonchange(this)"+"\" "+" onBlur=\"valid_integer( this,',');;"+"GXOnBlur(41);"+"\""+" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edtavRegion_Jsonclick, "", 0, 1, 1, "'"+"HLP_TSModificacionDatosCatastrales.htm"+"'");
 				context.WriteHtmlTextNl( "</TD>") ;
 				context.WriteHtmlText( "<TD>") ;
 				TempTags = " gxctx=\"_\" onFocus=\"gxonfocus2(this, 42,'',0)\"";
