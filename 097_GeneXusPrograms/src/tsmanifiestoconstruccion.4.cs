@@ -268,8 +268,8 @@ namespace GeneXus.Programs
 				TempTags = " gxctx=\"_\" " + "onFocus=\"" + "gxonfocus2(this, 45,'',0)\"";
 				ClassString = "K2BTrnAttribute";
 				StyleString = "";
-				// "99" pads the region to two digits, so region 7 shows as 07, unlike the zone.
-				gx_single_line_edit2( edtRegionId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A79RegionI), 3, 0, ".", "")), 3, 3, 1, 0, edtRegionId_Enabled, 1, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A79RegionI), "99"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\"valid_integer( this,',');"+";GXOnBlur(45);\""+" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edtRegionId_Jsonclick, "", 0, 1, 1, "'HLP_TSManifiestoConstruccion.htm'");
+				// "999" pads the region to three digits, so region 7 shows as 007, unlike the zone.
+				gx_single_line_edit2( edtRegionId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A79RegionI), 3, 0, ".", "")), 3, 3, 1, 0, edtRegionId_Enabled, 1, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A79RegionI), "999"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\"valid_integer( this,',');"+";GXOnBlur(45);\""+" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edtRegionId_Jsonclick, "", 0, 1, 1, "'HLP_TSManifiestoConstruccion.htm'");
 				WriteHtmlText("</TD>");
 				WriteHtmlText("<TD>");
 				/* Single line edit */
