@@ -1163,7 +1163,7 @@ namespace GeneXus.Programs {
             TempTags = " gxctx=\"_\" onFocus=\"gxonfocus2(this, 42,'',0)\"";
             ClassString = "K2BTrnAttribute";
             StyleString = "";
-            gx_single_line_edit2( edtavRegionid_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV18Region), 3, 0, ".", "")), 3, 3, 1, 0, 1, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(AV18Region), "99"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');;GXOnBlur(42);\"", 0, edtavRegionid_Jsonclick, "", 0, 1, 1, "'HLP_AlneRo.htm'");
+            gx_single_line_edit2( edtavRegionid_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV18Region), 3, 0, ".", "")), 3, 3, 1, 0, 1, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(AV18Region), "999"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');;GXOnBlur(42);\"", 0, edtavRegionid_Jsonclick, "", 0, 1, 1, "'HLP_AlneRo.htm'");
             context.WriteHtmlTextNl( "</TD>") ;
             context.WriteHtmlText( "<TD>") ;
             TempTags = " gxctx=\"_\" onFocus=\"gxonfocus2(this, 43,'',0)\"";
