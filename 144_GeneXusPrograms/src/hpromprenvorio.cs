@@ -359,8 +359,8 @@ namespace GeneXus.Programs
 				ClassString = "K2BGridAttribute";
 				StyleString = (subGrid1_Backstyle==0) ? "background:transparent;" : "";
 				ROClassString = ClassString;
-				// The "99" picture keeps leading zeros, so region 7 is displayed as "07".
-				gx_single_line_edit2( edtRegionId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A79RegionI), 3, 0, ".", "")), 6, 3, 1, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, ROClassString, StringUtil.Format( (decimal)(A79RegionI), "99"), "", 0, edtRegionId_Jsonclick, "", 266, 1, 1, "'"+"HLP_HPromprenvoRio.htm"+"'");
+				// The "999" picture keeps leading zeros, so region 7 is displayed as "007".
+				gx_single_line_edit2( edtRegionId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A79RegionI), 3, 0, ".", "")), 6, 3, 1, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, ROClassString, StringUtil.Format( (decimal)(A79RegionI), "999"), "", 0, edtRegionId_Jsonclick, "", 266, 1, 1, "'"+"HLP_HPromprenvoRio.htm"+"'");
 				context.WriteHtmlTextNl( "</td>") ;
 				sStyleString = "" ;
 				context.WriteHtmlText( "<td valign=top align=\"RIGHT\""+((StringUtil.Len(sStyleString)>0) ? " style=\""+sStyleString+"\" " : "")+">") ;
