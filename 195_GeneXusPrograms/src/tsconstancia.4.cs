@@ -117,8 +117,8 @@ namespace GeneXus.Programs {
             ClassString = "K2BTrnAttribute";
             StyleString = "";
             // Zona uses picture "Z9", which blanks a leading zero (5 shows as " 5"). The other
-            // numeric key parts use all-9 pictures that zero-pad: Región and Nivel "99" (5 becomes
-            // "05"), Manzana and Depto "999" (7 becomes "007"), Lote "99999" (42 becomes "00042").
+            // numeric key parts use all-9 pictures that zero-pad: Nivel "99" (5 becomes "05"), Región,
+            // Manzana and Depto "999" (7 becomes "007"), Lote "99999" (42 becomes "00042").
             gx_single_line_edit2( edtSConstanciaZonaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1708SCons), 2, 0, ".", "")), 2, 2, 1, 0, edtSConstanciaZonaId_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1708SCons), "Z9"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');;GXOnBlur(43);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edtSConstanciaZonaId_Jsonclick, "", 0, 1, 1, "'HLP_TSConstancia.htm'");
             context.WriteHtmlText( "</TD>") ;
             context.WriteHtmlText( "<TD>") ;
@@ -140,7 +140,7 @@ namespace GeneXus.Programs {
             TempTags = " gxctx=\"_\" onFocus=\"gxonfocus2(this, 46,'',0)\"";
             ClassString = "K2BTrnAttribute";
             StyleString = "";
-            gx_single_line_edit2( edtSConstanciaRegion_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1711SCons), 3, 0, ".", "")), 3, 3, 1, 0, edtSConstanciaRegion_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1711SCons), "99"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');;GXOnBlur(46);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edtSConstanciaRegion_Jsonclick, "", 0, 1, 1, "'HLP_TSConstancia.htm'");
+            gx_single_line_edit2( edtSConstanciaRegion_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1711SCons), 3, 0, ".", "")), 3, 3, 1, 0, edtSConstanciaRegion_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A1711SCons), "999"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');;GXOnBlur(46);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edtSConstanciaRegion_Jsonclick, "", 0, 1, 1, "'HLP_TSConstancia.htm'");
             context.WriteHtmlText( "</TD>") ;
             context.WriteHtmlText( "<TD>") ;
             TempTags = " gxctx=\"_\" onFocus=\"gxonfocus2(this, 47,'',0)\"";
