@@ -199,9 +199,9 @@ namespace GeneXus.Programs
 				WriteHtmlText( "<TD>") ;
 				ClassString = "K2BViewAttribute";
 				StyleString = "background:transparent";
-				// Unlike the "Z" pictures, "99" keeps leading zeros in the display text. Region 7
-				// shows as "07" while the raw value is "7".
-				gx_single_line_edit2( edtRegionId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A79RegionI), 3, 0, ".", "")), 3, 3, 1, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A79RegionI), "99"), "", 0, edtRegionId_Jsonclick, "", 0, 1, 1, "'"+""+"HLP_HPredioGeneral.htm'");
+				// Unlike the "Z" pictures, "999" keeps leading zeros in the display text. Region 7
+				// shows as "007" while the raw value is "7".
+				gx_single_line_edit2( edtRegionId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A79RegionI), 3, 0, ".", "")), 3, 3, 1, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A79RegionI), "999"), "", 0, edtRegionId_Jsonclick, "", 0, 1, 1, "'"+""+"HLP_HPredioGeneral.htm'");
 				WriteHtmlTextNl( "</TD></TR>") ;
 				WriteHtmlTextNl( "<TR>") ;
 				WriteHtmlText( "<TD>") ;
