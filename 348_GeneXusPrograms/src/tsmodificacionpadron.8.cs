@@ -130,7 +130,7 @@ namespace GeneXus.Programs {
             TempTags = " gxctx=\"_\" onFocus=\"gxonfocus2(this, 45,'',0)\"";
             ClassString = "K2BTrnAttribute" ;
             StyleString = "" ;
-            gx_single_line_edit2( edtRegionId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A79RegionI), 3, 0, ".", "")), 3, 3, 1, 0, edtRegionId_Enabled, 1, (short)0, (short)0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A79RegionI), "99"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\"valid_integer( this,',');;GXOnBlur(45);\""+" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edtRegionId_Jsonclick, "", (short)0, (int)1, (short)1, "'HLP_TSModificacionPadron.htm'");
+            gx_single_line_edit2( edtRegionId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A79RegionI), 3, 0, ".", "")), 3, 3, 1, 0, edtRegionId_Enabled, 1, (short)0, (short)0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A79RegionI), "999"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\"valid_integer( this,',');;GXOnBlur(45);\""+" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edtRegionId_Jsonclick, "", (short)0, (int)1, (short)1, "'HLP_TSModificacionPadron.htm'");
             context.WriteHtmlTextNl( "</TD>") ;
             context.WriteHtmlText( "<TD>") ;
             TempTags = " gxctx=\"_\" onFocus=\"gxonfocus2(this, 46,'',0)\"";
