@@ -137,7 +137,7 @@ namespace GeneXus.Programs
 				ClassString = "K2BTrnAttribute" ;
 				StyleString = "background:transparent";
 				/* Input text */
-				gx_single_line_edit2( edtRegionId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A79RegionI), 3, 0, ".", "")), 3, 3, edtRegionId_Visible, 1, 0, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A79RegionI), "99"), "", 0, edtRegionId_Jsonclick, "", 0, 1, 1, "'HLP_HAlraDexGeneral.htm'");
+				gx_single_line_edit2( edtRegionId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A79RegionI), 3, 0, ".", "")), 3, 3, edtRegionId_Visible, 1, 0, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A79RegionI), "999"), "", 0, edtRegionId_Jsonclick, "", 0, 1, 1, "'HLP_HAlraDexGeneral.htm'");
 				context.WriteHtmlText( " ") ;
 				// Unlike the other text fields, the two width arguments differ here (80 and 150).
 				// The display width is therefore smaller than the longest accepted text.
