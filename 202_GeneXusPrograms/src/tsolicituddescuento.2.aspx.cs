@@ -256,7 +256,7 @@ namespace GeneXus.Programs
 						getByPrimaryKey( ) ;
 						if ( RcdFound48 == 1 )
 						{
-							if ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "DLT") != 0 )
+							if ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "DLT") == 0 )
 							{
 								CONFIRM_430( ) ;
 								if ( AnyError == 0 )
