@@ -6,7 +6,7 @@ using System.Text.RegularExpressions;
 using Xunit;
 
 // The transaction tsolicituddescuento (part 202): a discount request with its income-source lines,
-// on rows of group 202 that the fixture puts in. Opened in UPD it confirms on load, so one Enter
+// on rows of group 202 that the fixture puts in. In UPD the first Enter confirms and the second
 // saves; request 20201 is changed, 20202 has a movement (its delete is refused), 20203 is deleted.
 public class Part202Data
 {
@@ -60,7 +60,7 @@ public class Part202Tests : IClassFixture<Part202Data>
       Assert.Contains( "Fecha no es una fecha válida", Post( page, bad, "EENTER.").Body);
       Assert.Equal( "DESCUENTO DE PRUEBA", Scalar( "SELECT SolicitudDescripcion FROM tlsolicitud", 20201));
       fields["SOLICITUDDESCRIPCION"] = "DESCUENTO CAMBIADO";
-      var saved = Post( page, fields, "EENTER.");
+      var saved = Post( page, Fields( Post( page, fields, "EENTER.").Body), "EENTER.");
       Assert.DoesNotContain( "fue modificado", saved.Body);
       Assert.Equal( "DESCUENTO CAMBIADO", Scalar( "SELECT SolicitudDescripcion FROM tlsolicitud", 20201));
       Assert.Equal( 100m, Scalar( "SELECT SolicitudDetalleImporteFijo FROM tlsolicitudfuentesingreso", 20201));
