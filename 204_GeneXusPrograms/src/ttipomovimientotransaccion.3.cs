@@ -118,14 +118,14 @@ namespace GeneXus.Programs
                }
                standaloneModal( ) ;
                // On any mode but insert the record must exist, otherwise "noinsert" is reported
-               // and processing is blocked. An existing record not being deleted is validated up
-               // front, and focus goes to the confirm button.
+               // and processing is blocked. An existing record being deleted is validated up front,
+               // and focus goes to the confirm button.
                if ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "INS") != 0 )
                {
                   getByPrimaryKey( ) ;
                   if ( RcdFound219 == 1 )
                   {
-                     if ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "DLT") != 0 )
+                     if ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "DLT") == 0 )
                      {
                         CONFIRM_710( ) ;
                         if ( AnyError == 0 )
