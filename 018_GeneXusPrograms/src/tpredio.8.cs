@@ -979,7 +979,7 @@ namespace GeneXus.Programs {
             ClassString = "K2BTrnAttribute";
             StyleString = "";
             ROClassString = ClassString;
-            gx_single_line_edit2( edtPredioNotaria_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A146Predio), 4, 0, ".", "")), 4, 4, 1, 0, edtPredioNotaria_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A146Predio), "9"), TempTags + " onchange=\"gxonchange(this)\" "+" onblur=\""+"valid_integer( this,',');"+"GXOnBlur(128);"+"\""+" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", "'"+""+"'"+",false,"+"'"+""+"'", 0, edtPredioNotaria_Jsonclick, "", 0, -1, 1, "'"+""+"'"+",false,"+"'"+""+"'", "HLP_TPredio.htm");
+            gx_single_line_edit2( edtPredioNotaria_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A146Predio), 4, 0, ".", "")), 4, 4, 1, 0, edtPredioNotaria_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A146Predio), "ZZZ9"), TempTags + " onchange=\"gxonchange(this)\" "+" onblur=\""+"valid_integer( this,',');"+"GXOnBlur(128);"+"\""+" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", "'"+""+"'"+",false,"+"'"+""+"'", 0, edtPredioNotaria_Jsonclick, "", 0, -1, 1, "'"+""+"'"+",false,"+"'"+""+"'", "HLP_TPredio.htm");
             context.WriteHtmlTextNl( "</TD></TR>") ;
             // The table body and the table are closed here, before the end step is called.
             context.WriteHtmlText( "</TBODY>") ;
