@@ -658,7 +658,7 @@ namespace GeneXus.Programs
 				TempTags = " gxctx=\"_\" onFocus=\"gxonfocus2(this, 341,'',0)\"";
 				ClassString = "K2BBoxAttribute";
 				StyleString = "";
-				gx_single_line_edit2( edtPredioNotario_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A2899Predi), 4, 0, ".", "")), 4, 4, 1, 0, edtPredioNotario_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A2899Predi), "9"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');;GXOnBlur(341);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtPredioNotario_Jsonclick, "", 0, 1, 1, "'HLP_RenvoRio.htm'");
+				gx_single_line_edit2( edtPredioNotario_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A2899Predi), 4, 0, ".", "")), 4, 4, 1, 0, edtPredioNotario_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A2899Predi), "ZZZ9"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');;GXOnBlur(341);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'"+"spa"+"');\"", 0, edtPredioNotario_Jsonclick, "", 0, 1, 1, "'HLP_RenvoRio.htm'");
 				WriteHtmlText( "</TD>") ;
 				WriteHtmlText( "</TR>") ;
 				WriteHtmlText( " ") ;
