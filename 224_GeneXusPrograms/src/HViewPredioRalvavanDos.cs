@@ -152,7 +152,7 @@ namespace GeneXus.Programs
       public override void RenderHtmlOpenForm( )
       {
          WriteHtmlText( "<title>") ;
-         WriteHtmlText( Form.Caption) ;
+         SendWebValue( Form.Caption) ;
          WriteHtmlTextNl( "</title>") ;
          if ( StringUtil.Len( sDynURL) > 0 )
          {
