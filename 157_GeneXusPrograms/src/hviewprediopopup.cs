@@ -129,7 +129,7 @@ namespace GeneXus.Programs
 		public override void RenderHtmlOpenForm( )
 		{
 			WriteHtmlText( "<title>") ;
-			WriteHtmlText( Form.Caption) ;
+			SendWebValue( Form.Caption) ;
 			WriteHtmlTextNl( "</title>") ;
 			if ( StringUtil.Len( sDynURL) > 0 )
 			{
