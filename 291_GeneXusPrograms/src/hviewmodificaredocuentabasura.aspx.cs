@@ -150,7 +150,7 @@ namespace GeneXus.Programs {
       public override void RenderHtmlOpenForm( )
       {
          WriteHtmlText( "<title>") ;
-         WriteHtmlText( Form.Caption) ;
+         SendWebValue( Form.Caption) ;
          WriteHtmlTextNl( "</title>") ;
          // A base href is written only when getresponse passed a dynamic URL.
          if ( StringUtil.Len( sDynURL) > 0 )
