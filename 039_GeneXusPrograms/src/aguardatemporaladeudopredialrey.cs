@@ -643,7 +643,7 @@ namespace GeneXus.Programs {
 									}
 								}
 								// With INDEJETAPR set, the additional tax applies only to debt
-								// years before it.
+								// years before it. When it is 0, it applies to every year.
 								if ( AV181INDEJ != Convert.ToDecimal( 0 ) )
 								{
 									if ( Convert.ToDecimal( A840Predio ) < AV181INDEJ )
@@ -654,6 +654,10 @@ namespace GeneXus.Programs {
 									{
 										AV182Impor = 0;
 									}
+								}
+								else
+								{
+									AV182Impor = NumberUtil.Round( A845Predio*AV115Adici, 2);
 								}
 								GXt_decimal1 = AV40Factor;
 								new rfactoractualizacioninpc(context ).execute(  A42CveFteM,  A840Predio,  AV31Actual,  AV34EdoCue,  AV32Actual, out  GXt_decimal1) ;
