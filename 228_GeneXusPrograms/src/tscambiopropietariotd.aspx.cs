@@ -134,7 +134,7 @@ using System.Web;
 				StyleString = "font-family:'Verdana'; font-size:12pt; font-weight:normal; font-style:normal" ;
 				// NToC with length 4 and no decimals matches the 4-character edit limit. For
 				// example, 27 comes out as "  27" and LTrim reduces it to "27".
-				gx_single_line_edit2( edtSCambioPropietarioNotaria_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A744SCambi), 4, 0, ".", "")), 4, 4, 1, 0, edtSCambioPropietarioNotaria_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A744SCambi), "9"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');;GXOnBlur(107);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edtSCambioPropietarioNotaria_Jsonclick, "", 0, 1, 1, "'"+"HLP_TSCambioPropietarioTD.htm"+"'");
+				gx_single_line_edit2( edtSCambioPropietarioNotaria_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A744SCambi), 4, 0, ".", "")), 4, 4, 1, 0, edtSCambioPropietarioNotaria_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A744SCambi), "ZZZ9"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');;GXOnBlur(107);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edtSCambioPropietarioNotaria_Jsonclick, "", 0, 1, 1, "'"+"HLP_TSCambioPropietarioTD.htm"+"'");
 				WriteHtmlTextNl( "</TD>") ;
 				WriteHtmlText( "<TD>") ;
 				ClassString = "K2BTextView" ;
