@@ -1619,7 +1619,7 @@ namespace GeneXus.Programs {
 				context.WriteHtmlText( "<TD>") ;
 				ClassString = "K2BViewAttribute" ;
 				StyleString = "background:transparent" ;
-				gx_single_line_edit2( edtReporteVentasNotaria_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A2394Repor), 4, 0, ".", "")), 4, 4, 1, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A2394Repor), "9"), "", 0, edtReporteVentasNotaria_Jsonclick, "", 0, 1, 1, "'HLP_HReporteVentasPredioGeneral.htm'");
+				gx_single_line_edit2( edtReporteVentasNotaria_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A2394Repor), 4, 0, ".", "")), 4, 4, 1, 0, 0, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A2394Repor), "ZZZ9"), "", 0, edtReporteVentasNotaria_Jsonclick, "", 0, 1, 1, "'HLP_HReporteVentasPredioGeneral.htm'");
 				context.WriteHtmlTextNl( "</TD></TR>") ;
 				context.WriteHtmlTextNl( "<TR>") ;
 				context.WriteHtmlText( "<TD>") ;
