@@ -546,7 +546,7 @@ namespace GeneXus.Programs
 				/* Attribute/Variable Label */
 				ClassString = "K2BTrnAttribute";
 				StyleString = "";
-				gx_single_line_edit2( edtNotariaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1054Notar), 4, 0, ".", "")), 4, 4, 1, 0, edtNotariaId_Enabled, 1, 0, 0, "", "", StyleString, ClassString, "", context.localUtil.Format( (decimal)(A1054Notar), "9"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');"+";gx.evt.onblur(this,78);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'')\"", 0, edtNotariaId_Jsonclick, "", 0, 1, 1, "'"+""+"'"+",false,"+"'"+""+"'");
+				gx_single_line_edit2( edtNotariaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1054Notar), 4, 0, ".", "")), 4, 4, 1, 0, edtNotariaId_Enabled, 1, 0, 0, "", "", StyleString, ClassString, "", context.localUtil.Format( (decimal)(A1054Notar), "ZZZ9"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');"+";gx.evt.onblur(this,78);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'')\"", 0, edtNotariaId_Jsonclick, "", 0, 1, 1, "'"+""+"'"+",false,"+"'"+""+"'");
 				context.WriteHtmlTextNl( "</TD></TR>") ;
 				context.WriteHtmlTextNl( "<TR>") ;
 				context.WriteHtmlText( "<TD>") ;
@@ -559,7 +559,7 @@ namespace GeneXus.Programs
 				/* Attribute/Variable Label */
 				ClassString = "K2BTrnAttribute";
 				StyleString = "";
-				gx_single_line_edit2( edtNotarioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1059Notar), 4, 0, ".", "")), 4, 4, 1, 0, edtNotarioId_Enabled, 1, 0, 0, "", "", StyleString, ClassString, "", context.localUtil.Format( (decimal)(A1059Notar), "9"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');"+";gx.evt.onblur(this,80);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'')\"", 0, edtNotarioId_Jsonclick, "", 0, 1, 1, "'"+""+"'"+",false,"+"'"+""+"'");
+				gx_single_line_edit2( edtNotarioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1059Notar), 4, 0, ".", "")), 4, 4, 1, 0, edtNotarioId_Enabled, 1, 0, 0, "", "", StyleString, ClassString, "", context.localUtil.Format( (decimal)(A1059Notar), "ZZZ9"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');"+";gx.evt.onblur(this,80);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'')\"", 0, edtNotarioId_Jsonclick, "", 0, 1, 1, "'"+""+"'"+",false,"+"'"+""+"'");
 				context.WriteHtmlTextNl( "</TD></TR>") ;
 				context.WriteHtmlTextNl( "<TR>") ;
 				context.WriteHtmlText( "<TD>") ;
