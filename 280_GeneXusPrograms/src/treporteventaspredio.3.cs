@@ -337,7 +337,7 @@ namespace GeneXus.Programs {
             StyleString = "";
             TempTags = " gxctx=\"_\" onFocus=\"gxonfocus2(this, 56,'',0)\"";
             /* Single line edit */
-            gx_single_line_edit2( edtReporteVentasNotaria_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A2394Repor), 4, 0, ".", "")), 4, 4, 1, 0, edtReporteVentasNotaria_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A2394Repor), "9"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');;GXOnBlur(56);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edtReporteVentasNotaria_Jsonclick, "", 0, 1, 1, "'HLP_TReporteVentasPredio.htm'");
+            gx_single_line_edit2( edtReporteVentasNotaria_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A2394Repor), 4, 0, ".", "")), 4, 4, 1, 0, edtReporteVentasNotaria_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A2394Repor), "ZZZ9"), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"valid_integer( this,',');;GXOnBlur(56);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edtReporteVentasNotaria_Jsonclick, "", 0, 1, 1, "'HLP_TReporteVentasPredio.htm'");
             context.WriteHtmlTextNl( "</TD></TR>") ;
             context.WriteHtmlTextNl( "<TR>") ;
             /* Text block */
