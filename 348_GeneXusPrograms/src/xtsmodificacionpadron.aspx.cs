@@ -159,7 +159,7 @@ namespace GeneXus.Programs {
             ClassString = "K2BTrnAttribute";
             StyleString = "";
             // The raw value is trimmed and the input is limited to 4 characters.
-            gx_single_line_edit2( edtSModificacionPadronNotaria_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A697SModif), 4, 0, ".", "")), 4, 4, 1, 0, edtSModificacionPadronNotaria_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A697SModif), "9"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_integer( this,',');"+";GXOnBlur(114);"+"\" "+"gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edtSModificacionPadronNotaria_Jsonclick, "", 0, 1, 1, "'HLP_TSModificacionPadron.htm'");
+            gx_single_line_edit2( edtSModificacionPadronNotaria_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A697SModif), 4, 0, ".", "")), 4, 4, 1, 0, edtSModificacionPadronNotaria_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.Format( (decimal)(A697SModif), "ZZZ9"), TempTags+" onchange=\"gxonchange(this)\" "+" onBlur=\""+"valid_integer( this,',');"+";GXOnBlur(114);"+"\" "+"gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edtSModificacionPadronNotaria_Jsonclick, "", 0, 1, 1, "'HLP_TSModificacionPadron.htm'");
             context.WriteHtmlText( "</TD></TR></TBODY>") ;
             context.WriteHtmlText( "</table>") ;
             // The closing step is called with true only after the table markup has been fully
