@@ -451,7 +451,8 @@ namespace GeneXus.Programs
             AV18Direct = "Tlania";
          }
          // Option "N" is matched case-sensitively after trailing blanks are removed. This branch
-         // never builds the fallback URL, and with an empty stack the result stays "".
+         // builds the fallback URL only when the current page was the sole entry, and with an
+         // empty stack the result stays "".
          if ( StringUtil.StrCmp(StringUtil.RTrim( AV21ValOpc), "N") == 0 )
          {
             if ( AV10Stack.Count > 0 )
@@ -462,12 +463,29 @@ namespace GeneXus.Programs
                AV12Progra = GXt_char8;
                // Program names are compared without regard to case or surrounding blanks. When the
                // top entry is the page now running, it is discarded and the entry beneath it
-               // becomes the target.
+               // becomes the target, or the message page when none is left.
                if ( StringUtil.StrCmp(StringUtil.RTrim( StringUtil.Upper( AV12Progra)), StringUtil.RTrim( StringUtil.Upper( StringUtil.Trim( AV9Request.ScriptName)))) == 0 )
                {
                   new pk2bstackpop(context ).execute( AV10Stack) ;
-                  new pk2bstackgetlastitem(context ).execute( AV10Stack, out  AV11StackI) ;
-                  AV8Url = AV11StackI.gxTpr_Url;
+                  if ( AV10Stack.Count > 0 )
+                  {
+                     new pk2bstackgetlastitem(context ).execute( AV10Stack, out  AV11StackI) ;
+                     AV8Url = AV11StackI.gxTpr_Url;
+                  }
+                  else
+                  {
+                     AV15Nombre = StringUtil.Trim( AV14Server.ServerHost);
+                     AV16Puerto = StringUtil.Trim( StringUtil.Str( (decimal)(AV14Server.ServerPort), 10, 0));
+                     if ( StringUtil.StrCmp(StringUtil.RTrim( AV16Puerto), "80") == 0 )
+                     {
+                        AV16Puerto = "";
+                     }
+                     else
+                     {
+                        AV16Puerto = ":"+AV16Puerto;
+                     }
+                     AV8Url = "http://"+AV15Nombre+AV16Puerto+"/"+StringUtil.Trim( AV18Direct)+"/hwwmensaje.aspx";
+                  }
                }
                else
                {
