@@ -336,8 +336,25 @@ namespace GeneXus.Programs {
 					if ( StringUtil.Upper( AV12Progra).TrimEnd( ' ' ) == StringUtil.Upper( StringUtil.Trim( AV9Request.ScriptName)).TrimEnd( ' ' ) )
 					{
 						new GeneXus.Programs.pk2bstackpop(context ).execute(  AV10Stack) ;
-						new GeneXus.Programs.pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
-						AV8Url = AV11StackI.gxTpr_Url;
+						if ( AV10Stack.Count > 0 )
+						{
+							new GeneXus.Programs.pk2bstackgetlastitem(context ).execute(  AV10Stack, out  AV11StackI) ;
+							AV8Url = AV11StackI.gxTpr_Url;
+						}
+						else
+						{
+							AV15Nombre = StringUtil.Trim( AV14Server.ServerHost);
+							AV16Puerto = StringUtil.Trim( StringUtil.Str( (decimal)(AV14Server.ServerPort), 10, 0));
+							if ( AV16Puerto.TrimEnd( ' ' ) == "80".TrimEnd( ' ' ) )
+							{
+								AV16Puerto = "";
+							}
+							else
+							{
+								AV16Puerto = ":"+AV16Puerto;
+							}
+							AV8Url = "http://"+AV15Nombre+AV16Puerto+"/"+StringUtil.Trim( AV18Direct)+"/hwwmensaje.aspx";
+						}
 					}
 					else
 					{
