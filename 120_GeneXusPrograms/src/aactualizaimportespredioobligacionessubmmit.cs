@@ -90,9 +90,9 @@ namespace GeneXus.Programs {
 			objaactualizaimportespredioobligacionessubmmit.AV171Porce = aP2_PorcentajeAvanceProcesosId;
 			objaactualizaimportespredioobligacionessubmmit.initialize();
 			ThreadPool.QueueUserWorkItem(new WaitCallback(objaactualizaimportespredioobligacionessubmmit.executePrivateCatch));
-			aP0_CveFteMT=this.A42CveFteM;
-			aP1_FinalEjercicio=this.AV39FinalE;
-			aP2_PorcentajeAvanceProcesosId=this.AV171Porce;
+			aP0_CveFteMT=objaactualizaimportespredioobligacionessubmmit.A42CveFteM;
+			aP1_FinalEjercicio=objaactualizaimportespredioobligacionessubmmit.AV39FinalE;
+			aP2_PorcentajeAvanceProcesosId=objaactualizaimportespredioobligacionessubmmit.AV171Porce;
 		}
 
 		private void executePrivateCatch( object stateInfo )
@@ -171,6 +171,7 @@ namespace GeneXus.Programs {
 				// new obligation.
 				if ( StringUtil.StrCmp(AV178Agreg, "S") == 0 )
 				{
+					AV38FinalP = 0;
 					/* Using cursor P014K5 */
 					pr_default.execute(3, new Object[] {A42CveFteM, A3PredioId, AV39FinalE});
 					while ( (pr_default.getStatus(3) != 101) )

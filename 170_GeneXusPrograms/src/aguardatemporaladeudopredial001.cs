@@ -248,13 +248,6 @@ namespace GeneXus.Programs {
          objaguardatemporaladeudopredial001.AV180SDTXM = aP6_SDTXMLCalificativo;
          objaguardatemporaladeudopredial001.initialize();
          ThreadPool.QueueUserWorkItem( new WaitCallback(objaguardatemporaladeudopredial001.executePrivateCatch ));
-         aP0_CveFteMT=this.A42CveFteM;
-         aP1_FinalEjercicio=this.AV39FinalE;
-         aP2_FinalPeriodo=this.AV38FinalP;
-         aP3_CalificativoPropietarioId=this.AV123Calif;
-         aP4_Todos=this.AV156Todos;
-         aP5_PorcentajeAvanceProcesosId=this.AV171Porce;
-         aP6_SDTXMLCalificativo=this.AV180SDTXM;
       }
 
       /// <summary>
@@ -619,7 +612,7 @@ namespace GeneXus.Programs {
                            if ( A840Predio <= AV93Descue )
                            {
                               AV33Import = (decimal)(AV116Recar*AV99Descue/ (decimal)(100));
-                              AV141Tempo = (decimal)(AV116Recar*AV99Descue/ (decimal)(100));
+                              AV141Tempo = (decimal)(AV141Tempo+AV116Recar*AV99Descue/ (decimal)(100));
                            }
                            // A positive A1369Predi adds the AV118Reque fee on the updated amount,
                            // and a value above 1 also adds the AV117Embar fee on the plain base.
@@ -713,7 +706,7 @@ namespace GeneXus.Programs {
                               if ( A840Predio <= AV93Descue )
                               {
                                  AV33Import = (decimal)(AV116Recar*AV99Descue/ (decimal)(100));
-                                 AV141Tempo = (decimal)(AV116Recar*AV99Descue/ (decimal)(100));
+                                 AV141Tempo = (decimal)(AV141Tempo+AV116Recar*AV99Descue/ (decimal)(100));
                               }
                               if ( A1369Predi > 0 )
                               {

@@ -989,19 +989,6 @@ namespace GeneXus.Programs {
 									this.cleanup();
 									if (true) return;
 								}
-								if ( AV108Adici > Convert.ToDecimal( 0) )
-								{
-									AV43Solici = AV75FteIng;
-									AV33Import = NumberUtil.Round( A845Predio*AV108Adici, 0);
-									/* Execute user subroutine: S11501 */
-									S11501 ();
-									if ( returnInSub )
-									{
-										pr_default.close(10);
-										this.cleanup();
-										if (true) return;
-									}
-								}
 								// This applies only when the row's year equals AV79Descue and the
 								// cursor 9 pass saw both period 1 and period 6 of that year inside
 								// the charged range. In other words, the whole year is being paid.
@@ -1033,6 +1020,19 @@ namespace GeneXus.Programs {
 										if (true) return;
 									}
 									AV100Agreg = "N";
+								}
+								if ( AV108Adici > Convert.ToDecimal( 0) )
+								{
+									AV43Solici = AV75FteIng;
+									AV33Import = NumberUtil.Round( A845Predio*AV108Adici, 0);
+									/* Execute user subroutine: S11501 */
+									S11501 ();
+									if ( returnInSub )
+									{
+										pr_default.close(10);
+										this.cleanup();
+										if (true) return;
+									}
 								}
 								if ( AV93DiaFec > 10 )
 								{
@@ -1289,6 +1289,7 @@ namespace GeneXus.Programs {
 					AV46Solici = A1789Predi;
 					AV47Solici = A1790Predi;
 					AV43Solici = A1785Predi;
+					AV190Cargo = AV33Import;
 					/* Execute user subroutine: S11501 */
 					S11501 ();
 					if ( returnInSub )
@@ -1318,7 +1319,7 @@ namespace GeneXus.Programs {
 								{
 									AV43Solici = A1211FteIn;
 									AV100Agreg = "S";
-									AV33Import = AV33Import*A1214PorcA/ (decimal)(100);
+									AV33Import = AV190Cargo*A1214PorcA/ (decimal)(100);
 									/* Execute user subroutine: S11501 */
 									S11501 ();
 									if ( returnInSub )
@@ -1327,6 +1328,7 @@ namespace GeneXus.Programs {
 										this.cleanup();
 										if (true) return;
 									}
+									AV100Agreg = "N";
 								}
 							}
 							pr_default.readNext(14);
@@ -2310,6 +2312,7 @@ namespace GeneXus.Programs {
 		private decimal AV114IMPMI ;
 		private decimal AV108Adici ;
 		private decimal AV33Import ;
+		private decimal AV190Cargo ;
 		private decimal AV52TotalA ;
 		private decimal AV53TotalR ;
 		private decimal AV54TotalR ;

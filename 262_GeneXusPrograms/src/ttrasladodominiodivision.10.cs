@@ -14,7 +14,7 @@ namespace GeneXus.Programs {
 			standaloneModal();
 			Gx_BScreen = 0;
 			pr_default.execute(2, new Object[] {A42CveFteM, n1240CvePe, A1240CvePe});
-			if ( (pr_default.getStatus(2) != 101) )
+			if ( (pr_default.getStatus(2) == 101) )
 			{
 				if ( ! ( (string.Compare("", StringUtil.RTrim( A42CveFteM), StringComparison.Ordinal)==0) || (0==A1240CvePe) ) )
 				{
@@ -27,7 +27,7 @@ namespace GeneXus.Programs {
 			pr_default.close(2);
 			A2259Trasl = A1261Nombr;
 			pr_default.execute(3, new Object[] {A42CveFteM, n1045Motiv, A1045Motiv});
-			if ( (pr_default.getStatus(3) != 101) )
+			if ( (pr_default.getStatus(3) == 101) )
 			{
 				if ( ! ( ( string.Compare("", StringUtil.RTrim( A42CveFteM), StringComparison.Ordinal)==0 || string.Compare("", StringUtil.RTrim( A1045Motiv), StringComparison.Ordinal)==0 ) ) )
 				{
@@ -329,6 +329,10 @@ namespace GeneXus.Programs {
 				GXt_decimal7 = A2266Trasl;
 				new rcalculaactualizaciontrasladodominiocolon(context ).execute( ref  A42CveFteM, ref  A2250Trasl, ref  A2248Trasl, ref  A2257Trasl, ref  A2251Trasl, ref  A2354Trasl, ref  A2236Trasl, out  GXt_decimal7) ;
 				A2266Trasl = GXt_decimal7;
+			}
+			else
+			{
+				A2266Trasl = 0;
 			}
 			if ( string.Compare(A4052TipoO.TrimEnd(' '), "S", StringComparison.Ordinal) == 0 )
 			{
