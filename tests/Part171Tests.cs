@@ -30,7 +30,9 @@ public class Part171Tests
    public void TheWholeYearDiscountOfAnOverduePeriodIsTakenOnItsTax( )
    {
       Part187Tests.Parcel( 17102, "17102-000-001");
-      Site.Exec( "UPDATE almovedopre SET PredioEdoCuentaVencimientoFecha = CURRENT_DATE - 1 WHERE PredioId = 17102 AND PredioEdoCuentaPeriodo = 1;" +
+      // The service takes the last prompt-payment discount in force of any source, so only this one stands.
+      Site.Exec( "DELETE FROM alpredialdescuentos WHERE PredialDescuentoTipoId = 'PAG';" +
+            "UPDATE almovedopre SET PredioEdoCuentaVencimientoFecha = CURRENT_DATE - 1 WHERE PredioId = 17102 AND PredioEdoCuentaPeriodo = 1;" +
             "INSERT INTO almovedopre (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaEstatus, PredioEdoCuentaSaldo, PredioEdoCuentaVencimientoFecha)" +
             " VALUES ('EVMEVAN', 17102, " + Y + ", 6, 'NVO', 500, '" + Y + "-12-31');" +
             "INSERT INTO altasaaccesoriospredial (CveFteMT, CveEjeMT, TasaAccesoriosPredialId, TasaAccesoriosPredialTipo, TasaAccesoriosPredialTasa) VALUES ('EVMEVAN', " + Y + ", 1, 'A', 0.10);" +

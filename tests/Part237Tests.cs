@@ -109,6 +109,7 @@ public class Part237Tests
          " SELECT 'P23Q', 23704, " + Year + ", p, 'NVO', 100 FROM generate_series(1, 5) p;");
       decimal amount;
       new rcalculaimpuestopredialporperiodocondescuento().execute( "P23Q", 23704L, (short)Year, (short)Year, 1, 5, "JUB237", "NOR", out amount);
+      Site.Exec( "DELETE FROM alpredialdescuentos WHERE CveFteMT = 'P23Q';");
       Assert.Equal( 200m, amount);
    }
 
