@@ -128,8 +128,8 @@ namespace GeneXus.Programs {
                if ( A2256Trasl > 0 )
                {
                   GXt_decimal7 = AV30Factor ;
-                  // A2252 is only recomputed from A2236 further down, so this call sees its
-                  // earlier value.
+                  // A2252 is derived from A2236 before this call, so the call sees the current month.
+                  A2252Trasl = (short)(DateTimeUtil.Month( A2236Trasl)) ;
                   new rfactoractualizacioninpc(context ).execute(  A42CveFteM,  A2249Trasl,  A2248Trasl,  A2252Trasl,  A2257Trasl, out  GXt_decimal7) ;
                   AV30Factor = GXt_decimal7 ;
                }
