@@ -98,6 +98,12 @@ namespace GeneXus.Programs {
          AV7HttpRes.AddString("<meta http-equiv=\"Content-Type\" content=\"text/ html; charset=UTF-8\" />");
          AV7HttpRes.AppendHeader("Content-Disposition", "attachment;filename=Sectores Predial.xls");
          new pisauthorized(context ).execute(  AV38Pgmnam,  0,  "", out  AV5IsAutho) ;
+         if ( AV5IsAutho == 0 )
+         {
+            AV6xml.Close();
+            cleanup();
+            return;
+         }
          AV6xml.WriteStartElement("table");
          AV6xml.WriteElement("td colspan=\"8\" align=\"center\" BGCOLOR=\"99CCCC\"", "Sectores Predial");
          AV6xml.WriteEndElement();
