@@ -199,6 +199,7 @@ namespace GeneXus.Programs {
 			gx_hidden_field( "sCallerURL", StringUtil.RTrim( context.sCallerURL));
 			gx_hidden_field( "_PGMDESC", StringUtil.RTrim( AV41Pgmdes));
 			gx_hidden_field( "_CVEFTEMT", StringUtil.RTrim( AV36CveFte));
+			gx_hidden_field( "_SALIDA", StringUtil.RTrim( AV25Salida));
 			context.WriteHtmlTextNl( "</form>") ;
 			include_jscripts( ) ;
 			context.WriteHtmlTextNl( "</body>") ;
@@ -589,6 +590,7 @@ namespace GeneXus.Programs {
 				AV30Imagen = cgiGet( "GXimg"+imgavImagenexcel_Internalname);
 				AV31Imagen = cgiGet( "GXimg"+imgavImagenpdf_Internalname);
 				AV24RTitul = StringUtil.Upper( cgiGet( edtavRtitulo_Internalname));
+				AV25Salida = cgiGet( "_SALIDA");
 				// A ticked checkbox posts the value 1 written by gx_checkbox_ctrl. "1" parses to 1
 				// and the flag becomes "S". Browsers do not post an unticked box, so the field
 				// arrives empty and the flag becomes "N". Only "S" or "N" ever reach the report
@@ -713,18 +715,9 @@ namespace GeneXus.Programs {
 		protected void E13G82( )
 		{
 			/* 'Confirmar' Routine */
-			new pvalidaregistrosproyeccionrecaudacion(context ).execute(  AV14Contex.gxTpr_Cveftemt,  AV35Ejerci, out  AV37Contin) ;
-			if ( StringUtil.StrCmp(StringUtil.RTrim( AV37Contin), "S") == 0 )
-			{
-				// This uses the same positional layout as in S122. Keep both builders in step,
-				// because the report page is reached from either one.
-				context.wjLoc = formatLink("oreportepredialproyeccionrecaudacion.aspx") + "?" + UrlEncode(StringUtil.RTrim(AV14Contex.gxTpr_Cveftemt)) + "," + UrlEncode("" +AV35Ejerci) + "," + UrlEncode(StringUtil.RTrim(AV38Forzar)) + "," + UrlEncode(StringUtil.RTrim(AV24RTitul)) + "," + UrlEncode(StringUtil.RTrim(AV25Salida)) ;
-			}
-			else
-			{
-				GX_msglist.addItem("Si aún así desea emitir el reporte, favor de Confirmar en el botón correspondiente. De lo contrario verifique los mensajes anteriores para continuar...");
-				bttConfirmarbutton_Visible = 1;
-			}
+			// This uses the same positional layout as in S122. Keep both builders in step,
+			// because the report page is reached from either one.
+			context.wjLoc = formatLink("oreportepredialproyeccionrecaudacion.aspx") + "?" + UrlEncode(StringUtil.RTrim(AV14Contex.gxTpr_Cveftemt)) + "," + UrlEncode("" +AV35Ejerci) + "," + UrlEncode(StringUtil.RTrim(AV38Forzar)) + "," + UrlEncode(StringUtil.RTrim(AV24RTitul)) + "," + UrlEncode(StringUtil.RTrim(AV25Salida)) ;
 		}
 
 		/// <summary>
