@@ -222,7 +222,7 @@ namespace GeneXus.Programs
                   AV111Predi = A1183Predi;
                   AV90Predio = A2092Predi;
                   AV112Predi = A1184Predi;
-                  AV94Period = StringUtil.Format( (decimal)(AV98Tempor), "ZZZ9") + " - " + StringUtil.Format( (decimal)(AV97Tempor), "Z9");
+                  AV94Period = StringUtil.Format( (decimal)(AV81Inicio), "ZZZ9") + " - " + StringUtil.Format( AV118Inici, "Z9");
                   AV101Perio = StringUtil.Format( (decimal)(AV20FinalE), "ZZZ9") + " - " + StringUtil.Format( (decimal)(AV21FinalP), "Z9");
                   // Debt is computed per parcel for the cut-off year and period. "OPTIMO" is
                   // passed as it stands. The Adeudo Total column is taken from this result's
@@ -253,7 +253,7 @@ namespace GeneXus.Programs
                   AV6xml.WriteElement("td", StringUtil.Format( AV63Rezago, "ZZ,ZZZ,ZZZ,ZZ9.99"));
                   AV6xml.WriteElement("td", StringUtil.Format( AV113Calcu.gxTpr_Corriente, "ZZ,ZZZ,ZZZ,ZZ9.99"));
                   AV6xml.WriteElement("td", StringUtil.Format( AV113Calcu.gxTpr_Adicional, "ZZ,ZZZ,ZZZ,ZZ9.99"));
-                  AV92Adicio = AV92Adicio+AV113Calcu.gxTpr_Baldiocorriente+AV113Calcu.gxTpr_Baldiorezago+AV113Calcu.gxTpr_Baldiorezagoanterior;
+                  AV92Adicio = AV113Calcu.gxTpr_Baldiocorriente+AV113Calcu.gxTpr_Baldiorezago+AV113Calcu.gxTpr_Baldiorezagoanterior;
                   // This column uses four decimals and no thousands separators, unlike the other
                   // amount columns.
                   AV6xml.WriteElement("td", StringUtil.Format( AV92Adicio, "ZZZZZZZZZZZZ9.9999"));
