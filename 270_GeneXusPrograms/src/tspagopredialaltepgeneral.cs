@@ -41,7 +41,7 @@ namespace GeneXus.Programs {
       {
          // Each nullable foreign key is passed with its null flag just before its value.
          pr_default.execute(13, new Object[] {A42CveFteM, n3237Tipos, A3237Tipos});
-         if ( (pr_default.getStatus(13) != 101) )
+         if ( (pr_default.getStatus(13) == 101) )
          {
             // An empty source code or a zero discount type means no link is set, so no message is
             // raised.
@@ -60,8 +60,8 @@ namespace GeneXus.Programs {
          context.GX_webresponse.AddString("new Array( new Array(");
          context.GX_webresponse.AddString("");
          context.GX_webresponse.AddString(")");
-         // A second array element is appended only when the cursor returned a row.
-         if ( (pr_default.getStatus(13) != 101) )
+         // A second array element is appended only when the cursor returned no row.
+         if ( (pr_default.getStatus(13) == 101) )
          {
             context.GX_webresponse.AddString(",");
             context.GX_webresponse.AddString("101");
@@ -77,7 +77,7 @@ namespace GeneXus.Programs {
                                 int A3241Perso )
       {
          pr_default.execute(14, new Object[] {A42CveFteM, n3241Perso, A3241Perso});
-         if ( (pr_default.getStatus(14) != 101) )
+         if ( (pr_default.getStatus(14) == 101) )
          {
             if ( ! ( ( StringUtil.StrCmp("", StringUtil.RTrim( A42CveFteM)) == 0 ) || ( 0 == A3241Perso ) ) )
             {
@@ -93,7 +93,7 @@ namespace GeneXus.Programs {
          context.GX_webresponse.AddString("new Array( new Array(");
          context.GX_webresponse.AddString("");
          context.GX_webresponse.AddString(")");
-         if ( (pr_default.getStatus(14) != 101) )
+         if ( (pr_default.getStatus(14) == 101) )
          {
             context.GX_webresponse.AddString(",");
             context.GX_webresponse.AddString("101");
