@@ -103,6 +103,9 @@ namespace GeneXus.Programs
 			GXt_decimal10 = A3614STras;
 			new pobtieneavuocatastralsolavaluo(context ).execute(  A42CveFteM,  A3PredioId,  A1399STras, out  GXt_decimal10) ;
 			A3614STras = GXt_decimal10;
+			GXt_decimal10 = A3641STras;
+			new pobtienerestopreciopactado(context ).execute(  A3562STras,  A3564STras,  A3639STras, out  GXt_decimal10) ;
+			A3641STras = GXt_decimal10;
 			GXt_decimal10 = A3575STras;
 			new rcalculaavaluomayor(context ).execute(  A3640STras,  A3641STras,  A3614STras, out  GXt_decimal10) ;
 			A3575STras = GXt_decimal10;
