@@ -217,6 +217,11 @@ namespace GeneXus.Programs
 							standaloneModal7H229( ) ;
 						}
 						SendRow7H229( ) ;
+						if ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), StringUtil.RTrim( sMode229)) != 0 )
+						{
+							Gx_mode = sMode229;
+							standaloneModal7H229( ) ;
+						}
 					}
 					if ( nKeyPressed == 4 )
 					{
