@@ -341,7 +341,7 @@ namespace GeneXus.Programs
       {
          // E117H2 compares the transaction context name against this value. The two must match
          // exactly, after trailing spaces are removed, for any prefill to apply.
-         AV120Pgmna = "TSTrasladoDominioMiredex3";
+         AV120Pgmna = "TSTrasladoDominioQroo3";
          // Insert mode starts each grid with one row. Update and delete set the row count to 0.
          // Any other mode leaves the count as it was.
          if ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), StringUtil.RTrim( "INS")) == 0 )
