@@ -601,12 +601,16 @@ namespace GeneXus.Programs
                   while ( nGXsfl_62_idx < nRC_Grid1 )
                   {
                      ReadRow73148( ) ;
-                     // Once Gx_mode has been set to INS, the second test holds for every later row
-                     // in this loop. So all rows after the first existing one are sent in insert
-                     // mode, until Gx_mode is restored after the loop.
-                     if ( ( nRcdExists_148 != 0 ) || ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "INS") == 0 ) )
+                     // Rows not yet stored are sent in insert mode. Stored rows are sent in the
+                     // saved mode, which is also restored after the loop.
+                     if ( nRcdExists_148 == 0 )
                      {
                         Gx_mode = "INS";
+                        standaloneModal73148( ) ;
+                     }
+                     else
+                     {
+                        Gx_mode = sMode148;
                         standaloneModal73148( ) ;
                      }
                      SendRow73148( ) ;
