@@ -626,6 +626,7 @@ namespace GeneXus.Programs {
       private bool grid46header ;
       private bool returnInSub ;
       private bool addContentType ;
+      private bool entryPointCalled ;
       private string AV13K2BUrl ;
       private string A1840Tlani ;
       private GxStringCollection Formheaderjscriptsrc ;
@@ -766,10 +767,13 @@ namespace GeneXus.Programs {
          }
          // On an ordinary request the first parameter is the mode, followed by the source key, the
          // table id and the validity id. This is the same order as the arguments of execute.
-         Gx_mode = gxfirstwebparm;
-         AV18CveFte = GetNextPar( );
-         AV19Tlania = (int)(NumberUtil.Val( GetNextPar( ), "")) ;
-         AV20Tlania = (int)(NumberUtil.Val( GetNextPar( ), "")) ;
+         if ( ! entryPointCalled )
+         {
+            Gx_mode = gxfirstwebparm;
+            AV18CveFte = GetNextPar( );
+            AV19Tlania = (int)(NumberUtil.Val( GetNextPar( ), "")) ;
+            AV20Tlania = (int)(NumberUtil.Val( GetNextPar( ), "")) ;
+         }
          lblK2bpgmdesc_Name = "K2bpgmdesc" ;
          lblTextblocktlaniatablaid_Name = "Textblocktlaniatablaid" ;
          lblTextblocktlaniatablavigenciaid_Name = "Textblocktlaniatablavigenciaid" ;
@@ -818,6 +822,7 @@ namespace GeneXus.Programs {
          this.AV18CveFte = aP1_CveFteMT;
          this.AV19Tlania = aP2_TlaniaTablaId;
          this.AV20Tlania = aP3_TlaniaTablaVigenciaId;
+         entryPointCalled = true ;
          executePrivate();
       }
 
