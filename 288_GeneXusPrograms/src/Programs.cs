@@ -90,10 +90,10 @@ namespace GeneXus.Programs {
 				// matching entries gets NULL, because SUM over no rows yields NULL rather than
 				// zero.
 				AV8Sentenc = "UPDATE ALPREDIO SET PredioAnteriorAdeudoImporte = (SELECT SUM(PredioEdoCuentaSaldo) AS Expr1 FROM ALPREDIOEDOCUENTA WHERE (PredioEdoCuentaEstatus = 'NVO') ";
-				// Entries count as unpaid only if their year, followed by their period and
-				// compared as text, sorts after the last paid year and period. Only years before
+				// Entries count as unpaid only if their year and period come after the last paid
+				// year and period. Only years before
 				// the chosen year go into the prior-years total.
-				AV8Sentenc = AV8Sentenc + "AND (PredioId = ALPREDIO.PredioId) AND (CAST(PredioEdoCuentaEjercicio AS character(4)) + CAST(PredioEdoCuentaPeriodo AS character(2)) > CAST(ALPREDIO.PredioUltimoEjericicioPagado AS character(4)) + CAST(ALPREDIO.PredioUltimoPeriodoPagado AS character(2))) AND (PredioEdoCuentaEjercicio < " + StringUtil.Str( (decimal)(AV11Ejerci), 10, 0) + "))";
+				AV8Sentenc = AV8Sentenc + "AND (PredioId = ALPREDIO.PredioId) AND ((PredioEdoCuentaEjercicio > ALPREDIO.PredioUltimoEjericicioPagado) OR (PredioEdoCuentaEjercicio = ALPREDIO.PredioUltimoEjericicioPagado AND PredioEdoCuentaPeriodo > ALPREDIO.PredioUltimoPeriodoPagado)) AND (PredioEdoCuentaEjercicio < " + StringUtil.Str( (decimal)(AV11Ejerci), 10, 0) + "))";
 				cmdBuffer=StringUtil.RTrim( "")+StringUtil.RTrim( AV8Sentenc);
 				RGZ = new GxCommand(dsDefault.Db, cmdBuffer, dsDefault, 0, true, false, null );
 				// Not-found and lock conditions are masked, so they are not raised as errors from
@@ -107,7 +107,7 @@ namespace GeneXus.Programs {
 				AV8Sentenc = "UPDATE ALPREDIO SET PredioActualAdeudoImporte = (SELECT SUM(PredioEdoCuentaSaldo) AS Expr1 FROM ALPREDIOEDOCUENTA WHERE (PredioEdoCuentaEstatus = 'NVO') ";
 				// Same unpaid-entry filter as the prior-years update, restricted to entries of
 				// exactly the chosen year.
-				AV8Sentenc = AV8Sentenc + "AND (PredioId = ALPREDIO.PredioId) AND (CAST(PredioEdoCuentaEjercicio AS character(4)) + CAST(PredioEdoCuentaPeriodo AS character(2)) > CAST(ALPREDIO.PredioUltimoEjericicioPagado AS character(4)) + CAST(ALPREDIO.PredioUltimoPeriodoPagado AS character(2)))  AND (PredioEdoCuentaEjercicio = " + StringUtil.Str( (decimal)(AV11Ejerci), 10, 0) + "))";
+				AV8Sentenc = AV8Sentenc + "AND (PredioId = ALPREDIO.PredioId) AND ((PredioEdoCuentaEjercicio > ALPREDIO.PredioUltimoEjericicioPagado) OR (PredioEdoCuentaEjercicio = ALPREDIO.PredioUltimoEjericicioPagado AND PredioEdoCuentaPeriodo > ALPREDIO.PredioUltimoPeriodoPagado))  AND (PredioEdoCuentaEjercicio = " + StringUtil.Str( (decimal)(AV11Ejerci), 10, 0) + "))";
 				cmdBuffer=StringUtil.RTrim( "")+StringUtil.RTrim( AV8Sentenc)+" ";
 				RGZ = new GxCommand(dsDefault.Db, cmdBuffer, dsDefault, 0, true, false, null );
 				RGZ.ErrorMask = GxErrorMask.GX_MASKNOTFOUND | GxErrorMask.GX_MASKLOOPLOCK;
@@ -118,7 +118,7 @@ namespace GeneXus.Programs {
 			else
 			{
 				AV8Sentenc = "UPDATE ALPREDIO SET PredioAnteriorAdeudoImporte = (SELECT     SUM(PredioEdoCuentaSaldo) AS Expr1 FROM ALPREDIOEDOCUENTA WHERE (PredioEdoCuentaEstatus = 'NVO') ";
-				AV8Sentenc = AV8Sentenc + "AND (PredioId = ALPREDIO.PredioId) AND (CAST(PredioEdoCuentaEjercicio AS character(4)) + CAST(PredioEdoCuentaPeriodo AS character(2)) > CAST(ALPREDIO.PredioUltimoEjericicioPagado AS character(4)) + CAST(ALPREDIO.PredioUltimoPeriodoPagado AS character(2))) AND (PredioEdoCuentaEjercicio < " + StringUtil.Str( (decimal)(AV11Ejerci), 10, 0) + "))";
+				AV8Sentenc = AV8Sentenc + "AND (PredioId = ALPREDIO.PredioId) AND ((PredioEdoCuentaEjercicio > ALPREDIO.PredioUltimoEjericicioPagado) OR (PredioEdoCuentaEjercicio = ALPREDIO.PredioUltimoEjericicioPagado AND PredioEdoCuentaPeriodo > ALPREDIO.PredioUltimoPeriodoPagado)) AND (PredioEdoCuentaEjercicio < " + StringUtil.Str( (decimal)(AV11Ejerci), 10, 0) + "))";
 				cmdBuffer=StringUtil.RTrim( "")+StringUtil.RTrim( AV8Sentenc);
 				RGZ = new GxCommand(dsDefault.Db, cmdBuffer, dsDefault, 0, true, false, null );
 				RGZ.ErrorMask = GxErrorMask.GX_MASKNOTFOUND | GxErrorMask.GX_MASKLOOPLOCK;
@@ -126,7 +126,7 @@ namespace GeneXus.Programs {
 				RGZ.Drop();
 				context.CommitDataStores("PActualizarAdeudosSeparadosPredio");
 				AV8Sentenc = "UPDATE ALPREDIO SET PredioActualAdeudoImporte = (SELECT SUM(PredioEdoCuentaSaldo) AS Expr1 FROM ALPREDIOEDOCUENTA WHERE (PredioEdoCuentaEstatus = 'NVO') ";
-				AV8Sentenc = AV8Sentenc + "AND (PredioId = ALPREDIO.PredioId) AND (CAST(PredioEdoCuentaEjercicio AS character(4)) + CAST(PredioEdoCuentaPeriodo AS character(2)) > CAST(ALPREDIO.PredioUltimoEjericicioPagado AS character(4)) + CAST(ALPREDIO.PredioUltimoPeriodoPagado AS character(2)))  AND (PredioEdoCuentaEjercicio = " + StringUtil.Str( (decimal)(AV11Ejerci), 10, 0) + "))";
+				AV8Sentenc = AV8Sentenc + "AND (PredioId = ALPREDIO.PredioId) AND ((PredioEdoCuentaEjercicio > ALPREDIO.PredioUltimoEjericicioPagado) OR (PredioEdoCuentaEjercicio = ALPREDIO.PredioUltimoEjericicioPagado AND PredioEdoCuentaPeriodo > ALPREDIO.PredioUltimoPeriodoPagado))  AND (PredioEdoCuentaEjercicio = " + StringUtil.Str( (decimal)(AV11Ejerci), 10, 0) + "))";
 				cmdBuffer=StringUtil.RTrim( "")+StringUtil.RTrim( AV8Sentenc);
 				RGZ = new GxCommand(dsDefault.Db, cmdBuffer, dsDefault, 0, true, false, null );
 				RGZ.ErrorMask = GxErrorMask.GX_MASKNOTFOUND | GxErrorMask.GX_MASKLOOPLOCK;
