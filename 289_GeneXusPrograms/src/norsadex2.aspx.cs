@@ -564,6 +564,8 @@ namespace GeneXus.Programs {
                // digits and periods fit in two.
                AV86Ejerci = StringUtil.Str( (decimal)(AV133Inici), 4, 0) + StringUtil.Str( (decimal)(AV134Inici), 2, 0);
                // Upper bound of the range, built the same way from AV95FinalE and AV96FinalP.
+               AV95FinalE = AV26Ejerci;
+               AV96FinalP = AV32Period;
                AV85Ejerci = StringUtil.Str( (decimal)(AV95FinalE), 4, 0) + StringUtil.Str( (decimal)(AV96FinalP), 2, 0);
                AV41AnualI = (decimal)(A216Predio*AV90Factor);
                // AV14Califi takes the row's calificativo so that S12920 loads that one.
