@@ -72,7 +72,7 @@ namespace GeneXus.Programs {
 
 		/// <summary>
 		/// Queues the work on a thread pool copy and returns at once. The values written back to
-		/// the ref parameters come from this instance, not from the queued copy, so they are the
+		/// the ref parameters come from the queued copy, which never changes them, so they are the
 		/// caller's own inputs.
 		/// </summary>
 		public void executeSubmit( ref string aP0_CveFteMT ,
@@ -90,16 +90,16 @@ namespace GeneXus.Programs {
 			objpcreamodificaciondatoscatastrales.AV12dia = aP4_dia;
 			objpcreamodificaciondatoscatastrales.initialize();
 			ThreadPool.QueueUserWorkItem( new WaitCallback(objpcreamodificaciondatoscatastrales.executePrivateCatch));
-			aP0_CveFteMT=this.A42CveFteM;
-			aP1_PredioId=this.A3PredioId;
-			aP2_GrupoTramiteId=this.AV10GrupoT;
-			aP3_TramiteId=this.AV11Tramit;
-			aP4_dia=this.AV12dia;
+			aP0_CveFteMT=objpcreamodificaciondatoscatastrales.A42CveFteM;
+			aP1_PredioId=objpcreamodificaciondatoscatastrales.A3PredioId;
+			aP2_GrupoTramiteId=objpcreamodificaciondatoscatastrales.AV10GrupoT;
+			aP3_TramiteId=objpcreamodificaciondatoscatastrales.AV11Tramit;
+			aP4_dia=objpcreamodificaciondatoscatastrales.AV12dia;
 		}
 
 		/// <summary>
-		/// Logs to the event log under "Catastro" and then rethrows, so a failure on the pool
-		/// thread is recorded and not swallowed.
+		/// Logs to the event log under "Catastro", so a failure on the pool thread is recorded and
+		/// not swallowed. It is not rethrown, since that would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( Object stateInfo )
 		{
@@ -110,7 +110,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Catastro", e);
-				throw;
 			}
 		}
 
