@@ -86,8 +86,8 @@ namespace GeneXus.Programs
 			 GXt_int2 = AV17Contex.gxTpr_Cveejemt;
 			 GXt_char3 = "COATL";
 			 GXt_char4 = "UTILTLANIA";
-			 // AV21ValOpc is also passed to the second lookup, so the test below sees whatever
-			 // value that second call leaves in it.
+			 // AV21ValOpc keeps the option from this lookup; the second lookup writes its option
+			 // into a separate temporary, so the test below sees this value.
 			 new plocpreferencia(context ).execute(  ref  GXt_char1,  ref  GXt_int2,  ref  GXt_char3,  ref  GXt_char4,  ref  AV19ValTex,  ref  AV20ValNum,  ref  AV21ValOpc,  ref  AV22Existe) ;
 			 AV17Contex.gxTpr_Cveftemt = GXt_char1;
 			 AV17Contex.gxTpr_Cveejemt = GXt_int2;
@@ -95,7 +95,8 @@ namespace GeneXus.Programs
 			 GXt_int6 = 0;
 			 GXt_char7 = "COATL";
 			 GXt_char8 = "DIRETLANIA";
-			 new plocpreferencia(context ).execute(  ref  GXt_char5,  ref  GXt_int6,  ref  GXt_char7,  ref  GXt_char8,  ref  AV19ValTex,  ref  AV20ValNum,  ref  AV21ValOpc,  ref  AV22Existe) ;
+			 GXt_char9 = "";
+			 new plocpreferencia(context ).execute(  ref  GXt_char5,  ref  GXt_int6,  ref  GXt_char7,  ref  GXt_char8,  ref  AV19ValTex,  ref  AV20ValNum,  ref  GXt_char9,  ref  AV22Existe) ;
 			 AV18Direct = AV19ValTex;
 			 // A blank or all-space directory falls back to "Tlania".
 			 if ( StringUtil.StrCmp("", StringUtil.RTrim( AV18Direct)) == 0 )
@@ -259,6 +260,7 @@ namespace GeneXus.Programs
 		private string GXt_char7 ;
 		private string AV12Progra ;
 		private string GXt_char8 ;
+		private string GXt_char9 ;
 		private string AV15Nombre ;
 		private string AV16Puerto ;
 		private string AV8Url ;
