@@ -578,6 +578,9 @@ namespace GeneXus.Programs
       /// </summary>
       protected void S112( )
       {
+         AV20CveFte = A42CveFteM;
+         AV21Sector = A2840Secto;
+         AV22SubSec = A2843SubSe;
          AV24TrnCon = new SdtK2BTransactionContext(context);
          AV24TrnCon.gxTpr_Transactionname = "TSubSectorWEB";
          AV25TrnCon = new SdtK2BTransactionContext_Attribute(context);
@@ -1678,7 +1681,7 @@ namespace GeneXus.Programs
       /// <summary>
       /// Reads a posted control value for this instance. A leading "&amp;" is dropped and the name
       /// is upper-cased under the prefix. For example, "&amp;Foo" with prefix "W0010" reads
-      /// "W0010_FOO". Substring is 1-based, so (2, Len-1) keeps everything after the first
+      /// "W0010FOO". Substring is 1-based, so (2, Len-1) keeps everything after the first
       /// character.
       /// </summary>
       public override string getstring( string sGXControl )
@@ -1687,7 +1690,7 @@ namespace GeneXus.Programs
          {
             sGXControl = StringUtil.Substring( sGXControl, 2, StringUtil.Len( sGXControl)-1);
          }
-         return cgiGet( sPrefix+"_"+StringUtil.Upper( sGXControl)) ;
+         return cgiGet( sPrefix+StringUtil.Upper( sGXControl)) ;
       }
 
       public override void componentjscripts( )
