@@ -733,6 +733,8 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected void S112( )
 		{
+			AV20CveFte = A42CveFteMT ;
+			AV21TipoOp = A1063TipoOperacionTrasDom ;
 			AV23TrnCon = new SdtK2BTransactionContext(context);
 			AV23TrnCon.gxTpr_Transactionname = "TTipoOperacionTrasDomMiredex" ;
 			AV24TrnCon = new SdtK2BTransactionContext_Attribute(context);
