@@ -287,6 +287,7 @@ namespace GeneXus.Programs {
 				pr_default.execute(0, new Object[] {AV23CveFte, AV24Predio});
 				nGXsfl_57_idx = 1;
 				Grid1_nEOF = 0;
+				Grid1_nCurrentRecord = 0;
 				// The loop stops at cursor end (status 101) or once a full page is rendered.
 				// nGXsfl_57_idx only grows when sendrow_572 emits a row, so skipped records do not
 				// count toward the page limit.
