@@ -548,7 +548,7 @@ namespace GeneXus.Programs {
          {
             A3553Forma = AV18Format;
          }
-         if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( 0 == AV19Insert ) )
+         if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ! ( 0 == AV19Insert ) )
          {
             dynBancoConvenioPagoId.Enabled = 0;
          }
