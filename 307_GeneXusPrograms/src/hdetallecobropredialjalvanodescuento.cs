@@ -803,11 +803,17 @@ namespace GeneXus.Programs {
          AV76entro = "N";
          AV89Contad = 0;
          new pobtienenumeroperiodosadeudos(context ).execute(  A42CveFteM,  A3PredioId,  AV23Ejerci,  AV24Ejerci, out  AV89Contad) ;
-         AV90SpagoP = AV80SpagoP / (decimal)(AV89Contad);
-         AV91SpagoP = AV78SpagoP / (decimal)(AV89Contad);
-         AV93SpagoP = AV82SpagoP / (decimal)(AV89Contad);
+         if ( AV89Contad != 0 )
+         {
+            AV90SpagoP = AV80SpagoP / (decimal)(AV89Contad);
+            AV91SpagoP = AV78SpagoP / (decimal)(AV89Contad);
+            AV93SpagoP = AV82SpagoP / (decimal)(AV89Contad);
+         }
          new rcalculanumeromultasporanio(context ).execute(  A42CveFteM,  A3PredioId,  AV19SPagoP,  AV21SPagoP,  AV20SPagoP,  AV22SPagoP, out  AV94Contad) ;
-         AV92SpagoP = AV84SpagoP / (decimal)(AV94Contad);
+         if ( AV94Contad != 0 )
+         {
+            AV92SpagoP = AV84SpagoP / (decimal)(AV94Contad);
+         }
          AV98Actual = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate( context, "DEFAULT")));
       }
 
@@ -1150,6 +1156,7 @@ namespace GeneXus.Programs {
                         AV39Total = AV39Total + AV18Import;
                         sendrow_72( ) ;
                      }
+                     AV57Agrega = "N";
                      if ( String.CompareOrdinal(AV55ImpAnt.TrimEnd(' '), "N" ) == 0 )
                      {
                         if ( ( String.CompareOrdinal(AV45Califi.TrimEnd(' '), "S" ) == 0 ) && ( AV41Predia > Convert.ToDecimal( 0 ) ) )
@@ -1188,7 +1195,7 @@ namespace GeneXus.Programs {
                            }
                         }
                      }
-                     if ( ( String.CompareOrdinal(AV50Existe.TrimEnd(' '), "S" ) == 0 ) && ( String.CompareOrdinal(AV55ImpAnt.TrimEnd(' '), "N" ) == 0 ) )
+                     if ( ( String.CompareOrdinal(AV50Existe.TrimEnd(' '), "S" ) == 0 ) && ( String.CompareOrdinal(AV55ImpAnt.TrimEnd(' '), "N" ) == 0 ) && ( String.CompareOrdinal(AV57Agrega.TrimEnd(' '), "S" ) != 0 ) )
                      {
                         AV18Import = A845Predio * AV41Predia * -1 / 100;
                         AV15Ejerci = A840Predio;
