@@ -298,10 +298,10 @@ namespace GeneXus.Programs {
                   // Descuento municipal, Recargos and Multa, so the Totales cell cannot be rebuilt
                   // from the visible cells.
                   AV23TotalI = (decimal)(A2371Tempo+A2370Tempo+A2372Tempo+A2373Tempo+A2376Tempo+A2377Tempo+A2378Tempo+A2381Tempo-A3605Tempo+A4039Tempo+A4047Tempo+A4050Tempo+A4051Tempo);
-                  // In the all-rows branch the total is rounded to whole units before formatting.
+                  // In the all-rows branch the total is rounded to two decimals before formatting.
                   // For example, Impuesto Corriente 1000, Adicional 150.40 and Desc. Pronto pago
-                  // 100, with everything else zero, give 1050.40, which is written as 1,050.00.
-                  AV23TotalI = NumberUtil.Round( AV23TotalI, 0);
+                  // 100, with everything else zero, give 1050.40, which is written as 1,050.40.
+                  AV23TotalI = NumberUtil.Round( AV23TotalI, 2);
                   AV6xml.WriteElement("td", StringUtil.Format( AV23TotalI, "ZZ,ZZZ,ZZZ,ZZ9.99"));
                   AV6xml.WriteEndElement();
                }
