@@ -447,19 +447,19 @@ namespace GeneXus.Programs
          objpguardarsolicitudtlaniapagopredialpasecoz.AV11Solici = aP5_SolicitudMovimientoDescripcion;
          objpguardarsolicitudtlaniapagopredialpasecoz.AV115Cobro = aP6_CobroDiferencia;
          objpguardarsolicitudtlaniapagopredialpasecoz.initialize();
+         aP0_CveFteMT=objpguardarsolicitudtlaniapagopredialpasecoz.A42CveFteM;
+         aP1_SPagoPredialId=objpguardarsolicitudtlaniapagopredialpasecoz.A859SPagoP;
+         aP2_GrupoTramiteId=objpguardarsolicitudtlaniapagopredialpasecoz.AV9GrupoTr;
+         aP3_TramiteId=objpguardarsolicitudtlaniapagopredialpasecoz.AV8Tramite;
+         aP4_SolicitudDescripcion=objpguardarsolicitudtlaniapagopredialpasecoz.AV10Solici;
+         aP5_SolicitudMovimientoDescripcion=objpguardarsolicitudtlaniapagopredialpasecoz.AV11Solici;
+         aP6_CobroDiferencia=objpguardarsolicitudtlaniapagopredialpasecoz.AV115Cobro;
          // The queued run gets its own instance, built with the parameterless constructor, so it
          // has its own GxContext and data store and shares no fields with this object.
          // QueueUserWorkItem returns at once: the caller does not wait for the record to be saved
          // and never sees an exception from it. The QueueUserWorkItem overload used here passes
          // null as stateInfo.
          System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(objpguardarsolicitudtlaniapagopredialpasecoz.executePrivateCatch));
-         aP0_CveFteMT=this.A42CveFteM;
-         aP1_SPagoPredialId=this.A859SPagoP;
-         aP2_GrupoTramiteId=this.AV9GrupoTr;
-         aP3_TramiteId=this.AV8Tramite;
-         aP4_SolicitudDescripcion=this.AV10Solici;
-         aP5_SolicitudMovimientoDescripcion=this.AV11Solici;
-         aP6_CobroDiferencia=this.AV115Cobro;
       }
 
       /// <summary>
@@ -474,11 +474,10 @@ namespace GeneXus.Programs
          }
          catch ( Exception e )
          {
-            // The exception is written to the event log under the "Catastro" source before it
-            // leaves the work item. Once it does leave, no caller is waiting to receive it, so
+            // The exception is written to the event log under the "Catastro" source and is not
+            // rethrown, since no caller is waiting to receive it, so
             // this log entry is the only trace a background failure leaves.
             GeneXus.Utils.GXUtil.SaveToEventLog("Catastro", e);
-            throw e;
          }
       }
    }
