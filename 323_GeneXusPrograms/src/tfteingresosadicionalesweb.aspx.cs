@@ -312,7 +312,6 @@ namespace GeneXus.Programs
 				// Closes the button container's cell and the footer table, then passes the flag
 				// outward so the footer tables close in reverse order.
 				WriteHtmlText( "</TD>") ;
-				WriteHtmlText( "<TR>") ;
 				WriteHtmlText( "</TR>") ;
 				WriteHtmlText( "</TBODY>") ;
 				WriteHtmlText( "</table>") ;
