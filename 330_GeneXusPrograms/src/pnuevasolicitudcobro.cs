@@ -251,7 +251,7 @@ namespace GeneXus.Programs {
 					}
 					else
 					{
-						AV17Vencim = DateTimeUtil.YMDToD( (int)(AV14FechaE), (int)(AV15FechaP), (int)(AV18DiaVen));
+						AV17Vencim = DateTimeUtil.YMDToD( (int)(AV14FechaE), (int)(AV15FechaP), Math.Min( (int)(AV18DiaVen), DateTime.DaysInMonth( (int)(AV14FechaE), (int)(AV15FechaP))));
 					}
 					if ( AV17Vencim < AV16Solici )
 					{
