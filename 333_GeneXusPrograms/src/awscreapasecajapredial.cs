@@ -1325,7 +1325,7 @@ namespace GeneXus.Programs {
 												return;
 											}
 											AV13Agrega = "N";
-											if ( AV42Descue < AV125Solic )
+											if ( AV46Descue < AV125Solic )
 											{
 												AV125Solic = AV46Descue;
 											}
@@ -1354,7 +1354,7 @@ namespace GeneXus.Programs {
 													return;
 												}
 												AV13Agrega = "N";
-												if ( AV42Descue < AV125Solic )
+												if ( AV33Descue < AV125Solic )
 												{
 													AV125Solic = AV33Descue;
 												}
@@ -1415,9 +1415,9 @@ namespace GeneXus.Programs {
 											return;
 										}
 										AV13Agrega = "N";
-										if ( AV42Descue < AV125Solic )
+										if ( AV38Descue < AV125Solic )
 										{
-											AV125Solic = AV46Descue;
+											AV125Solic = AV38Descue;
 										}
 									}
 								}
@@ -1581,7 +1581,7 @@ namespace GeneXus.Programs {
 												return;
 											}
 											AV13Agrega = "N";
-											if ( AV42Descue < AV125Solic )
+											if ( AV46Descue < AV125Solic )
 											{
 												AV125Solic = AV46Descue;
 											}
@@ -1610,7 +1610,7 @@ namespace GeneXus.Programs {
 													return;
 												}
 												AV13Agrega = "N";
-												if ( AV42Descue < AV125Solic )
+												if ( AV33Descue < AV125Solic )
 												{
 													AV125Solic = AV33Descue;
 												}
@@ -1658,9 +1658,9 @@ namespace GeneXus.Programs {
 											return;
 										}
 										AV13Agrega = "N";
-										if ( AV42Descue < AV125Solic )
+										if ( AV38Descue < AV125Solic )
 										{
-											AV125Solic = AV46Descue;
+											AV125Solic = AV38Descue;
 										}
 									}
 								}
