@@ -688,6 +688,7 @@ namespace GeneXus.Programs {
             AV24GrupoT = Convert.ToInt16(GXt_int11);
             AV25Tramit = Convert.ToInt16(GXt_int10);
             context.CommitDataStores( "HPaseCajaPredialEnLinea");
+            context.wjLoc = formatLink(AV34URLReg);
          }
          else
          {
