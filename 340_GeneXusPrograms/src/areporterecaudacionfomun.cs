@@ -304,6 +304,7 @@ namespace GeneXus.Programs {
 					AV121Tempo = A4039Tempo;
 					AV135Tempo = A2373Tempo;
 					AV134Tempo = A2374Tempo;
+					AV126Tempo = A2374Tempo;
 					AV125Tempo = A2377Tempo;
 					AV124Tempo = A2378Tempo;
 					AV123Tempo = A2381Tempo;
