@@ -545,6 +545,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void S11210( )
       {
+         AV41RazonS = "";
          /* Using cursor P00ZN3 */
          pr_default.execute(1, new Object[] {A42CveFteM, AV9STrasla});
          while ( (pr_default.getStatus(1) != 101) )
