@@ -612,6 +612,9 @@ namespace GeneXus.Programs
          if ( AV18Impo > Convert.ToDecimal( 0) )
          {
             AV17Conc = "Adicional Multa";
+            AV87Impo = 0;
+            AV86Impo = 0;
+            AV85Impo = 0;
             AV82Peri = "";
             AV83Peri = "";
             AV84Peri = "";
