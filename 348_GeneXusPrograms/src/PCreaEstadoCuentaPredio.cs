@@ -178,7 +178,7 @@ namespace GeneXus.Programs
 			{
 				GXt_decimal1 = AV16Tasa;
 				// The rate is fetched per year, so each year's periods can use a different rate.
-				new robtienetasapredial(context ).execute(  A42CveFteM,  AV10Ejerci,  AV21TipoPr,  1,  AV23Estado, out  GXt_decimal1) ;
+				new robtienetasapredial(context ).execute(  A42CveFteM,  AV10Ejerci,  AV21TipoPr,  AV22Catast,  AV23Estado, out  GXt_decimal1) ;
 				AV16Tasa = GXt_decimal1;
 				// This is half the annual tax. An amount of 100000 at rate 0.002 gives 100 per
 				// period.
