@@ -168,14 +168,14 @@ namespace GeneXus.Programs
          AV30N7 = (short)(NumberUtil.Int( (long)(((decimal)(AV13Lote)-(((decimal)(AV29N8)/ (decimal)(8))*100))/ (decimal)(10))));
          AV30N7 = (short)(AV30N7*7);
          AV31N6 = (short)(((decimal)(AV13Lote)-(((decimal)(AV29N8)/ (decimal)(8))*100)-(((decimal)(AV30N7)/ (decimal)(7))*10))*6);
-         // Tens digit of Nivel times 5. The next step also multiplies the units digit by 5.
+         // Tens digit of Nivel times 5. The next step multiplies the units digit by 4.
          AV32N5 = (short)(NumberUtil.Int( (long)((decimal)(AV14Nivel)/ (decimal)(10))));
          AV32N5 = (short)(AV32N5*5);
-         AV33N4 = (short)(((decimal)(AV14Nivel)-(((decimal)(AV32N5)/ (decimal)(5))*10))*5);
+         AV33N4 = (short)(((decimal)(AV14Nivel)-(((decimal)(AV32N5)/ (decimal)(5))*10))*4);
          // Digits of Departamento get weights 3, 2 and 1.
          AV34N3 = (short)(NumberUtil.Int( (long)((decimal)(AV15Depart)/ (decimal)(100))));
          AV34N3 = (short)(AV34N3*3);
-         AV35N2 = (short)(((decimal)(AV15Depart)-(((decimal)(AV34N3)/ (decimal)(3))*100))*2);
+         AV35N2 = (short)(NumberUtil.Int( (long)(((decimal)(AV15Depart)-(((decimal)(AV34N3)/ (decimal)(3))*100))/ (decimal)(10)))*2);
          AV36N1 = (short)(((decimal)(AV15Depart)-(((decimal)(AV34N3)/ (decimal)(3))*100)-(((decimal)(AV35N2)/ (decimal)(2))*10))*1);
          AV37suma = (int)(AV17N21+AV18N20+AV19N19+AV20N18+AV21N17+AV22N16+AV23N15+AV38N14+AV24N13+AV25N12+AV26N11+AV27N10+AV28N9+AV29N8+AV30N7+AV31N6+AV32N5+AV33N4+AV34N3+AV35N2+AV36N1);
          AV39cocien = (int)(NumberUtil.Int( (long)((decimal)(AV37suma)/ (decimal)(9))));
