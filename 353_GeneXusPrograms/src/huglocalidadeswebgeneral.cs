@@ -805,6 +805,12 @@ namespace GeneXus.Programs {
       protected void S112( )
       {
          /* 'LOADCOMPONENTPARAMETERS' Routine */
+         AV20CvePai = A1127CvePa ;
+         AV21CveEnt = A1129CveEn ;
+         AV22CveReg = A1131CveRe ;
+         AV23CveDis = A1133CveDi ;
+         AV24CveMun = A1146CveMu ;
+         AV25CveLoc = A1148CveLo ;
          AV27TrnCon = new SdtK2BTransactionContext(context);
          AV27TrnCon.gxTpr_Transactionname = "TUGLocalidadesWEB";
          // A new attribute object is created for each entry instead of reusing one instance across
