@@ -109,7 +109,7 @@ public partial class hpredioralvavangeneral : GXWebComponent
             context.Gx_err = 0;
             // Period and year are both derived from the server date of the "DEFAULT" store, not
             // from the client clock.
-            this.A1896Predi = (short)(DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT")) / ( decimal )(2));
+            this.A1896Predi = (short)((DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT"))+1) / ( decimal )(2));
             this.A1895Predi = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate( context, "DEFAULT")));
             // Uses GXt_decimal1 as a temporary because an out argument must be a variable. The
             // preloaded value never reaches the procedure, since an out parameter is always
