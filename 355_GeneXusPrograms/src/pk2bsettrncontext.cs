@@ -46,7 +46,7 @@ namespace GeneXus.Programs {
 			objpk2bsettrncontext.AV8TrnCont = aP0_TrnContext;
 			objpk2bsettrncontext.initialize();
 			System.Threading.ThreadPool.QueueUserWorkItem( new System.Threading.WaitCallback( objpk2bsettrncontext.executePrivateCatch ));
-			aP0_TrnContext=this.AV8TrnCont;
+			aP0_TrnContext=objpk2bsettrncontext.AV8TrnCont;
 		}
 
 		private void executePrivateCatch( Object stateInfo )
