@@ -56,7 +56,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog( "Catastro", e);
-				throw e;
 			}
 		}
 
