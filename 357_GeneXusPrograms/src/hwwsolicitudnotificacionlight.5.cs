@@ -410,7 +410,10 @@ namespace GeneXus.Programs {
 				{
 					GX_msglist.addItem("Error : Debe seleccionar alguna linea");
 				}
-				context.wjLoc = formatLink("hreportepdf.aspx") + "?" + UrlEncode(StringUtil.RTrim(AV41Url));
+				if ( ((System.Collections.ArrayList)(AV24Select)).Count > 0 )
+				{
+					context.wjLoc = formatLink("hreportepdf.aspx") + "?" + UrlEncode(StringUtil.RTrim(AV41Url));
+				}
 			}
 			else if ( AV38Trabaj == 13 )
 			{
@@ -437,7 +440,10 @@ namespace GeneXus.Programs {
 				{
 					GX_msglist.addItem("Error : Debe seleccionar alguna linea");
 				}
-				context.wjLoc = formatLink("hreportepdf.aspx") + "?" + UrlEncode(StringUtil.RTrim(AV41Url));
+				if ( ((System.Collections.ArrayList)(AV24Select)).Count > 0 )
+				{
+					context.wjLoc = formatLink("hreportepdf.aspx") + "?" + UrlEncode(StringUtil.RTrim(AV41Url));
+				}
 			}
 			else if ( AV38Trabaj == 14 )
 			{
@@ -465,7 +471,10 @@ namespace GeneXus.Programs {
 				{
 					GX_msglist.addItem("Error : Debe seleccionar alguna linea");
 				}
-				context.wjLoc = formatLink("hreportepdf.aspx") + "?" + UrlEncode(StringUtil.RTrim(AV41Url));
+				if ( ((System.Collections.ArrayList)(AV24Select)).Count > 0 )
+				{
+					context.wjLoc = formatLink("hreportepdf.aspx") + "?" + UrlEncode(StringUtil.RTrim(AV41Url));
+				}
 			}
 			else if ( AV38Trabaj == 15 )
 			{
@@ -490,7 +499,10 @@ namespace GeneXus.Programs {
 				{
 					GX_msglist.addItem("Error : Debe seleccionar alguna linea");
 				}
-				context.wjLoc = formatLink("hreportepdf.aspx") + "?" + UrlEncode(StringUtil.RTrim(AV41Url));
+				if ( ((System.Collections.ArrayList)(AV24Select)).Count > 0 )
+				{
+					context.wjLoc = formatLink("hreportepdf.aspx") + "?" + UrlEncode(StringUtil.RTrim(AV41Url));
+				}
 			}
 		}
 
