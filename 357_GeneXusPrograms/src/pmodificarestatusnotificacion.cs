@@ -89,9 +89,18 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e )
 			{
-				// Failures on the worker are written to the event log before being rethrown.
+				// Failures on the worker are written to the event log, the open work is rolled
+				// back and the worker's connections are closed.
 				GXUtil.SaveToEventLog( "Catastro", e);
-				throw(e);
+				try
+				{
+					((pmodificarestatusnotificacion)stateInfo).context.RollbackDataStores( "PModificarEstatusNotificacion");
+					((pmodificarestatusnotificacion)stateInfo).context.CloseConnections();
+				}
+				catch ( Exception e2 )
+				{
+					GXUtil.SaveToEventLog( "Catastro", e2);
+				}
 			}
 		}
 
