@@ -65,7 +65,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Catastro", e);
-            throw e;
          }
       }
 
