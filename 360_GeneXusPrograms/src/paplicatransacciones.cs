@@ -178,7 +178,7 @@ namespace GeneXus.Programs {
                AV11AuxCve = A2028CveCa;
                AV12TipTra = A2021TipTr;
             }
-            if ( ( StringUtil.StrCmp(StringUtil.RTrim( AV12TipTra), StringUtil.RTrim( "A")) == 0 ) && ( StringUtil.StrCmp(StringUtil.RTrim( A2021TipTr), StringUtil.RTrim( "B")) != 0 ) )
+            if ( ( StringUtil.StrCmp(StringUtil.RTrim( AV12TipTra), StringUtil.RTrim( "A")) == 0 ) && ( StringUtil.StrCmp(StringUtil.RTrim( A2021TipTr), StringUtil.RTrim( "B")) == 0 ) )
             {
                AV12TipTra = "B";
             }
