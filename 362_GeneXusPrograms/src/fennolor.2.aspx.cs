@@ -192,7 +192,7 @@ namespace GeneXus.Programs {
             AV24AuxStr = "";
             new pk2bloadgridstate(context ).execute(  AV53Pgmnam,  AV24AuxStr, out  AV26GridSt) ;
             AV33Ordere = AV26GridSt.gxTpr_Orderedby;
-            if ( ((System.Collections.ArrayList)(AV26GridSt.gxTpr_Filtervalues)).Count >= 4 )
+            if ( ((System.Collections.ArrayList)(AV26GridSt.gxTpr_Filtervalues)).Count >= 5 )
             {
                AV10Predio = (long)(NumberUtil.Val( ((SdtGridState_FilterValue)((SdtGridState_FilterValue)AV26GridSt.gxTpr_Filtervalues.Item(1))).gxTpr_Value, "."));
                AV41Predio = (long)(NumberUtil.Val( ((SdtGridState_FilterValue)((SdtGridState_FilterValue)AV26GridSt.gxTpr_Filtervalues.Item(2))).gxTpr_Value, "."));
