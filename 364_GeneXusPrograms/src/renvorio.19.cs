@@ -251,7 +251,7 @@ namespace GeneXus.Programs {
             AnyError = 1;
             GX_FocusControl = edtCveFteMT_Internalname;
          }
-         pr_default.close(52);
+         pr_default.close(49);
          /* Using cursor T006M52 */
          pr_default.execute(50, new Object[] {A42CveFteM, A1291Predi, A1292Predi, A79RegionI, A85Manzana});
          if ( (pr_default.getStatus(50) == 101) )
@@ -260,7 +260,7 @@ namespace GeneXus.Programs {
             AnyError = 1;
             GX_FocusControl = edtCveFteMT_Internalname;
          }
-         pr_default.close(53);
+         pr_default.close(50);
          /* Using cursor T006M53 */
          pr_default.execute(51, new Object[] {A42CveFteM, A1240CvePe});
          if ( (pr_default.getStatus(51) == 101) )
