@@ -338,7 +338,7 @@ namespace GeneXus.Programs
 			context.GX_webresponse.AddString("\""+","+"\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A3391COPro)));
 			context.GX_webresponse.AddString("\""+"");
 			context.GX_webresponse.AddString(")");
-			if ( (pr_default.getStatus(204) != 101) )
+			if ( (pr_default.getStatus(204) == 101) )
 			{
 				context.GX_webresponse.AddString(",");
 				context.GX_webresponse.AddString("101");
