@@ -8,11 +8,11 @@ namespace GeneXus.Programs {
     public partial class hacambiosuperficie : GXDataArea {
         /// <summary>
         /// Opens the table with the street code and name, leaving the matching "e" method to close
-        /// it. With wbgen true nothing is written and the flag passes on unchanged, so the open and
+        /// it. With wbgen false nothing is written and false passes on, so the open and
         /// close halves always see the same mode.
         /// </summary>
         protected void wb_table31_65_C32( bool wbgen) {
-            if ( ! wbgen )
+            if ( wbgen )
             {
                 WriteHtmlText( "<table") ;
                 // The id attribute is written only when the internal name is not blank after
@@ -83,7 +83,7 @@ namespace GeneXus.Programs {
         /// must run in this order.
         /// </summary>
         protected void wb_table23_55_C32( bool wbgen) {
-            if ( ! wbgen )
+            if ( wbgen )
             {
                 WriteHtmlText( "<table") ;
                 if ( StringUtil.StrCmp(StringUtil.RTrim( tblTable3_Internalname), "")!=0 )
@@ -160,7 +160,7 @@ namespace GeneXus.Programs {
         /// to finish the surrounding table.
         /// </summary>
         protected void wb_table33_57_C32( bool wbgen) {
-            if ( ! wbgen )
+            if ( wbgen )
             {
                 WriteHtmlText( "<table") ;
                 if ( StringUtil.StrCmp(StringUtil.RTrim( tblTable4_Internalname), "")!=0 )
@@ -210,7 +210,7 @@ namespace GeneXus.Programs {
         /// enabled it also writes the calendar picker.
         /// </summary>
         protected void wb_table22_51_C32( bool wbgen) {
-            if ( ! wbgen )
+            if ( wbgen )
             {
                 WriteHtmlText( "<table") ;
                 if ( StringUtil.StrCmp(StringUtil.RTrim( tblTable2_Internalname), "")!=0 )
