@@ -503,7 +503,7 @@ namespace GeneXus.Programs
          // start. Amounts are formatted as width 18 with 2 decimals and the surface as width 16
          // with 4, so 1234.5 goes out as "1234.50" and 12.5 as "12.5000". The receiving page must
          // read the values in this same order.
-         context.wjLoc = formatLink("havisocambiosuperficie.aspx")  + "?" + UrlEncode("" + A3PredioId) + "," + UrlEncode(StringUtil.Str(AV57NvoVal,18,2)) + "," + UrlEncode(StringUtil.Str(AV58NvoVal,18,2)) + "," + UrlEncode(StringUtil.Str(AV30ValorC,18,2)) + "," + UrlEncode(StringUtil.Str(AV59NvoVal,18,2)) + "," + UrlEncode(StringUtil.Str(AV54NuevaS,16,4)) + "," + UrlEncode(StringUtil.Str(AV18Predio,18,2));
+         context.wjLoc = formatLink("havisocambiosuperficie.aspx")  + "?" + UrlEncode("" + A3PredioId) + "," + UrlEncode(StringUtil.LTrim(StringUtil.Str(AV57NvoVal,18,2))) + "," + UrlEncode(StringUtil.LTrim(StringUtil.Str(AV58NvoVal,18,2))) + "," + UrlEncode(StringUtil.LTrim(StringUtil.Str(AV30ValorC,18,2))) + "," + UrlEncode(StringUtil.LTrim(StringUtil.Str(AV59NvoVal,18,2))) + "," + UrlEncode(StringUtil.LTrim(StringUtil.Str(AV54NuevaS,16,4))) + "," + UrlEncode(StringUtil.LTrim(StringUtil.Str(AV18Predio,18,2)));
       }
 
       protected void E12C32( )
