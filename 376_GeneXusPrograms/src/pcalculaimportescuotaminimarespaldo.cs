@@ -281,10 +281,10 @@ namespace GeneXus.Programs {
 				// It goes to the staggered schedule by ref, so the value returned as
 				// ResultadoArticulo162 is whatever the callee leaves in it.
 				AV57Result = AV28SCuota*(AV20TiposB/ (decimal)(100));
-				// AV71Result is still zero here, as execute and executeSubmit set it, so this
-				// holds the full owner fiscal value. The else branch feeds it to the staggered
+				// This holds the owner fiscal value minus the percentage portion computed above.
+				// The else branch feeds it to the staggered
 				// schedule as the excess base, and it is returned as ResultadoArticulo162por.
-				AV71Result = AV28SCuota-AV71Result;
+				AV71Result = AV28SCuota-AV57Result;
 				new pcalculacuotabimestralescalonada(context ).execute(  AV15CveFte,  AV33Predio,  AV34Estado,  AV36Predio, ref  AV57Result, ref  AV35Predio, out  AV58CuotaA) ;
 				// When the staggered annual amount does not exceed the benefit minimum, the
 				// minimum alone applies and the reported excess base is zeroed.
