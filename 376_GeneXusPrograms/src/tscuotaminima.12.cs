@@ -351,13 +351,13 @@ namespace GeneXus.Programs
 					tblTabla164e_Visible = 0;
 				}
 			}
-			if( StringUtil.StrCmp(StringUtil.RTrim( A3085SCuot), StringUtil.RTrim( "44"))==0 & StringUtil.StrCmp(StringUtil.RTrim( A3085SCuot), StringUtil.RTrim( "164E"))==0 )
+			if( StringUtil.StrCmp(StringUtil.RTrim( A3085SCuot), StringUtil.RTrim( "44"))==0 || StringUtil.StrCmp(StringUtil.RTrim( A3085SCuot), StringUtil.RTrim( "164E"))==0 )
 			{
 				tblTextblockscuotaminimacuotaanu49_Visible = 1;
 			}
 			else
 			{
-				// For 44 or 164E this table keeps its current visibility; it is hidden only when
+				// For 44 or 164E this table is shown; it is hidden only when
 				// the article is neither.
 				if( StringUtil.StrCmp(StringUtil.RTrim( A3085SCuot), StringUtil.RTrim( "44"))!=0 && StringUtil.StrCmp(StringUtil.RTrim( A3085SCuot), StringUtil.RTrim( "164E"))!=0 )
 				{
