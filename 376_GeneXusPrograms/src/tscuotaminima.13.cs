@@ -785,8 +785,8 @@ namespace GeneXus.Programs {
          // This fills AV49entroF, which the age rule below reads, and it runs in every mode.
          // A3066SCuot is passed by ref and may come back changed.
          new pvalidarfccuotaminima(context ).execute(  A42CveFteM, ref  A3066SCuot, ref  AV43Fecha, ref  AV44strRFC, ref  AV42FechaA, ref  AV46strRFC, ref  AV47FechaS, ref  AV48strRFC, ref  AV49entroF) ;
-         // For key 44, an AV49entroF of N means the age requirement is not met.
-         if ( ( ( StringUtil.StrCmp(StringUtil.RTrim( AV49entroF), "N") == 0 ) && ( StringUtil.StrCmp(StringUtil.RTrim( A3085SCuot), "44") == 0 ) ) || ( StringUtil.StrCmp(StringUtil.RTrim( A3085SCuot), "162D") == 0 ) )
+         // For keys 44 and 162D, an AV49entroF of N means the age requirement is not met.
+         if ( ( StringUtil.StrCmp(StringUtil.RTrim( AV49entroF), "N") == 0 ) && ( ( StringUtil.StrCmp(StringUtil.RTrim( A3085SCuot), "44") == 0 ) || ( StringUtil.StrCmp(StringUtil.RTrim( A3085SCuot), "162D") == 0 ) ) )
          {
             GX_msglist.addItem("No se puede asignar este beneficio porque no cumple la edad", 1);
             AnyError = 1;
