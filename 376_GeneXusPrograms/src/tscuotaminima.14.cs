@@ -503,7 +503,7 @@ namespace GeneXus.Programs {
                   tblTabla164e_Visible = 0;
                }
             }
-            if ( ( String.Compare(StringUtil.RTrim( A3085SCuot), StringUtil.RTrim( "44"), false) == 0 ) && ( String.Compare(StringUtil.RTrim( A3085SCuot), StringUtil.RTrim( "164E"), false) == 0 ) )
+            if ( ( String.Compare(StringUtil.RTrim( A3085SCuot), StringUtil.RTrim( "44"), false) == 0 ) || ( String.Compare(StringUtil.RTrim( A3085SCuot), StringUtil.RTrim( "164E"), false) == 0 ) )
             {
                tblTextblockscuotaminimacuotaanu49_Visible = 1;
             }
