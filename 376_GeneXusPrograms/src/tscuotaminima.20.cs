@@ -1149,8 +1149,8 @@ namespace GeneXus.Programs
 			// N3066SCuot and N3048SCuot start at 0, as do A3066SCuot and A3048SCuot.
 			N3066SCuot = 0;
 			N3048SCuot = 0;
-			// A3114SCuot starts empty and unflagged, while Z3114SCuot is later set to "N". That
-			// leaves the two unequal on a fresh page.
+			// A3114SCuot starts empty and unflagged, while Z3114SCuot is later set to "N". At the
+			// end of this method A3114SCuot is set to "N" as well, so the two match on a fresh page.
 			A3114SCuot = "";
 			n3114SCuot = false;
 			// AV20Insert, AV21Insert, Gx_BScreen and AV39Contie start at 0, and AV29Existe starts
@@ -2196,10 +2196,12 @@ namespace GeneXus.Programs
 			// the earlier copy has no effect, because these lines overwrite it.
 			AV82Pgmnam = "TSCuotaMinima" ;
 			AV81Pgmdes = "Solicitud de beneficios de cuota mínima" ;
-			// Z3114SCuot starts as "N" while A3114SCuot and i3114SCuot start as "". The Z and A
-			// copies therefore do not match until A3114SCuot is given a value.
+			// Z3114SCuot, A3114SCuot and i3114SCuot all start as "N", so the Z and A copies match
+			// on a fresh page.
 			Z3114SCuot = "N";
+			A3114SCuot = "N";
 			n3114SCuot = false;
+			i3114SCuot = "N";
 			// AV30PEjerc was set to 0 earlier in this method, so A3121SCuot leaves initialize as
 			// 0. The false flag on the next line marks that 0 as a present value, not a null. Any
 			// other value only appears if A3121SCuot or AV30PEjerc is assigned later.
