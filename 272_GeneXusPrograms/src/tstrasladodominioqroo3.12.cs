@@ -248,6 +248,7 @@ namespace GeneXus.Programs {
 			}
 				new pobtienerestopreciopactado(context ).execute(  A3561STras,  A3564STras,  A3638STras, out  A3640STras) ;
 				new pobtieneavuocatastralsolavaluo(context ).execute(  A42CveFteM,  A3PredioId,  A1399STras, out  A3614STras) ;
+				new pobtienerestopreciopactado(context ).execute(  A3562STras,  A3564STras,  A3639STras, out  A3641STras) ;
 				new rcalculaavaluomayor(context ).execute(  A3640STras,  A3641STras,  A3614STras, out  A3575STras) ;
 			// A positive A3771STras replaces the larger appraisal A3575STras as the base for the
 			// deductible. Zero or a negative value falls back to A3575STras.
