@@ -33,4 +33,11 @@ public class Part263Tests
       Assert.DoesNotContain( "De la Fecha", undated.Body);
       Assert.Contains( ">CENTRO</td>", undated.Body);
    }
+
+   [Fact]
+   public void WithoutSignInTheSpreadsheetListsNoSector( )
+   {
+      var sheet = Site.Send( "aexcelsectorespredial.aspx?S263,2026,20261201,20261231", null);
+      Assert.DoesNotContain( "CENTRO", sheet.Body);
+   }
 }
