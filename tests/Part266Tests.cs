@@ -41,4 +41,12 @@ public class Part266Tests
       Assert.Contains( "favor de Confirmar en el botón correspondiente", answer.Body);
       Assert.Contains( "name=\"CONFIRMARBUTTON\" value=\"Confirmar reporte\" class=\"K2BBigButton\" gxevent", answer.Body);
    }
+
+   [Fact]
+   public void ConfirmingAYearWithoutIncomeSourcesOpensTheSpreadsheet( )
+   {
+      Assert.Contains( "name=\"_SALIDA\" value=\"EXC\"", Excel( "2026").Body);
+      var answer = Site.Send( Page, SignedIn, "_EventName=" + Uri.EscapeDataString( "E'CONFIRMAR'.") + "&_EJERCICIO=2026&_RTITULO=Proyeccion&_FORZARCALCULOTIPOSPREDIO=1&_SALIDA=EXC");
+      Assert.Equal( "/oreportepredialproyeccionrecaudacion.aspx?P266,2026,S,PROYECCION,EXC", answer.Location);
+   }
 }
