@@ -39,4 +39,12 @@ public class Part268Tests : IClassFixture<PropertyTaxSheetData>
       Assert.Contains( "You are not authorized to view this report", answer.Body);
       Assert.DoesNotContain( "CAT-26801", answer.Body);
    }
+
+   [Fact]
+   public void SheetShowsTheFirstOpenPeriodOfTheDebt( )
+   {
+      Site.Exec( "DELETE FROM almovedopre WHERE CveFteMT = 'P268'; INSERT INTO almovedopre (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaEstatus) VALUES ('P268', 26801, 2020, 3, 'NVO');");
+      var answer = Site.Send( "aprueba.aspx?20260101,20261231", Site.SignedIn);
+      Assert.Contains( "<td>2020 -  3</td>", answer.Body);
+   }
 }
