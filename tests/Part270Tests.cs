@@ -25,4 +25,12 @@ public class Part270Tests
       Assert.Equal( "Los datos fueron eliminados.", page.Do( "EDELETE."));
       Assert.Null( Row() as string);
    }
+
+   [Fact]
+   public void TheDiscountTypeLookupAnswersMissingOnlyForAnUnknownType( )
+   {
+      Site.Exec( "DELETE FROM altiposdescuentospredio WHERE CveFteMT = 'SPA270'; INSERT INTO altiposdescuentospredio (CveFteMT, TiposDescuentosPredioId, TiposDescuentosPredioDescripcion) VALUES ('SPA270', 3, 'JUBILADO');");
+      Assert.Equal( "new Array( new Array())", Site.Send( "tspagopredialaltep.aspx?gxajaxExecAct_gxLoad_10,SPA270,3", Site.SignedIn).Body);
+      Assert.Equal( "new Array( new Array(),101)", Site.Send( "tspagopredialaltep.aspx?gxajaxExecAct_gxLoad_10,SPA270,4", Site.SignedIn).Body);
+   }
 }
