@@ -41,4 +41,15 @@ public class Part288Tests : IClassFixture<SplitDebtData>
    {
       Assert.Equal( "2881:null/40.00 2882:null/null", SplitDebtData.Split( SplitDebtData.Y - 1));
    }
+
+   [Fact]
+   public void AnEntryBeforeATwoDigitLastPaidPeriodIsNotCounted( )
+   {
+      Site.Exec( "DELETE FROM alpredio WHERE PredioId = 2883; DELETE FROM alpredioedocuenta WHERE PredioId = 2883;" +
+            $"INSERT INTO alpredio (CveFteMT, PredioId, PredioUltimoEjericicioPagado, PredioUltimoPeriodoPagado) VALUES ('P288', 2883, {SplitDebtData.Y - 1}, 10);" +
+            "INSERT INTO alpredioedocuenta (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaVencimientoFecha, PredioEdoCuentaSaldo," +
+            $" PredioEdoCuentaEstatus) VALUES ('P288', 2883, {SplitDebtData.Y - 1}, 3, CURRENT_DATE, 20, 'NVO'), ('P288', 2883, {SplitDebtData.Y - 1}, 11, CURRENT_DATE, 50, 'NVO');");
+      SplitDebtData.Split( SplitDebtData.Y);
+      Assert.Equal( 50m, Site.Scalar( "SELECT PredioAnteriorAdeudoImporte FROM alpredio WHERE PredioId = 2883"));
+   }
 }
