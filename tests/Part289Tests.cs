@@ -31,4 +31,12 @@ public class Part289Tests
       Assert.DoesNotContain( "CONTRIBUYENTE 289", Site.Send( "norsadex2.aspx?0,CC2891,,2892,,,A,,0", Site.SignedIn).Body);
       Assert.DoesNotContain( "CONTRIBUYENTE 289", Site.Send( "norsadex2.aspx?2891,,,0,,,B,,0", Site.SignedIn).Body);
    }
+
+   [Fact]
+   public void AnUnpaidPeriodOfTheYearIsCountedInTheRow( )
+   {
+      Site.Exec( "DELETE FROM almovedopre WHERE CveFteMT = 'P289'; INSERT INTO almovedopre (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo," +
+            " PredioEdoCuentaEstatus, PredioEdoCuentaSaldo, PredioEdoCuentaVencimientoFecha) VALUES ('P289', 2891, 2026, 1, 'NVO', 500, '2027-01-31');");
+      Assert.Contains( "<td BGCOLOR=\"FFFFFF\">           500.00</td></tr>", Site.Send( "norsadex2.aspx?2891,,,0,,,,,0", Site.SignedIn).Body);
+   }
 }
