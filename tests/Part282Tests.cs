@@ -42,4 +42,11 @@ public class Part282Tests
       Assert.Contains( "Los datos fueron modificados.", Part192Tests.Messages( Part192Tests.Post( Url, page, "EENTER.", "CONTRIREC", "ANA CAMBIADA")));
       Assert.Equal( "ANA CAMBIADA", Convert.ToString( Site.Scalar( "SELECT trim(ContriRec) FROM coqrecibos WHERE CveFteMT = 'F282'")));
    }
+
+   [Fact]
+   public void AfterARefusedEnterTheStoredLinesKeepTheirKeysReadOnly( )
+   {
+      var page = Part192Tests.Post( Url, Fetched( ), "EENTER.", "EDOREC", "X");
+      Assert.Contains( "name=\"CVEDETFOLIO_0002Enabled\" value=\"0\"", page);
+   }
 }
