@@ -73,6 +73,16 @@ public class Part302Tests : IClassFixture<PaymentFormatData>
       Assert.Equal( "3", Column( "FormatoPagoReferenciadoReferenciaCelda", "FormatoPagoReferenciadoDescripcion = 'B302 NUEVO'"));
    }
 
+   // A new format that no caller fixes a bank for offers the bank list to choose from.
+   [Fact]
+   public void ANewFormatLetsTheUserPickItsBank( )
+   {
+      string html = Open( "INS", 0);
+      string bank = Regex.Match( html, "<select[^>]* name=\"BANCOCONVENIOPAGOID\"[^>]*>").Value;
+      Assert.NotEqual( "", bank);
+      Assert.DoesNotContain( "display:none", bank);
+   }
+
    [Fact]
    public void AnUnknownBankOrAFormatOutOfRangeIsRefused( )
    {
