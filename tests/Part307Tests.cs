@@ -14,7 +14,13 @@ public class ChargeDetailDiscountData
       Site.Exec( "DELETE FROM alpredio WHERE CveFteMT = 'P307'; DELETE FROM almovedopre WHERE CveFteMT = 'P307';" +
             "INSERT INTO alpredio (CveFteMT, PredioId, PredioTipo, EstadoFisicoId, PredioStatus, PredioCatastralImporte) VALUES ('P307', 30701, 'Urbano', 1, 'A', 600000);" +
             "INSERT INTO almovedopre (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaEstatus, PredioEdoCuentaSaldo, PredioEdoCuentaVencimientoFecha) VALUES" +
-            $" ('P307', 30701, {y - 1}, 1, 'NVO', 1000, '{y - 1}-02-28'), ('P307', 30701, {y + 1}, 1, 'NVO', 500, '{y + 1}-02-28');");
+            $" ('P307', 30701, {y - 1}, 1, 'NVO', 1000, '{y - 1}-02-28'), ('P307', 30701, {y + 1}, 1, 'NVO', 500, '{y + 1}-02-28');" +
+            // Source P307D: a parcel owing only a period not yet due, in an open prompt-payment window of 10%.
+            "DELETE FROM alpredio WHERE CveFteMT = 'P307D'; DELETE FROM almovedopre WHERE CveFteMT = 'P307D'; DELETE FROM alpredialdescuentos WHERE CveFteMT = 'P307D';" +
+            "INSERT INTO alpredio (CveFteMT, PredioId, PredioTipo, EstadoFisicoId, PredioStatus, PredioCatastralImporte) VALUES ('P307D', 30702, 'Urbano', 1, 'A', 600000);" +
+            $"INSERT INTO almovedopre (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaEstatus, PredioEdoCuentaSaldo, PredioEdoCuentaVencimientoFecha) VALUES ('P307D', 30702, {y + 1}, 1, 'NVO', 1000, '{y + 1}-02-28');" +
+            "INSERT INTO alpredialdescuentos (CveFteMT, PredialDescuentoTipoId, PredialDescuentoId, PredialDescuentoInicialFecha, PredialDescuentoFinalFecha, PredialDescuentoTasa)" +
+            " VALUES ('P307D', 'IMP', 1, CURRENT_DATE - 1, CURRENT_DATE + 30, 10);");
    }
 }
 
@@ -42,5 +48,13 @@ public class Part307Tests : IClassFixture<ChargeDetailDiscountData>
       string page = Site.Send( $"hdetallecobropredialjalvanodescuento.aspx?P307,30701,{Y - 1},1,{Y + 1},1,0,0,0,300,0,0,0,0", Site.SignedIn).Body;
       Assert.Equal( new[] { "Impuesto predial 1000.00", "Descuento impuesto predial -150.00",
             "Impuesto predial 500.00", "Descuento impuesto predial -150.00" }, Lines( page));
+   }
+
+   [Fact]
+   public void PromptPaymentDiscountIsTakenOnce( )
+   {
+      var answer = Site.Send( $"hdetallecobropredialjalvanodescuento.aspx?P307D,30702,{Y + 1},1,{Y + 1},1,0,0,0,0,0,0,0,0", Site.SignedIn);
+      Assert.Equal( new[] { "Impuesto predial 1000.00", "Descuento pronto pago -100.00" }, Lines( answer.Body));
+      Assert.Contains( "name=\"_TOTAL\" value=\"900.00\"", answer.Body);
    }
 }
