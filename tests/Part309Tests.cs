@@ -26,11 +26,11 @@ public class Part309Tests : IClassFixture<OverduePortfolioData>
       var answer = Site.Send( "aexcelcarteravencidasimplificado.aspx?6,2026,S", Site.SignedIn);
       Assert.Equal( "application/vnd.ms-excel", answer.ContentType.Split( ';')[0]);
       Assert.Contains( "Reporte de Predios: Cartera vencida al periodo 2026 - 6 al ", answer.Body);
-      // Municipal discount is 20 + 5.50; the total 1000 + 150.40 - 100 is rounded to whole units.
+      // Municipal discount is 20 + 5.50; the total 1000 + 150.40 - 100 keeps its cents.
       Assert.Contains( "<tr><td>Urbano</td><td>'309-001</td><td>ANA RUIZ</td>", answer.Body);
       Assert.Contains( "<td>2024 -  3</td>", answer.Body);
       Assert.Contains( "<td>           100.00</td><td>            25.50</td>", answer.Body);
-      Assert.Contains( "<td>         1,050.00</td></tr><tr><td>Rustico</td><td>'309-002</td>", answer.Body);
+      Assert.Contains( "<td>         1,050.40</td></tr><tr><td>Rustico</td><td>'309-002</td>", answer.Body);
    }
 
    [Fact]
