@@ -158,9 +158,9 @@ namespace GeneXus.Programs {
                if ( AV162SPago == AV156Descu )
                {
                   AV79Descue = AV156Descu;
-                  AV78Predia = A958Predia;
-                  AV91Predia = A957Predia;
-                  AV82Predia = A1668Predi;
+                  AV78Predia = AV159Predi;
+                  AV91Predia = AV160Predi;
+                  AV82Predia = AV161Predi;
                   AV155ContD = 1;
                   AV156Descu = -1;
                }
