@@ -1081,13 +1081,6 @@ namespace GeneXus.Programs {
 								// gives -30.00. Only negative amounts are inserted.
 								if ( ( A840Predio == AV79Descue ) && ( StringUtil.StrCmp(AV176Bimes, "S") == 0 ) )
 								{
-									if ( StringUtil.StrCmp(AV124EJEAP, "S") == 0 )
-									{
-										if ( ( Convert.ToDecimal( A840Predio) >= AV123EJEAP ) )
-										{
-											AV33Import = (decimal)(AV33Import-AV125Impor);
-										}
-									}
 									AV33Import = (decimal)(AV33Import*AV78Predia*-1/ (decimal)(100));
 									if ( StringUtil.StrCmp(AV107ValOp, "N") == 0 )
 									{
@@ -1357,9 +1350,8 @@ namespace GeneXus.Programs {
 									AV115Cobro = "S";
 								}
 								// Years after AV31Actual take fuente AV71FteIng and the rest take
-								// AV60FteIng. These assignments come after the difference test, so
-								// they decide the fuente of this line.
-								if ( ( A840Predio > AV31Actual ) )
+								// AV60FteIng when there is no difference.
+								else if ( ( A840Predio > AV31Actual ) )
 								{
 									AV43Solici = AV71FteIng;
 								}
