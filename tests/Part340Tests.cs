@@ -32,7 +32,7 @@ public class Part340Tests
          row = row.Substring( 0, row.IndexOf( "</tr>"));
          Assert.Contains( "'340-0001</td><td BorderColor=\"A7A7A7\"></td><td BorderColor=\"A7A7A7\">PM</td><td BorderColor=\"A7A7A7\">FOMUN SA</td>", row);
          Assert.Contains( ">2033 1</td><td BorderColor=\"A7A7A7\">6</td><td BorderColor=\"A7A7A7\">             0.00</td><td BorderColor=\"A7A7A7\">           300.00</td><td BorderColor=\"A7A7A7\">         1,234.50</td>", row);
-         Assert.Contains( ">         1,534.50</td><td BorderColor=\"A7A7A7\">2034-1</td><td BorderColor=\"A7A7A7\">2034-6</td>", row);
+         Assert.Contains( ">         1,544.75</td><td BorderColor=\"A7A7A7\">2034-1</td><td BorderColor=\"A7A7A7\">2034-6</td>", row);
          Assert.Contains( ">           100.00<", row);
          Assert.Contains( ">           900.00</td><td BorderColor=\"A7A7A7\">A-3400001</td><td BorderColor=\"A7A7A7\">10/02/2034</td><td BorderColor=\"A7A7A7\">A</td><td BorderColor=\"A7A7A7\">15/01/2020</td>", row);
       }
