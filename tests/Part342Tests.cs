@@ -66,6 +66,22 @@ public class Part342Tests : IClassFixture<IsabiTransferData>
    }
 
    [Fact]
+   public void TransferWhoseBuyerIsNotAPersonShowsNoBusinessName( )
+   {
+      Site.Exec( "INSERT INTO alstrasladodominio (cveftemt, strasladodominioid, predioid, strasladodominioejercicio, strasladodominioestado, notariapaisid," +
+            " notariaentidadfederativaid, notariamunicipioid, notariaregionid, notariadistritoid, notariaid, notarioid, strasladodominiocompradorid, strasladodominiofecha," +
+            " strasladodominiooperacionfecha) VALUES ('T342', 34204, 34201, 2026, 'N', 'MX', '23', '1', '1', '1', 7, 1, 34299, '2026-03-03', '2026-02-21');");
+      try
+      {
+         Assert.Contains( ">           34204</td><td BGCOLOR=\"FFFFFF\">342-001</td><td BGCOLOR=\"FFFFFF\"></td><td BGCOLOR=\"FFFFFF\"></td>", Sheet( "T342,5,6,,,,,,,,T"));
+      }
+      finally
+      {
+         Site.Exec( "DELETE FROM alstrasladodominio WHERE cveftemt = 'T342' AND strasladodominioid = 34204;");
+      }
+   }
+
+   [Fact]
    public void SpreadsheetWithoutSignInAnswersNotAuthorized( )
    {
       string xls = Sheet( "T342,5,6,,,,,,,,T", null);
