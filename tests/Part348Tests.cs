@@ -15,6 +15,15 @@ public class Part348Tests
    }
 
    [Fact]
+   public void CheckDigitWeighsTheLevelAndFlatDigitsFiveToOne( )
+   {
+      short zone = 12, region = 3, block = 27, lot = 14, level = 12, flat = 345, digit;
+      string town = "045", place = "001";
+      new robtienedigitoverificador().execute( ref zone, ref town, ref place, ref region, ref block, ref lot, ref level, ref flat, out digit);
+      Assert.Equal( 6, digit);
+   }
+
+   [Fact]
    public void StatementGetsTwoPeriodsAYearFromTheValuationAndAnOpenPeriodIsAdjusted( )
    {
       int y = DateTime.Today.Year;
