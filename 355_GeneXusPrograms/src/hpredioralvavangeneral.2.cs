@@ -490,6 +490,8 @@ namespace GeneXus.Programs
       protected void S112( )
       {
          /* 'GETCONTEXT' Routine */
+         AV20CveFte = A42CveFteM;
+         AV21Predio = A3PredioId;
          AV23TrnCon = new SdtK2BTransactionContext(context);
          AV23TrnCon.gxTpr_Transactionname = "TPredioRalvavan";
          AV24TrnCon = new SdtK2BTransactionContext_Attribute(context);
