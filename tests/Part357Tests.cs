@@ -157,4 +157,13 @@ public class Part357Tests
       Assert.Contains( "ANA RUIZ PAZ", page.Body);
       Assert.DoesNotContain( "YA REQUERIDO", page.Body);
    }
+
+   // The public notice of requirements (option 12) with no line ticked stays on the list with its message.
+   [Fact]
+   public void ANoticeWithNoLineTickedStaysOnTheListWithItsMessage( )
+   {
+      var answer = Site.Send( "/hwwsolicitudnotificacionlight.aspx", Site.SignedIn, "_EventName=" + Uri.EscapeDataString( "EACTIONSELECTORTRABAJARCONREQUERIDOS.CLICK.") + "&_TRABAJARCONREQUERIDOS=12");
+      Assert.Null( answer.Location);
+      Assert.Contains( "Debe seleccionar alguna linea", answer.Body);
+   }
 }
