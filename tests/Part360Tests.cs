@@ -64,4 +64,17 @@ public class Part360Tests
       Assert.Equal( "3601:3,4,5,6", Site.Scalar( "SELECT PredioId || ':' || string_agg(PredioEdoCuentaPeriodo::text, ',' ORDER BY PredioEdoCuentaPeriodo) FROM almovedopre WHERE CveFteMT = 'P360' AND PredioId = 3601 GROUP BY PredioId"));
       Assert.Equal( "T", Site.Scalar( "SELECT IndAplFolTransaccion FROM coqtracatastrocontrol WHERE CveFteMT = 'P360' AND CveFolTra = 3600"));
    }
+
+   [Fact]
+   public void BatchAddRowCreatesTheParcel( )
+   {
+      Clean();
+      Site.Exec( "INSERT INTO coqtracatastrocontrol (CveFteMT, CveFolTra, EjercicioFinalTransaccion) VALUES ('P360', 3610, " + y + ");" +
+         "INSERT INTO coqtracatastro (CveFteMT, CveFolTra, CveTrans, TipTra, CveCatTra, NomProTra, TipPreTra, TTYTra, CveCopTra, VaAcTrTra, VaAcCoTra, PNomCalTra, PNumExtTra, FeUltAvPre, FeManPre) VALUES " +
+         "('P360', 3610, 1, 'A', '360-010', 'RITA VEGA', 'U', 'VERI800101', 'A10', 500000, 100000, 'MORELOS', 5, '" + y + "-05-10', '" + y + "-06-01');");
+      string source = "P360";
+      int folio = 3610;
+      new paplicatransacciones().execute( ref source, ref folio);
+      Assert.Equal( "360-010 A RITA VEGA", Site.Scalar( "SELECT string_agg(PredioCveCatastral || ' ' || PredioStatus || ' ' || trim(PredioContribuyenteNombre), '|') FROM alpredio WHERE CveFteMT = 'P360'"));
+   }
 }
