@@ -85,4 +85,13 @@ public class Part364Tests
       Press( page, Site.Send( page, Site.SignedIn).Body);
       Assert.Equal( 0L, Count( "SELECT COUNT(*) FROM alpredio WHERE CveFteMT = 'ZZZ364'") + Count( "SELECT COUNT(*) FROM alprediozalvirexusufructuariospredio WHERE CveFteMT = 'ZZZ364'"));
    }
+
+   // The co-owner lookup answers the person's name, and ,101 only when there is none.
+   [Fact]
+   public void CoOwnerLookupMarksOnlyAMissingPerson( )
+   {
+      Site.Exec( "DELETE FROM xipersonas WHERE CveFteMT = 'ZZY364'; INSERT INTO xipersonas (CveFteMT, CvePersona, NombreCompletoPersona, RFCPersona) VALUES ('ZZY364', 36479, 'SOTO RIOS EVA', 'SORE800101AA1');");
+      Assert.Equal( "new Array( new Array(\"SOTO RIOS EVA\",\"\",\"SORE800101AA1\"))", Site.Send( "renvorio.aspx?gxajaxExecAct_gxLoad_173,ZZY364,36479", Site.SignedIn).Body);
+      Assert.EndsWith( ",101)", Site.Send( "renvorio.aspx?gxajaxExecAct_gxLoad_173,ZZY364,1", Site.SignedIn).Body);
+   }
 }
