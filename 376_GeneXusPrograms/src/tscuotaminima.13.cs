@@ -647,9 +647,8 @@ namespace GeneXus.Programs {
                tblTabla164e_Visible = 0;
             }
          }
-         // The flag is cleared only when the key is neither 44 nor 164E. For those two keys it
-         // keeps its previous value.
-         if ( ( StringUtil.StrCmp(StringUtil.RTrim( A3085SCuot), "44") == 0 ) && ( StringUtil.StrCmp(StringUtil.RTrim( A3085SCuot), "164E") == 0 ) )
+         // The flag is set for 44 or 164E and cleared only when the key is neither.
+         if ( ( StringUtil.StrCmp(StringUtil.RTrim( A3085SCuot), "44") == 0 ) || ( StringUtil.StrCmp(StringUtil.RTrim( A3085SCuot), "164E") == 0 ) )
          {
             tblTextblockscuotaminimacuotaanu49_Visible = 1;
          }
