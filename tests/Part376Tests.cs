@@ -35,6 +35,23 @@ public class Part376Tests
          out d4, out d5, out d6, out d7, out d8, out option, out d9, out d10, out d11, out d12, out d13, out d14, out d15, out d16);
       Assert.Equal( (600m, 100m), (year, bimester));
    }
+
+   [Fact]
+   public void Article162ExcessValueIsTheValueLessItsPercentage( )
+   {
+      Site.Exec( "DELETE FROM ALTIPOSBENEFICIOSPREDIALGTO WHERE CveFteMT = 'P376';" +
+         "INSERT INTO ALTIPOSBENEFICIOSPREDIALGTO (CveFteMT, TiposBeneficiosPredialId, TiposBeneficiosPredialImp, TiposBeneficiosPredialPorcentaje) VALUES ('P376', '162', 10, 40);" +
+         "DELETE FROM ALPREDIO WHERE CveFteMT = 'P376';" +
+         "INSERT INTO ALPREDIO (CveFteMT, PredioId, PredioTipo, EstadoFisicoId, PredioTotalTerreno, PredioFechaAvaluo) VALUES ('P376', 3762, 'U', 1, 100, '2020-01-01');" +
+         "DELETE FROM ALTASAPREDIALXTERRENO WHERE CveFteMT = 'P376';" +
+         "INSERT INTO ALTASAPREDIALXTERRENO (CveFteMT, TasaPredialXTerrenoId, TasaPredialXTerrenoInicialFecha, TasaPredialXTerrenoFinalFecha, TasaPredialXTerrenoTipoPredio, EstadoFisicoId, TasaPredialXTerrenoInferiorArea, TasaPredialXTerrenoSuperiorArea, TasaPredialXTerrenoTasa) VALUES ('P376', 1, '2000-01-01', '2100-01-01', 'U', 1, 0, 1000, 1);");
+      string bare = "N";
+      decimal year, bimester, d1, d2, d3, d4, d5, d6, d7, d8, part, d10, excess, d11, d12, d13, d14, d15;
+      long option;
+      new pcalculaimportescuotaminimarespaldo().execute( "P376", "162", "", 100000m, 0m, 3762L, ref bare, out year, out bimester, out d1, out d2, out d3,
+         out d4, out d5, out d6, out d7, out d8, out option, out part, out d10, out excess, out d11, out d12, out d13, out d14, out d15);
+      Assert.Equal( (40000m, 60000m), (part, excess));
+   }
 }
 
 // Part 376's procedure written from the request page's calls, run in process: the check of earlier debts.
