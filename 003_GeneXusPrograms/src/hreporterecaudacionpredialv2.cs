@@ -1090,7 +1090,7 @@ namespace GeneXus.Programs {
             // \' escape in the script so the inner quotes survive.
             gx_button_ctrl2( 1, bttCancelbutton_Internalname, "Cancelar", "", "", StyleString, ClassString, 1, 1, 5, bttCancelbutton_Jsonclick, "E\\'CANCELAR\\'.", TempTags, "", "", "'HLP_HReporteRecaudacionPredialV2.htm'");
             WriteHtmlTextNl( "</TD>") ;
-            WriteHtmlText( "<TR></TR></TBODY>") ;
+            WriteHtmlText( "</TR></TBODY>") ;
             WriteHtmlText( "</table>") ;
             wb_table14_54_KZ2e( true) ;
          }
