@@ -317,7 +317,7 @@ namespace GeneXus.Programs
                StyleString = "";
                gx_button_ctrl2( 1, bttCancelbutton_Internalname, "Cancelar", "", "", StyleString, ClassString, 1, 1, 5, bttCancelbutton_Jsonclick, "E\\'CANCELAR\\'.", TempTags, "GX_setgridevent("+StringUtil.Str( (decimal)(50), 3, 0)+","+StringUtil.Str( (decimal)(nGXsfl_50_idx), 4, 0)+");", "", "'HLP_HAgregarObligacionRequeridosV2.htm'");
                base.WriteHtmlTextNl( "</TD>") ;
-               base.WriteHtmlText( "<TR></TR></TBODY>") ;
+               base.WriteHtmlText( "</TR></TBODY>") ;
                base.WriteHtmlText( "</table>") ;
                wb_table14_60_JI2e( true) ;
            }
