@@ -626,7 +626,7 @@ namespace GeneXus.Programs
 				// 143 and the current row number.
 				gx_button_ctrl2( 1, bttCancelbutton_Internalname, "Cancelar", "", "", StyleString, ClassString, 1, 1, 5, bttCancelbutton_Jsonclick, "E\\'CANCELAR\\'.", TempTags, "GX_setgridevent("+StringUtil.Str( 143, 3, 0)+","+StringUtil.Str( (decimal)(nGXsfl_143_idx), 4, 0)+");", "", "'HLP_HImpuestoPredialCalculo.htm'") ;
 				context.WriteHtmlTextNl( "</TD>") ;
-				context.WriteHtmlText( "<TR></TR></TBODY>") ;
+				context.WriteHtmlText( "</TR></TBODY>") ;
 				context.WriteHtmlText( "</table>") ;
 				wb_table14_157_IX2e( true) ;
 			}
