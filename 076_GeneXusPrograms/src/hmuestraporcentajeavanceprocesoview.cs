@@ -1088,7 +1088,7 @@ namespace GeneXus.Programs {
             context.WriteHtmlTextNl( "<TBODY>") ;
             context.WriteHtmlTextNl( "<TR>") ;
             context.WriteHtmlTextNl( "<TD></TD>") ;
-            context.WriteHtmlText( "<TR></TR></TBODY>") ;
+            context.WriteHtmlText( "</TR></TBODY>") ;
             context.WriteHtmlText( "</table>") ;
             wb_table14_41_K22e( true) ;
          }
