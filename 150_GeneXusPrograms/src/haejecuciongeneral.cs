@@ -939,7 +939,7 @@ namespace GeneXus.Programs {
             StyleString = "";
             gx_button_ctrl2( 1, bttCancelbutton_Internalname, "Cancelar", "", "", StyleString, ClassString, 1, 1, 5, bttCancelbutton_Jsonclick, "E\\'CANCELAR\\'.", TempTags, "", "", "'HLP_HAEjecucionGeneral.htm'");
             WriteHtmlTextNl( "</TD>") ;
-            WriteHtmlText( "<TR></TR></TBODY>") ;
+            WriteHtmlText( "</TR></TBODY>") ;
             WriteHtmlText( "</table>") ;
             wb_table14_69_HH2e( true) ;
          }
