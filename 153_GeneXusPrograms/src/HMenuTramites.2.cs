@@ -307,7 +307,7 @@ namespace GeneXus.Programs
 				StyleString = "";
 				gx_button_ctrl2( 1, bttCancelbutton_Internalname, "Cancelar", "", "", StyleString, ClassString, 1, 1, 5, bttCancelbutton_Jsonclick, "E\\'CANCELAR\\'.", TempTags, "", "", "'HLP_HMenuTramites.htm'");
 				WriteHtmlTextNl( "</TD>") ;
-				WriteHtmlText( "<TR></TR></TBODY>") ;
+				WriteHtmlText( "</TR></TBODY>") ;
 				WriteHtmlText( "</table>") ;
 				wb_table14_96_JS2e( true) ;
 			}
