@@ -209,7 +209,7 @@ namespace GeneXus.Programs {
             // event. The grid number and row index must match the ones used there.
             gx_button_ctrl2( 1, bttCancelbutton_Internalname, "Cancelar", "", "", StyleString, ClassString, 1, 1, 5, bttCancelbutton_Jsonclick, "E\\'CANCELAR\\'.", TempTags, "GX_setgridevent("+StringUtil.Str( 35, 3, 0)+","+StringUtil.Str( nGXsfl_35_idx, 4, 0)+");", "", "'"+"HLP_HReporteCarteraPredial.htm"+"'");
             context.WriteHtmlTextNl( "</TD>") ;
-            context.WriteHtmlText( "<TR></TR></TBODY>") ;
+            context.WriteHtmlText( "</TR></TBODY>") ;
             context.WriteHtmlText( "</table>") ;
             wb_table14_54_982e( true) ;
          }
