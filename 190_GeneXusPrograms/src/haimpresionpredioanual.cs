@@ -894,7 +894,7 @@ namespace GeneXus.Programs {
             StyleString = "";
             gx_button_ctrl2( 1, bttCancelbutton_Internalname, "Salir", "", "", StyleString, ClassString, 1, 1, 5, bttCancelbutton_Jsonclick, "E\\'CANCELAR\\'.", TempTags, "", "", "'HLP_HAImpresionPredioAnual.htm'");
             WriteHtmlTextNl( "</TD>") ;
-            WriteHtmlText( "<TR></TR></TBODY>") ;
+            WriteHtmlText( "</TR></TBODY>") ;
             WriteHtmlText( "</table>") ;
             wb_table14_56_9D2e( true) ;
          }
