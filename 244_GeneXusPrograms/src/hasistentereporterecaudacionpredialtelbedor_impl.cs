@@ -1093,7 +1093,7 @@ namespace GeneXus.Programs {
             // Same pattern as Aceptar; EVTJD2 routes "'CANCELAR'" to E14JD2.
             gx_button_ctrl2( 1, bttCancelbutton_Internalname, "Cancelar", "", "", StyleString, ClassString, 1, 1, 5, bttCancelbutton_Jsonclick, "E\\'CANCELAR\\'.", TempTags, "", "", "'HLP_HAsistenteReporteRecaudacionPredialTelbedor.htm'");
             WriteHtmlTextNl( "</TD>") ;
-            WriteHtmlText( "<TR></TR></TBODY>") ;
+            WriteHtmlText( "</TR></TBODY>") ;
             WriteHtmlText( "</table>") ;
             wb_table14_50_JD2e( true) ;
          }
