@@ -1085,7 +1085,7 @@ namespace GeneXus.Programs {
 				StyleString = "";
 				gx_button_ctrl2( 1, bttCancelbutton_Internalname, "Cancelar", "", "", StyleString, ClassString, 1, 1, 5, bttCancelbutton_Jsonclick, "E\\'CANCELAR\\'.", TempTags, "", "", "'HLP_HAsistenteReportePredialProyeccionRecaudacion.htm'") ;
 				context.WriteHtmlTextNl( "</TD>") ;
-				context.WriteHtmlText( "<TR></TR></TBODY>") ;
+				context.WriteHtmlText( "</TR></TBODY>") ;
 				context.WriteHtmlText( "</table>") ;
 				wb_table14_52_G82e( true) ;
 			}
