@@ -521,7 +521,7 @@ namespace GeneXus.Programs
 				// "E\\'CANCELAR\\'.".
 				gx_button_ctrl2( 1, bttCancelbutton_Internalname, "Cancelar", "", "", StyleString, ClassString, 1, 1, 5, bttCancelbutton_Jsonclick, "E\\'CANCELAR\\'.", TempTags, "GX_setgridevent("+StringUtil.Str( 61, 3, 0)+","+StringUtil.Str( nGXsfl_61_idx, 4, 0)+");", "", "'HLP_HAgregarObligacionRequeridosT.htm'");
 				context.WriteHtmlTextNl( "</TD>") ;
-				context.WriteHtmlText( "<TR></TR></TBODY>") ;
+				context.WriteHtmlText( "</TR></TBODY>") ;
 				context.WriteHtmlText( "</table>") ;
 				wb_table14_71_H22e( true) ;
 			}
