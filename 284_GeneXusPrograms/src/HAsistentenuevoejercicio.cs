@@ -881,7 +881,7 @@ namespace GeneXus.Programs {
             WriteHtmlTextNl( "<TBODY>") ;
             WriteHtmlTextNl( "<TR>") ;
             WriteHtmlTextNl( "<TD></TD>") ;
-            WriteHtmlText( "<TR></TR></TBODY>") ;
+            WriteHtmlText( "</TR></TBODY>") ;
             WriteHtmlText( "</table>") ;
             wb_table14_45_912e( true) ;
          }
