@@ -193,7 +193,7 @@ namespace GeneXus.Programs
 				// context.
 				gx_button_ctrl2( 1, bttSalir_Internalname, "Cancelar", "", "", StyleString, ClassString, 1, 1, 5, bttSalir_Jsonclick, "E\\'CANCELAR\\'.", TempTags, "GX_setgridevent("+StringUtil.Str( (decimal)(41), 3, 0)+","+StringUtil.Str( (decimal)(nGXsfl_41_idx), 4, 0)+");", "", "'HLP_HAsistenteHabilitaPredios.htm'");
 				WriteHtmlTextNl( "</TD>") ;
-				WriteHtmlText( "<TR></TR></TBODY>") ;
+				WriteHtmlText( "</TR></TBODY>") ;
 				WriteHtmlText( "</table>") ;
 				wb_table14_54_KV2e( true) ;
 			}
