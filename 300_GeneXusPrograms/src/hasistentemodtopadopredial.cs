@@ -1007,7 +1007,7 @@ namespace GeneXus.Programs {
             StyleString = "";
             gx_button_ctrl2( 1, bttSalir_Internalname, "Cancelar", "", "", StyleString, ClassString, 1, 1, 5, bttSalir_Jsonclick, "E\\'CANCELAR\\'.", TempTags, "", "", "'HLP_HAsistenteModTopadoPredial.htm'");
             WriteHtmlTextNl( "</TD>") ;
-            WriteHtmlText( "<TR></TR></TBODY>") ;
+            WriteHtmlText( "</TR></TBODY>") ;
             WriteHtmlText( "</table>") ;
             /* Table end */
             wb_table14_48_IO2e( true) ;
