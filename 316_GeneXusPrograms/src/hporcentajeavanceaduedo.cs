@@ -958,7 +958,7 @@ namespace GeneXus.Programs {
             StyleString = "";
             gx_button_ctrl2( 1, bttEnterbutton_Internalname, "Aceptar", "", "", StyleString, ClassString, 1, bttEnterbutton_Enabled, 5, bttEnterbutton_Jsonclick, "E\\\'ACEPTAR\\\'.", TempTags, "", "", "\'HLP_HPorcentajeAvanceAduedo.htm\'" );
             WriteHtmlTextNl( "</TD>") ;
-            WriteHtmlText( "<TR></TR></TBODY>") ;
+            WriteHtmlText( "</TR></TBODY>") ;
             WriteHtmlText( "</table>") ;
             wb_table14_46_992e( true) ;
          }
