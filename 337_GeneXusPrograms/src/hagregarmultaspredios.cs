@@ -1129,7 +1129,7 @@ namespace GeneXus.Programs {
             StyleString = "";
             gx_button_ctrl2( 1, bttEnterbutton_Internalname, "Aceptar", "", "", StyleString, ClassString, 1, 1, 5, bttEnterbutton_Jsonclick, "E\\'ACEPTAR\\'.", TempTags, "GX_setgridevent("+StringUtil.Str( (decimal)(34), 3, 0)+","+StringUtil.Str( (decimal)(nGXsfl_34_idx), 4, 0)+");", "", "'HLP_HAgregarMultasPredios.htm'");
             context.WriteHtmlTextNl( "</TD>") ;
-            context.WriteHtmlText( "<TR></TR></TBODY>") ;
+            context.WriteHtmlText( "</TR></TBODY>") ;
             context.WriteHtmlText( "</table>") ;
             wb_table14_45_7P2e( true) ;
          }
