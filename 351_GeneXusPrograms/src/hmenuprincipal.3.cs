@@ -421,7 +421,7 @@ namespace GeneXus.Programs
 				// and event name differ.
 				gx_button_ctrl2( 1, bttCancelbutton_Internalname, "Cancelar", "", "", StyleString, ClassString, 1, 1, 5, bttCancelbutton_Jsonclick, "E\\'CANCELAR\\'."+"", TempTags, "", "", "'HLP_HMenuPrincipal.htm'");
 				WriteHtmlTextNl( "</TD>") ;
-				WriteHtmlText( "<TR></TR></TBODY>") ;
+				WriteHtmlText( "</TR></TBODY>") ;
 				WriteHtmlText( "</table>") ;
 				wb_table14_86_FX2e( true) ;
 			} else {
