@@ -491,7 +491,7 @@
              StyleString = "";
              gx_button_ctrl2( 1, bttCancelbutton_Internalname, "Cancelar", "", "", StyleString, ClassString, 1, 1, 5, bttCancelbutton_Jsonclick, "E\\'CANCELAR\\'.", TempTags, "", "", "\'HLP_HACambioSuperficie.htm\'");
              WriteHtmlTextNl( "</TD>") ;
-             WriteHtmlText( "<TR></TR></TBODY>") ;
+             WriteHtmlText( "</TR></TBODY>") ;
              WriteHtmlText( "</table>") ;
              wb_table14_136_C32e( true) ;
           }
