@@ -987,7 +987,7 @@ namespace GeneXus.Programs {
 				StyleString = "";
 				gx_button_ctrl2( 1, bttCancelbutton_Internalname, "Cancelar", "", "", StyleString, ClassString, 1, 1, 5, bttCancelbutton_Jsonclick, "E\\'CANCELAR\\'.", TempTags, "", "", "'HLP_HReportePrediosEmpadronados.htm'");
 				WriteHtmlTextNl( "</TD>") ;
-				WriteHtmlText( "<TR></TR></TBODY>") ;
+				WriteHtmlText( "</TR></TBODY>") ;
 				WriteHtmlText( "</table>") ;
 				wb_table14_57_8V2e( true) ;
 			}
