@@ -92,15 +92,15 @@ namespace GeneXus.Programs {
          GXt_int6 = 0;
          GXt_char7 = "COATL";
          GXt_char8 = "DIRETLANIA";
-         new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  AV21ValOpc, ref  AV22Existe) ;
+         GXt_char9 = "";
+         new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  GXt_char9, ref  AV22Existe) ;
          // A blank directory preference falls back to a fixed directory name.
          AV18Direct = AV19ValTex;
          if ( StringUtil.StrCmp("", StringUtil.RTrim( AV18Direct))==0 )
          {
             AV18Direct = "Zallenia";
          }
-         // Both lookups share AV21ValOpc, so the value tested here is the one left by the second
-         // lookup.
+         // AV21ValOpc holds the first lookup's option; the second writes its option elsewhere.
          if ( StringUtil.StrCmp(StringUtil.RTrim( AV21ValOpc), "N")==0 )
          {
             // In this mode the top entry is always popped. If it is the current page (compared
@@ -257,6 +257,7 @@ namespace GeneXus.Programs {
       private string GXt_char7 ;
       private string AV12Progra ;
       private string GXt_char8 ;
+      private string GXt_char9 ;
       private string AV15Nombre ;
       private string AV16Puerto ;
       private string AV8Url ;
