@@ -518,6 +518,7 @@ namespace GeneXus.Programs {
 		private String GXt_char7 ;
 		private String AV12Progra ;
 		private String GXt_char8 ;
+		private String GXt_char9 ;
 		private String AV15Nombre ;
 		private String AV16Puerto ;
 		private String AV8Url ;
@@ -616,10 +617,11 @@ namespace GeneXus.Programs {
 			GXt_int6 = 0 ;
 			GXt_char7 = "COATL" ;
 			GXt_char8 = "DIRETLANIA" ;
-			// This second lookup overwrites AV19ValTex, AV20ValNum, AV21ValOpc and AV22Existe from
-			// the first one, because both calls share those outputs. The folder name and the "N"
-			// test below therefore take the values of this call.
-			new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  AV21ValOpc, ref  AV22Existe) ;
+			GXt_char9 = "" ;
+			// This second lookup overwrites AV19ValTex, AV20ValNum and AV22Existe from the first
+			// one, so the folder name takes this call's value. Its option goes to a separate
+			// temporary, so the "N" test below sees the first lookup's option.
+			new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  GXt_char9, ref  AV22Existe) ;
 			AV18Direct = AV19ValTex ;
 			// A blank folder falls back to "Tlania", so the fallback URL never has an empty path
 			// segment.
