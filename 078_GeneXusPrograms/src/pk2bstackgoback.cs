@@ -85,9 +85,10 @@ namespace GeneXus.Programs {
 		   GXt_int6 = 0 ;
 		   GXt_char7 = "COATL" ;
 		   GXt_char8 = "DIRETLANIA" ;
+		   GXt_char9 = "" ;
 		   // The second lookup, with fixed "TELSALIA" and year 0, puts the directory in AV19ValTex.
-		   // It also overwrites AV21ValOpc, and that value is what the branch below tests.
-		   new plocpreferencia(context ).execute(  ref GXt_char5, ref GXt_int6, ref GXt_char7, ref GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  AV21ValOpc, ref  AV22Existe) ;
+		   // Its option goes to a separate temporary, so the branch below tests UTILTLANIA's.
+		   new plocpreferencia(context ).execute(  ref GXt_char5, ref GXt_int6, ref GXt_char7, ref GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  GXt_char9, ref  AV22Existe) ;
 		   AV18Direct = AV19ValTex ;
 		   // A blank directory falls back to "Tlania".
 		   if ( StringUtil.StrCmp(StringUtil.RTrim( ""), StringUtil.RTrim( AV18Direct)) == 0 )
@@ -254,6 +255,7 @@ namespace GeneXus.Programs {
 		private string GXt_char7 ;
 		private string AV12Progra ;
 		private string GXt_char8 ;
+		private string GXt_char9 ;
 		private string AV15Nombre ;
 		private string AV16Puerto ;
 		private string AV8Url ;
