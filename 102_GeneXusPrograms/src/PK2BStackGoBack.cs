@@ -308,6 +308,7 @@ namespace GeneXus.Programs {
       private string GXt_char7 ;
       private string AV12Progra ;
       private string GXt_char8 ;
+      private string GXt_char9 ;
       private string AV15Nombre ;
       private string AV16Puerto ;
       private string AV8Url ;
@@ -398,9 +399,10 @@ namespace GeneXus.Programs {
          GXt_int6 = 0 ;
          GXt_char7 = "COATL" ;
          GXt_char8 = "DIRETLANIA" ;
-         // This lookup reuses the output variables of the first one. The directory and the option
-         // tested below are whatever those variables hold after this call.
-         new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  AV21ValOpc, ref  AV22Existe) ;
+         GXt_char9 = "" ;
+         // This lookup reuses the text output of the first one, so the directory is this call's.
+         // Its option goes to a separate temporary, so the option tested below is the first one's.
+         new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  GXt_char9, ref  AV22Existe) ;
          AV18Direct = AV19ValTex ;
          // A blank directory preference falls back to "Tlania", so the message-page address always
          // has a directory segment.
