@@ -99,9 +99,10 @@ namespace GeneXus.Programs {
          GXt_int6 = (short)(0);
          GXt_char7 = "COATL";
          GXt_char8 = "DIRETLANIA";
-         // Both lookups share the same ref variables. The option tested below is therefore the one
-         // this second call leaves, and its text value becomes the directory.
-         new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  AV21ValOpc, ref  AV22Existe) ;
+         GXt_char9 = "";
+         // This call's option goes to a separate temporary, so the option tested below is the
+         // first call's, and this call's text value becomes the directory.
+         new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  GXt_char9, ref  AV22Existe) ;
          AV18Direct = AV19ValTex;
          // A blank or all-space directory falls back to "Tlania".
          if ( StringUtil.StrCmp(StringUtil.RTrim( ""), StringUtil.RTrim( StringUtil.RTrim( AV18Direct))) == 0 )
@@ -268,6 +269,7 @@ namespace GeneXus.Programs {
       private string GXt_char7 ;
       private string AV12Progra ;
       private string GXt_char8 ;
+      private string GXt_char9 ;
       private string AV15Nombre ;
       private string AV16Puerto ;
       private string AV18Direct ;
