@@ -96,9 +96,10 @@ namespace GeneXus.Programs {
 			GXt_int6 = 0 ;
 			GXt_char7 = "COATL" ;
 			GXt_char8 = "DIRETLANIA" ;
-			// This call reuses the same output variables, so AV19ValTex and AV21ValOpc now hold
-			// this call's results, not the first call's.
-			new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  AV21ValOpc, ref  AV22Existe) ;
+			GXt_char9 = "" ;
+			// This call reuses AV19ValTex, so it now holds this call's text; its option goes to a
+			// separate temporary, so AV21ValOpc keeps the first call's.
+			new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  GXt_char9, ref  AV22Existe) ;
 			AV18Direct = AV19ValTex ;
 			if ( StringUtil.StrCmp("", StringUtil.RTrim( AV18Direct))==0 )
 			{
@@ -250,6 +251,7 @@ namespace GeneXus.Programs {
 		private String GXt_char7 ;
 		private String AV12Progra ;
 		private String GXt_char8 ;
+		private String GXt_char9 ;
 		private String AV15Nombre ;
 		private String AV16Puerto ;
 		private String AV8Url ;
