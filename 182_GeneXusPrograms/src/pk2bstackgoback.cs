@@ -93,9 +93,10 @@ namespace GeneXus.Programs {
          GXt_int6 = 0;
          GXt_char7 = "COATL";
          GXt_char8 = "DIRETLANIA";
-         // Second lookup, with a zero numeric key. The AV21ValOpc tested below holds whatever this
-         // call leaves in it.
-         new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  AV21ValOpc, ref  AV22Existe) ;
+         GXt_char9 = "";
+         // Second lookup, with a zero numeric key. Its option goes to a separate temporary, so the
+         // AV21ValOpc tested below holds the first lookup's option.
+         new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  GXt_char9, ref  AV22Existe) ;
          AV18Direct = AV19ValTex;
          // An empty directory preference falls back to "Tlania".
          if ( StringUtil.StrCmp(StringUtil.RTrim( "")+StringUtil.RTrim( "")+StringUtil.RTrim( ""), StringUtil.RTrim( AV18Direct)+StringUtil.RTrim( "")) == 0 )
@@ -260,6 +261,7 @@ namespace GeneXus.Programs {
       private string GXt_char7 ;
       private string AV12Progra ;
       private string GXt_char8 ;
+      private string GXt_char9 ;
       private string AV15Nombre ;
       private string AV16Puerto ;
       private string AV8Url ;
