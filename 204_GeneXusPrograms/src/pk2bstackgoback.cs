@@ -95,9 +95,10 @@ namespace GeneXus.Programs
          GXt_int6 = 0 ;
          GXt_char7 = "COATL" ;
          GXt_char8 = "DIRETLANIA" ;
-         // This call writes the same output variables as the previous one. AV21ValOpc and
-         // AV19ValTex below therefore hold what this second lookup returned.
-         new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  AV21ValOpc, ref  AV22Existe) ;
+         GXt_char9 = "" ;
+         // AV19ValTex below holds what this second lookup returned; its option goes to a separate
+         // temporary, so AV21ValOpc keeps the first lookup's.
+         new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  GXt_char9, ref  AV22Existe) ;
          AV18Direct = AV19ValTex ;
          // A blank directory falls back to "Tlania".
          if ( GeneXus.Utils.StringUtil.StrCmp("", GeneXus.Utils.StringUtil.RTrim( AV18Direct))==0 )
@@ -261,6 +262,7 @@ namespace GeneXus.Programs
       private string GXt_char7 ;
       private string AV12Progra ;
       private string GXt_char8 ;
+      private string GXt_char9 ;
       private string AV15Nombre ;
       private string AV16Puerto ;
       private string AV8Url ;
