@@ -80,9 +80,10 @@ namespace GeneXus.Programs {
 			GXt_int6 = 0 ;
 			GXt_char7 = "COATL" ;
 			GXt_char8 = "DIRETLANIA" ;
-			// This lookup writes into the same output variables as the one above, so the values
-			// tested below come from this second lookup.
-			new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  AV21ValOpc, ref  AV22Existe) ;
+			GXt_char9 = "" ;
+			// This lookup writes its text into the same variable as the one above, but its option
+			// into a separate temporary, so the option tested below is the first lookup's.
+			new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  GXt_char9, ref  AV22Existe) ;
 			AV18Direct = AV19ValTex ;
 			if ( StringUtil.StrCmp("", StringUtil.RTrim( AV18Direct)) == 0 )
 			{
@@ -248,6 +249,7 @@ namespace GeneXus.Programs {
 		private String GXt_char7 ;
 		private String AV12Progra ;
 		private String GXt_char8 ;
+		private String GXt_char9 ;
 		private String AV15Nombre ;
 		private String AV16Puerto ;
 		private String AV8Url ;
