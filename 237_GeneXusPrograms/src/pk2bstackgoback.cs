@@ -80,9 +80,10 @@ namespace GeneXus.Programs
          GXt_int6 = (short)(0);
          GXt_char7 = "COATL";
          GXt_char8 = "DIRETLANIA";
-         // Both lookups write into the same output variables. The directory and the option tested
-         // below therefore come from this second lookup.
-         new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  AV21ValOpc, ref  AV22Existe) ;
+         GXt_char9 = "";
+         // The directory below comes from this second lookup; its option goes to a separate
+         // temporary, so the option tested below comes from the first lookup.
+         new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  GXt_char9, ref  AV22Existe) ;
          AV18Direct = AV19ValTex;
          // An empty directory falls back to "Tlania".
          if ( "" == StringUtil.RTrim( AV18Direct) )
@@ -252,6 +253,7 @@ namespace GeneXus.Programs
       private String GXt_char7 ;
       private String AV12Progra ;
       private String GXt_char8 ;
+      private String GXt_char9 ;
       private String AV15Nombre ;
       private String AV16Puerto ;
       private String AV18Direct ;
