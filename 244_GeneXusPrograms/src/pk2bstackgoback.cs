@@ -85,9 +85,10 @@ using System;
 				GXt_int6 = 0;
 				GXt_char7 = "COATL";
 				GXt_char8 = "DIRETLANIA";
-				// This second lookup overwrites AV19ValTex and AV21ValOpc, so the directory and
-				// the branch at the "N" test both come from it, not from the first lookup.
-				new GeneXus.Programs.plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  AV21ValOpc, ref  AV22Existe) ;
+				GXt_char9 = "";
+				// This second lookup overwrites AV19ValTex, so the directory comes from it; its
+				// option goes to a separate temporary, so the "N" test uses the first lookup's.
+				new GeneXus.Programs.plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  GXt_char9, ref  AV22Existe) ;
 				AV18Direct = AV19ValTex;
 				// An empty directory preference falls back to "Tlania".
 				if ( StringUtil.StrCmp("", StringUtil.RTrim( AV18Direct))==0 )
@@ -250,6 +251,7 @@ using System;
 			private string GXt_char7 ;
 			private string AV12Progra ;
 			private string GXt_char8 ;
+			private string GXt_char9 ;
 			private string AV15Nombre ;
 			private string AV16Puerto ;
 			private string AV8Url ;
