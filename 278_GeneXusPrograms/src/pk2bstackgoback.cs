@@ -89,13 +89,14 @@ namespace GeneXus.Programs
 			new plocpreferencia(context ).execute(  ref GXt_char1,  ref GXt_int2,  ref GXt_char3,  ref GXt_char4,  ref AV19ValTex,  ref AV20ValNum,  ref AV21ValOpc,  ref AV22Existe) ;
 			AV17Contex.gxTpr_Cveftemt = GXt_char1;
 			AV17Contex.gxTpr_Cveejemt = GXt_int2;
-			// The result variables are reused, so from here on they hold this second lookup's
-			// values.
+			// The result variables but the option are reused, so from here on they hold this
+			// second lookup's values; AV21ValOpc keeps the first lookup's option.
 			GXt_char5 = "TELSALIA";
 			GXt_int6 = 0;
 			GXt_char7 = "COATL";
 			GXt_char8 = "DIRETLANIA";
-			new plocpreferencia(context ).execute(  ref GXt_char5,  ref GXt_int6,  ref GXt_char7,  ref GXt_char8,  ref AV19ValTex,  ref AV20ValNum,  ref AV21ValOpc,  ref AV22Existe) ;
+			GXt_char9 = "";
+			new plocpreferencia(context ).execute(  ref GXt_char5,  ref GXt_int6,  ref GXt_char7,  ref GXt_char8,  ref AV19ValTex,  ref AV20ValNum,  ref GXt_char9,  ref AV22Existe) ;
 			AV18Direct = AV19ValTex;
 			// RTrim makes a blank or all-space value count as empty.
 			if ( StringUtil.StrCmp(StringUtil.RTrim( ""), StringUtil.RTrim( AV18Direct)) == 0 )
@@ -258,6 +259,7 @@ namespace GeneXus.Programs
 		private string GXt_char7 ;
 		private string AV12Progra ;
 		private string GXt_char8 ;
+		private string GXt_char9 ;
 		private string AV15Nombre ;
 		private string AV16Puerto ;
 		private string AV8Url ;
