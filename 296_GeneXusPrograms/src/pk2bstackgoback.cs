@@ -88,9 +88,10 @@ namespace GeneXus.Programs {
 			GXt_int6 = (short)(0) ;
 			GXt_char7 = "COATL" ;
 			GXt_char8 = "DIRETLANIA" ;
-			// Both lookups write into the same AV19ValTex to AV22Existe, so the values tested
-			// below come from this second call wherever it sets them.
-			new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  AV21ValOpc, ref  AV22Existe) ;
+			GXt_char9 = "" ;
+			// Both lookups write into the same AV19ValTex, AV20ValNum and AV22Existe; this call's
+			// option goes to a separate temporary, so the option tested below is the first one's.
+			new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  GXt_char9, ref  AV22Existe) ;
 			AV18Direct = AV19ValTex;
 			// With no directory preference, "Zallenia" is used as the site directory.
 			if ( StringUtil.StrCmp(StringUtil.RTrim( AV18Direct), "")==0 )
@@ -258,6 +259,7 @@ namespace GeneXus.Programs {
 		private String GXt_char7 ;
 		private String AV12Progra ;
 		private String GXt_char8 ;
+		private String GXt_char9 ;
 		private String AV15Nombre ;
 		private String AV16Puerto ;
 		private String AV8Url ;
