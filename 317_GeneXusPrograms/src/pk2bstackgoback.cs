@@ -22,6 +22,7 @@ namespace GeneXus.Programs {
       private String GXt_char7 ;
       private String AV12Progra ;
       private String GXt_char8 ;
+      private String GXt_char9 ;
       private String AV15Nombre ;
       private String AV16Puerto ;
       private String AV8Url ;
@@ -95,7 +96,8 @@ namespace GeneXus.Programs {
          GXt_int6 = 0 ;
          GXt_char7 = "COATL" ;
          GXt_char8 = "DIRETLANIA" ;
-         new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  AV21ValOpc, ref  AV22Existe) ;
+         GXt_char9 = "" ;
+         new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  GXt_char9, ref  AV22Existe) ;
          AV18Direct = AV19ValTex ;
          if ( (0==NumberUtil.StrCmp("", StringUtil.RTrim( AV18Direct))) )
          {
