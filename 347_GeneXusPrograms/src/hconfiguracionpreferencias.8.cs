@@ -436,14 +436,14 @@ namespace GeneXus.Programs
          AV17Contex.gxTpr_Cveftemt = GXt_char1;
          AV17Contex.gxTpr_Cveejemt = GXt_int2;
          // The second lookup uses the fixed keys "TELSALIA" and 0, and its text value is the
-         // directory used in the fallback URL. It reuses AV19ValTex, AV20ValNum, AV21ValOpc and
-         // AV22Existe by ref, so the option tested below is whatever this second call leaves in
-         // AV21ValOpc.
+         // directory used in the fallback URL. Its option goes to a separate temporary, so the
+         // option tested below is the one the first lookup left in AV21ValOpc.
          GXt_char5 = "TELSALIA";
          GXt_int6 = (short)(0);
          GXt_char7 = "COATL";
          GXt_char8 = "DIRETLANIA";
-         new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref AV19ValTex, ref AV20ValNum, ref AV21ValOpc, ref AV22Existe) ;
+         GXt_char9 = "";
+         new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref AV19ValTex, ref AV20ValNum, ref GXt_char9, ref AV22Existe) ;
          AV18Direct = AV19ValTex;
          // An empty or all-blank directory becomes "Tlania".
          if ( StringUtil.StrCmp("", StringUtil.RTrim( AV18Direct)) == 0 )
@@ -622,6 +622,7 @@ namespace GeneXus.Programs
       private string GXt_char7 ;
       private string AV12Progra ;
       private string GXt_char8 ;
+      private string GXt_char9 ;
       private string AV15Nombre ;
       private string AV16Puerto ;
       private string AV8Url ;
