@@ -25,6 +25,7 @@ namespace GeneXus.Programs
 		private string GXt_char7 ;
 		private string AV12Progra ;
 		private string GXt_char8 ;
+		private string GXt_char9 ;
 		private string AV15Nombre ;
 		private string AV16Puerto ;
 		private string AV8Url ;
@@ -101,9 +102,10 @@ namespace GeneXus.Programs
 			GXt_int6 = 0;
 			GXt_char7 = "COATL";
 			GXt_char8 = "DIRETLANIA";
-			// The four result variables are passed by ref to both lookups, so the tests below see
-			// whatever this second call left in them.
-			new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  AV21ValOpc, ref  AV22Existe) ;
+			GXt_char9 = "";
+			// The text result is passed by ref to both lookups, so the directory is this call's;
+			// its option goes to a separate temporary, so the "N" test sees the first call's.
+			new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  GXt_char9, ref  AV22Existe) ;
 			AV18Direct = AV19ValTex;
 			// A blank directory falls back to "Tlania".
 			if ( StringUtil.StrCmp(StringUtil.Trim( AV18Direct), "")==0 )
