@@ -109,10 +109,11 @@ namespace GeneXus.Programs
 			GXt_int6 = 0;
 			GXt_char7 = "COATL";
 			GXt_char8 = "DIRETLANIA";
+			GXt_char9 = "";
 			// Second lookup with fixed keys; its text value becomes the directory of the message
-			// page. It reuses AV19ValTex, AV21ValOpc and the other outputs, so from here on they
-			// hold this call's results.
-			new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  AV21ValOpc, ref  AV22Existe) ;
+			// page. It reuses AV19ValTex and the other outputs but the option, which goes to a
+			// separate temporary, so AV21ValOpc keeps the first lookup's option.
+			new plocpreferencia(context ).execute( ref  GXt_char5, ref  GXt_int6, ref  GXt_char7, ref  GXt_char8, ref  AV19ValTex, ref  AV20ValNum, ref  GXt_char9, ref  AV22Existe) ;
 			AV18Direct = AV19ValTex;
 			if ( StringUtil.StrCmp("", StringUtil.RTrim( AV18Direct)) == 0 )
 			{
@@ -278,6 +279,7 @@ namespace GeneXus.Programs
 		private string GXt_char7 ;
 		private string AV12Progra ;
 		private string GXt_char8 ;
+		private string GXt_char9 ;
 		private string AV15Nombre ;
 		private string AV16Puerto ;
 		private string AV8Url ;
