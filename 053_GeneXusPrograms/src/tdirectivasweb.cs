@@ -751,7 +751,6 @@ namespace GeneXus.Programs {
 			if ( wbgen )
 			{
 				context.WriteHtmlText( "</TD>") ;
-				context.WriteHtmlText( "<TR>") ;
 				context.WriteHtmlText( "</TR>") ;
 				context.WriteHtmlText( "</TBODY>") ;
 				context.WriteHtmlText( "</table>") ;
