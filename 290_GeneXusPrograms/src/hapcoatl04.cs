@@ -1301,7 +1301,6 @@ namespace GeneXus.Programs {
             StyleString = "";
             gx_button_ctrl2( 1, bttCancelbutton_Internalname, "Cancelar", "", "", StyleString, ClassString, 1, 1, 5, bttCancelbutton_Jsonclick, "E\\'CANCELAR\\'.", TempTags, "GX_setgridevent("+StringUtil.Str( (decimal)(53), 3, 0)+","+StringUtil.Str( (decimal)(nGXsfl_53_idx), 4, 0)+");", "", "'HLP_HAPCOATL04.htm'");
             WriteHtmlText( "</TD>") ;
-            WriteHtmlText( "<TR>") ;
             WriteHtmlText( "</TR>") ;
             WriteHtmlText( "</TBODY>") ;
             WriteHtmlText( "</table>") ;
