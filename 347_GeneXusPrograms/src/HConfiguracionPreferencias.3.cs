@@ -148,7 +148,6 @@ namespace GeneXus.Programs
 				// The quotes around the event name are emitted backslash-escaped.
 				gx_button_ctrl2( 1, bttCancelbutton_Internalname, "Cancelar", "", "", StyleString, ClassString, 1, 1, 5, bttCancelbutton_Jsonclick, "E\\'CANCELAR\\'.", TempTags, "", "", "'HLP_HConfiguracionPreferencias.htm'");
 				base.WriteHtmlText( "</TD>") ;
-				base.WriteHtmlText( "<TR>") ;
 				base.WriteHtmlText( "</TR>") ;
 				base.WriteHtmlText( "</TBODY>") ;
 				base.WriteHtmlText( "</table>") ;
