@@ -164,7 +164,6 @@ namespace GeneXus.Programs {
 				// 47 becomes " 47".
 				gx_button_ctrl2( 1, bttEnterbutton_Internalname, "Aceptar", "", "", StyleString, ClassString, 1, 1, 5, bttEnterbutton_Jsonclick, "E\\'ACEPTAR\\'."+"", TempTags, "GX_setgridevent(" + StringUtil.Str( 47, 3, 0)+","+StringUtil.Str( nGXsfl_47_idx, 4, 0)+");", "", "'HLP_HMensajeSDT.htm'");
 				WriteHtmlTextNl( "</TD>") ;
-				WriteHtmlText( "<TR>") ;
 				WriteHtmlText( "</TR></TBODY>") ;
 				WriteHtmlText( "</table>") ;
 				wb_table14_58_FZ2e( true) ;
