@@ -148,6 +148,8 @@ namespace GeneXus.Programs
         /// </summary>
         protected void S112( )
         {
+            AV20CveFte = A42CveFteM;
+            AV21Trasla = A2300Trasl;
             AV23TrnCon = new SdtK2BTransactionContext(context);
             AV23TrnCon.gxTpr_Transactionname = "TTrasladoDominio";
             AV24TrnCon = new SdtK2BTransactionContext_Attribute(context);
