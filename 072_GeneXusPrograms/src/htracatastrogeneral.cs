@@ -468,6 +468,9 @@ namespace GeneXus.Programs
       /// </summary>
       protected void S112( )
       {
+         AV20CveFte = A42CveFteM;
+         AV21CveFol = A2066CveFo;
+         AV22CveTra = A2067CveTr;
          AV24TrnCon = new SdtK2BTransactionContext(context);
          AV24TrnCon.gxTpr_Transactionname = "TTraCatastro";
          AV25TrnCon = new SdtK2BTransactionContext_Attribute(context);
