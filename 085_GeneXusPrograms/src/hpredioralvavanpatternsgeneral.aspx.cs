@@ -347,6 +347,8 @@ namespace GeneXus.Programs
 		protected void S112( )
 		{
 			/* 'RECORDSINTERFACE' Routine */
+			AV20CveFte = A42CveFteM;
+			AV21Predio = A3PredioId;
 			AV23TrnCon = new SdtK2BTransactionContext(context);
 			AV23TrnCon.gxTpr_Transactionname = "TPredioRalvavanPatterns";
 			AV24TrnCon = new SdtK2BTransactionContext_Attribute(context);
