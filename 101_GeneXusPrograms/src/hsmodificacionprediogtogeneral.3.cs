@@ -305,6 +305,8 @@ namespace GeneXus.Programs
 		protected void S112( )
 		{
 			/* 'TRNCONTEXT' Routine */
+			AV20CveFte = A42CveFteM;
+			AV21SModif = A2950SModi;
 			AV23TrnCon = new SdtK2BTransactionContext(context);
 			AV23TrnCon.gxTpr_Transactionname = "TSModificacionPredioObnovia";
 			AV24TrnCon = new SdtK2BTransactionContext_Attribute(context);
