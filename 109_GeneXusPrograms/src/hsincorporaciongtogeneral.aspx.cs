@@ -543,6 +543,8 @@ namespace GeneXus.Programs {
       protected void S112( )
       {
          /* 'INICIALIZARVARIABLES' Routine */
+         AV20CveFte = A42CveFteM;
+         AV21SIncor = A2753SInco;
          AV23TrnCon = new SdtK2BTransactionContext(context);
          AV23TrnCon.gxTpr_Transactionname = "CalviDex";
          AV24TrnCon = new SdtK2BTransactionContext_Attribute(context);
