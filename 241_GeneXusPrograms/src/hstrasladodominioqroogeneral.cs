@@ -318,6 +318,8 @@ namespace GeneXus.Programs
       protected void S112( )
       {
          /* 'RETURNPARENT' Routine */
+         AV20CveFte = A42CveFteM;
+         AV21STrasl = A1378STras;
          AV23TrnCon = new SdtK2BTransactionContext(context);
          AV23TrnCon.gxTpr_Transactionname = "TSTrasladoDominioQroo";
          AV24TrnCon = new SdtK2BTransactionContext_Attribute(context);
