@@ -432,6 +432,8 @@ namespace GeneXus.Programs {
       protected void S112( )
       {
          /* 'TRNCONTEXT' Routine */
+         AV20CveFte = A42CveFteM;
+         AV21Predio = A3PredioId;
          AV23TrnCon = new SdtK2BTransactionContext(context);
          AV23TrnCon.gxTpr_Transactionname = "TPredio";
          AV24TrnCon = new SdtK2BTransactionContext_Attribute(context);
