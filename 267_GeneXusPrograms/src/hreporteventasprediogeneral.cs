@@ -812,6 +812,9 @@ namespace GeneXus.Programs {
 		protected void S112( )
 		{
 			/* 'GETCONTEXTFILTERS' Routine */
+			AV20CveFte = A42CveFteM;
+			AV21Report = A2382Repor;
+			AV22Report = A2402Repor;
 			AV24TrnCon = new SdtK2BTransactionContext(context);
 			AV24TrnCon.gxTpr_Transactionname = "TReporteVentasPredio";
 			AV25TrnCon = new SdtK2BTransactionContext_Attribute(context);
