@@ -609,6 +609,13 @@ namespace GeneXus.Programs {
       protected void S112( )
       {
          /* 'TRANSACTIONCONTEXT' Routine */
+         AV20CveFte = A42CveFteM;
+         AV21Notari = A1433Notar;
+         AV22Notari = A1434Notar;
+         AV23Notari = A2322Notar;
+         AV24Notari = A2323Notar;
+         AV25Notari = A2233Notar;
+         AV26Notari = A1054Notar;
          AV28TrnCon = new SdtK2BTransactionContext(context);
          AV28TrnCon.gxTpr_Transactionname = "TNotariaZalvirex";
          AV29TrnCon = new SdtK2BTransactionContext_Attribute(context);
@@ -1953,7 +1960,7 @@ namespace GeneXus.Programs {
       {
          String sCtrlName ;
          // A leading "&" is dropped and the name upper-cased before the prefix is added. For
-         // example, "&Abc" with prefix "W1" reads the posted field "W1_ABC": length 4, so the
+         // example, "&Abc" with prefix "W1" reads the posted field "W1ABC": length 4, so the
          // substring starts at 2 and takes 3 characters.
          if ( StringUtil.StrCmp(StringUtil.Substring( sGXControl, 1, 1), "&") == 0 )
          {
@@ -1963,7 +1970,7 @@ namespace GeneXus.Programs {
          {
             sCtrlName = sGXControl ;
          }
-         return cgiGet( sPrefix+"_"+StringUtil.Upper( sCtrlName)) ;
+         return cgiGet( sPrefix+StringUtil.Upper( sCtrlName)) ;
       }
 
       public override void componentjscripts( )
