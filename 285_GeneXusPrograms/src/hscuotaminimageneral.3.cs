@@ -299,6 +299,8 @@ namespace GeneXus.Programs
       protected void S112( )
       {
          /* 'TRANSACCIONCONTEXT' Routine */
+         AV20CveFte = A42CveFteM;
+         AV21SCuota = A3065SCuot;
          AV23TrnCon = new SdtK2BTransactionContext(context);
          AV23TrnCon.gxTpr_Transactionname = "TSCuotaMinima";
          AV24TrnCon = new SdtK2BTransactionContext_Attribute(context);
