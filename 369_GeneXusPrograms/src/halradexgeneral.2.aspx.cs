@@ -502,6 +502,8 @@ namespace GeneXus.Programs {
       protected void S112( )
       {
          /* 'SETCONTEXT' Routine */
+         AV20CveFte = A42CveFteM;
+         AV21Predio = A3PredioId;
          AV23TrnCon = new SdtK2BTransactionContext(context);
          AV23TrnCon.gxTpr_Transactionname = "RenvoRio";
          AV24TrnCon = new SdtK2BTransactionContext_Attribute(context);
