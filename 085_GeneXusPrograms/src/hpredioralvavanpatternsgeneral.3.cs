@@ -450,9 +450,9 @@ namespace GeneXus.Programs {
 
       public  override string getstring( string sGXControl )
       {
-         // Substring is 1-based, so "&Name" becomes "Name" and is read from sPrefix+"_NAME".
+         // Substring is 1-based, so "&Name" becomes "Name" and is read from sPrefix+"NAME".
          sGXControl = StringUtil.Substring( sGXControl, 1, 1) == "&" ? StringUtil.Substring( sGXControl, 2, StringUtil.Len( sGXControl) - 1) : sGXControl;
-         return cgiGet( sPrefix+"_"+StringUtil.Upper( sGXControl)) ;
+         return cgiGet( sPrefix+StringUtil.Upper( sGXControl)) ;
       }
 
       public override void componentjscripts( )
