@@ -160,7 +160,7 @@ namespace GeneXus.Programs
 
       /// <summary>
       /// A leading "&amp;" is dropped, and the name is upper-cased and joined to the prefix.
-      /// Example: prefix "W0010" and "&amp;abc" read the request field "W0010_ABC".
+      /// Example: prefix "W0010" and "&amp;abc" read the request field "W0010ABC".
       /// </summary>
       public override string getstring( string sGXControl )
       {
@@ -173,7 +173,7 @@ namespace GeneXus.Programs
          {
             sCtrlName = sGXControl;
          }
-         return cgiGet( sPrefix+"_"+StringUtil.Upper( sCtrlName)) ;
+         return cgiGet( sPrefix+StringUtil.Upper( sCtrlName)) ;
       }
 
       public override void componentjscripts( )
