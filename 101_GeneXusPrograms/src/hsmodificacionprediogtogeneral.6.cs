@@ -390,7 +390,7 @@ namespace GeneXus.Programs {
 		public override String getstring( String sGXControl )
 		{
 			// StringUtil positions are 1-based. For example, with sPrefix "W0012", "&Name" becomes
-			// cgiGet("W0012_NAME"), and "Name" gives the same key.
+			// cgiGet("W0012NAME"), and "Name" gives the same key.
 			String sCtrlPrefix = StringUtil.Substring( sGXControl, 1, 1) ;
 			String sCtrlSuffix ;
 			if ( StringUtil.RTrim( sCtrlPrefix) == StringUtil.RTrim( "&") )
@@ -401,7 +401,7 @@ namespace GeneXus.Programs {
 			{
 				sCtrlSuffix = sGXControl;
 			}
-			return cgiGet( sPrefix+"_"+StringUtil.Upper(sCtrlSuffix)) ;
+			return cgiGet( sPrefix+StringUtil.Upper(sCtrlSuffix)) ;
 		}
 
 		public override void componentjscripts( )
