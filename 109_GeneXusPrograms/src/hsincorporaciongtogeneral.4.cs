@@ -151,7 +151,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Reads a posted value of this component. A leading "&amp;" is dropped and the name is
-      /// upper-cased behind the prefix. With prefix "W0002", "&amp;Name" is read as "W0002_NAME".
+      /// upper-cased behind the prefix. With prefix "W0002", "&amp;Name" is read as "W0002NAME".
       /// </summary>
       public override String getstring( String sGXControl )
       {
@@ -166,7 +166,7 @@ namespace GeneXus.Programs {
          {
             sCtrlVar = sGXControl ;
          }
-         return (String)(cgiGet( sPrefix+"_"+StringUtil.Upper( sCtrlVar))) ;
+         return (String)(cgiGet( sPrefix+StringUtil.Upper( sCtrlVar))) ;
       }
 
       public override void componentjscripts( )
