@@ -395,8 +395,8 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// A leading "&amp;" is stripped and the name is uppercased before the prefix is added. For
-      /// example, with sPrefix "W0012", "&amp;PredioId" reads the posted field "W0012_PREDIOID".
-      /// Substring is 1-based, and a bare "&amp;" gives an empty name, so the read is of "W0012_".
+      /// example, with sPrefix "W0012", "&amp;PredioId" reads the posted field "W0012PREDIOID".
+      /// Substring is 1-based, and a bare "&amp;" gives an empty name, so the read is of "W0012".
       /// </summary>
       public override string getstring( string sGXControl )
       {
@@ -409,7 +409,7 @@ namespace GeneXus.Programs {
          {
             sCtrlName = sGXControl;
          }
-         return cgiGet( sPrefix+"_"+StringUtil.Upper( sCtrlName)) ;
+         return cgiGet( sPrefix+StringUtil.Upper( sCtrlName)) ;
       }
 
       public override void componentjscripts( )
