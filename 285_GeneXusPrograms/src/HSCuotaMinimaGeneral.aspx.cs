@@ -142,7 +142,7 @@ namespace GeneXus.Programs
 			String sCtrlName ;
 			// Substring is 1-based. A leading "&" is dropped and the name is upper-cased under the
 			// component prefix. For example, sPrefix "W0012" and "&Name" read the posted field
-			// "W0012_NAME".
+			// "W0012NAME".
 			if ( StringUtil.StrCmp(StringUtil.Substring( sGXControl, 1, 1), "&")==0 )
 			{
 				sCtrlName = StringUtil.Substring( sGXControl, 2, StringUtil.Len( sGXControl)-1);
@@ -151,7 +151,7 @@ namespace GeneXus.Programs
 			{
 				sCtrlName = sGXControl;
 			}
-			return cgiGet( sPrefix+"_"+StringUtil.Upper( sCtrlName)) ;
+			return cgiGet( sPrefix+StringUtil.Upper( sCtrlName)) ;
 		}
 
 		public override void componentjscripts( )
