@@ -121,8 +121,8 @@ namespace GeneXus.Programs
 		{
 			String sPrefixLess;
 			// A leading "&" is dropped, the name is uppercased, and then the component prefix is
-			// added. For example, with sPrefix "W0012", "&Name" reads the form field "W0012_NAME".
-			// An empty name keeps nothing and reads "W0012_".
+			// added. For example, with sPrefix "W0012", "&Name" reads the form field "W0012NAME".
+			// An empty name keeps nothing and reads "W0012".
 			if ( StringUtil.StrCmp(StringUtil.Substring( sGXControl, 1, 1), "&") == 0 )
 			{
 				sPrefixLess = StringUtil.Substring( sGXControl, 2, (int)(StringUtil.Len( sGXControl)-1)) ;
@@ -131,7 +131,7 @@ namespace GeneXus.Programs
 			{
 				sPrefixLess = sGXControl ;
 			}
-			return cgiGet( sPrefix+"_"+StringUtil.Upper( sPrefixLess)) ;
+			return cgiGet( sPrefix+StringUtil.Upper( sPrefixLess)) ;
 		}
 		public override void componentjscripts( )
 		{
