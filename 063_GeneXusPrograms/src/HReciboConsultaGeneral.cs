@@ -1937,7 +1937,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Reads a posted control value. A leading "&amp;" is dropped and the name upper-cased, so
-      /// "&amp;cveCaja" with the prefix "W0010" reads "W0010_CVECAJA".
+      /// "&amp;cveCaja" with the prefix "W0010" reads "W0010CVECAJA".
       /// </summary>
       public override String getstring( String sGXControl )
       {
@@ -1950,7 +1950,7 @@ namespace GeneXus.Programs {
          {
             sCtrlName = sGXControl;
          }
-         return (String)(cgiGet( sPrefix+"_"+StringUtil.Upper( sCtrlName))) ;
+         return (String)(cgiGet( sPrefix+StringUtil.Upper( sCtrlName))) ;
       }
 
       public override void componentjscripts( )
