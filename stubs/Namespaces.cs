@@ -446,7 +446,7 @@ namespace GeneXus.Threading { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.SimpleRepository { internal class NamespaceMarker { } }
 namespace GeneXus.Data.GXCursor { internal class NamespaceMarker { } }
 namespace GeneXus.DataHandlers { internal class NamespaceMarker { } }
-// Part 220's usings (tsmodificacionprediogto.14.cs and beside it): modules and runtime namespaces from which it uses nothing.
+// Part 220's usings (tsmodificacionprediogto.checks_standaloneModal.cs and beside it): modules and runtime namespaces from which it uses nothing.
 namespace GeneXus.WebRemoting { internal class NamespaceMarker { } }
 namespace GeneXus.WebServices.WSFactory { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.SpecialDataTypes { internal class NamespaceMarker { } }

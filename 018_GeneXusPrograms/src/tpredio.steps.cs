@@ -5,7 +5,7 @@ namespace GeneXus.Programs
 {
 	/// <summary>
 	/// The drawing steps of the public-registry and land levels, written in the shape of the
-	/// streets level's steps (tpredio.6.cs) and 364's renvorio level tables.
+	/// streets level's steps (tpredio.tables21to35.cs) and 364's renvorio level tables.
 	/// </summary>
 	public partial class tpredio : GXDataArea
 	{

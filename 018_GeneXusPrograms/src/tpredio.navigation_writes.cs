@@ -4,7 +4,7 @@ using GeneXus.Resources;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Written from tpredio.aspx.cs's dispatch and the shape of gxLoad_110 to gxLoad_113 (tpredio.17.cs): the client-side
+   /// Written from tpredio.aspx.cs's dispatch and the shape of gxLoad_110 to gxLoad_113 (tpredio.checks_navigation.cs): the client-side
    /// lookups gxLoad_114 to gxLoad_130 on cursors 45 to 61 (T000147 to T000163, whose buffers tpredio.cs declares), each
    /// checking its key as CheckExtendedTable011 does, with its message; GetKey011 (cursor 62, T000164, the key) and delete
    /// (the five grid levels, then cursor 67 on the parcel), in the shape of 012's tsolicitudavaluo.

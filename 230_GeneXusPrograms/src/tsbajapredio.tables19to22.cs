@@ -4,7 +4,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// The parts of tsbajapredio's form that its files leave out, in the shape of the page's own
-   /// table writers (tsbajapredio.2.cs, .3.cs): the general data table (operation date, cadastral
+   /// table writers (tsbajapredio.tables5to20.cs, .3.cs): the general data table (operation date, cadastral
    /// key, then the parcel's colony, address, owner and the reason, with the keys hidden) and the
    /// bottom data separator. The four labels' captions are named by no file; they are the
    /// attributes' own names.

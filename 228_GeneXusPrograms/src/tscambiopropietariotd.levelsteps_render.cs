@@ -5,7 +5,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// The generated steps of tscambiopropietariotd that its files call and don't hold, in the shape
-	/// of 230's tsbajapredio (TSBajaPredio.6.cs, tsbajapredio.7.cs): the non-key defaults of a new
+	/// of 230's tsbajapredio (tsbajapredio.levelsteps.cs, tsbajapredio.render.cs): the non-key defaults of a new
 	/// request (municipality "026", zone 4, state "N", the user, today's request and payment dates,
 	/// as the page's initialize gives them), the style and script tags, the client's reset of the
 	/// non-key fields, and the link tags.

@@ -10,7 +10,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// What none of renvotixdivisonpredioshgo's fourteen files holds: its fields, declared from their use
-   /// (typed as initialize in renvotixdivisonpredioshgo.11.cs sets them, the attributes as the cursor
+   /// (typed as initialize in renvotixdivisonpredioshgo.initialize.cs sets them, the attributes as the cursor
    /// buffers that read them, the rest as the built pages declare the same names), and the page frame
    /// (constructors, createObjects, INITWEB, webExecute, ExecuteStartEvent, the head and form opening)
    /// in the shape of 218's renvotix, the built work-with page of the same kind. The page takes no

@@ -2,7 +2,7 @@ using GeneXus.Http;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Written from its caller (the form close of TTraCatastro.8.cs), which none of the part's files
+   /// Written from its caller (the form close of ttracatastro.levelsteps.cs), which none of the part's files
    /// holds: the page's closing scripts, in the template of its sibling transactions 062 and 077.
    /// </summary>
    public partial class ttracatastro : GXDataArea

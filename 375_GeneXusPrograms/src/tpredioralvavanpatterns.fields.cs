@@ -9,7 +9,7 @@ namespace GeneXus.Programs
 {
 	/// <summary>
 	/// The fields of tpredioralvavanpatterns that none of its files declares, declared from their
-	/// use: typed as initialize (in tpredioralvavanpatterns.11.cs) sets them, the attributes as
+	/// use: typed as initialize (in tpredioralvavanpatterns.initialize.cs) sets them, the attributes as
 	/// the cursor buffers that read them, and the rest as the built transactions over ALPREDIO
 	/// (169's tpredioparaexportar, 043's tprediovalnelor) declare the same names.
 	/// </summary>
