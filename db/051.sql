@@ -1,6 +1,6 @@
 -- Part 051: the property-tax calculation page himpuestopredialcalculo reads one parcel
 -- (ALPREDIO); the calculation it runs, 237's pcalculapredialpelroria001, reads its cursors
--- (051_GeneXusPrograms/src/pcalculapredialpelroria001__default.cs). The columns below are the
+-- (src/pcalculapredialpelroria001__default.cs). The columns below are the
 -- ones those cursors name that no earlier file creates.
 
 -- The parcel's article flag ("S"/"N", as tpredio's combo lists it) and its cap mode (0/1, as

@@ -1,6 +1,6 @@
 -- Part 052: the FOMUN collection spreadsheet areportefomun. Its own SQL empties and refills
 -- ALTEMCOBROS, writes the collected amounts of ALSPAGOPREDIAL and the rate of ALPREDIO; its
--- cursors (052_GeneXusPrograms/src/areportefomun__default.cs) read ALSPAGOPREDIAL, ALPREDIO and
+-- cursors (src/areportefomun__default.cs) read ALSPAGOPREDIAL, ALPREDIO and
 -- ALPREDIOEDOCUENTA. The columns below are the ones that no earlier file creates.
 
 -- One row per source, request, income source and year, with the summed fixed amount (Expr1), in

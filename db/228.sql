@@ -1,5 +1,5 @@
 -- Part 228: tscambiopropietariotd, the owner-change request of a transfer. Its cursor helper
--- (228_GeneXusPrograms/src/tscambiopropietariotd__default.cs) and procedures read and write
+-- (src/tscambiopropietariotd__default.cs) and procedures read and write
 -- ALSCAMBIOPROPIETARIO (043.sql, 181.sql) under the column names its screen and hidden fields give.
 ALTER TABLE alscambiopropietario ADD COLUMN IF NOT EXISTS SCambioPropietarioTDEstado varchar(2) NOT NULL DEFAULT '';
 ALTER TABLE alscambiopropietario ADD COLUMN IF NOT EXISTS SCambioPropietarioMunicipio varchar(10) NOT NULL DEFAULT '';

@@ -1,5 +1,5 @@
 -- Part 230: tsbajapredio, the requests to retire a parcel. Its cursor helper
--- (230_GeneXusPrograms/src/tsbajapredio__default.cs) and procedures read and write ALSBAJAPREDIO
+-- (src/tsbajapredio__default.cs) and procedures read and write ALSBAJAPREDIO
 -- (made here, before db/245.sql names it too), under the column names its screen gives: the
 -- parcel's cadastral key, the date and user, the colony, address and owner shown, and the reason.
 CREATE TABLE IF NOT EXISTS alsbajapredio (

@@ -1,5 +1,5 @@
 -- Part 270: tspagopredialaltep, the property-tax payment requests. Its cursor helper
--- (270_GeneXusPrograms/src/tspagopredialaltep__default.cs) reads and writes ALSPAGOPREDIAL with the
+-- (src/tspagopredialaltep__default.cs) reads and writes ALSPAGOPREDIAL with the
 -- parcel, its owner and colony, and links a request to its discount income source, discount type
 -- and authorising person.
 ALTER TABLE alspagopredial ADD COLUMN IF NOT EXISTS SPagoPredialDescuentoFteIngId bigint;
