@@ -4,10 +4,10 @@ using GeneXus.Programs;
 using Xunit;
 
 // Part 060: the transfer info component htrasladodominiogeneral. Its view hviewtrasladodominio
-// (written) draws it; directly at its URL its own
+// draws it; directly at its URL its own
 // webExecute runs its start (the minimum wage, the component name, the context and the
 // transfer's transaction context) and then refuses to draw alone; a start that failed on the
-// schema would answer with its own error in place of the refusal. The two procedures written for
+// schema would answer with its own error in place of the refusal. The two procedures of
 // its load run in process against the rows that the fixture puts in.
 public class TransferInfoData
 {

@@ -6,7 +6,7 @@ using GeneXus.Programs;
 using Xunit;
 
 // Part 063: the receipt component hreciboconsultageneral. The page that holds it,
-// hviewreciboconsulta (the receipt folio of htrasladodominiogeneral links to it), is written and
+// hviewreciboconsulta (the receipt folio of htrasladodominiogeneral links to it),
 // draws it; directly at its URL its own
 // webExecute runs its start (the receipt's total, the component name, the context and the
 // receipt's transaction context) and then refuses to draw alone. The draw that a holding page

@@ -6,7 +6,7 @@ using GeneXus.Programs;
 using Xunit;
 
 // Part 072: the cadastral transaction component htracatastrogeneral. The page that holds it,
-// hviewtracatastro (part 099's list links to it), is written and draws it; directly at its URL
+// hviewtracatastro (part 099's list links to it), draws it; directly at its URL
 // its own webExecute runs its start (the
 // component name, the context and the transaction context of TTraCatastro) and then refuses to
 // draw alone. The draw that a holding page makes (componentprepare, componentdraw) runs in

@@ -11,7 +11,7 @@ using System.Text.RegularExpressions;
 using Xunit;
 
 // Part 085: the parcel component hpredioralvavanpatternsgeneral. Its view
-// hviewpredioralvavanpatterns (written) draws it; directly at its URL its own webExecute runs its
+// hviewpredioralvavanpatterns draws it; directly at its URL its own webExecute runs its
 // start (the current year and period, the initial ones and the total debt through 085's and 036's
 // procedures) and then refuses to draw alone; the draw that a holding page makes (componentprepare,
 // componentdraw) runs in process, on a request of the test's own. Parcel 85001 of source P085

@@ -6,7 +6,7 @@ using GeneXus.Programs;
 using Xunit;
 
 // Part 101: the parcel-change request component hsmodificacionprediogtogeneral. The page that
-// shows it, `hviewsmodificacionprediogto`, is written and draws it; directly at its
+// shows it, `hviewsmodificacionprediogto`, draws it; directly at its
 // URL its own webExecute runs its start (component name, context, transaction context) and
 // then refuses to draw alone; the draw that a holding page makes runs in process. Request 10101 of
 // source P101 names parcel 10101 with its address, state, use and the address it is notified at.

@@ -6,7 +6,7 @@ using GeneXus.Programs;
 using Xunit;
 
 // Part 109: the incorporation-request component hsincorporaciongtogeneral. Its view
-// hviewsincorporaciongto (written) draws it; directly at its URL its own webExecute runs
+// hviewsincorporaciongto draws it; directly at its URL its own webExecute runs
 // its start (component name, context, transaction context) and then refuses to draw alone; the
 // draw that a holding page makes runs in process. Request 10901 of source P109 names its notary,
 // its person (with the places of the person's address), the notification and parcel addresses,

@@ -6,7 +6,7 @@ using GeneXus.Programs;
 using Xunit;
 
 // Part 194: the property payment data component hpagodatospredio. Its view hviewpagodatospredio
-// (written) draws it; directly at its URL it refuses to draw alone, and drawn in process as
+// draws it; directly at its URL it refuses to draw alone, and drawn in process as
 // a holding page would draw it, on the properties 19401 and 19402 of the source 'P194'.
 public class Part194Tests
 {

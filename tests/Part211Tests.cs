@@ -5,7 +5,7 @@ using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
 
-// The rates handler of part 211 (ttasas.aspx) on 123's rates helper: a year of a source with its
+// The rates handler of part 211 (ttasas.aspx), over the tables of 123's rates: a year of a source with its
 // months, through the host. Its rows are those of the source TASA211, which no other test uses.
 public class Part211Tests
 {

@@ -5,7 +5,7 @@ using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
 
-// The message transaction of part 226 (tmensaje.aspx) on its cursor helper written from the page:
+// The message transaction of part 226 (tmensaje.aspx):
 // a message of an actor, through the host. Its rows are those of the source MSJ226, which no
 // other test uses.
 public class Part226Tests

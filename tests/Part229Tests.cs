@@ -5,8 +5,8 @@ using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
 
-// The employee prompt of part 229 (hpromptempleado.aspx) on its cursor helper written from the
-// page, through the host. Its rows are those of the source EMP229, which no other test uses.
+// The employee prompt of part 229 (hpromptempleado.aspx)
+// through the host. Its rows are those of the source EMP229, which no other test uses.
 public class Part229Tests
 {
    const string Url = "hpromptempleado.aspx?EMP229,0,";

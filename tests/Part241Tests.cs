@@ -6,7 +6,7 @@ using GeneXus.Programs;
 using Xunit;
 
 // Part 241: the ownership-transfer request component hstrasladodominioqroogeneral. Its view
-// hviewstrasladodominioqroo (written) draws it; directly at its URL it refuses to draw alone, and
+// hviewstrasladodominioqroo draws it; directly at its URL it refuses to draw alone, and
 // drawn in process as a holding page would draw it, on the request 24101 of the source 'P241'.
 public class Part241Tests
 {

@@ -7,7 +7,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
 
-// Part 253: the notary component hnotariogeneral. Its view hviewnotario (written) draws it;
+// Part 253: the notary component hnotariogeneral. Its view hviewnotario draws it;
 // directly at its URL it refuses to draw alone, and drawn in process as a holding page would draw
 // it, on the notary 1 of office 25 of the source 'P253', country 'P53', state 'E53'.
 public class Part253Tests

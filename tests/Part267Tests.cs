@@ -8,7 +8,7 @@ using System.Text.RegularExpressions;
 using Xunit;
 
 // Part 267: the sales report line component hreporteventasprediogeneral. Its view
-// hviewreporteventaspredio (written) draws it; directly at its
+// hviewreporteventaspredio draws it; directly at its
 // URL its webExecute reads the report's file name and refuses to draw alone; the draw that a
 // holding page makes runs in process. Report 26701 of source P267 holds property line 1.
 public class SalesReportLineData

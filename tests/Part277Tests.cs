@@ -6,7 +6,7 @@ using GeneXus.Programs;
 using Xunit;
 
 // Part 277: the notary office component hnotariazalvirexgeneral. Its view hviewnotariazalvirex
-// (written) draws it; directly at its URL its own webExecute runs its lookups
+// draws it; directly at its URL its own webExecute runs its lookups
 // and start and then refuses to draw alone; the draw that a holding page makes runs in process.
 // Country Q77 with office 1 of source EVMEVAN is this test's own.
 public class Part277Data

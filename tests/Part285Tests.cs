@@ -6,7 +6,7 @@ using GeneXus.Programs;
 using Xunit;
 
 // Part 285: the minimum-quota request component hscuotaminimageneral. Its view hviewscuotaminima
-// (written) draws it; at its URL it refuses to draw alone, and drawn in process as a
+// draws it; at its URL it refuses to draw alone, and drawn in process as a
 // holding page would draw it (194's way), on the request 28501 of the source 'P285'.
 public class Part285Tests
 {

@@ -5,7 +5,7 @@ using System.Web;
 using GeneXus.Programs;
 using Xunit;
 
-// Part 297: the subsector component hsubsectorwebgeneral. Its view hviewsubsectorweb (written) draws it;
+// Part 297: the subsector component hsubsectorwebgeneral. Its view hviewsubsectorweb draws it;
 // directly at its URL it refuses to draw alone, and drawn in process as a holding page
 // would draw it, on the subsector 7 of the sector 29 of the source 'P297'.
 public class Part297Tests

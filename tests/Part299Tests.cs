@@ -9,7 +9,7 @@ using Xunit;
 
 // Part 299: the operation type component htipooperaciontrasdomqroogeneral, whose cursor is written in
 // another database's SQL (backtick names, "?" placeholders, the views of db/299.sql). Its view
-// hviewtipooperaciontrasdomqroo (written) draws it; directly at its URL it refuses to draw alone, and drawn in
+// hviewtipooperaciontrasdomqroo draws it; directly at its URL it refuses to draw alone, and drawn in
 // process as a holding page would draw it, on the type 29 of the source 'P299'.
 public class Part299Tests
 {

@@ -6,7 +6,7 @@ using GeneXus.Programs;
 using Xunit;
 
 // Part 301: a parcel's history component hprediozalvirexprediohistoricowc2 (its moves, dates, users and
-// descriptions, paged). Its view hviewprediohistorico (written) draws it; directly at its URL it
+// descriptions, paged). Its view hviewprediohistorico draws it; directly at its URL it
 // refuses to draw alone, and drawn in process as a holding page would draw it, on parcel 3011 of the source 'P301'.
 public class Part301Tests
 {

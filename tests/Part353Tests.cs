@@ -5,7 +5,7 @@ using System.Text.RegularExpressions;
 using Xunit;
 
 // The locality component of part 353 (huglocalidadeswebgeneral.aspx?country,state,region,district,
-// municipality,locality): its view hviewuglocalidadesweb (written) draws it; run alone it reads the locality's names through its
+// municipality,locality): its view hviewuglocalidadesweb draws it; run alone it reads the locality's names through its
 // cursors, runs its start and posted events, then refuses to draw.
 public class Part353Tests
 {

@@ -54,7 +54,7 @@ public class Part376Tests
    }
 }
 
-// Part 376's procedure written from the request page's calls, run in process: the check of earlier debts.
+// Part 376's pvalidanotengaadeudos, run in process: the check of earlier debts.
 public class Part376ProcedureTests
 {
    static readonly int Year = DateTime.Today.Year;
