@@ -113,7 +113,7 @@ public class Part004Tests : IClassFixture<Part004Data>
       Assert.Equal( "0", Fields( check.Body)["IsConfirmed"]);
       var cancel = Post( page, fields, "E'K2BCLOSE'.");
       Assert.Equal( Site.Url + "Zallenia/hwwmensaje.aspx", cancel.Location);
-      Assert.Equal( before, (long)Site.Scalar( "SELECT count(*) FROM tlsolicitudfuentesingreso"));
+      Assert.Equal( before, Site.Scalar( "SELECT count(*) FROM tlsolicitudfuentesingreso"));
    }
 
    [Fact]

@@ -147,7 +147,7 @@ public class Part071Tests : IClassFixture<DeedRequestData>
 
       html = Press( Open(), "EENTER.", "CVEFTEMT", "NOFTE71", "SOLICITUDDATOSESCRITURALESID", "5");
       Assert.Contains( "No existe 'EntAsiUsuarios'.", Messages( html));
-      Assert.Equal( 0L, (long)Site.Scalar( "SELECT count(*) FROM al23solicituddatosescriturales WHERE SolicitudDatosEscrituralesID = 5 AND CveFteMT IN ('T71FTE', 'NOFTE71')"));
+      Assert.Equal( 0L, Site.Scalar( "SELECT count(*) FROM al23solicituddatosescriturales WHERE SolicitudDatosEscrituralesID = 5 AND CveFteMT IN ('T71FTE', 'NOFTE71')"));
    }
 
    [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Net;
 using Xunit;
 
 // Part 204: the movement-kind transaction ttipomovimientotransaccion (mode, source, kind).
@@ -20,7 +21,7 @@ public class Part204Tests
             "&TIPOMOVIMIENTOTRANSACCIONDESCRIPCION=Alta%20de%20predio&TIPOMOVIMIENTOTRANSACCIONAFECTA=S&TIPOMOVIMIENTOTRANSACCIONMOVFECHA=N" +
             "&TIPOMOVIMIENTOTRANSACCIONAVAFECHA=S&_EventName=EENTER.";
       Assert.Contains( "name=\"IsConfirmed\" value=\"1\"", Site.Send( Page, Site.SignedIn, fields + "&IsConfirmed=0").Body);
-      Assert.Equal( 302, (int)Site.Send( Page, Site.SignedIn, fields + "&IsConfirmed=1").Status);
+      Assert.Equal( HttpStatusCode.Found, Site.Send( Page, Site.SignedIn, fields + "&IsConfirmed=1").Status);
       Assert.Equal( "Alta de predio|S|N|S", Site.Scalar( "SELECT TipoMovimientoTransaccionDescripcion || '|' || TipoMovimientoTransaccionAfecta || '|' ||" +
             " TipoMovimientoTransaccionMovFecha || '|' || TipoMovimientoTransaccionAvaFecha FROM altipomovimientotransaccion WHERE CveFteMT = 'EVMEVAN' AND TipoMovimientoTransaccionId = 'T204A'"));
       string html = Site.Send( "ttipomovimientotransaccion.aspx?UPD,EVMEVAN,T204A", Site.SignedIn).Body;
