@@ -70,10 +70,10 @@ public class Part090Tests : IClassFixture<Part090Data>
             "INICIALEJERCICIO", "2025", "INICIALPERIODO", "1", "FINALEJERCICIO", "2025", "FINALPERIODO", "6", "PAGOFECHA", "10/12/2026", "IMPORTE", amount);
    }
 
-   static string Q( string sql) => Convert.ToString( Site.Scalar( sql));
-   static string Periods( int parcel) => Q( "SELECT string_agg(PredioEdoCuentaPeriodo || rtrim(PredioEdoCuentaEstatus), ' ' ORDER BY PredioEdoCuentaPeriodo) FROM almovedopre WHERE CveFteMT = 'F090' AND PredioId = " + parcel);
-   static string LastPaid( int parcel) => Q( "SELECT PredioUltimoEjericicioPagado || '/' || PredioUltimoPeriodoPagado FROM alpredio WHERE CveFteMT = 'F090' AND PredioId = " + parcel);
-   static string Items( int parcel) => Q( "SELECT rtrim(o.PredioObligacionesEstado) || '|' || rtrim(b.SCobroPrediosBaldiosEstatus) FROM alpredioobligaciones o, alscobroprediosbaldios b WHERE o.CveFteMT = 'F090' AND b.CveFteMT = 'F090' AND o.PredioId = " + parcel + " AND b.PredioId = " + parcel);
+   static string Text( string sql) => Convert.ToString( Site.Scalar( sql));
+   static string Periods( int parcel) => Text( "SELECT string_agg(PredioEdoCuentaPeriodo || rtrim(PredioEdoCuentaEstatus), ' ' ORDER BY PredioEdoCuentaPeriodo) FROM almovedopre WHERE CveFteMT = 'F090' AND PredioId = " + parcel);
+   static string LastPaid( int parcel) => Text( "SELECT PredioUltimoEjericicioPagado || '/' || PredioUltimoPeriodoPagado FROM alpredio WHERE CveFteMT = 'F090' AND PredioId = " + parcel);
+   static string Items( int parcel) => Text( "SELECT rtrim(o.PredioObligacionesEstado) || '|' || rtrim(b.SCobroPrediosBaldiosEstatus) FROM alpredioobligaciones o, alscobroprediosbaldios b WHERE o.CveFteMT = 'F090' AND b.CveFteMT = 'F090' AND o.PredioId = " + parcel + " AND b.PredioId = " + parcel);
 
    [Fact]
    public void EnterSavesTheTransferAndAppliesItToTheSecondParcel( )
@@ -84,10 +84,10 @@ public class Part090Tests : IClassFixture<Part090Data>
       Assert.Equal( "Confirme los datos.", page.Messages);
       Assert.Equal( "JUAREZ # 12 - B M: 3 L: 7 COL. CENTRO|ANA PEREZ", page["PRIMERUBICACION"] + "|" + page["PRIMERPERSONANOMBRECOMPLETO"]);
       Assert.Equal( "HIDALGO # 12 M: 3 L: 7 COL. CENTRO|LUIS SOSA", page["SEGUNDOUBICACION"] + "|" + page["SEGUNDOPERSONANOMBRECOMPLETO"]);
-      Assert.Equal( "", Q( "SELECT 1 FROM alstransferenciapagospredial WHERE CveFteMT = 'F090' AND STransferenciaPagosPredialSegundoPredioId = 9002"));
+      Assert.Equal( "", Text( "SELECT 1 FROM alstransferenciapagospredial WHERE CveFteMT = 'F090' AND STransferenciaPagosPredialSegundoPredioId = 9002"));
       page.Do( "EENTER.");
       Assert.Equal( HttpStatusCode.Found, page.Answer.Status);
-      var id = Q( "SELECT STransferenciaPagosPredialId FROM alstransferenciapagospredial WHERE CveFteMT = 'F090' AND STransferenciaPagosPredialSegundoPredioId = 9002");
+      var id = Text( "SELECT STransferenciaPagosPredialId FROM alstransferenciapagospredial WHERE CveFteMT = 'F090' AND STransferenciaPagosPredialSegundoPredioId = 9002");
       // Its number follows the highest of the source (50 and 51 are the fixture's).
       Assert.True( long.Parse( id) > 51);
       // The first parcel's range is open again, and its last paid period is the one before it.
@@ -97,7 +97,7 @@ public class Part090Tests : IClassFixture<Part090Data>
       Assert.Equal( "PAG|P", Items( 9002));
       Assert.Equal( "1PAG 2PAG 3PAG 4PAG 5NVO 6NVO", Periods( 9002));
       Assert.Equal( "2025/4", LastPaid( 9002));
-      Assert.Equal( "A|Trasnferencia de pagos|Aplico solicitud", Q( "SELECT rtrim(s.SolicitudEstado) || '|' || s.SolicitudDescripcion || '|' || m.SolicitudMovimientoDescripcion FROM tlsolicitud s JOIN tlsolicitudmovimiento m" +
+      Assert.Equal( "A|Trasnferencia de pagos|Aplico solicitud", Text( "SELECT rtrim(s.SolicitudEstado) || '|' || s.SolicitudDescripcion || '|' || m.SolicitudMovimientoDescripcion FROM tlsolicitud s JOIN tlsolicitudmovimiento m" +
             " ON m.CveFteMT = s.CveFteMT AND m.SolicitudId = s.SolicitudId WHERE s.CveFteMT = 'F090' AND s.GrupoTramiteId = 2 AND s.TramiteId = 1 AND s.SolicitudId = " + id));
    }
 
@@ -126,7 +126,7 @@ public class Part090Tests : IClassFixture<Part090Data>
       page = new Trn( "UPD", 50).Do( "EENTER.", "IMPORTE", "450.00");
       Assert.Equal( "Confirme los datos.", page.Messages);
       page.Do( "EENTER.");
-      Assert.Equal( "450.00", Q( "SELECT STransferenciaPagosPredialImporte FROM alstransferenciapagospredial WHERE CveFteMT = 'F090' AND STransferenciaPagosPredialId = 50"));
+      Assert.Equal( "450.00", Text( "SELECT STransferenciaPagosPredialImporte FROM alstransferenciapagospredial WHERE CveFteMT = 'F090' AND STransferenciaPagosPredialId = 50"));
    }
 
    [Fact]
@@ -136,7 +136,7 @@ public class Part090Tests : IClassFixture<Part090Data>
       Assert.Contains( "<title>Eliminar solicitud de transferencia de pagos de impuesto predial</title>", page.Answer.Body);
       page.Do( "EENTER.");
       Assert.Equal( HttpStatusCode.Found, page.Answer.Status);
-      Assert.Equal( "", Q( "SELECT 1 FROM alstransferenciapagospredial WHERE CveFteMT = 'F090' AND STransferenciaPagosPredialId = 51"));
+      Assert.Equal( "", Text( "SELECT 1 FROM alstransferenciapagospredial WHERE CveFteMT = 'F090' AND STransferenciaPagosPredialId = 51"));
    }
 
    // A period of a past year is charged its surcharges (the source's monthly rates from its first

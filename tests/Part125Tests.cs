@@ -61,8 +61,8 @@ public class Part125Tests : IClassFixture<Part125Data>
       }
    }
 
-   static string Q( string sql) => Convert.ToString( Site.Scalar( sql));
-   static string Row( int id) => Q( "SELECT STransferenciaCobroPredialPrimerPredioId || '|' || STrasnferenciaCobroPredialSegundoPredioId || '|' || STrasnferenciaCobroPredialUltimoPago || '|' ||" +
+   static string Text( string sql) => Convert.ToString( Site.Scalar( sql));
+   static string Row( int id) => Text( "SELECT STransferenciaCobroPredialPrimerPredioId || '|' || STrasnferenciaCobroPredialSegundoPredioId || '|' || STrasnferenciaCobroPredialUltimoPago || '|' ||" +
          " STrasnferenciaCobroPredialPrimerPeriodo || '/' || STrasnferenciaCobroPredialPrimerEjercicio || '|' || STrasnferenciaCobroPredialUltimoPeriodo || '/' || STrasnferenciaCobroPredialUltimoEjercicio" +
          " FROM alstrasnferenciacobropredial WHERE CveFteMT = 'F125' AND STrasnferenciaCobroPredialId = " + id);
 

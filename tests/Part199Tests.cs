@@ -18,15 +18,15 @@ public class Part199Tests
 
    static Site.Answer Post( string file, int confirmed)
    {
-      string b = "p199" + Guid.NewGuid().ToString( "N"), body = "";
+      string boundary = "p199" + Guid.NewGuid().ToString( "N"), body = "";
       foreach ( var f in new[] { "_EventName=EENTER.", "Mode=INS", "_MODE=INS", "CVEFTEMT=P199", "IsConfirmed=" + confirmed })
-         body += "--" + b + "\r\nContent-Disposition: form-data; name=\"" + f.Split( '=')[0] + "\"\r\n\r\n" + f.Split( '=')[1] + "\r\n";
-      body += "--" + b + "\r\nContent-Disposition: form-data; name=\"IMPORTACIONARCHIVOFISICO\"; filename=\"predios.csv\"\r\n\r\n" + file + "\r\n--" + b + "--\r\n";
+         body += "--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + f.Split( '=')[0] + "\"\r\n\r\n" + f.Split( '=')[1] + "\r\n";
+      body += "--" + boundary + "\r\nContent-Disposition: form-data; name=\"IMPORTACIONARCHIVOFISICO\"; filename=\"predios.csv\"\r\n\r\n" + file + "\r\n--" + boundary + "--\r\n";
       var request = (HttpWebRequest)WebRequest.Create( Site.Url + "timportacionactualizaprediosprogresssigem.aspx?INS,P199,0");
       request.AllowAutoRedirect = false;
       request.Headers.Add( "Cookie", Site.SignedIn);
       request.Method = "POST";
-      request.ContentType = "multipart/form-data; boundary=" + b;
+      request.ContentType = "multipart/form-data; boundary=" + boundary;
       using ( var writer = new StreamWriter( request.GetRequestStream()))
          writer.Write( body);
       using ( var response = (HttpWebResponse)request.GetResponse())

@@ -4,7 +4,7 @@ using Xunit;
 // 'MHUI' (whose sheet splits what was collected by income source), parcels 33501-33502 that no other test uses.
 public class Part335Tests
 {
-   const string Mhui = "MT_User=admin; MT_Fuente=MHUI; MT_Ejercicio=2026; MT_Entidad=23; MT_Fecha=13/12/2026";
+   const string SignedInToMhui = "MT_User=admin; MT_Fuente=MHUI; MT_Ejercicio=2026; MT_Entidad=23; MT_Fecha=13/12/2026";
 
    public Part335Tests( )
    {
@@ -35,7 +35,7 @@ public class Part335Tests
    [Fact]
    public void ForMhuiTheCollectedAmountsAreSplitIntoTaxAccessoriesAndDiscount( )
    {
-      var body = Site.Send( "aexcelpadroncatastral.aspx?MHUI,2026-01-01,2026-12-31", Mhui).Body;
+      var body = Site.Send( "aexcelpadroncatastral.aspx?MHUI,2026-01-01,2026-12-31", SignedInToMhui).Body;
       Assert.Contains( "<td>           515.00</td><td>           500.00</td><td>             0.00</td><td>            40.00</td><td>           -25.00</td>", body);
    }
 }

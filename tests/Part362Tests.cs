@@ -42,15 +42,15 @@ public class ParcelPackageData
 
 public class Part362Tests : IClassFixture<ParcelPackageData>
 {
-   const string User = "MT_User=U362; MT_Fuente=ZZ362; MT_Ejercicio=2026; MT_Entidad=23; MT_Fecha=13/12/2026";
+   const string SignedIn = "MT_User=U362; MT_Fuente=ZZ362; MT_Ejercicio=2026; MT_Entidad=23; MT_Fecha=13/12/2026";
 
    static string Post( string evt, string rest = "") =>
-      Site.Send( "fennolor.aspx", User, "_EventName=" + Uri.EscapeDataString( evt) + "&nRC_Grid1=2&Grid1_nEOF=1&Grid1_nFirstRecordOnPage=0&_ULTIMOEJERCICIO=2026&_ULTIMOPERIODO=6" + rest).Body;
+      Site.Send( "fennolor.aspx", SignedIn, "_EventName=" + Uri.EscapeDataString( evt) + "&nRC_Grid1=2&Grid1_nEOF=1&Grid1_nFirstRecordOnPage=0&_ULTIMOEJERCICIO=2026&_ULTIMOPERIODO=6" + rest).Body;
 
    [Fact]
    public void PageListsTheParcelsInForceNotYetInAPackageAndFiltersBySector( )
    {
-      var answer = Site.Send( "fennolor.aspx", User);
+      var answer = Site.Send( "fennolor.aspx", SignedIn);
       Assert.Equal( HttpStatusCode.OK, answer.Status);
       // 36201 too, unless the other test has already put it in a package.
       Assert.Matches( "name=\"PREDIOID_000[12]\" value=\"36202\"", answer.Body);

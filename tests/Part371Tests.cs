@@ -18,14 +18,14 @@ public class TaxIncomeSourcesData
 
 public class Part371Tests : IClassFixture<TaxIncomeSourcesData>
 {
-   const string Source = "MT_User=admin; MT_Fuente=RT371; MT_Ejercicio=2026; MT_Entidad=23; MT_Fecha=13/12/2026";
+   const string SignedIn = "MT_User=admin; MT_Fuente=RT371; MT_Ejercicio=2026; MT_Entidad=23; MT_Fecha=13/12/2026";
 
    static string Cell( string value) => "<td BGCOLOR=\"FFFFFF\">" + value + "</td>";
 
    [Fact]
    public void SpreadsheetListsTheSourcesOfTheYearAndParcelType( )
    {
-      var response = Site.Send( "valtalor.aspx?2026,URBANO", Source);
+      var response = Site.Send( "valtalor.aspx?2026,URBANO", SignedIn);
       string xls = response.Body;
       Assert.Equal( "application/vnd.ms-excel", response.ContentType.Split( ';')[0]);
       Assert.Contains( "Tipo de predio</td><td BGCOLOR=\"FFFFFF\" colspan=\"1\">URBANO", xls);
@@ -39,7 +39,7 @@ public class Part371Tests : IClassFixture<TaxIncomeSourcesData>
    [Fact]
    public void WithoutFiltersEveryRowIsListedInOrder( )
    {
-      string xls = Site.Send( "valtalor.aspx?0,", Source).Body;
+      string xls = Site.Send( "valtalor.aspx?0,", SignedIn).Body;
       Assert.DoesNotContain( "colspan=\"1\">", xls);
       int older = xls.IndexOf( Cell( "2025") + Cell( "IP") + Cell( "URBANO")), rustic = xls.IndexOf( Cell( "RUSTICO")), urban = xls.IndexOf( Cell( "2026") + Cell( "IP") + Cell( "URBANO"));
       Assert.True( older > 0 && older < rustic && rustic < urban);
