@@ -8,9 +8,9 @@ public class Part376Tests
 {
    static string Senior( int person)
    {
-      short a = 0, b = 0, c = 0, d = 0, e = 0;
-      string year = "", entered = "";
-      new pvalidarfccuotaminima().execute( "P376", ref person, ref a, ref b, ref c, ref d, ref year, ref e, ref entered);
+      short thisYear = 0, rfcYear = 0, age = 0, rfc1 = 0, birthYear = 0;
+      string birthYearText = "", entered = "";
+      new pvalidarfccuotaminima().execute( "P376", ref person, ref thisYear, ref rfcYear, ref age, ref rfc1, ref birthYearText, ref birthYear, ref entered);
       return entered;
    }
 
@@ -29,10 +29,9 @@ public class Part376Tests
       Site.Exec( "DELETE FROM ALTIPOSBENEFICIOSPREDIALGTO WHERE CveFteMT = 'P376';" +
          "INSERT INTO ALTIPOSBENEFICIOSPREDIALGTO (CveFteMT, TiposBeneficiosPredialId, TiposBeneficiosPredialImp) VALUES ('P376', '162A', 600);");
       string bare = "N";
-      decimal year, bimester, d1, d2, d3, d4, d5, d6, d7, d8, d9, d10, d11, d12, d13, d14, d15, d16;
-      long option;
-      new pcalculaimportescuotaminimarespaldo().execute( "P376", "162A", "", 100000m, 0m, 3761L, ref bare, out year, out bimester, out d1, out d2, out d3,
-         out d4, out d5, out d6, out d7, out d8, out option, out d9, out d10, out d11, out d12, out d13, out d14, out d15, out d16);
+      decimal year, bimester;
+      new pcalculaimportescuotaminimarespaldo().execute( "P376", "162A", "", 100000m, 0m, 3761L, ref bare, out year, out bimester, out _, out _, out _,
+         out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _);
       Assert.Equal( (600m, 100m), (year, bimester));
    }
 
@@ -46,10 +45,9 @@ public class Part376Tests
          "DELETE FROM ALTASAPREDIALXTERRENO WHERE CveFteMT = 'P376';" +
          "INSERT INTO ALTASAPREDIALXTERRENO (CveFteMT, TasaPredialXTerrenoId, TasaPredialXTerrenoInicialFecha, TasaPredialXTerrenoFinalFecha, TasaPredialXTerrenoTipoPredio, EstadoFisicoId, TasaPredialXTerrenoInferiorArea, TasaPredialXTerrenoSuperiorArea, TasaPredialXTerrenoTasa) VALUES ('P376', 1, '2000-01-01', '2100-01-01', 'U', 1, 0, 1000, 1);");
       string bare = "N";
-      decimal year, bimester, d1, d2, d3, d4, d5, d6, d7, d8, part, d10, excess, d11, d12, d13, d14, d15;
-      long option;
-      new pcalculaimportescuotaminimarespaldo().execute( "P376", "162", "", 100000m, 0m, 3762L, ref bare, out year, out bimester, out d1, out d2, out d3,
-         out d4, out d5, out d6, out d7, out d8, out option, out part, out d10, out excess, out d11, out d12, out d13, out d14, out d15);
+      decimal part, excess;
+      new pcalculaimportescuotaminimarespaldo().execute( "P376", "162", "", 100000m, 0m, 3762L, ref bare, out _, out _, out _, out _, out _,
+         out _, out _, out _, out _, out _, out _, out part, out _, out excess, out _, out _, out _, out _, out _);
       Assert.Equal( (40000m, 60000m), (part, excess));
    }
 }
