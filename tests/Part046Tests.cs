@@ -69,11 +69,10 @@ public class Part046Tests
       }
    }
 
-   static object Scalar( string sql) => Site.Scalar( sql);
    static object Change( string column, int id) =>
-      Scalar( "SELECT ModificarEdoCuentaBasura" + column + " FROM almodificaredocuentabasura WHERE CveFteMT = 'EV46' AND ModificarEdoCuentaBasuraId = " + id);
+      Site.Scalar( "SELECT ModificarEdoCuentaBasura" + column + " FROM almodificaredocuentabasura WHERE CveFteMT = 'EV46' AND ModificarEdoCuentaBasuraId = " + id);
    static string Account( ) =>
-      string.Join( " ", Enumerable.Range( 0, 4).Select( i => (string)Scalar( "SELECT PredioEdoCuentaBasuraEjercicio || '/' || PredioEdoCuentaBasuraPeriodo || ':' || PredioEdoCuentaBasuraImporte || ':' || trim(PredioEdoCuentaBasuraEstatus) || ':' || PredioEdoCuentaBasuraSaldo FROM al23predioedocuentabasura WHERE CveFteMT = 'EV46' ORDER BY 1 OFFSET " + i + " LIMIT 1") ?? "-"));
+      string.Join( " ", Enumerable.Range( 0, 4).Select( i => (string)Site.Scalar( "SELECT PredioEdoCuentaBasuraEjercicio || '/' || PredioEdoCuentaBasuraPeriodo || ':' || PredioEdoCuentaBasuraImporte || ':' || trim(PredioEdoCuentaBasuraEstatus) || ':' || PredioEdoCuentaBasuraSaldo FROM al23predioedocuentabasura WHERE CveFteMT = 'EV46' ORDER BY 1 OFFSET " + i + " LIMIT 1") ?? "-"));
    static string Ajax( string parms) => Site.Send( "tmodificaredocuentabasura.aspx?" + parms, Site.SignedIn).Body;
 
    static readonly string[] Range = { P + "INICIALEJERCICIO", "2025", P + "INICIALPERIODO", "1", P + "FINALEJERCICIO", "2026", P + "FINALPERIODO", "1" };
@@ -99,16 +98,16 @@ public class Part046Tests
       Assert.Equal( "PEREZ JUAN", page["NOMBRECOMPLETOPERSONA"]);
       Assert.Equal( "CAT-4601", page["PREDIOCVECATASTRAL"]);
       Assert.Equal( "220.00", page[P + "IMPORTEBASURA"]);
-      Assert.Equal( 0L, Scalar( "SELECT count(*) FROM almodificaredocuentabasura WHERE CveFteMT = 'EV46' AND ModificarEdoCuentaBasuraId = 6"));
+      Assert.Equal( 0L, Site.Scalar( "SELECT count(*) FROM almodificaredocuentabasura WHERE CveFteMT = 'EV46' AND ModificarEdoCuentaBasuraId = 6"));
       page.Do( "EENTER.");
       Assert.NotNull( page.Location);
       Assert.Equal( "ajuste", Change( "Observaciones", 6));
       Assert.Equal( 55.50m, Change( "NuevoImp", 6));
       Assert.Equal( "admin", ((string)Change( "Usuario", 6)).TrimEnd());
       Assert.Equal( "2024/6:80.00:NVO:80.00 2025/1:55.50:NVO:55.50 2025/2:100.00:PAG:0.00 2026/1:55.50:NVO:55.50", Account());
-      Assert.Equal( "Modificacion de Basura Predial", Scalar( "SELECT SolicitudDescripcion FROM tlsolicitud WHERE CveFteMT = 'EV46' AND GrupoTramiteId = 2 AND TramiteId = 1 AND SolicitudId = 6"));
-      Assert.Equal( 4601, Scalar( "SELECT CvePersona FROM tlsolicitud WHERE CveFteMT = 'EV46' AND SolicitudId = 6"));
-      Assert.Equal( "Modificaciones de Basura de Predial", Scalar( "SELECT SolicitudMovimientoDescripcion FROM tlsolicitudmovimiento WHERE CveFteMT = 'EV46' AND SolicitudId = 6 AND SolicitudMovimientoId = 1"));
+      Assert.Equal( "Modificacion de Basura Predial", Site.Scalar( "SELECT SolicitudDescripcion FROM tlsolicitud WHERE CveFteMT = 'EV46' AND GrupoTramiteId = 2 AND TramiteId = 1 AND SolicitudId = 6"));
+      Assert.Equal( 4601, Site.Scalar( "SELECT CvePersona FROM tlsolicitud WHERE CveFteMT = 'EV46' AND SolicitudId = 6"));
+      Assert.Equal( "Modificaciones de Basura de Predial", Site.Scalar( "SELECT SolicitudMovimientoDescripcion FROM tlsolicitudmovimiento WHERE CveFteMT = 'EV46' AND SolicitudId = 6 AND SolicitudMovimientoId = 1"));
    }
 
    [Fact]
@@ -133,7 +132,7 @@ public class Part046Tests
       Assert.Contains( "Confirme la eliminación de los datos.", page.Html);
       Assert.Contains( "K2BWarning", page.Html);
       page.Do( "EENTER.");
-      Assert.Equal( 0L, Scalar( "SELECT count(*) FROM almodificaredocuentabasura WHERE CveFteMT = 'EV46'"));
+      Assert.Equal( 0L, Site.Scalar( "SELECT count(*) FROM almodificaredocuentabasura WHERE CveFteMT = 'EV46'"));
    }
 
    [Fact]
@@ -152,7 +151,7 @@ public class Part046Tests
       var page = new Trn( "INS,EV46,0,2,1");
       Assert.Contains( "No existe 'AlPredio'.", page.Do( "ECHECK.", With( "PREDIOID", "4699")));
       Assert.Equal( "0", page["IsConfirmed"]);
-      Assert.Equal( 1L, Scalar( "SELECT count(*) FROM almodificaredocuentabasura WHERE CveFteMT = 'EV46'"));
+      Assert.Equal( 1L, Site.Scalar( "SELECT count(*) FROM almodificaredocuentabasura WHERE CveFteMT = 'EV46'"));
    }
 
    [Fact]
@@ -181,7 +180,7 @@ public class Part046Tests
    {
       var page = new Trn( "INS,EV46,0,2,1");
       Assert.Contains( "El valor no representa un número correcto.", page.Do( "EENTER.", With( "PREDIOID", "4601", P + "INICIALPERIODO", "100", "IsConfirmed", "1")));
-      Assert.Equal( 1L, Scalar( "SELECT count(*) FROM almodificaredocuentabasura WHERE CveFteMT = 'EV46'"));
+      Assert.Equal( 1L, Site.Scalar( "SELECT count(*) FROM almodificaredocuentabasura WHERE CveFteMT = 'EV46'"));
       Assert.Contains( "2025/1:100.00:NVO:100.00", Account());
    }
 
