@@ -69,7 +69,6 @@ namespace GxEncryptionLib { internal class NamespaceMarker { } }
 namespace models { internal class NamespaceMarker { } }
 namespace GeneXus.Properties { internal class NamespaceMarker { } }
 namespace GeneXus.SD { internal class NamespaceMarker { } }
-namespace System.Web.Services.Protocols { internal class NamespaceMarker { } }
 namespace GeneXus.SD.CallProcedure { internal class NamespaceMarker { } }
 namespace GeneXus.Profile { internal class NamespaceMarker { } }
 namespace GeneXus.WebComponents { internal class NamespaceMarker { } }
@@ -115,9 +114,6 @@ namespace GeneXus.XMLContracts { internal class NamespaceMarker { } }
 namespace GeneXus.XMLContracts.WebServices { internal class NamespaceMarker { } }
 namespace GeneXus.Json { internal class NamespaceMarker { } }
 namespace GxNetCoreStartup { internal class NamespaceMarker { } }
-// Framework namespaces (System.Web.Services.dll) that the usings name; the build does not
-// reference that assembly and the types use nothing from it.
-namespace System.Web.Services { internal class NamespaceMarker { } }
 namespace GeneXus.Sec { internal class NamespaceMarker { } }
 namespace GeneXus.Win { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Model { internal class NamespaceMarker { } }
@@ -638,7 +634,6 @@ namespace GeneXus.Programs.zona { internal class NamespaceMarker { } }
 namespace GeneXus.XtendedDataAccessLayer { internal class NamespaceMarker { } }
 namespace GeneXus.Builder { internal class NamespaceMarker { } }
 namespace GeneXus.Domain { internal class NamespaceMarker { } }
-namespace System.Web.DynamicData { internal class NamespaceMarker { } }
 namespace GeneXus.Controls.GxEventProvider { internal class NamespaceMarker { } }
 namespace GeneXus.Http.HttpService { internal class NamespaceMarker { } }
 namespace Isabel.WebControls.GridRender { internal class NamespaceMarker { } }
