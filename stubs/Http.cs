@@ -813,7 +813,7 @@ namespace GeneXus.Http
          }
       }
 
-      // The standard controls that part 048's pager writes on the context: the one-line edit (the
+      // The standard controls that a pager writes on the context: the one-line edit (the
       // same control as gx_single_line_edit), the image and the label, written as the page's own
       // control writers write them.
       // The edit of the pages that pass a second visibility flag before the enabled one and the
@@ -1063,7 +1063,7 @@ namespace GeneXus.WebControls
       public int Visible { get; set; } = 1;
    }
 
-   // A hyperlink control; 264's prompt names it only in a using alias.
+   // A hyperlink control; a prompt names it only in a using alias.
    public class GXHyperLink : GXWebControl
    {
    }

@@ -1,5 +1,5 @@
 // Stand-in for the generated code's runtime: namespaces that the parts name in their usings and
-// from which the built parts use nothing yet.
+// from which the built parts use nothing.
 namespace GeneXus.Cache { internal class NamespaceMarker { } }
 namespace GeneXus.Configuration { internal class NamespaceMarker { } }
 namespace GeneXus.Controllers { internal class NamespaceMarker { } }
@@ -442,7 +442,8 @@ namespace GeneXus.Threading { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.SimpleRepository { internal class NamespaceMarker { } }
 namespace GeneXus.Data.GXCursor { internal class NamespaceMarker { } }
 namespace GeneXus.DataHandlers { internal class NamespaceMarker { } }
-// Part 220's usings (tsmodificacionprediogto.checks_standaloneModal.cs and beside it): modules and runtime namespaces from which it uses nothing.
+// Runtime namespaces and modules of the program that the usings name and from which the built
+// parts use nothing.
 namespace GeneXus.WebRemoting { internal class NamespaceMarker { } }
 namespace GeneXus.WebServices.WSFactory { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls.SpecialDataTypes { internal class NamespaceMarker { } }
