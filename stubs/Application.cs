@@ -222,7 +222,7 @@ namespace GeneXus.Application
       public string GetPhysicalPath( ) => httpContext?.Request.PhysicalApplicationPath ?? AppDomain.CurrentDomain.BaseDirectory;
 
       // 1 for browsers of the Mozilla line (every current one), 2 for Internet Explorer.
-      public short GetBrowserType( ) => (short)((httpContext?.Request.UserAgent ?? "").Contains( "MSIE") ? 2 : 1);
+      public short GetBrowserType( ) => (short)((httpContext?.Request.UserAgent ?? "").Contains( "MSIE") ? BrowserType.IE : 1);
       public string GetBrowserVersion( ) => httpContext?.Request.Browser?.Version ?? "";
 
       // The messages that a page still holds when it sends the user on are left in the user's

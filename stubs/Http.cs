@@ -845,7 +845,7 @@ namespace GeneXus.Http
          sStyleString = sStyleString + (nVisible != 0 ? "" : ";display:none;");
          if ( nEnabled != 0)
             script = OnClickScript( nJScriptCode, sEventName, sCallerPgm, ";return false;", "');");
-         bool iconInput = context.GetBrowserType( ) != 5 && ( context.GetBrowserType( ) != 2 || StringUtil.StrCmp( context.GetBrowserVersion( ), "5.0") > 0);
+         bool iconInput = context.GetBrowserType( ) != BrowserType.TV && ( context.GetBrowserType( ) != BrowserType.IE || StringUtil.StrCmp( context.GetBrowserVersion( ), "5.0") > 0);
          if ( nEnabled == 0)
          {
             LinkStart( context, sLinkURL, sLinkTarget);

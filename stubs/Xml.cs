@@ -145,7 +145,7 @@ namespace GeneXus.XML
          bool hasChildren = false;
          foreach ( XmlNode child in e.ChildNodes)
             hasChildren |= child is XmlElement;
-         nodes.Add( new Node { Name = e.Name, LocalName = e.LocalName, NamespaceURI = e.NamespaceURI, Value = hasChildren ? "" : e.InnerText, NodeType = 1 });
+         nodes.Add( new Node { Name = e.Name, LocalName = e.LocalName, NamespaceURI = e.NamespaceURI, Value = hasChildren ? "" : e.InnerText, NodeType = ELEMENT_NODE });
          if ( !hasChildren)
             return;
          foreach ( XmlNode child in e.ChildNodes)
@@ -174,12 +174,12 @@ namespace GeneXus.XML
       {
          get
          {
-            if ( index >= nodes.Count || nodes[index].NodeType != 1)
+            if ( index >= nodes.Count || nodes[index].NodeType != ELEMENT_NODE)
                return 1;
             var open = new System.Collections.Generic.List<int> { index };
             for ( int j = index + 1; j < nodes.Count && open.Count > 0; j++)
             {
-               if ( nodes[j].NodeType == 1)
+               if ( nodes[j].NodeType == ELEMENT_NODE)
                {
                   open.Add( j);
                   continue;
@@ -328,7 +328,7 @@ namespace GeneXus.Utils
          var reader = new GXXMLReader( xml);
          reader.Read();
          var type = GeneXus.Metadata.ClassLoader.FindType( assemblyNamespace, typeName);
-         while ( reader.NodeType == 1)
+         while ( reader.NodeType == GXXMLReader.ELEMENT_NODE)
          {
             var item = (GxUserType)Activator.CreateInstance( type, new object[] { context });
             item.readxml( reader, itemName);
@@ -353,13 +353,13 @@ namespace GeneXus.Utils
       {
          Clear();
          short err = oReader.Read();
-         if ( !( oReader.NodeType == 1 && oReader.LocalName == itemName))
+         if ( !( oReader.NodeType == GXXMLReader.ELEMENT_NODE && oReader.LocalName == itemName))
          {
             oReader.Back();
             return 1;
          }
          var type = GeneXus.Metadata.ClassLoader.FindType( assemblyNamespace, typeName);
-         while ( err > 0 && oReader.NodeType == 1 && oReader.LocalName == itemName)
+         while ( err > 0 && oReader.NodeType == GXXMLReader.ELEMENT_NODE && oReader.LocalName == itemName)
          {
             var item = (GxUserType)Activator.CreateInstance( type, new object[] { context });
             err = item.readxml( oReader, itemName);
