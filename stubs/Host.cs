@@ -39,7 +39,6 @@ namespace GeneXus.Http
 namespace GeneXus.Http
 {
    using System.Collections.Generic;
-   using System.Net;
    using System.Threading;
    using System.Web.Hosting;
 

@@ -439,7 +439,7 @@ namespace GeneXus.Http
             return;
          }
          gx_hidden_field( sCtrlName, sValue);
-         string roClass = string.IsNullOrEmpty( sClassString) || (sClassString ?? "").StartsWith( "Readonly") ? sClassString : "Readonly" + sClassString;
+         string roClass = string.IsNullOrEmpty( sClassString) || sClassString.StartsWith( "Readonly") ? sClassString : "Readonly" + sClassString;
          WriteHtmlText( "<span id=\"span_" + sCtrlName + "\"" + Attr( "class", roClass) + Attr( "style", nVisible != 0 ? "" : "display:none;") + ">");
          SendWebValueSpace( sFormatedValue);
          WriteHtmlText( "</span>");
@@ -874,9 +874,9 @@ namespace GeneXus.Http
             context.WriteHtmlText( " align=\"" + StringUtil.LTrim( sAlign) + "\"");
          if ( StringUtil.Len( sClassString) == 0 || nBorderWidth > 0)
          {
-            context.WriteHtmlText( " border=\"" + StringUtil.Str( (decimal)nBorderWidth, 3, 0) + "\"");
+            context.WriteHtmlText( " border=\"" + StringUtil.Str( nBorderWidth, 3, 0) + "\"");
             if ( StringUtil.Len( sClassString) > 0)
-               sStyleString = sStyleString + ";border-width: " + StringUtil.Str( (decimal)nBorderWidth, 3, 0);
+               sStyleString = sStyleString + ";border-width: " + StringUtil.Str( nBorderWidth, 3, 0);
          }
          if ( StringUtil.RTrim( sAlternateText) != "")
             context.WriteHtmlText( " alt=\"" + sAlternateText + "\"");

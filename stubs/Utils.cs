@@ -783,13 +783,11 @@ namespace GeneXus.Utils
             value = 0;
             return 0;
          }
-         decimal v;
-         if ( !decimal.TryParse( text, NumberStyles.Number, CultureInfo.InvariantCulture, out v))
+         if ( !decimal.TryParse( text, NumberStyles.Number, CultureInfo.InvariantCulture, out value))
          {
             value = 0;
             return -1;
          }
-         value = v;
          return 0;
       }
 
