@@ -315,11 +315,11 @@ namespace GeneXus.Application
       // What a page puts before the names of its scripts: nothing, as the site serves them beside
       // the page on http and https alike.
       public string GetHttpSecureProtocol( ) => "";
-      // Static files are served by the site itself: the prefix is the application's own path.
       public string GetURLWithoutQueryString( string url) => (url ?? "").Split( '?')[0];
       public bool isLocalStorageSupported( ) => true;
       public bool isSpaRequest( ) => false;
       public string localStorageHtml => "";
+      // Static files are served by the site itself: the prefix is the application's own path.
       public string GetCdnPrefix( ) => (httpContext?.Request.ApplicationPath ?? "").TrimEnd( '/');
       public bool ExposeMetadata( ) => true;
 

@@ -277,8 +277,6 @@ namespace GeneXus.Utils
          return Val( s, ".");
       }
 
-      // The number that s writes, with decSep as decimal point and thousandsSep grouping
-      // ("." and "," when empty); 0 when s is no number.
       public static decimal Round( decimal value, int dec) => Math.Round( value, dec, MidpointRounding.AwayFromZero);
       public static decimal Int( decimal value) => Math.Truncate( value);
       // value cut, not rounded, to dec decimals.
