@@ -1,5 +1,6 @@
 using System;
 using System.Xml.Serialization;
+using System.ServiceModel;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

@@ -76,9 +76,6 @@ namespace GeneXus.IntegrationAuthentication { internal class NamespaceMarker { }
 namespace GeneXus.Attributes { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.SqlClient { internal class NamespaceMarker { } }
 namespace GeneXus.Data.SqlClient { internal class NamespaceMarker { } }
-// A framework namespace (System.Web.DataVisualization) that the page names in a using and from
-// which it uses nothing.
-namespace System.Web.UI.DataVisualization.Charting { internal class NamespaceMarker { } }
 namespace GeneXus.WebSockets { internal class NamespaceMarker { } }
 namespace GeneXus.Os { internal class NamespaceMarker { } }
 namespace GeneXus.Diagnostics { internal class NamespaceMarker { } }
@@ -334,7 +331,6 @@ namespace GeneXus.Programs.webdesk { internal class NamespaceMarker { } }
 namespace com.genexus.ldap { internal class NamespaceMarker { } }
 namespace com.genexus.db.service { internal class NamespaceMarker { } }
 namespace com.genexus.reports { internal class NamespaceMarker { } }
-namespace System.Windows.Forms { internal class NamespaceMarker { } }
 namespace GeneXus.Image { internal class NamespaceMarker { } }
 namespace GeneXus.Mail.GXMailMessage { internal class NamespaceMarker { } }
 namespace GeneXus.Middleware { internal class NamespaceMarker { } }

@@ -396,12 +396,6 @@ namespace GeneXus.Utils
       public Type ItemType { get; set; }
    }
 
-   // Marks a structured type as one that the XML serializer writes and reads.
-   [AttributeUsage( AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method)]
-   public partial class XmlSerializerFormatAttribute : Attribute
-   {
-   }
-
    // The node types that a structured type's readxml compares the reader's NodeType with.
    public static partial class XMLReadType
    {
