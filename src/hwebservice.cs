@@ -405,6 +405,26 @@ namespace GeneXus.Programs
       protected void E11C82( )
       {
          AV30PagoEn = "0";
+         AV51Prefer = "DOMHOSTNAM";
+         /* Execute user subroutine: 'GETPREFERENCIA' */
+         S112 ();
+         if (returnInSub) return;
+         AV19HOST = AV52ValTex;
+         AV51Prefer = "URLBASEHN";
+         /* Execute user subroutine: 'GETPREFERENCIA' */
+         S112 ();
+         if (returnInSub) return;
+         AV46URLBAS = AV52ValTex;
+         AV51Prefer = "URLHOSTNAM";
+         /* Execute user subroutine: 'GETPREFERENCIA' */
+         S112 ();
+         if (returnInSub) return;
+         AV45URL = AV52ValTex;
+         AV51Prefer = "HTTP-HTTPS";
+         /* Execute user subroutine: 'GETPREFERENCIA' */
+         S112 ();
+         if (returnInSub) return;
+         AV50Secure = AV53ValNum;
          AV20httpcl.Host = StringUtil.Trim( AV19HOST);
          AV20httpcl.BaseURL = StringUtil.Trim( AV46URLBAS);
          AV20httpcl.Secure = (int)((short)(AV50Secure));
@@ -423,6 +443,16 @@ namespace GeneXus.Programs
          AV20httpcl.AddVariable("parm_c_b_17", StringUtil.Trim( AV26PagoEn));
          AV20httpcl.Execute("POST", StringUtil.Trim( AV45URL));
          lblTextblock3_Caption = (string)(AV20httpcl.ToString());
+      }
+
+      protected void S112( )
+      {
+         /* 'GETPREFERENCIA' Routine */
+         GXt_char3 = "TELSALIA";
+         GXt_int5 = AV17Contex.gxTpr_Cveejemt;
+         GXt_char2 = "CATASTRO";
+         new plocpreferencia(context ).execute( ref  GXt_char3, ref  GXt_int5, ref  GXt_char2, ref  AV51Prefer, ref  AV52ValTex, ref  AV53ValNum, ref  AV54ValOpc, ref  AV55ExiPre) ;
+         AV17Contex.gxTpr_Cveejemt = GXt_int5;
       }
 
       public override void setparameters( Object[] obj )
@@ -783,11 +813,23 @@ namespace GeneXus.Programs
          GX_FocusControl = "";
          GXt_char2 = "";
          GXt_char3 = "";
+         AV51Prefer = "";
+         AV52ValTex = "";
+         AV53ValNum = 0;
+         AV54ValOpc = "";
+         AV55ExiPre = "";
+         GXt_int5 = 0;
          /* GeneXus formulas. */
          context.Gx_err = 0;
       }
 
       private short AV33PagoEn ;
+      private short GXt_int5 ;
+      private decimal AV53ValNum ;
+      private string AV51Prefer ;
+      private string AV52ValTex ;
+      private string AV54ValOpc ;
+      private string AV55ExiPre ;
       private short AV29PagoEn ;
       private short AV28PagoEn ;
       private short AV25PagoEn ;

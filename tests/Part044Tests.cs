@@ -5,11 +5,20 @@ using Xunit;
 
 // The online-payment page of part 044 (hwebservice.aspx?host, base URL, URL, secure, payment id,
 // service type, amount, client, currency, language, financing, financing period, e-mail, phone,
-// due date, HMAC), run through the host: its Refresh posts the payment to the payment server
-// (here the host's own pagoenlinea.axd stand-in) and shows the server's answer in its text block.
+// due date, HMAC), run through the host: its Refresh posts the payment to the payment server that
+// the year's TELSALIA preferences name (here the host's own pagoenlinea.axd stand-in) and shows the
+// server's answer in its text block.
 public class Part044Tests
 {
    static readonly string Host = Uri.EscapeDataString( new Uri( Site.Url).Authority);
+
+   public Part044Tests( )
+   {
+      Site.Exec( "DELETE FROM xi000005 WHERE CveFteMT = 'TELSALIA' AND CveEjeMT IN (2025, 2026) AND CveModApl = 'CATASTRO';" +
+            "INSERT INTO xi000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValTexPref, ValNumPref, ValOpcPref) VALUES" +
+            " ('TELSALIA', 2026, 'CATASTRO', 'DOMHOSTNAM', '" + new Uri( Site.Url).Authority + "', 0, ''), ('TELSALIA', 2026, 'CATASTRO', 'URLHOSTNAM', 'pagoenlinea.axd', 0, '')," +
+            " ('TELSALIA', 2025, 'CATASTRO', 'DOMHOSTNAM', '127.0.0.1:1', 0, '');");
+   }
 
    static string Pars( string host, long payment, string amount, string client = "CLI01", string period = "6", string hmac = "HMAC01") =>
          host + ",,pagoenlinea.axd,0.00," + payment + ",3," + amount + "," + client + ",1,2,1," + period + ",pagos%40example.mx,5551234,20261231," + hmac;
@@ -61,9 +70,16 @@ public class Part044Tests
    }
 
    [Fact]
+   public void ThePaymentGoesToThePreferencesServerNotToAHostInTheAddress( )
+   {
+      string page = Site.Send( "hwebservice.aspx?" + Pars( "127.0.0.1%3A1", 4407, "10"), Site.SignedIn).Body;
+      Assert.Equal( "4407", Sent( page, "s_transm").Trim());
+   }
+
+   [Fact]
    public void UnreachableServerLeavesTheTextBlockEmpty( )
    {
-      var answer = Site.Send( "hwebservice.aspx?" + Pars( "127.0.0.1%3A1", 4405, "10"), Site.SignedIn);
+      var answer = Site.Send( "hwebservice.aspx?" + Pars( Host, 4405, "10"), Site.SignedIn.Replace( "MT_Ejercicio=2026", "MT_Ejercicio=2025"));
       Assert.Equal( HttpStatusCode.OK, answer.Status);
       Assert.Equal( "", TextBlock( answer.Body));
       Assert.Contains( "</html>", answer.Body);
