@@ -299,9 +299,9 @@ namespace GeneXus.Programs
 			AV31ActorI = 5;
 			// Rejection hands actor 5 a link that opens the request in update mode.
 			AV33URL = "catastro/tsdivisionpredio.aspx?UPD"+","+StringUtil.Trim( A42CveFteM)+","+StringUtil.Trim( StringUtil.Str( (decimal)(A745SDivis), 10, 0))+","+StringUtil.Trim( StringUtil.Str( (decimal)(AV30GrupoT), 10, 0))+","+StringUtil.Trim( StringUtil.Str( (decimal)(AV29Tramit), 10, 0));
-			context.wjLoc = formatLink("hrechazarsolicitud.aspx") + "?" + UrlEncode(StringUtil.RTrim(AV33URL)) + "," + UrlEncode("" +AV31ActorI) + "," + UrlEncode(StringUtil.RTrim("Su solicitud ha sido rechazada")) + "," + UrlEncode("" +A745SDivis) + "," + UrlEncode("" +AV30GrupoT) + "," + UrlEncode("" +AV29Tramit);
 			S112 ();
 			if (returnInSub) return;
+			context.wjLoc = formatLink("hrechazarsolicitud.aspx") + "?" + UrlEncode(StringUtil.RTrim(AV33URL)) + "," + UrlEncode("" +AV31ActorI) + "," + UrlEncode(StringUtil.RTrim("Su solicitud ha sido rechazada")) + "," + UrlEncode("" +A745SDivis) + "," + UrlEncode("" +AV30GrupoT) + "," + UrlEncode("" +AV29Tramit);
 		}
 
 		protected void E121L2( )

@@ -59,13 +59,13 @@ namespace GeneXus.Programs
          AV85GPOTRA = AV78ValorN;
          AV76Prefer = "TRAMCAMPRO";
          new plocpreferencia(context ).execute(  ref AV53CveFte,  ref AV74CveEje,  ref AV75Modulo,  ref AV76Prefer, ref  AV77ValorT, ref  AV78ValorN, ref  AV79ValorO, ref  AV80Existe) ;
+         AV86TRAMCA = AV78ValorN;
          // Module and key temporaries are set again before each call because they are passed by
          // ref and the callee may change them.
          GXt_char6 = "ALTEP";
          GXt_char5 = "PORADITRAS";
          new plocpreferencia(context ).execute(  ref AV53CveFte,  ref AV74CveEje,  ref GXt_char6,  ref GXt_char5, ref  AV77ValorT, ref  AV78ValorN, ref  AV79ValorO, ref  AV80Existe) ;
          AV116Adici = AV78ValorN;
-         AV86TRAMCA = AV78ValorN;
          // The default "08" is kept when the MUNDEFAULT preference text is empty or only blanks.
          AV114MUNDE = "08";
          GXt_char6 = "MUNDEFAULT";

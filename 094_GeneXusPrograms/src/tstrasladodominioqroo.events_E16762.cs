@@ -125,9 +125,9 @@ namespace GeneXus.Programs {
 						}
 						else
 						{
-							// In this branch AV43URL is always the concentradotras statement,
-							// whatever AV119ACTSI holds. AV119ACTSI only decides whether the
-							// declaration and valuation reports follow.
+							// AV119ACTSI "S" gives the concentradotras receipt alone; otherwise the
+							// regular statement goes with the declaration and valuation reports,
+							// as in the matching update branch.
 							AV43URL = formatLink("oestadocuentapredialpaseconcentradotras.aspx") + "?" + UrlEncode(StringUtil.RTrim(A42CveFteM)) + "," + UrlEncode("" +AV49Contex.gxTpr_Cveejemt) + "," + UrlEncode("" +AV39GrupoT) + "," + UrlEncode("" +AV40Tramit) + "," + UrlEncode("" +A1378STras);
 							if ( StringUtil.RTrim( AV119ACTSI) == "S")
 							{
@@ -136,6 +136,7 @@ namespace GeneXus.Programs {
 							}
 							else
 							{
+								AV43URL = formatLink("oestadocuentapredialpaseqroo.aspx") + "?" + UrlEncode(StringUtil.RTrim(A42CveFteM)) + "," + UrlEncode("" +AV49Contex.gxTpr_Cveejemt) + "," + UrlEncode("" +AV39GrupoT) + "," + UrlEncode("" +AV40Tramit) + "," + UrlEncode("" +A1378STras);
 								if ( StringUtil.RTrim( AV120Valor) == "S")
 								{
 									AV93Url3 = formatLink("oftodeclaracionisabinorledor.aspx") + "?" + UrlEncode(StringUtil.RTrim(A42CveFteM)) + "," + UrlEncode("" +A1378STras);

@@ -499,12 +499,12 @@ namespace GeneXus.Programs
          // The rejection link uses UPD mode, so the request reopens editable. It is sent with
          // actor 4.
          AV38URL = "catastro/tsfusionpredio.aspx?UPD,"+StringUtil.Trim( A42CveFteM)+","+StringUtil.Trim( StringUtil.Str( (decimal)(A759SFusio), 10, 0))+","+StringUtil.Trim( StringUtil.Str( (decimal)(AV26GrupoT), 10, 0))+","+StringUtil.Trim( StringUtil.Str( (decimal)(AV25Tramit), 10, 0));
-         context.wjLoc = formatLink("hrechazarsolicitud.aspx") + "?" + UrlEncode(StringUtil.RTrim(AV38URL)) + "," + UrlEncode("" +AV39ActorI) + "," + UrlEncode(StringUtil.RTrim("Su solicitud ha sido rechazada")) + "," + UrlEncode("" +A759SFusio) + "," + UrlEncode("" +AV26GrupoT) + "," + UrlEncode("" +AV25Tramit);
          S112 ();
          if ( returnInSub )
          {
             returnInSub = true;
          }
+         context.wjLoc = formatLink("hrechazarsolicitud.aspx") + "?" + UrlEncode(StringUtil.RTrim(AV38URL)) + "," + UrlEncode("" +AV39ActorI) + "," + UrlEncode(StringUtil.RTrim("Su solicitud ha sido rechazada")) + "," + UrlEncode("" +A759SFusio) + "," + UrlEncode("" +AV26GrupoT) + "," + UrlEncode("" +AV25Tramit);
       }
 
       /// <summary>
