@@ -470,13 +470,13 @@ namespace GeneXus.Programs {
                if ( StringUtil.RTrim( Gx_mode) != "INS" )
                {
                   getByPrimaryKey( ) ;
-                  // In update or display mode the record is confirmed after loading, and focus
-                  // goes to the Enter button only if confirming raised no error. Delete mode loads
-                  // the record but skips confirmation. A missing record reports "noinsert" and
+                  // In delete mode the record is confirmed after loading, and focus goes to the
+                  // Enter button only if confirming raised no error. Update and display modes load
+                  // the record but skip confirmation. A missing record reports "noinsert" and
                   // sets AnyError.
                   if ( RcdFound145 == 1 )
                   {
-                     if ( StringUtil.RTrim( Gx_mode) != "DLT" )
+                     if ( StringUtil.RTrim( Gx_mode) == "DLT" )
                      {
                         CONFIRM_4Q0( ) ;
                         if ( AnyError == 0 )

@@ -84,7 +84,9 @@ public class Part108Tests : IClassFixture<QualifierChangeData>
    {
       string html = Open( "UPD", 41);
       Assert.Equal( "D108", Regex.Match( html, "<option value=\"([^\"]*)\" selected").Groups[1].Value);
-      Assert.Equal( HttpStatusCode.Found, Press( html, "EENTER.", "SMODIFICACIONCALIFICATIVOCALIFICATIVOID", "").Status);
+      var first = Press( html, "EENTER.", "SMODIFICACIONCALIFICATIVOCALIFICATIVOID", "");
+      Assert.Equal( "Confirme los datos.", Messages( first.Body));
+      Assert.Equal( HttpStatusCode.Found, Press( first.Body, "EENTER.").Status);
       Assert.Equal( DBNull.Value, Site.Scalar( "SELECT SModificacionCalificativoCalificativoId FROM alsmodificacioncalificativo WHERE CveFteMT = 'P108' AND SModificacionCalificativoId = 41"));
       Assert.Equal( DBNull.Value, Qualifier( 1080002));
    }
@@ -92,9 +94,10 @@ public class Part108Tests : IClassFixture<QualifierChangeData>
    [Fact]
    public void ADeletedRequestIsNotAppliedAndGoesOnToTheAmountChange( )
    {
-      var first = Press( Open( "DLT", 40), "EENTER.");
-      Assert.Equal( "Confirme la eliminación de los datos.", Messages( first.Body));
-      var second = Press( first.Body, "EENTER.");
+      // Opened to delete, the request comes confirmed, so one Enter deletes it.
+      string html = Open( "DLT", 40);
+      Assert.Equal( "Confirme la eliminación de los datos.", Messages( html));
+      var second = Press( html, "EENTER.");
       Assert.EndsWith( "tsmodificacionimporte.aspx?INS,P108,0,1080003", second.Location);
       Assert.Equal( 0L, Site.Scalar( "SELECT count(*) FROM alsmodificacioncalificativo WHERE CveFteMT = 'P108' AND SModificacionCalificativoId = 40"));
       Assert.Equal( DBNull.Value, Qualifier( 1080003));
