@@ -321,7 +321,7 @@ namespace GeneXus.Programs {
          // Surface records are written in every mode, delete included, and only after the history
          // step. The A fields are passed by reference, so the procedure can change them before the
          // form navigates back.
-         new pllenasuperficiesdivisionpredialhgo(context ).execute( ref  A42CveFteM, ref  A2579Trasl, ref  A2616Super, ref  A2617SupHa, ref  A2618SupCo, ref  A2618SupCo, ref  A2620Predi) ;
+         new pllenasuperficiesdivisionpredialhgo(context ).execute( ref  A42CveFteM, ref  A2579Trasl, ref  A2616Super, ref  A2617SupHa, ref  A2618SupCo, ref  A2619SupIn, ref  A2620Predi) ;
          S112 ();
          if (returnInSub) return;
       }

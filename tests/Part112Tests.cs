@@ -22,8 +22,8 @@ public class DivisionData
             "INSERT INTO xipersonas (CveFteMT, CvePersona, TipoPersona, NombrePersona, ApellidoPaternoPersona, ApellidoMaternoPersona, PersonaCalle, PersonaNumExt) VALUES ('P112', 7, 'F', 'MARIA', 'LOPEZ', 'RUIZ', 'HIDALGO', 12);" +
             "INSERT INTO xilocalidades VALUES ('M2', '13', '1', '1', '48', '1', 'PACHUCA'), ('M2', '13', '1', '1', '48', '2', 'TULANCINGO');" +
             "INSERT INTO xicolonias VALUES ('M2', '13', '1', '1', '48', '1', '5', 'CENTRO'), ('M2', '13', '1', '1', '48', '1', '6', 'NORTE');" +
-            "INSERT INTO alpredio (CveFteMT, PredioId, CvePersona, CalificativoPropietarioId, PredioCveCatastral, PredioContribuyenteNombre, PredioTotalTerreno, PredioTotalConstruccion, ZonaId, ManzanaId, PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId, PredioColoniaId, EstadoFisicoId)" +
-            " VALUES ('P112', 1120, 7, 'NOR', '480100300001', 'MARIA LOPEZ', 500, 120, 1, 3, 'M2', '13', '1', '1', '48', '1', '5', 1);" +
+            "INSERT INTO alpredio (CveFteMT, PredioId, CvePersona, CalificativoPropietarioId, PredioCveCatastral, PredioContribuyenteNombre, PredioTotalTerreno, PredioTotalConstruccion, PredioSupComercio, PredioSupIndustrial, ZonaId, ManzanaId, PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId, PredioColoniaId, EstadoFisicoId)" +
+            " VALUES ('P112', 1120, 7, 'NOR', '480100300001', 'MARIA LOPEZ', 500, 120, 80, 30, 1, 3, 'M2', '13', '1', '1', '48', '1', '5', 1);" +
             "INSERT INTO altrasladodominiodivisonpredioshgo (CveFteMT, TrasladoDominioDivisonPrediosTordazaId, PredioId, CvePersonaDivPred, DivPredPaisId, DivPredEntidadFederativaId, DivPredRegionId, DivPredDistritoId, DivPredMunicipioId, DivPredLocalidadId, DivPredColoniaId, DivPredZona, DivPredManzana, DivPredStatus, DivPredioTipoPredio) VALUES" +
             " ('P112', 50, 1120, 7, 'M2', '13', '1', '1', '48', '1', '5', 1, '3', 'N', 'Urbano'), ('P112', 60, 1120, 7, 'M2', '13', '1', '1', '48', '1', '5', 1, '3', 'N', 'Urbano');" +
             "INSERT INTO alhistoricodivpredhgo VALUES ('P112', 50, 1, 'INS', 'admin', '2026-12-01');");
@@ -80,6 +80,13 @@ public class Part112Tests : IClassFixture<DivisionData>
       Assert.Equal( "MARIA|LOPEZ|HIDALGO", Site.Scalar( "SELECT NombrePersonaDivPred || '|' || ApellidoPaternoPersonaDivPred || '|' || PersonaCalleDivPred FROM altrasladodominiodivisonpredioshgo" + where));
       Assert.Equal( "INS", Site.Scalar( "SELECT HistoricoDivPredModo FROM alhistoricodivpredhgo" + where));
       Assert.Equal( 400m, Site.Scalar( "SELECT SuperficieTerreno FROM alsuperficiesdivpredhgo" + where));
+   }
+
+   [Fact]
+   public void TheSurfacesLeftKeepTheParcelsIndustrialSurface( )
+   {
+      Assert.Equal( HttpStatusCode.Found, Site.Send( Page + "?INS,P112,0", Site.SignedIn, Enter( 1, "5")).Status);
+      Assert.Equal( "80.0000|30.0000", Site.Scalar( "SELECT SupComercio || '|' || SupIndustrial FROM alsuperficiesdivpredhgo WHERE CveFteMT = 'P112' ORDER BY TrasladoDominioDivisonPrediosTordazaId DESC LIMIT 1"));
    }
 
    [Fact]
