@@ -21,6 +21,7 @@ public class NoDebtParcelsData
             " ('P110', 11003, 11003, '0110003', NULL, 'beto al corriente', 'calle tres', '', '', '', '', 0, 0, 0, 0, 0, 'Rural', 1, 'A')," +
             " ('P110', 11002, 11002, '0110002', NULL, 'con impuesto', '', '', '', '', '', 0, 0, 0, 0, 0, 'Rural', 1, 'A')," +
             " ('P110', 11004, 11004, '0110004', NULL, 'con rezago', '', '', '', '', '', 0, 0, 0, 0, 0, 'Rural', 1, 'A');" +
+            "UPDATE altemporaladeudopredial SET TemporalAdeudoPredialRezagoDeEjerciciosAnteriores = 45.6, TemporalAdeudoPredialRezagoDelEjercicioActual = 7 WHERE TemporalAdeudoPredialId = 11001;" +
             "INSERT INTO xipersonas (CveFteMT, CvePersona, TipoPersona) VALUES ('P110', 11001, 'M'), ('P110', 11003, 'F'), ('P110', 11002, 'F'), ('P110', 11004, 'F');");
    }
 }
@@ -46,6 +47,12 @@ public class Part110Tests : IClassFixture<NoDebtParcelsData>
       Assert.Contains( Cells( "         1,234.50", "Urbano", "15/03/2026", "A"), xls);
       Assert.DoesNotContain( "0110002", xls);
       Assert.DoesNotContain( "0110004", xls);
+   }
+
+   [Fact]
+   public void TheChargeColumnsShowTheAmountsPaid( )
+   {
+      Assert.Contains( Cells( "2026-6", "            45.60", "             7.00"), Site.Send( Url, Site.SignedIn).Body);
    }
 
    [Fact]
