@@ -39,6 +39,19 @@ public class Part024Tests
       Assert.Equal( 0m, Site.Scalar( "SELECT STrasladoDominioTotal FROM ALSTRASLADODOMINIO WHERE CveFteMT = 'P024' AND STrasladoDominioId = 7"));
    }
 
+   // Price 1,000,000 at 50% grosses up to 2,000,000, the largest appraisal: the 50% base is 1,000,000, the 2%
+   // tax 20,000, plus 4%. With no notary there is no due date, so the rate is the one of year 0.
+   [Fact]
+   public void TotalIsWorkedOutFromTheGrossedUpPrice( )
+   {
+      Site.Exec( "DELETE FROM ALSTRASLADODOMINIO WHERE CveFteMT = 'P024'; DELETE FROM coqtasaimpuestotrasladodominio WHERE CveFteMT = 'P024';" +
+         "INSERT INTO coqtasaimpuestotrasladodominio VALUES ('P024', 0, 2);" +
+         "INSERT INTO ALSTRASLADODOMINIO (CveFteMT, STrasladoDominioId, PredioId, STrasladoDominioPrecioPactado, STrasladoDominioPorcAplOpe, STrasladoDominioOperacionFecha) VALUES ('P024', 7, 900, 1000000, 50, '2026-11-02');");
+      DateTime paid = new DateTime( 2026, 12, 1);
+      new pactualizafechapagoisabirenmerix().execute( "P024", 7L, ref paid);
+      Assert.Equal( 20800m, Site.Scalar( "SELECT STrasladoDominioTotal FROM ALSTRASLADODOMINIO WHERE CveFteMT = 'P024' AND STrasladoDominioId = 7"));
+   }
+
    [Fact]
    public void TransferRequestBecomesACollectionRequestWithItsLines( )
    {
