@@ -132,6 +132,8 @@ namespace GeneXus.Programs {
 				n2081Predi = R00DJ2_n2081Predi[0];
 				A949Predio = R00DJ2_A949Predio[0];
 				n949Predio = R00DJ2_n949Predio[0];
+				A950Predio = R00DJ2_A950Predio[0];
+				n950Predio = R00DJ2_n950Predio[0];
 				A3PredioId = R00DJ2_A3PredioId[0];
 				AV9SiNo = "S" ;
 				AV14NomCon = A2080Predi;
@@ -179,7 +181,7 @@ namespace GeneXus.Programs {
 				// Year and month come from the server date of the DEFAULT data store, not the
 				// local clock. Once any row fails this test, Adeuda stays "S", and later rows
 				// never reset it.
-				if ( ! ( ( A949Predio >= DateTimeUtil.Year( DateTimeUtil.ServerDate( context, "DEFAULT") ) ) && ( ( A949Predio > DateTimeUtil.Year( DateTimeUtil.ServerDate( context, "DEFAULT") ) ) || ( A949Predio * 2 >= DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT") ) ) ) ) )
+				if ( ! ( ( A949Predio >= DateTimeUtil.Year( DateTimeUtil.ServerDate( context, "DEFAULT") ) ) && ( ( A949Predio > DateTimeUtil.Year( DateTimeUtil.ServerDate( context, "DEFAULT") ) ) || ( A950Predio * 2 >= DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT") ) ) ) ) )
 				{
 					AV8Adeuda = "S" ;
 				}
@@ -242,6 +244,8 @@ namespace GeneXus.Programs {
 			R00DJ2_n2081Predi = new bool[] {false} ;
 			R00DJ2_A949Predio = new short[1] ;
 			R00DJ2_n949Predio = new bool[] {false} ;
+			R00DJ2_A950Predio = new short[1] ;
+			R00DJ2_n950Predio = new bool[] {false} ;
 			R00DJ2_A3PredioId = new long[1] ;
 			A1106Predi = "";
 			A2080Predi = "";
@@ -261,6 +265,8 @@ namespace GeneXus.Programs {
 			n2081Predi = false;
 			A949Predio = 0;
 			n949Predio = false;
+			A950Predio = 0;
+			n950Predio = false;
 			A3PredioId = 0;
 			AV16NomCal = "";
 			AV10NumExt = "";
@@ -280,7 +286,7 @@ namespace GeneXus.Programs {
 				new Object[][] {
 					new Object[] {
 					R00DJ2_A42CveFteM, R00DJ2_A1106Predi, R00DJ2_A2080Predi, R00DJ2_A216Predio, R00DJ2_A1182Predi, R00DJ2_A2084Predi, R00DJ2_A2085Predi, R00DJ2_n2085Predi, R00DJ2_A1183Predi, R00DJ2_A2092Predi,
-					R00DJ2_A2086Predi, R00DJ2_n2086Predi, R00DJ2_A1184Predi, R00DJ2_A2091Predi, R00DJ2_n2091Predi, R00DJ2_A2081Predi, R00DJ2_n2081Predi, R00DJ2_A949Predio, R00DJ2_n949Predio, R00DJ2_A3PredioId
+					R00DJ2_A2086Predi, R00DJ2_n2086Predi, R00DJ2_A1184Predi, R00DJ2_A2091Predi, R00DJ2_n2091Predi, R00DJ2_A2081Predi, R00DJ2_n2081Predi, R00DJ2_A949Predio, R00DJ2_n949Predio, R00DJ2_A950Predio, R00DJ2_n950Predio, R00DJ2_A3PredioId
 					}
 					, new Object[] {
 					R00DJ3_A42CveFteM, R00DJ3_A2028CveCa, R00DJ3_A2067CveTr, R00DJ3_A2066CveFo
@@ -292,6 +298,7 @@ namespace GeneXus.Programs {
 		}
 
 		private short A949Predio ;
+		private short A950Predio ;
 		private int A2067CveTr ;
 		private int A2066CveFo ;
 		private long A3PredioId ;
@@ -322,6 +329,7 @@ namespace GeneXus.Programs {
 		private bool n2091Predi ;
 		private bool n2081Predi ;
 		private bool n949Predio ;
+		private bool n950Predio ;
 		private string A1106Predi ;
 		private string A2085Predi ;
 		private string A1183Predi ;
@@ -348,6 +356,8 @@ namespace GeneXus.Programs {
 		private bool[] R00DJ2_n2081Predi ;
 		private short[] R00DJ2_A949Predio ;
 		private bool[] R00DJ2_n949Predio ;
+		private short[] R00DJ2_A950Predio ;
+		private bool[] R00DJ2_n950Predio ;
 		private long[] R00DJ2_A3PredioId ;
 		private IDataReader R00DJ3 ;
 		private string[] R00DJ3_A42CveFteM ;

@@ -7,8 +7,8 @@ namespace GeneXus.Programs
 {
 	/// <summary>
 	/// Written from rbusquedacontribuyenteparatrasladodominio: cursor 0 reads the parcels of a
-	/// source with a cadastral key (owner, value, both addresses, last paid year); cursor 1 the
-	/// cadastral transactions of that key in COQTRACATASTRO.
+	/// source with a cadastral key (owner, value, both addresses, last paid year and period);
+	/// cursor 1 the cadastral transactions of that key in COQTRACATASTRO.
 	/// </summary>
 	public class rbusquedacontribuyenteparatrasladodominio__default : DataStoreHelperBase, IDataStoreHelper
 	{
@@ -37,7 +37,7 @@ namespace GeneXus.Programs
 				new Object[] {"@AV13CveCon",SqlDbType.Char,15,0}
 				} ;
 				def= new CursorDef[] {
-					new CursorDef("R00DJ2", "SELECT [CveFteMT], [PredioCveCatastral], [PredioContribuyenteNombre], [PredioCatastralImporte], [PredioCalle], [PredioContribuyenteCalle], [PredioContribuyenteNumExt], [PredioNumExt], [PredioLetra], [PredioContribuyenteNumInt], [PredioNumInt], [PredioEvtevelColoniaNombre], [PredioContribuyenteColoniaNombre], [PredioUltimoEjericicioPagado], [PredioId] FROM [ALPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [PredioCveCatastral] = @AV13CveCon ORDER BY [CveFteMT], [PredioId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmR00DJ2, 100,0,false,false )
+					new CursorDef("R00DJ2", "SELECT [CveFteMT], [PredioCveCatastral], [PredioContribuyenteNombre], [PredioCatastralImporte], [PredioCalle], [PredioContribuyenteCalle], [PredioContribuyenteNumExt], [PredioNumExt], [PredioLetra], [PredioContribuyenteNumInt], [PredioNumInt], [PredioEvtevelColoniaNombre], [PredioContribuyenteColoniaNombre], [PredioUltimoEjericicioPagado], [PredioUltimoPeriodoPagado], [PredioId] FROM [ALPREDIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [PredioCveCatastral] = @AV13CveCon ORDER BY [CveFteMT], [PredioId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmR00DJ2, 100,0,false,false )
 					,new CursorDef("R00DJ3", "SELECT [CveFteMT], [CveCatTra], [CveTrans], [CveFolTra] FROM [COQTRACATASTRO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [CveCatTra] = @AV13CveCon ORDER BY [CveFteMT], [CveFolTra], [CveTrans] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmR00DJ3, 100,0,false,false )
 				};
 			}
@@ -69,7 +69,9 @@ namespace GeneXus.Programs
 						((bool[]) buf[16])[0] = rslt.wasNull(13);
 						((short[]) buf[17])[0] = rslt.getShort(14);
 						((bool[]) buf[18])[0] = rslt.wasNull(14);
-						((long[]) buf[19])[0] = rslt.getLong(15);
+						((short[]) buf[19])[0] = rslt.getShort(15);
+						((bool[]) buf[20])[0] = rslt.wasNull(15);
+						((long[]) buf[21])[0] = rslt.getLong(16);
 						return;
 					case 1 :
 						((String[]) buf[0])[0] = rslt.getString(1, 10);

@@ -28,6 +28,16 @@ public class Part055Tests
       Assert.Equal( "|N|N||0", Search( "055-004"));
    }
 
+   // Paid up to the bimester before the current one of this year: the current bimester is owed.
+   [Fact]
+   public void ParcelPaidUpToAnEarlierBimesterOfThisYearOwes( )
+   {
+      Site.Exec( "DELETE FROM alpredio WHERE CveFteMT = 'P055';" +
+         "INSERT INTO alpredio (CveFteMT, PredioId, PredioCveCatastral, PredioContribuyenteNombre, PredioUltimoEjericicioPagado, PredioUltimoPeriodoPagado)" +
+         " VALUES ('P055', 5503, '055-005', 'CIRO LUNA', " + DateTime.Today.Year + ", " + (DateTime.Today.Month - 1) / 2 + ");");
+      Assert.StartsWith( "CIRO LUNA|S|S|", Search( "055-005"));
+   }
+
    static object Row( ) => Site.Scalar( "SELECT TrasladoDominioFolio || '|' || TrasladoDominioEstado || '|' || trim(TrasladoDominioVendedor) || '|' || trim(TrasladoDominioUbicacion) || '|' || TrasladoDominioEscritura FROM coqtrasladodominio WHERE CveFteMT = 'T055'");
 
    [Fact]
