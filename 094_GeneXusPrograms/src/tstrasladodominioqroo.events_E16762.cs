@@ -128,9 +128,9 @@ namespace GeneXus.Programs {
 							// AV119ACTSI "S" gives the concentradotras receipt alone; otherwise the
 							// regular statement goes with the declaration and valuation reports,
 							// as in the matching update branch.
-							AV43URL = formatLink("oestadocuentapredialpaseconcentradotras.aspx") + "?" + UrlEncode(StringUtil.RTrim(A42CveFteM)) + "," + UrlEncode("" +AV49Contex.gxTpr_Cveejemt) + "," + UrlEncode("" +AV39GrupoT) + "," + UrlEncode("" +AV40Tramit) + "," + UrlEncode("" +A1378STras);
 							if ( StringUtil.RTrim( AV119ACTSI) == "S")
 							{
+								AV43URL = formatLink("oestadocuentapredialpaseconcentradotras.aspx") + "?" + UrlEncode(StringUtil.RTrim(A42CveFteM)) + "," + UrlEncode("" +AV49Contex.gxTpr_Cveejemt) + "," + UrlEncode("" +AV39GrupoT) + "," + UrlEncode("" +AV40Tramit) + "," + UrlEncode("" +A1378STras);
 								new pk2bstackgoback(context ).execute( out  AV48K2BUrl) ;
 								context.wjLoc = formatLink("hreppdfrecibos.aspx") + "?" + UrlEncode(StringUtil.RTrim(AV43URL)) + "," + UrlEncode(StringUtil.RTrim(AV48K2BUrl));
 							}
