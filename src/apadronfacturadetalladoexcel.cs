@@ -118,8 +118,8 @@ namespace GeneXus.Programs
 
 		#endregion
 		/// <summary>
-		/// The exception is written to the "Catastro" event log before being rethrown, so the
-		/// record exists even though no caller waits on the pool thread.
+		/// The exception is written to the "Catastro" event log and not rethrown: no caller waits on
+		/// the pool thread, and an exception left unhandled there would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -130,7 +130,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Catastro",e);
-				throw ;
 			}
 		}
 

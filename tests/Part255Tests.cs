@@ -1,3 +1,9 @@
+using System;
+using System.IO;
+using System.Threading;
+using System.Web;
+using System.Web.Hosting;
+using GeneXus.Programs;
 using Xunit;
 
 // The detailed roll of properties in debt of part 255 (apadronfacturadetalladoexcel.aspx?source,year,last paid
@@ -32,5 +38,25 @@ public class Part255Tests
       Assert.EndsWith( "TOTAL CONTRIBUYENTES</td><td>0</td><td BGCOLOR=\"99CCCC\">TOTAL</td><td>0.00</td></tr></table>",
             Site.Send( "apadronfacturadetalladoexcel.aspx?P255,2026,2019,2026,X", Site.SignedIn).Body);
       Assert.Contains( "<td>1500.50</td></tr>", Site.Send( "apadronfacturadetalladoexcel.aspx?P255,2026,abc,0,X", Site.SignedIn).Body);
+   }
+
+   [Fact]
+   public void ASubmittedRunThatFailsLeavesTheProcessRunning( )
+   {
+      // The caller's response has already gone out, so the queued run fails when it sets its headers.
+      var http = new HttpContext( new SimpleWorkerRequest( "/", AppDomain.CurrentDomain.BaseDirectory, "apadronfacturadetalladoexcel.aspx", "", new StringWriter()));
+      http.Response.Flush();
+      HttpContext.Current = http;
+      string source = "P255", title = "X";
+      short year = 2026, first = 2025, last = 2026;
+      try
+      {
+         new apadronfacturadetalladoexcel().executeSubmit( ref source, ref year, ref first, ref last, ref title);
+      }
+      finally
+      {
+         HttpContext.Current = null;
+      }
+      Thread.Sleep( 3000);
    }
 }
