@@ -115,7 +115,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Wraps executePrivate for the thread pool so that any exception is written to the event log
-      /// before it propagates.
+      /// and stops there: left unhandled on the pool thread it would end the whole process.
       /// </summary>
       void executePrivateCatch( object stateInfo )
       {
@@ -126,8 +126,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Catastro", e);
-            // The bare throw keeps the original stack trace after logging.
-            throw;
          }
       }
 
