@@ -217,12 +217,12 @@ namespace GeneXus.Programs
 			A2010SPago = GXt_decimal7;
 			new rcalculaembargopredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A2008SPago = GXt_decimal7;
-			// The seizure discount is applied as a fraction, not divided by 100. For example, 0.25
+			// The seizure discount is divided by 100, so it is read as a percentage. For example, 25
 			// leaves 75% of A2008SPago. The requirement discount below is handled the same way.
-			A2014SPago = (decimal)(A2008SPago*(1-A2013SPago));
+			A2014SPago = (decimal)(A2008SPago*(1-A2013SPago/ (decimal)(100)));
 			new rcalcularequerimientopredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A2007SPago = GXt_decimal7;
-			A2012SPago = (decimal)(A2007SPago*(1-A2011SPago));
+			A2012SPago = (decimal)(A2007SPago*(1-A2011SPago/ (decimal)(100)));
 			new rcalculamultapredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A2006SPago = GXt_decimal7;
 			new rcalcularecargospredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;

@@ -199,23 +199,22 @@ namespace GeneXus.Programs
 				GXt_decimal7 = A2008SPago;
 				new rcalculaembargopredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 				A2008SPago = GXt_decimal7;
-				// A2013SPago is applied as a fraction, so a charge of 100 with 0.30 leaves 70. It
+				// A2013SPago is a percent, so a charge of 100 with 30 leaves 70. It
 				// must be computed after the EMB lookup and after A2008SPago is loaded.
-				A2014SPago = (decimal)(A2008SPago*(1-A2013SPago));
+				A2014SPago = (decimal)(A2008SPago*(1-A2013SPago/ (decimal)(100)));
 				GXt_decimal7 = A2007SPago;
 				new rcalcularequerimientopredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 				A2007SPago = GXt_decimal7;
-				// Uses the same fraction rule as A2014SPago, with the REQ rate loaded earlier.
-				A2012SPago = (decimal)(A2007SPago*(1-A2011SPago));
+				// Uses the same percent rule as A2014SPago, with the REQ rate loaded earlier.
+				A2012SPago = (decimal)(A2007SPago*(1-A2011SPago/ (decimal)(100)));
 				GXt_decimal7 = A2006SPago;
 				new rcalculamultapredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 				A2006SPago = GXt_decimal7;
 				GXt_decimal7 = A2004SPago;
 				new rcalcularecargospredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 				A2004SPago = GXt_decimal7;
-				// The REC discount is treated as a percent, while EMB and REQ are applied as
-				// fractions. For example, surcharges of 200 with a REC value of 25 give
-				// 200*(1-0.25)=150.
+				// The REC discount is treated as a percent, as EMB and REQ are. For example,
+				// surcharges of 200 with a REC value of 25 give 200*(1-0.25)=150.
 				A2005SPago = (decimal)(A2004SPago*(1-(A1596SPago/ (decimal)(100))));
 				GXt_decimal7 = A2003SPago;
 				new rcalculaactualizacionpredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;

@@ -149,20 +149,20 @@ namespace GeneXus.Programs
 			GXt_decimal7 = A2008SPago;
 			new rcalculaembargopredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A2008SPago = GXt_decimal7;
-			// The EMB rate is applied as a fraction: 100 with a rate of 0.10 gives 90.
-			A2014SPago = A2008SPago*(1 - A2013SPago);
+			// The EMB rate is read as a percentage: 100 with a rate of 10 gives 90.
+			A2014SPago = A2008SPago*(1 - A2013SPago/ (decimal)(100));
 			GXt_decimal7 = A2007SPago;
 			new rcalcularequerimientopredialporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A2007SPago = GXt_decimal7;
-			A2012SPago = A2007SPago*(1 - A2011SPago);
+			A2012SPago = A2007SPago*(1 - A2011SPago/ (decimal)(100));
 			GXt_decimal7 = A2006SPago;
 			new rcalculamultapredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A2006SPago = GXt_decimal7;
 			GXt_decimal7 = A2004SPago;
 			new rcalcularecargospredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
 			A2004SPago = GXt_decimal7;
-			// The REC rate is read as a percentage, while the EMB and REQ rates above are used as
-			// fractions. A surcharge of 200 with a rate of 25 gives 200 * (1 - 0.25) = 150.
+			// The REC rate is read as a percentage, as the EMB and REQ rates above are. A
+			// surcharge of 200 with a rate of 25 gives 200 * (1 - 0.25) = 150.
 			A2005SPago = A2004SPago*(1 - A1596SPago/ (decimal)(100));
 			GXt_decimal7 = A2003SPago;
 			new rcalculaactualizacionpredialralvavanporperiodo(context ).execute(  A42CveFteM,  A3PredioId,  A951SPagoP,  A952SPagoP,  A953SPagoP,  A954SPagoP, out  GXt_decimal7) ;
