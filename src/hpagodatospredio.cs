@@ -513,6 +513,7 @@ namespace GeneXus.Programs {
       protected void E12IB2( )
       {
          /* Start Routine */
+         AV7Ejercic = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate( context, "DEFAULT")));
       }
 
       protected void wb_table1_3_IB2( bool wbgen )

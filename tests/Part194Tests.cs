@@ -55,6 +55,16 @@ public class Part194Tests
       Assert.DoesNotContain( "JUBILADO", html);
    }
 
+   // The rate shown is the one of the current year.
+   [Fact]
+   public void TheRateIsTheCurrentYears( )
+   {
+      Site.Exec( "DELETE FROM altasaimpuestopredial WHERE CveFteMT = 'P194';" +
+            "INSERT INTO altasaimpuestopredial (CveFteMT, TasaImpuestoPredialEjericicio, TasaImpuestoPredialTipoPredio, CatastroPoblacionId," +
+            " EstadoFisicoId, TasaImpuestoPredialTasa) VALUES ('P194', " + DateTime.Today.Year + ", 'URBANO', 3, 1, 7.35);");
+      Assert.Contains( "7.35", Draw( 19401));
+   }
+
    // Its view hviewpagodatospredio draws it on its one tab, General.
    [Fact]
    public void ItsViewDrawsThePaymentData( )
