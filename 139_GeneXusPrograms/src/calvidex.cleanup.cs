@@ -172,7 +172,7 @@ namespace GeneXus.Programs
 			edcalviDexNomEntFedNomenclato_Internalname = "SINCORPORACIONGTONOMENTFEDNOMENCLATO";
 			tblTable14_Internalname = "TABLE14";
 			edcalviDexMuniNomenclato_Internalname = "SINCORPORACIONGTOMUNINOMENCLATO";
-			edcalviDexNomEntFedNomenclato_Internalname = "SINCORPORACIONGTONOMENTFEDNOMENCLATO";
+			edcalviDexNomMunNomenclato_Internalname = "SINCORPORACIONGTONOMMUNNOMENCLATO";
 			tblTable15_Internalname = "TABLE15";
 			edcalviDexLocNomenclato_Internalname = "SINCORPORACIONGTOLOCNOMENCLATO";
 			edcalviDexNomLocNomenclato_Internalname = "SINCORPORACIONGTONOMLOCNOMENCLATO";
@@ -578,6 +578,8 @@ namespace GeneXus.Programs
 			imgprompt_3176_3180_Link = "";
 			edcalviDexMuniNomenclato_Jsonclick = "";
 			edcalviDexMuniNomenclato_Enabled = 1;
+			edcalviDexNomMunNomenclato_Jsonclick = "";
+			edcalviDexNomMunNomenclato_Enabled = 0;
 			// In the nomenclature address, the locality and colony names start read-only, and
 			// their ids start editable.
 			edcalviDexNomLocNomenclato_Jsonclick = "";

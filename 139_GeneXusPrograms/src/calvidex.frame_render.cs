@@ -245,7 +245,6 @@ namespace GeneXus.Programs {
          gx_hidden_field( "SINCORPORACIONGTOANTIGUEDADCONST", DateTimeUtil.DToC( A2966SInco, 0, "/")) ;
          gx_hidden_field( "SINCORPORACIONGTOEXCENTO", StringUtil.RTrim( A2992SInco)) ;
          gx_hidden_field( "SINCORPORACIONGTONOMCOMPER", StringUtil.RTrim( A2782SInco)) ;
-         gx_hidden_field( "SINCORPORACIONGTONOMMUNNOMENCLATO", StringUtil.RTrim( A3181SInco)) ;
          gx_hidden_field( "COPROPIETARIODIRECCION", StringUtil.RTrim( A2836COPro)) ;
          // This field is width 6 with two decimals, so "100.00" just fits and 50 is sent as
          // "50.00".

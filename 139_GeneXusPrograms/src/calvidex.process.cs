@@ -511,8 +511,8 @@ namespace GeneXus.Programs
 					A3180SInco = cgiGet( edcalviDexMuniNomenclato_Internalname);
 					n3180SInco = false;
 					n3180SInco = (String.IsNullOrEmpty(StringUtil.RTrim( A3180SInco)) ? true : false);
-					A3177SInco = StringUtil.Upper( cgiGet( edcalviDexNomEntFedNomenclato_Internalname));
-					n3177SInco = false;
+					A3181SInco = StringUtil.Upper( cgiGet( edcalviDexNomMunNomenclato_Internalname));
+					n3181SInco = false;
 					A3182SInco = StringUtil.Upper( cgiGet( edcalviDexLocNomenclato_Internalname));
 					n3182SInco = false;
 					n3182SInco = (String.IsNullOrEmpty(StringUtil.RTrim( A3182SInco)) ? true : false);

@@ -591,7 +591,7 @@ namespace GeneXus.Programs {
 			WriteHtmlTextNl( "obj.SINCORPORACIONGTOENTFEDNOMENCLATO.value = \"" + System.Web.HttpUtility.JavaScriptStringEncode( StringUtil.RTrim( AV49pCveEn)) + "\";") ;
 			WriteHtmlTextNl( "obj.SINCORPORACIONGTONOMENTFEDNOMENCLATO.value = \"" + StringUtil.RTrim( "") + "\";") ;
 			WriteHtmlTextNl( "obj.SINCORPORACIONGTOMUNINOMENCLATO.value = \"" + System.Web.HttpUtility.JavaScriptStringEncode( StringUtil.RTrim( AV52pCveMu)) + "\";") ;
-			WriteHtmlTextNl( "obj.SINCORPORACIONGTONOMENTFEDNOMENCLATO.value = \"" + StringUtil.RTrim( "") + "\";") ;
+			WriteHtmlTextNl( "obj.SINCORPORACIONGTONOMMUNNOMENCLATO.value = \"" + StringUtil.RTrim( "") + "\";") ;
 			WriteHtmlTextNl( "obj.SINCORPORACIONGTOLOCNOMENCLATO.value = \"" + StringUtil.RTrim( "") + "\";") ;
 			WriteHtmlTextNl( "obj.SINCORPORACIONGTONOMLOCNOMENCLATO.value = \"" + StringUtil.RTrim( "") + "\";") ;
 			WriteHtmlTextNl( "obj.SINCORPORACIONGTOCOLNOMENCLATO.value = \"" + StringUtil.RTrim( "") + "\";") ;

@@ -111,7 +111,7 @@ namespace GeneXus.Programs {
 				TempTags = " gxctx=\"_\" onFocus=\"gxonfocus2(this, 191,'',0)\"";
 				ClassString = "K2BTrnAttribute";
 				StyleString = "";
-				gx_single_line_edit2(edcalviDexNomEntFedNomenclato_Internalname, StringUtil.RTrim( A3177SInco), 40, 40, 1, 0, edcalviDexNomEntFedNomenclato_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.RTrim( StringUtil.Format( A3177SInco, "@!")), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"this.value=this.value.toUpperCase();;GXOnBlur(191);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edcalviDexNomEntFedNomenclato_Jsonclick, "", 0, 1, 1, "'HLP_CalviDex.htm'");
+				gx_single_line_edit2(edcalviDexNomMunNomenclato_Internalname, StringUtil.RTrim( A3181SInco), 40, 40, 1, 0, edcalviDexNomMunNomenclato_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.RTrim( StringUtil.Format( A3181SInco, "@!")), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\"this.value=this.value.toUpperCase();;GXOnBlur(191);\" gxoch2=\"form_onchange(document.forms[0].Mode, document.forms[0].IsConfirmed,false,null,'spa');\"", 0, edcalviDexNomMunNomenclato_Jsonclick, "", 0, 1, 1, "'HLP_CalviDex.htm'");
 				WriteHtmlText( "</TD></TR></TBODY>") ;
 				WriteHtmlText( "</table>") ;
 				/* End of table */

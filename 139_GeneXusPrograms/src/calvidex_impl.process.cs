@@ -172,7 +172,7 @@ protected void disable_std_buttons( )
       edcalviDexEntFedNomenclato_Enabled = 0;
       edcalviDexNomEntFedNomenclato_Enabled = 0;
       edcalviDexMuniNomenclato_Enabled = 0;
-      edcalviDexNomEntFedNomenclato_Enabled = 0;
+      edcalviDexNomMunNomenclato_Enabled = 0;
       edcalviDexLocNomenclato_Enabled = 0;
       edcalviDexNomLocNomenclato_Enabled = 0;
       edcalviDexColNomenclato_Enabled = 0;
