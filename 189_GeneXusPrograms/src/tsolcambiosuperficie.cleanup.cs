@@ -23,7 +23,7 @@ namespace GeneXus.Programs
 			if ( true )
 			{
 				bool Gx_skipaccept;
-				new pobtienedatosalradex(context ).execute(  A42CveFteM,  A2662SolCa, out  A2515SolCa, out  A2517SolCa, out  A2498SolCa, out  A2526SolCa, out  A2528SolCa, out  A2529SolCa, out  A2530SolCa, out  A2506SolCa, out  A2507SolCa, out  A2531SolCa, out  A2532SolCa, out  A2533SolCa, out  A2519SolCa, out  A2520SolCa, out  A2521SolCa, out  A2522SolCa, out  A2499SolCa, out  A2500SolCa, out  A2527SolCa, out  A2535SolCa, out  A2525SolCa, out  A2524SolCa, out  A2523SolCa, out  A2548SolCa, out  A2501SolCa, out  A2502SolCa, out  A2503SolCa, out  A2504SolCa, out  A2505SolCa, out  A2506SolCa, out  A2507SolCa, out  A2510SolCa, out  A2511SolCa, out  A2512SolCa, out  A2513SolCa, out  A2514SolCa );
+				new pobtienedatosalradex(context ).execute(  A42CveFteM,  A2662SolCa, out  A2515SolCa, out  A2517SolCa, out  A2498SolCa, out  A2526SolCa, out  A2528SolCa, out  A2529SolCa, out  A2530SolCa, out  A2506SolCa, out  A2507SolCa, out  A2531SolCa, out  A2532SolCa, out  A2533SolCa, out  A2519SolCa, out  A2520SolCa, out  A2521SolCa, out  A2522SolCa, out  A2499SolCa, out  A2500SolCa, out  A2527SolCa, out  A2535SolCa, out  A2525SolCa, out  A2524SolCa, out  A2523SolCa, out  A2548SolCa, out  A2501SolCa, out  A2502SolCa, out  A2503SolCa, out  A2504SolCa, out  A2505SolCa, out  GXt_char1, out  GXt_char2, out  A2510SolCa, out  A2511SolCa, out  A2512SolCa, out  A2513SolCa, out  A2514SolCa );
 				wbTemp = context.ResponseContentType("text/html");
 				// The no-cache and max-age=0 headers make every lookup reach the server, so the
 				// form never shows stale data.
