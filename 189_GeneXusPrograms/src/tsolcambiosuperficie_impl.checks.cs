@@ -261,13 +261,13 @@ namespace GeneXus.Programs
 			A2500SolCa = T005F4_A2500SolCa[0];
 			n2500SolCa = T005F4_n2500SolCa[0];
 			pr_default.close(2);
+			// Replaces most loaded attributes, including the location parts and A2515SolCa. The
+			// values computed after it use the replaced data.
+			new pobtienedatosalradex(context ).execute(  A42CveFteM,  A2662SolCa, out  A2515SolCa, out  A2517SolCa, out  A2498SolCa, out  A2526SolCa, out  A2528SolCa, out  A2529SolCa, out  A2530SolCa, out  A2506SolCa, out  A2507SolCa, out  A2531SolCa, out  A2532SolCa, out  A2533SolCa, out  A2519SolCa, out  A2520SolCa, out  A2521SolCa, out  A2522SolCa, out  A2499SolCa, out  A2500SolCa, out  A2527SolCa, out  A2535SolCa, out  A2525SolCa, out  A2524SolCa, out  A2523SolCa, out  A2548SolCa, out  A2501SolCa, out  A2502SolCa, out  A2503SolCa, out  A2504SolCa, out  A2505SolCa, out  GXt_char1, out  GXt_char2, out  A2510SolCa, out  A2511SolCa, out  A2512SolCa, out  A2513SolCa, out  A2514SolCa );
 			GXt_decimal8 = A2544SolCa;
 			new pobtienebasetasaimpuestopredial(context ).execute( ref  A42CveFteM, ref  A2532SolCa, ref  A2533SolCa, out  GXt_decimal8) ;
 			A2544SolCa = GXt_decimal8;
 			A2545SolCa = A2544SolCa/ (decimal)(100);
-			// Replaces most loaded attributes, including the location parts and A2515SolCa. The
-			// values computed after it use the replaced data.
-			new pobtienedatosalradex(context ).execute(  A42CveFteM,  A2662SolCa, out  A2515SolCa, out  A2517SolCa, out  A2498SolCa, out  A2526SolCa, out  A2528SolCa, out  A2529SolCa, out  A2530SolCa, out  A2506SolCa, out  A2507SolCa, out  A2531SolCa, out  A2532SolCa, out  A2533SolCa, out  A2519SolCa, out  A2520SolCa, out  A2521SolCa, out  A2522SolCa, out  A2499SolCa, out  A2500SolCa, out  A2527SolCa, out  A2535SolCa, out  A2525SolCa, out  A2524SolCa, out  A2523SolCa, out  A2548SolCa, out  A2501SolCa, out  A2502SolCa, out  A2503SolCa, out  A2504SolCa, out  A2505SolCa, out  GXt_char1, out  GXt_char2, out  A2510SolCa, out  A2511SolCa, out  A2512SolCa, out  A2513SolCa, out  A2514SolCa );
 			GXt_decimal8 = A2541SolCa;
 			new pobtienevalorestconstruccion(context ).execute( ref  A2501SolCa, ref  A2502SolCa, ref  A2503SolCa, ref  A2504SolCa, ref  A2505SolCa, ref  A2506SolCa, ref  A2507SolCa, ref  A2511SolCa, out  GXt_decimal8) ;
 			A2541SolCa = GXt_decimal8;
