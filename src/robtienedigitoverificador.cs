@@ -47,7 +47,7 @@ namespace GeneXus.Programs
                            ref String aP2_CveLocalidad ,
                            ref short aP3_Region ,
                            ref short aP4_Manzana ,
-                           ref short aP5_Lote ,
+                           ref int aP5_Lote ,
                            ref short aP6_Nivel ,
                            ref short aP7_Departamento ,
                            out short aP8_DV )
@@ -83,7 +83,7 @@ namespace GeneXus.Programs
                                  ref String aP2_CveLocalidad ,
                                  ref short aP3_Region ,
                                  ref short aP4_Manzana ,
-                                 ref short aP5_Lote ,
+                                 ref int aP5_Lote ,
                                  ref short aP6_Nivel ,
                                  ref short aP7_Departamento ,
                                  out short aP8_DV )
@@ -243,7 +243,7 @@ namespace GeneXus.Programs
       private short AV8Zona ;
       private short AV11Region ;
       private short AV12Manzan ;
-      private short AV13Lote ;
+      private int AV13Lote ;
       private short AV14Nivel ;
       private short AV15Depart ;
       private short AV17N21 ;
@@ -277,7 +277,7 @@ namespace GeneXus.Programs
       private String aP2_CveLocalidad ;
       private short aP3_Region ;
       private short aP4_Manzana ;
-      private short aP5_Lote ;
+      private int aP5_Lote ;
       private short aP6_Nivel ;
       private short aP7_Departamento ;
       private short aP8_DV ;

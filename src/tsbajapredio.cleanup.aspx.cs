@@ -173,11 +173,8 @@ namespace GeneXus.Programs {
                                                 short A1338SBaja )
 		{
 			GXt_int8 = A1339SBaja;
-			// The procedure takes this key part as a short by reference, so it goes through
-			// GXt_int7 and is copied back into the int field after the call.
-			GXt_int7 = (short)(A1336SBaja);
-			new GeneXus.Programs.robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1332SBaja, ref  A1333SBaja, ref  A1334SBaja, ref  A1335SBaja, ref  GXt_int7, ref  A1337SBaja, ref  A1338SBaja, out  GXt_int8) ;
-			A1336SBaja = (int)(GXt_int7);
+			// The procedure takes this key part by reference as an int, so it goes to it whole.
+			new GeneXus.Programs.robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1332SBaja, ref  A1333SBaja, ref  A1334SBaja, ref  A1335SBaja, ref  A1336SBaja, ref  A1337SBaja, ref  A1338SBaja, out  GXt_int8) ;
 			A1339SBaja = GXt_int8;
 			wbTemp = context.ResponseContentType( "text/html");
 			// Each lookup result depends on the fields sent with it, so caching is turned off to

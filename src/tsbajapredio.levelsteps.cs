@@ -217,13 +217,11 @@ public partial class tsbajapredio : GeneXus.Http.GXDataArea
       if ( AnyError == 0 )
       {
          AV35Pgmdes = "Solicitud de baja de predio";
-         // The check digit routine takes a short by ref, so A1336SBaja goes through a short
-         // temporary and is written back, and A1339SBaja receives the result through a temporary.
+         // The check digit routine takes A1336SBaja by ref as an int, and A1339SBaja receives
+         // the result through a temporary.
          // The routine gets the other key parts by ref as well, so it may change them.
          GXt_int8 = A1339SBaja;
-         GXt_int7 = (short)(A1336SBaja);
-         new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1332SBaja, ref  A1333SBaja, ref  A1334SBaja, ref  A1335SBaja, ref  GXt_int7, ref  A1337SBaja, ref  A1338SBaja, out  GXt_int8) ;
-         A1336SBaja = (short)(GXt_int7);
+         new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1332SBaja, ref  A1333SBaja, ref  A1334SBaja, ref  A1335SBaja, ref  A1336SBaja, ref  A1337SBaja, ref  A1338SBaja, out  GXt_int8) ;
          A1339SBaja = GXt_int8;
       }
    }

@@ -138,12 +138,10 @@ namespace GeneXus.Programs {
 		protected void OnLoadActions2O95( )
 		{
 			AV35Pgmdes = "Solicitud de baja de predio";
-			// A1336SBaja is passed by ref as a short through a temporary and copied back, so the
-			// check digit routine can adjust it along with setting A1339SBaja.
+			// A1336SBaja is passed by ref as an int, so the check digit routine can adjust it
+			// along with setting A1339SBaja.
 			GXt_int7 = A1339SBaja;
-			GXt_int8 = (short)(A1336SBaja);
-			new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1332SBaja, ref  A1333SBaja, ref  A1334SBaja, ref  A1335SBaja, ref  GXt_int8, ref  A1337SBaja, ref  A1338SBaja, out  GXt_int7) ;
-			A1336SBaja = GXt_int8;
+			new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1332SBaja, ref  A1333SBaja, ref  A1334SBaja, ref  A1335SBaja, ref  A1336SBaja, ref  A1337SBaja, ref  A1338SBaja, out  GXt_int7) ;
 			A1339SBaja = GXt_int7;
 		}
 
@@ -189,9 +187,7 @@ namespace GeneXus.Programs {
 				AnyError = 1;
 			}
 			GXt_int8 = A1339SBaja;
-			GXt_int7 = (short)(A1336SBaja);
-			new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1332SBaja, ref  A1333SBaja, ref  A1334SBaja, ref  A1335SBaja, ref  GXt_int7, ref  A1337SBaja, ref  A1338SBaja, out  GXt_int8) ;
-			A1336SBaja = GXt_int7;
+			new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1332SBaja, ref  A1333SBaja, ref  A1334SBaja, ref  A1335SBaja, ref  A1336SBaja, ref  A1337SBaja, ref  A1338SBaja, out  GXt_int8) ;
 			A1339SBaja = GXt_int8;
 			// Gx_BScreen stays at 1 after validation, so later standaloneModal calls in this
 			// request skip the empty-field defaults.

@@ -219,11 +219,8 @@ public partial class tscambiopropietariotd : GXDataArea
          }
       }
       GXt_int8 = A738SCambi;
-      // A735SCambi is narrowed to short for the call and widened back afterwards. Values above
-      // 32767 would not come back unchanged.
-      GXt_int9 = (short)(A735SCambi);
-      new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1314SCamb, ref  A1315SCamb, ref  A1316SCamb, ref  A1317SCamb, ref  GXt_int9, ref  A736SCambi, ref  A737SCambi, out  GXt_int8) ;
-      A735SCambi = (int)(GXt_int9);
+      // A735SCambi goes by ref as the int the call takes, so five-digit lots reach it whole.
+      new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1314SCamb, ref  A1315SCamb, ref  A1316SCamb, ref  A1317SCamb, ref  A735SCambi, ref  A736SCambi, ref  A737SCambi, out  GXt_int8) ;
       A738SCambi = GXt_int8;
       // The seller owner A822SCambi is worked out from the cadastral key only on insert. Other
       // modes keep the stored value.
@@ -358,9 +355,7 @@ public partial class tscambiopropietariotd : GXDataArea
          }
       }
       GXt_int8 = A738SCambi;
-      GXt_int9 = (short)(A735SCambi);
-      new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1314SCamb, ref  A1315SCamb, ref  A1316SCamb, ref  A1317SCamb, ref  GXt_int9, ref  A736SCambi, ref  A737SCambi, out  GXt_int8) ;
-      A735SCambi = (int)(GXt_int9);
+      new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1314SCamb, ref  A1315SCamb, ref  A1316SCamb, ref  A1317SCamb, ref  A735SCambi, ref  A736SCambi, ref  A737SCambi, out  GXt_int8) ;
       A738SCambi = GXt_int8;
       if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
       {

@@ -197,13 +197,10 @@ namespace GeneXus.Programs {
                }
             }
             GXt_int9 = A738SCambi;
-            GXt_int8 = (short)(A735SCambi);
             // robtienedigitoverificador takes A73ZonaId and the key parts by ref, so the zone
-            // override and default above must run before it. A735SCambi goes through a short and
-            // is written back, so it has to fit in -32768..32767 to come back unchanged.
+            // override and default above must run before it. A735SCambi goes as the int it is.
             // A738SCambi only ever comes from this routine's output.
-            new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1314SCamb, ref  A1315SCamb, ref  A1316SCamb, ref  A1317SCamb, ref  GXt_int8, ref  A736SCambi, ref  A737SCambi, out  GXt_int9) ;
-            A735SCambi = GXt_int8;
+            new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1314SCamb, ref  A1315SCamb, ref  A1316SCamb, ref  A1317SCamb, ref  A735SCambi, ref  A736SCambi, ref  A737SCambi, out  GXt_int9) ;
             A738SCambi = GXt_int9;
          }
       }

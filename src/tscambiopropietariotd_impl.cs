@@ -20,11 +20,8 @@ namespace GeneXus.Programs {
 			// This seed does not reach the procedure, because an out parameter is always
 			// overwritten before use.
 			GXt_int9 = A738SCambi;
-			// The procedure takes this key part as a short, so it goes through a short temporary
-			// and is copied back into the int afterwards.
-			GXt_int8 = (short)(A735SCambi);
-			new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1314SCamb, ref  A1315SCamb, ref  A1316SCamb, ref  A1317SCamb, ref  GXt_int8, ref  A736SCambi, ref  A737SCambi, out  GXt_int9) ;
-			A735SCambi = (int)(GXt_int8);
+			// The procedure takes this key part by ref as an int, so all five digits reach it.
+			new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1314SCamb, ref  A1315SCamb, ref  A1316SCamb, ref  A1317SCamb, ref  A735SCambi, ref  A736SCambi, ref  A737SCambi, out  GXt_int9) ;
 			A738SCambi = GXt_int9;
 			wbTemp = (short)(context.ResponseContentType("text/html"));
 			wbTemp = (short)(context.SetHeader("pragma", "no-cache"));

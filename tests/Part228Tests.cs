@@ -36,4 +36,11 @@ public class Part228Tests
       page.Do( "EENTER.");
       Assert.Equal( "", Row( ).ToString( ));
    }
+
+   // A five-digit lot above 32767 reaches the check digit whole: 40000 weighs 400 * 8 in the sum 3407, so the digit is 4.
+   [Fact]
+   public void TheCheckDigitOfAFiveDigitLot( )
+   {
+      Assert.Equal( "new Array( new Array(\"4\"),101)", Site.Send( "tscambiopropietariotd.aspx?gxajaxAggSel10_SCAMBIOPROPIETARIODV,3,5,1,2,4,40000,0,0", Site.SignedIn).Body);
+   }
 }

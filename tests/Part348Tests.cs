@@ -8,7 +8,8 @@ public class Part348Tests
    [Fact]
    public void CheckDigitWeighsEachKeyDigit( )
    {
-      short zone = 12, region = 3, block = 27, lot = 14, level = 0, flat = 0, digit;
+      short zone = 12, region = 3, block = 27, level = 0, flat = 0, digit;
+      int lot = 14;
       string town = "045", place = "001";
       new robtienedigitoverificador().execute( ref zone, ref town, ref place, ref region, ref block, ref lot, ref level, ref flat, out digit);
       Assert.Equal( 5, digit);
@@ -17,7 +18,8 @@ public class Part348Tests
    [Fact]
    public void CheckDigitWeighsTheLevelAndFlatDigitsFiveToOne( )
    {
-      short zone = 12, region = 3, block = 27, lot = 14, level = 12, flat = 345, digit;
+      short zone = 12, region = 3, block = 27, level = 12, flat = 345, digit;
+      int lot = 14;
       string town = "045", place = "001";
       new robtienedigitoverificador().execute( ref zone, ref town, ref place, ref region, ref block, ref lot, ref level, ref flat, out digit);
       Assert.Equal( 6, digit);

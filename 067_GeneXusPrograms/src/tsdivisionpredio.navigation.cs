@@ -135,13 +135,10 @@ namespace GeneXus.Programs {
 				new robtienetipopredio(context ).execute( ref  A42CveFteM, ref  A73ZonaId, ref  A1146CveMu, ref  A1148CveLo, ref  A79RegionI, ref  A85Manzana, ref  A748SDivis, ref  A749SDivis, ref  A750SDivis, out  GXt_char8) ;
 				A831SDivis = GXt_char8;
 			}
-			// A748SDivis goes through a short temporary and is copied back afterwards. Whatever
-			// robtienedigitoverificador leaves in that slot replaces it, along with the A751SDivis
-			// result.
+			// A748SDivis goes by ref as the int it is. Whatever robtienedigitoverificador leaves in
+			// that slot replaces it, along with the A751SDivis result.
 			GXt_int9 = A751SDivis;
-			GXt_int10 = (short)(A748SDivis);
-			new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1146CveMu, ref  A1148CveLo, ref  A79RegionI, ref  A85Manzana, ref  GXt_int10, ref  A749SDivis, ref  A750SDivis, out  GXt_int9) ;
-			A748SDivis = GXt_int10;
+			new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1146CveMu, ref  A1148CveLo, ref  A79RegionI, ref  A85Manzana, ref  A748SDivis, ref  A749SDivis, ref  A750SDivis, out  GXt_int9) ;
 			A751SDivis = GXt_int9;
 			GXt_int11 = AV37SDivis;
 			new robtienesiguientelotemanzana(context ).execute( ref  A73ZonaId, ref  A1146CveMu, ref  A1148CveLo, ref  A79RegionI, ref  A85Manzana, out  GXt_int11) ;
@@ -200,9 +197,7 @@ namespace GeneXus.Programs {
 				AnyError = 1;
 			}
 			GXt_int10 = A751SDivis;
-			GXt_int9 = (short)(A748SDivis);
-			new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1146CveMu, ref  A1148CveLo, ref  A79RegionI, ref  A85Manzana, ref  GXt_int9, ref  A749SDivis, ref  A750SDivis, out  GXt_int10) ;
-			A748SDivis = GXt_int9;
+			new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1146CveMu, ref  A1148CveLo, ref  A79RegionI, ref  A85Manzana, ref  A748SDivis, ref  A749SDivis, ref  A750SDivis, out  GXt_int10) ;
 			A751SDivis = GXt_int10;
 			GXt_int11 = AV37SDivis;
 			new robtienesiguientelotemanzana(context ).execute( ref  A73ZonaId, ref  A1146CveMu, ref  A1148CveLo, ref  A79RegionI, ref  A85Manzana, out  GXt_int11) ;

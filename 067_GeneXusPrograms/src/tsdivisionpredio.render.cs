@@ -563,13 +563,8 @@ namespace GeneXus.Programs
                                                     short A750SDivis )
         {
             GXt_int10 = A751SDivis;
-            // The lot is narrowed to short for the procedure. Outside -32768..32767 it wraps in
-            // the default unchecked context, e.g. 40000 becomes -25536, and that wrapped value is
-            // copied back into A748SDivis.
-            GXt_int9 = (short)(A748SDivis);
-            new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1146CveMu, ref  A1148CveLo, ref  A79RegionI, ref  A85Manzana, ref  GXt_int9, ref  A749SDivis, ref  A750SDivis, out  GXt_int10) ;
-            // The procedure takes the lot by ref, so its possibly changed value is copied back.
-            A748SDivis = GXt_int9;
+            // The procedure takes the lot by ref as an int, so all five digits reach it.
+            new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1146CveMu, ref  A1148CveLo, ref  A79RegionI, ref  A85Manzana, ref  A748SDivis, ref  A749SDivis, ref  A750SDivis, out  GXt_int10) ;
             A751SDivis = GXt_int10;
             wbTemp = context.ResponseContentType( "text/html") ;
             // The no-cache headers make the browser ask again on every change instead of reusing

@@ -488,11 +488,8 @@ namespace GeneXus.Programs {
             new robtienesiguientelotemanzana(context ).execute( ref  A73ZonaId, ref  A1146CveMu, ref  A1148CveLo, ref  A79RegionI, ref  A85Manzana, out  GXt_int11) ;
             AV37SDivis = GXt_int11;
             GXt_int10 = A751SDivis;
-            // A748SDivis passes through a short temporary because the call takes a short by ref.
-            // The narrowed value is then stored back.
-            GXt_int9 = (short)(A748SDivis);
-            new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1146CveMu, ref  A1148CveLo, ref  A79RegionI, ref  A85Manzana, ref  GXt_int9, ref  A749SDivis, ref  A750SDivis, out  GXt_int10) ;
-            A748SDivis = GXt_int9;
+            // A748SDivis goes by ref as the int the call takes, so all five digits reach it.
+            new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1146CveMu, ref  A1148CveLo, ref  A79RegionI, ref  A85Manzana, ref  A748SDivis, ref  A749SDivis, ref  A750SDivis, out  GXt_int10) ;
             A751SDivis = GXt_int10;
          }
       }

@@ -144,14 +144,11 @@ namespace GeneXus.Programs {
                                                  short A765SFusio )
       {
          GXt_int8 = A766SFusio;
-         // The routine takes this part of the key as short, so the int is narrowed for the call
-         // and only the narrowed value is copied back into A763SFusio.
-         GXt_int7 = (short)(A763SFusio);
+         // The routine takes this part of the key as an int, so A763SFusio goes to it whole.
          // All arguments go by ref, but the A-prefixed ones are parameters, so values the routine
          // writes back change only these local copies. A766SFusio is a field, so the check digit
          // it yields stays on this instance after the request.
-         new GeneXus.Programs.robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1146CveMu, ref  A1148CveLo, ref  A79RegionI, ref  A85Manzana, ref  GXt_int7, ref  A764SFusio, ref  A765SFusio, out  GXt_int8) ;
-         A763SFusio = GXt_int7;
+         new GeneXus.Programs.robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1146CveMu, ref  A1148CveLo, ref  A79RegionI, ref  A85Manzana, ref  A763SFusio, ref  A764SFusio, ref  A765SFusio, out  GXt_int8) ;
          A766SFusio = GXt_int8;
          // The cache headers keep the browser from reusing an earlier answer when the key fields
          // change.

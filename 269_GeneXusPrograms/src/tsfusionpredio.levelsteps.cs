@@ -191,12 +191,9 @@ namespace GeneXus.Programs
             // GXt_int8 receives the check digit from the procedure's out parameter. The result is
             // then stored in A766SFusio.
             GXt_int8 = A766SFusio;
-            // The procedure takes the lot by ref as a short. The lot goes through a short
-            // temporary and is copied back afterwards. The field allows five digits (up to 99999),
-            // but a short holds at most 32767.
-            GXt_int7 = (short)(A763SFusio);
-            new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1146CveMu, ref  A1148CveLo, ref  A79RegionI, ref  A85Manzana, ref  GXt_int7, ref  A764SFusio, ref  A765SFusio, out  GXt_int8) ;
-            A763SFusio = GXt_int7;
+            // The procedure takes the lot by ref as an int, so all five digits the field allows
+            // (up to 99999) reach it.
+            new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1146CveMu, ref  A1148CveLo, ref  A79RegionI, ref  A85Manzana, ref  A763SFusio, ref  A764SFusio, ref  A765SFusio, out  GXt_int8) ;
             A766SFusio = GXt_int8;
          }
       }

@@ -601,9 +601,7 @@ namespace GeneXus.Programs {
 		protected void OnLoadActions1M63( )
 		{
 			GXt_int7 = A766SFusio;
-			GXt_int8 = (short)(A763SFusio);
-			new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1146CveMu, ref  A1148CveLo, ref  A79RegionI, ref  A85Manzana, ref  GXt_int8, ref  A764SFusio, ref  A765SFusio, out  GXt_int7) ;
-			A763SFusio = GXt_int8;
+			new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1146CveMu, ref  A1148CveLo, ref  A79RegionI, ref  A85Manzana, ref  A763SFusio, ref  A764SFusio, ref  A765SFusio, out  GXt_int7) ;
 			A766SFusio = GXt_int7;
 		}
 
@@ -624,11 +622,9 @@ namespace GeneXus.Programs {
 			}
 			pr_default.close(20);
 			GXt_int8 = A766SFusio;
-			// The short temporaries are passed by ref so the routine's result, and any change it
-			// makes to the parcel value, are copied back.
-			GXt_int7 = (short)(A763SFusio);
-			new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1146CveMu, ref  A1148CveLo, ref  A79RegionI, ref  A85Manzana, ref  GXt_int7, ref  A764SFusio, ref  A765SFusio, out  GXt_int8) ;
-			A763SFusio = GXt_int7;
+			// The lot and the short temporary are passed by ref so the routine's result, and any
+			// change it makes to the lot, are copied back.
+			new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1146CveMu, ref  A1148CveLo, ref  A79RegionI, ref  A85Manzana, ref  A763SFusio, ref  A764SFusio, ref  A765SFusio, out  GXt_int8) ;
 			A766SFusio = GXt_int8;
 			new rverificaexistenciaclavecatastral(context ).execute( ref  A42CveFteM, ref  A73ZonaId, ref  A1146CveMu, ref  A1148CveLo, ref  A79RegionI, ref  A85Manzana, ref  A763SFusio, ref  A764SFusio, ref  A765SFusio, ref  AV37Existe, ref  AV35Status, ref  AV36Predio) ;
 			// Only "N" is rejected as missing, and only "S" with status "B" as retired. Any other

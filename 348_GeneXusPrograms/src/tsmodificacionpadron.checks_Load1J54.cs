@@ -186,12 +186,10 @@ namespace GeneXus.Programs {
 				}
 			}
 			GXASMODIFICACIONPADRONCOLONIAID_html1J54( A1311SModi, A1306SModi, A1307SModi, A1308SModi, A1309SModi, A1310SModi) ;
-			// The call takes its arguments by ref in its own types. A688SModif goes through a
-			// short temporary and is written back as an int, and A691SModif takes the out value.
+			// The call takes its arguments by ref in its own types. A688SModif goes as the int it
+			// is, and A691SModif takes the out value.
 			GXt_int11 = A691SModif;
-			GXt_int10 = (short)(A688SModif);
-			new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1310SModi, ref  A1311SModi, ref  A79RegionI, ref  A85Manzana, ref  GXt_int10, ref  A689SModif, ref  A690SModif, out  GXt_int11) ;
-			A688SModif = (int)(GXt_int10) ;
+			new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1310SModi, ref  A1311SModi, ref  A79RegionI, ref  A85Manzana, ref  A688SModif, ref  A689SModif, ref  A690SModif, out  GXt_int11) ;
 			A691SModif = GXt_int11;
 			// This must come after A710SModif is set above and after
 			// GetSModificacionPadronConstruccionImporte fills A711SModif.

@@ -339,12 +339,10 @@ namespace GeneXus.Programs {
 			A1313SModi = T001J34_A1313SModi[0];
 			n1313SModi = T001J34_n1313SModi[0];
 			pr_default.close(32);
-			// A688SModif is narrowed to short to pass by ref and copied back afterwards. The call
-			// may change it, and it returns the check digit into A691SModif.
+			// A688SModif is passed by ref as an int. The call may change it, and it returns the
+			// check digit into A691SModif.
 			GXt_int11 = A691SModif;
-			GXt_int10 = (short)(A688SModif);
-			new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1310SModi, ref  A1311SModi, ref  A79RegionI, ref  A85Manzana, ref  GXt_int10, ref  A689SModif, ref  A690SModif, out  GXt_int11) ;
-			A688SModif = (short)(GXt_int10);
+			new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1310SModi, ref  A1311SModi, ref  A79RegionI, ref  A85Manzana, ref  A688SModif, ref  A689SModif, ref  A690SModif, out  GXt_int11) ;
 			A691SModif = GXt_int11;
 			// An address shorter than 5 characters counts as missing.
 			if ( StringUtil.Len( A1303SModi) < 5 )

@@ -290,12 +290,9 @@ namespace GeneXus.Programs {
                                                        short A690SModif )
       {
          GXt_int11 = A691SModif;
-         GXt_int10 = (short)(A688SModif);
-         // The procedure takes every argument by ref, and its fifth key part is a short.
-         // A688SModif is narrowed into GXt_int10 for the call and copied back afterwards. Only
-         // values from -32768 to 32767 survive the round trip unchanged.
-         new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1310SModi, ref  A1311SModi, ref  A79RegionI, ref  A85Manzana, ref  GXt_int10, ref  A689SModif, ref  A690SModif, out  GXt_int11) ;
-         A688SModif = (int)(GXt_int10);
+         // The procedure takes every argument by ref, and its fifth key part is an int, so
+         // A688SModif reaches it whole.
+         new robtienedigitoverificador(context ).execute( ref  A73ZonaId, ref  A1310SModi, ref  A1311SModi, ref  A79RegionI, ref  A85Manzana, ref  A688SModif, ref  A689SModif, ref  A690SModif, out  GXt_int11) ;
          A691SModif = GXt_int11;
          wbTemp = context.ResponseContentType("text/html");
          wbTemp = context.SetHeader("pragma", "no-cache");
