@@ -18,14 +18,12 @@ namespace GeneXus.Programs {
    {
       protected void E15DG2( )
       {
-         // Validation runs only when AV49valida, the "VALCONCAVA" option read by S112, is "S". The
-         // checks in the else branch sit behind the same "S" test, so with any other value they
-         // are skipped and only the AV43Errore test decides whether to save.
-         if ( StringUtil.StrCmp(StringUtil.RTrim( AV49valida), "S")==0 )
+         // Type "F" takes the first branch and any other person type the else branch. In each,
+         // the field checks run only when AV49valida, the "VALCONCAVA" option read by S112, is
+         // "S"; with any other value only the AV43Errore test decides whether to save.
+         if ( StringUtil.StrCmp(StringUtil.RTrim( AV10TipoPe), "F")==0 )
          {
-            // Inside the validated branch only type "F" gets field checks. Any other person type
-            // reaches the AV43Errore test with no checks at all.
-            if ( StringUtil.StrCmp(StringUtil.RTrim( AV10TipoPe), "F")==0 )
+            if ( StringUtil.StrCmp(StringUtil.RTrim( AV49valida), "S")==0 )
             {
                if ( ( StringUtil.StrCmp(StringUtil.RTrim( AV12Nombre), "")==0 ) || ( StringUtil.StrCmp(StringUtil.RTrim( AV13Apelli), "")==0 ) || ( StringUtil.StrCmp(StringUtil.RTrim( AV14Apelli), "")==0 ) )
                {

@@ -26,6 +26,16 @@ public class Part260Tests
       Assert.Equal( "GARCIA SOSA LUIS|GASL900315H12", Site.Scalar( "SELECT trim(NombreCompletoPersona) || '|' || RFCPersona FROM xipersonas WHERE CveFteMT = 'P260' AND CvePersona = 5"));
    }
 
+   // With the source's VALCONCAVA option on, a company person lacking its address is not saved.
+   [Fact]
+   public void ValidationStopsACompanyPersonWithoutAnAddress( )
+   {
+      Site.Exec( "DELETE FROM xi000005 WHERE CveFteMT = 'P260'; INSERT INTO xi000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValOpcPref) VALUES ('P260', 2026, 'Catastro', 'VALCONCAVA', 'S');");
+      Site.Send( Page, Site.SignedIn.Replace( "EVMEVAN", "P260"), "_EventName=" + Uri.EscapeDataString( "E'AGREGAR'.") + "&_TIPOPERSONA=M" +
+            "&_RAZONSOCIALPERSONA=acme&_RFCPERSONA=ACM900315&_NACIMIENTOFECHA=15%2F03%2F1990");
+      Assert.Equal( 1L, Site.Scalar( "SELECT count(*) FROM xipersonas WHERE CveFteMT = 'P260'"));
+   }
+
    // A filter value with an apostrophe is a value like any other.
    [Fact]
    public void FindsASurnameWithAnApostrophe( )
