@@ -1,4 +1,5 @@
 using System;
+  using System.Data;
   using System.Data.SqlClient;
   using System.Drawing.Imaging;
   using System.Web;
@@ -10,6 +11,7 @@ using System;
   using GeneXus.Programs;
   using GeneXus.Data;
   using GeneXus.Data.NTier;
+  using GeneXus.Data.NTier.ADO;
   using GeneXus.Utils;
   using MessagingToolkit.QRCode.Codec;
 namespace GeneXus.Programs {
@@ -23,6 +25,7 @@ namespace GeneXus.Programs {
     {
       context = new GxContext( ) ;
       DataStoreUtil.LoadDataStores( context);
+      dsDefault = context.GetDataStore("Default");
       IsMain = true ;
     }
 
@@ -30,6 +33,7 @@ namespace GeneXus.Programs {
     {
       this.context = context;
       IsMain = false ;
+      dsDefault = context.GetDataStore("Default");
     }
 
     public void release( )
@@ -94,6 +98,24 @@ namespace GeneXus.Programs {
 
     private void executePrivate( )
     {
+      // The base year is the EJEREFEBAN preference of the request's source for the server year.
+      pr_default.execute(0, new Object[] {AV15GrupoT, AV16Tramit, AV17Solici});
+      while ( (pr_default.getStatus(0) != 101) )
+      {
+         A42CveFteM = R00BR2_A42CveFteM[0];
+         AV37CveFte = A42CveFteM;
+         pr_default.readNext(0);
+      }
+      pr_default.close(0);
+      AV38Ejerci = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate( context, "DEFAULT")));
+      GXt_char1 = "COATL";
+      GXt_char2 = "EJEREFEBAN";
+      new plocpreferencia(context ).execute( ref  AV37CveFte, ref  AV38Ejerci, ref  GXt_char1, ref  GXt_char2, ref  AV39ValTex, ref  AV40EJEREF, ref  AV41ValOpc, ref  AV42ExiPre) ;
+      // When no preference is stored, the base year is 1988.
+      if ( StringUtil.StrCmp( AV42ExiPre, "N") == 0 )
+      {
+         AV40EJEREF = 1988;
+      }
       AV22C = 2 ;
       AV24D = 0 ;
       // The cast to cents drops any fraction of a cent.
@@ -125,10 +147,10 @@ namespace GeneXus.Programs {
       AV29Solici = (int)(AV17Solici) ;
       // D is the weighted sum modulo 10. Cents 12345 give a sum of 67, so D = 7.
       AV24D = (short)(AV27Modulo-NumberUtil.Int( (long)(AV27Modulo/ (decimal)(10)))*10) ;
-      // The base year is fixed at 1988, and each month counts as 31 days. 10 March 1990 gives
-      // 2*372 + 2*31 + 9 = 815. The date uses the picture "ZZZ9", not "9999", so leading zeros are
-      // not printed.
-      AV34FFFF = (short)((DateTimeUtil.Year( AV18Fecha)-1988)*372+(DateTimeUtil.Month( AV18Fecha)-1)*31+(DateTimeUtil.Day( AV18Fecha)-1)) ;
+      // Days from the base year, each month counting as 31 days. With base 1988, 10 March 1990
+      // gives 2*372 + 2*31 + 9 = 815. The date uses the picture "ZZZ9", not "9999", so leading
+      // zeros are not printed.
+      AV34FFFF = (short)((DateTimeUtil.Year( AV18Fecha)-AV40EJEREF)*372+(DateTimeUtil.Month( AV18Fecha)-1)*31+(DateTimeUtil.Day( AV18Fecha)-1)) ;
       // The body is the trimmed reference followed by 22 characters: group and procedure as 4
       // digits each, request as 8, date value as 4, then D and C. With GG the line is the
       // reference plus 24, so blocks fall on field boundaries only when the reference length is a
@@ -202,6 +224,16 @@ namespace GeneXus.Programs {
 
    public override void initialize( )
    {
+      R00BR2_A42CveFteM = new string[] {""} ;
+      A42CveFteM = "";
+      AV37CveFte = "";
+      AV38Ejerci = 0;
+      GXt_char1 = "";
+      GXt_char2 = "";
+      AV39ValTex = "";
+      AV40EJEREF = 0;
+      AV41ValOpc = "";
+      AV42ExiPre = "";
       AV22C = 0 ;
       AV24D = 0 ;
       AV25Import = 0 ;
@@ -217,6 +249,13 @@ namespace GeneXus.Programs {
       AV35Num = 0 ;
       AV36GG = 0 ;
       AV32LineaS = "" ;
+      pr_default = new DataStoreProvider(context, new ralgoritmobanamexreferencia__default(),
+         new Object[][] {
+             new Object[] {
+            R00BR2_A42CveFteM
+            }
+         }
+      );
       context.Gx_err = 0;
    }
 
@@ -227,6 +266,7 @@ namespace GeneXus.Programs {
    private short AV28Numero ;
    private short AV34FFFF ;
    private short AV36GG ;
+   private short AV38Ejerci ;
    private int AV27Modulo ;
    private int AV26Indice ;
    private int AV29Solici ;
@@ -235,6 +275,7 @@ namespace GeneXus.Programs {
    private long AV25Import ;
    private decimal AV19Import ;
    private decimal AV35Num ;
+   private decimal AV40EJEREF ;
    private string AV33Carate ;
    private DateTime AV18Fecha ;
    private string AV20Refere ;
@@ -243,5 +284,70 @@ namespace GeneXus.Programs {
    private string AV32LineaS ;
    private string AV21LineaC ;
    private string aP6_LineaCapruta ;
+   private string A42CveFteM ;
+   private string AV37CveFte ;
+   private string GXt_char1 ;
+   private string GXt_char2 ;
+   private string AV39ValTex ;
+   private string AV41ValOpc ;
+   private string AV42ExiPre ;
+   private IGxDataStore dsDefault ;
+   private IDataStoreProvider pr_default ;
+   private string[] R00BR2_A42CveFteM ;
+}
+
+public class ralgoritmobanamexreferencia__default : DataStoreHelperBase, IDataStoreHelper
+{
+   public ICursor[] getCursors( )
+   {
+      cursorDefinitions();
+      return new Cursor[] {
+       new ForEachCursor(def[0])
+      };
+   }
+
+   private static CursorDef[] def;
+   private void cursorDefinitions( )
+   {
+      if ( def == null )
+      {
+         Object[] prmR00BR2;
+         prmR00BR2 = new Object[] {
+         new Object[] {"@AV15GrupoT",SqlDbType.SmallInt,4,0} ,
+         new Object[] {"@AV16Tramit",SqlDbType.SmallInt,4,0} ,
+         new Object[] {"@AV17Solici",SqlDbType.Decimal,16,0}
+         };
+         def= new CursorDef[] {
+             new CursorDef("R00BR2", "SELECT [CveFteMT] FROM [TLSOLICITUD] WITH (NOLOCK) WHERE ([GrupoTramiteId] = @AV15GrupoT) AND ([TramiteId] = @AV16Tramit) AND ([SolicitudId] = @AV17Solici) ORDER BY [CveFteMT] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmR00BR2, 100,0, false,false )
+          };
+      }
+   }
+
+   public void getResults( int cursor ,
+                           IFieldGetter rslt ,
+                           Object[] buf )
+   {
+      switch ( cursor )
+      {
+            case 0 :
+               ((string[]) buf[0])[0] = rslt.getString(1, 10);
+               break;
+      }
+   }
+
+   public void setParameters( int cursor ,
+                              IFieldSetter stmt ,
+                              Object[] parms )
+   {
+      switch ( cursor )
+      {
+            case 0 :
+               stmt.SetParameter(1, (short)parms[0]);
+               stmt.SetParameter(2, (short)parms[1]);
+               stmt.SetParameter(3, (long)parms[2]);
+               break;
+      }
+   }
+
 }
 }

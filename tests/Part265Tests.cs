@@ -16,6 +16,17 @@ public class Part265Tests
    }
 
    [Fact]
+   public void TheBanamexLineCountsDaysFromTheRequestSourcesBaseYear( )
+   {
+      Site.Exec( "DELETE FROM tlsolicitud WHERE CveFteMT = 'P265'; DELETE FROM xi000005 WHERE CveFteMT = 'P265';" +
+         "INSERT INTO tlsolicitud (CveFteMT, GrupoTramiteId, TramiteId, SolicitudId) VALUES ('P265', 7, 3, 26501);" +
+         "INSERT INTO xi000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValNumPref) VALUES ('P265', " + DateTime.Today.Year + ", 'COATL', 'EJEREFEBAN', 2013);");
+      string line;
+      new ralgoritmobanamexreferencia().execute( 7, 3, 26501, new DateTime( 2026, 3, 10), 0.05m, "9876", out line);
+      Assert.Equal( "9876 0007 0003 0002 6501 4907 5288 $               0.05", line);
+   }
+
+   [Fact]
    public void TheSantanderLineCountsDaysFrom2013WithoutTheSourcesPreference( )
    {
       string line;
