@@ -107,6 +107,7 @@ namespace GeneXus.Programs
 			{
 				new GeneXus.Programs.pcalculapredialpelroria001(context ).execute(  A42CveFteM,  A3PredioId,  AV11FinalE,  AV9FinalPe,  "OPTIMO", out  AV25Calcul) ;
 			}
+			AV14Import = AV25Calcul.gxTpr_Requerimiento;
 			cleanup();
 		}
 

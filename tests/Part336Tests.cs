@@ -9,6 +9,7 @@ public class Part336Tests
    public Part336Tests( )
    {
       Site.Exec( "DELETE FROM almovedopre WHERE CveFteMT = 'P336'; DELETE FROM alpredio WHERE CveFteMT = 'P336'; DELETE FROM altasaimpuestopredial WHERE CveFteMT = 'P336';" +
+            "DELETE FROM altasaaccesoriospredial WHERE CveFteMT = 'P336';" +
             "INSERT INTO alpredio (CveFteMT, PredioId, PredioCveCatastral, PredioTipo, EstadoFisicoId, PredioStatus, PredioCatastralImporte, PredioTerrenoImporte, PredioConstruccionImporte," +
             " CalificativoPropietarioId, PredioArticulo, CvePersona, CatastroPoblacionId) VALUES ('P336', 33601, '336-001', 'URB', 1, 'A', 600000, 400000, 200000, 'NORMAL', 'N', 0, 1);" +
             "INSERT INTO altasaimpuestopredial (CveFteMT, TasaImpuestoPredialEjericicio, TasaImpuestoPredialTipoPredio, CatastroPoblacionId, EstadoFisicoId, TasaImpuestoPredialTasa)" +
@@ -25,6 +26,16 @@ public class Part336Tests
       Assert.Contains( "name=\"_IMPUESTO\" value=\"700.00\"", body);
       Assert.Contains( "name=\"_SPAGOPREDIALMULTARALVAVAN\" value=\"200.00\"", body);
       Assert.Contains( "name=\"_SPAGOPREDIALTOTAL\" value=\"900.00\"", body);
+   }
+
+   // Periods required once, at the source's "R" rate of 10 %: 10 % of the tax of the two periods due (200 + 200).
+   [Fact]
+   public void TheRequestChargeIsShown( )
+   {
+      Site.Exec( "UPDATE almovedopre SET PredioEdoCuentaNumVecesRequerido = 1 WHERE CveFteMT = 'P336';" +
+            "INSERT INTO altasaaccesoriospredial (CveFteMT, CveEjeMT, TasaAccesoriosPredialId, TasaAccesoriosPredialTipo, TasaAccesoriosPredialTasa) VALUES ('P336', 2026, 1, 'R', 0.10);");
+      Assert.Contains( "name=\"_SPAGOPREDIALREQUERIMIENTO\" value=\"40.00\"", Site.Send( "hasistentedesgloceaccesoriosqro.aspx", Cookie,
+            "_EventName=E'IMPORTES'.&_PREDIOID=33601&_EJERCICIOINICIAL=2025&_PERIODOINICIAL=6&_EJERCICIOFINAL=2026&_PERIODOFINAL=6").Body);
    }
 
    [Fact]
