@@ -144,8 +144,8 @@ namespace GeneXus.Programs {
          /* Using cursor P010K2 */
          pr_default.execute(0, new Object[] {A42CveFteM, AV87PagoFe});
          // Status 101 marks the end of the data. Each pass overwrites the same variables, so after
-         // the loop they hold only the last row read. Rows are ordered by office and parcel, so
-         // that is the row with the highest parcel id.
+         // the loop they hold only the last row read. Rows are ordered by office and type id
+         // only, so among several discounts in force the last one is up to the server.
          while ( (pr_default.getStatus(0) != 101) )
          {
             A957Predia = P010K2_A957Predia[0];
@@ -462,7 +462,7 @@ namespace GeneXus.Programs {
 
 }
 // pcalculotemporaladeudopredialoptimizado__default is built from its own file, whose statements read the discounts that
-// this copy's buffers expect; this copy, over ALPREDIOEDOCUENTA, stays out of the build.
+// this copy's buffers expect; this copy stays out of the build.
 #if PART178_DEFAULT_COPY
 namespace GeneXus.Programs {
    public class pcalculotemporaladeudopredialoptimizado__default : DataStoreHelperBase, IDataStoreHelper
@@ -499,13 +499,13 @@ namespace GeneXus.Programs {
           new ParDef("A42CveFteM",GXType.VarChar,3,0) ,
           new ParDef("AV87PagoFe",GXType.Date,8,0)
           } ;
-          // The three cursors run the same query. They return only 'NVO' entries of movement type
-          // 'VEN' whose due date is before the server date. WITH (NOLOCK) reads without taking
-          // shared locks, so uncommitted rows can be seen.
+          // Each cursor returns the discount rows of one type id ('REC', 'MUL', 'PAG') in force on
+          // the server date. WITH (NOLOCK) reads without taking shared locks, so uncommitted rows
+          // can be seen.
           def= new CursorDef[] {
-              new CursorDef("P010K2", "SELECT [CveFteMT], [PredioEdoCuentaEjercicio], [PredioEdoCuentaPeriodo], [PredioEdoCuentaEstatus], [PredioEdoCuentaTipoMovimiento], [PredioEdoCuentaSaldo], [PredioId], [PredioEdoCuentaId] FROM [ALPREDIOEDOCUENTA] WITH (NOLOCK) WHERE [CveFteMT] = @A42CveFteM AND ([PredioEdoCuentaEstatus] = 'NVO') AND ([PredioEdoCuentaTipoMovimiento] = 'VEN') AND (@AV87PagoFe > [PredioEdoCuentaFechaVencimiento]) ORDER BY [CveFteMT], [PredioId] ",false, GxErrorMask.GX_NOMASK, false, this,prmP010K2,100, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("P010K3", "SELECT [CveFteMT], [PredioEdoCuentaEjercicio], [PredioEdoCuentaPeriodo], [PredioEdoCuentaEstatus], [PredioEdoCuentaTipoMovimiento], [PredioEdoCuentaSaldo], [PredioId], [PredioEdoCuentaId] FROM [ALPREDIOEDOCUENTA] WITH (NOLOCK) WHERE [CveFteMT] = @A42CveFteM AND ([PredioEdoCuentaEstatus] = 'NVO') AND ([PredioEdoCuentaTipoMovimiento] = 'VEN') AND (@AV87PagoFe > [PredioEdoCuentaFechaVencimiento]) ORDER BY [CveFteMT], [PredioId] ",false, GxErrorMask.GX_NOMASK, false, this,prmP010K3,100, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("P010K4", "SELECT [CveFteMT], [PredioEdoCuentaEjercicio], [PredioEdoCuentaPeriodo], [PredioEdoCuentaEstatus], [PredioEdoCuentaTipoMovimiento], [PredioEdoCuentaSaldo], [PredioId], [PredioEdoCuentaId] FROM [ALPREDIOEDOCUENTA] WITH (NOLOCK) WHERE [CveFteMT] = @A42CveFteM AND ([PredioEdoCuentaEstatus] = 'NVO') AND ([PredioEdoCuentaTipoMovimiento] = 'VEN') AND (@AV87PagoFe > [PredioEdoCuentaFechaVencimiento]) ORDER BY [CveFteMT], [PredioId] ",false, GxErrorMask.GX_NOMASK, false, this,prmP010K4,100, GxCacheFrequency.OFF ,true,false )
+              new CursorDef("P010K2", "SELECT [CveFteMT], [PredialDescuentoFinalFecha], [PredialDescuentoInicialFecha], [PredialDescuentoTipoId], [PredialDescuentosEjercicio], [PredialDescuentoTasa], [PredialDescuentosFuenteIngresoId], [PredialDescuentoId] FROM [ALPREDIALDESCUENTOS] WITH (NOLOCK) WHERE [CveFteMT] = @A42CveFteM AND ([PredialDescuentoTipoId] = 'REC') AND ([PredialDescuentoInicialFecha] <= @AV87PagoFe) AND ([PredialDescuentoFinalFecha] >= @AV87PagoFe) ORDER BY [CveFteMT], [PredialDescuentoTipoId] ",false, GxErrorMask.GX_NOMASK, false, this,prmP010K2,100, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("P010K3", "SELECT [CveFteMT], [PredialDescuentoFinalFecha], [PredialDescuentoInicialFecha], [PredialDescuentoTipoId], [PredialDescuentosEjercicio], [PredialDescuentoTasa], [PredialDescuentosFuenteIngresoId], [PredialDescuentoId] FROM [ALPREDIALDESCUENTOS] WITH (NOLOCK) WHERE [CveFteMT] = @A42CveFteM AND ([PredialDescuentoTipoId] = 'MUL') AND ([PredialDescuentoInicialFecha] <= @AV87PagoFe) AND ([PredialDescuentoFinalFecha] >= @AV87PagoFe) ORDER BY [CveFteMT], [PredialDescuentoTipoId] ",false, GxErrorMask.GX_NOMASK, false, this,prmP010K3,100, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("P010K4", "SELECT [CveFteMT], [PredialDescuentoFinalFecha], [PredialDescuentoInicialFecha], [PredialDescuentoTipoId], [PredialDescuentosEjercicio], [PredialDescuentoTasa], [PredialDescuentosFuenteIngresoId], [PredialDescuentoId] FROM [ALPREDIALDESCUENTOS] WITH (NOLOCK) WHERE [CveFteMT] = @A42CveFteM AND ([PredialDescuentoTipoId] = 'PAG') AND ([PredialDescuentoInicialFecha] <= @AV87PagoFe) AND ([PredialDescuentoFinalFecha] >= @AV87PagoFe) ORDER BY [CveFteMT], [PredialDescuentoTipoId] ",false, GxErrorMask.GX_NOMASK, false, this,prmP010K4,100, GxCacheFrequency.OFF ,true,false )
           };
        }
     }
