@@ -11,7 +11,6 @@ using System;
   using GeneXus.Programs;
   using GeneXus.Data;
   using GeneXus.Data.NTier;
-  using GeneXus.Data.NTier.ADO;
   using GeneXus.Utils;
   using MessagingToolkit.QRCode.Codec;
 namespace GeneXus.Programs {
@@ -25,7 +24,6 @@ namespace GeneXus.Programs {
     {
       context = new GxContext( ) ;
       DataStoreUtil.LoadDataStores( context);
-      dsDefault = context.GetDataStore("Default");
       IsMain = true ;
     }
 
@@ -33,7 +31,6 @@ namespace GeneXus.Programs {
     {
       this.context = context;
       IsMain = false ;
-      dsDefault = context.GetDataStore("Default");
     }
 
     public void release( )
@@ -291,7 +288,6 @@ namespace GeneXus.Programs {
    private string AV39ValTex ;
    private string AV41ValOpc ;
    private string AV42ExiPre ;
-   private IGxDataStore dsDefault ;
    private IDataStoreProvider pr_default ;
    private string[] R00BR2_A42CveFteM ;
 }
