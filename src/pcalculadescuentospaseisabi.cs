@@ -104,10 +104,10 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // Failures on the pool thread are written to the event log under "Catastro" and then
-            // rethrown.
+            // Failures on the pool thread are written to the event log under "Catastro" and not
+            // rethrown: no caller waits on the pool thread, and an exception left unhandled there
+            // would end the whole process.
             GXUtil.SaveToEventLog("Catastro", e);
-            throw e;
          }
       }
 
