@@ -99,8 +99,9 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// This is the entry point for the thread-pool work item. The exception is written to the
-      /// event log under the source "Catastro" before it is rethrown, because the caller of
-      /// executeSubmit has already returned and cannot observe it.
+      /// event log under the source "Catastro" and not rethrown, because the caller of
+      /// executeSubmit has already returned and cannot observe it, and an exception left unhandled
+      /// on the pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -111,7 +112,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Catastro", e);
-            throw e;
          }
       }
 

@@ -1,4 +1,9 @@
 using System;
+using System.IO;
+using System.Threading;
+using System.Web;
+using System.Web.Hosting;
+using GeneXus.Programs;
 using Xunit;
 
 // Part 132: the parcel spreadsheet aexcelprediogeneral.aspx?source,parcel (258's hprediogeneral
@@ -83,5 +88,23 @@ public class Part132Tests : IClassFixture<ParcelGeneralData>
       string xls = Sheet( "P132,13201", null);
       Assert.Contains( "You are not authorized to view this report", xls);
       Assert.DoesNotContain( "Datos de Predio", xls);
+   }
+
+   [Fact]
+   public void ASubmittedRunThatFailsLeavesTheProcessRunning( )
+   {
+      // The caller's response has already gone out, so the queued run fails when it sets its headers.
+      var http = new HttpContext( new SimpleWorkerRequest( "/", AppDomain.CurrentDomain.BaseDirectory, "aexcelprediogeneral.aspx", "", new StringWriter()));
+      http.Response.Flush();
+      HttpContext.Current = http;
+      try
+      {
+         new aexcelprediogeneral().executeSubmit( "P132", 13201);
+      }
+      finally
+      {
+         HttpContext.Current = null;
+      }
+      Thread.Sleep( 3000);
    }
 }
