@@ -71,7 +71,7 @@ namespace GeneXus.Programs {
       objralgoritmosantander.AV10LineaC = "" ;
       objralgoritmosantander.initialize();
       // Runs the calculation on a thread-pool thread. Failures there are logged to the event log
-      // under "Catastro" and rethrown.
+      // under "Catastro" and not rethrown, which would end the whole process.
       ThreadPool.QueueUserWorkItem( new WaitCallback(objralgoritmosantander.executePrivateCatch ));
       aP5_LineaCapruta=this.AV10LineaC;
     }
@@ -85,7 +85,6 @@ namespace GeneXus.Programs {
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog("Catastro", e);
-         throw e;
       }
     }
 

@@ -1,5 +1,7 @@
 using System;
+using System.Threading;
 using GeneXus.Programs;
+using Npgsql;
 using Xunit;
 
 // Part 265's capture lines of the banks: ralgoritmobanamexreferencia (called by 333's
@@ -32,5 +34,23 @@ public class Part265Tests
       string line;
       new ralgoritmosantander().execute( 7, 3, 12345, new DateTime( 2015, 3, 10), 0.05m, out line);
       Assert.Equal( "0703 0001 2345 0815 5207 $              0.05", line);
+   }
+
+   [Fact]
+   public void ASubmittedRunThatFailsLeavesTheProcessRunning( )
+   {
+      // The queued run finds no database, so its first statement fails on the pool thread.
+      string connection = GeneXus.Data.ADO.GxDataStore.ConnectionString;
+      Environment.SetEnvironmentVariable( "GX_CONNECTION", new NpgsqlConnectionStringBuilder( connection) { Database = "absent265" }.ToString());
+      try
+      {
+         string line;
+         new ralgoritmosantander().executeSubmit( 7, 3, 12345, new DateTime( 2015, 3, 10), 0.05m, out line);
+         Thread.Sleep( 3000);
+      }
+      finally
+      {
+         Environment.SetEnvironmentVariable( "GX_CONNECTION", connection);
+      }
    }
 }
