@@ -99,7 +99,8 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Runs on the thread-pool thread. A failure is logged to the event log under "Catastro" and
-      /// then rethrown.
+      /// not rethrown: no caller waits on the pool thread, and an exception left unhandled there
+      /// would end the whole process.
       /// </summary>
       void executePrivateCatch( object stateInfo )
       {
@@ -110,7 +111,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Catastro", e);
-            throw e;
          }
       }
 

@@ -1,3 +1,9 @@
+using System;
+using System.IO;
+using System.Threading;
+using System.Web;
+using System.Web.Hosting;
+using GeneXus.Programs;
 using Xunit;
 
 // Part 327: aexcelcarteravencida, the overdue portfolio spreadsheet over ALTEMPORALADEUDOPREDIAL (178's
@@ -38,5 +44,25 @@ public class Part327Tests
       var refused = Site.Send( "aexcelcarteravencida.aspx?6,2026,S", "MT_User=; MT_Fuente=EVMEVAN").Body;
       Assert.Contains( "You are not authorized to view this report", refused);
       Assert.DoesNotContain( "AL CORRIENTE 327", refused);
+   }
+
+   [Fact]
+   public void ASubmittedRunThatFailsLeavesTheProcessRunning( )
+   {
+      // The caller's response has already gone out, so the queued run fails when it sets its headers.
+      var http = new HttpContext( new SimpleWorkerRequest( "/", AppDomain.CurrentDomain.BaseDirectory, "aexcelcarteravencida.aspx", "", new StringWriter()));
+      http.Response.Flush();
+      HttpContext.Current = http;
+      try
+      {
+         short period = 6, year = 2026;
+         string all = "N";
+         new aexcelcarteravencida().executeSubmit( ref period, ref year, ref all);
+      }
+      finally
+      {
+         HttpContext.Current = null;
+      }
+      Thread.Sleep( 3000);
    }
 }
