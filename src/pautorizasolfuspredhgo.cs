@@ -353,10 +353,14 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Parameter order, including the null flags, must match statement 4 of the data store
-		/// definition. The null flags are the ones left by the last rows read in cursors 0 and 2.
+		/// definition. The null flags are cleared, so the computed values are written, not NULL.
 		/// </summary>
 		protected void S1286( )
 		{
+			n2496Predi = false;
+			n2536Predi = false;
+			n2537Predi = false;
+			n2538Predi = false;
 			/* Using cursor P00K46 */
 			pr_default.execute(4, new Object[] {AV33ValorT, AV32ValorC, AV34ValorC, n2496Predi, AV37ValorF, AV8Superfi, AV12Superf, n2536Predi, AV9SupHab, n2537Predi, AV10SupCom, n2538Predi, AV11SupInd, A42CveFteM, AV20Predio});
 			pr_default.close(4);
