@@ -397,7 +397,7 @@ namespace GeneXus.Programs {
 
 		protected void cleanup()
 		{
-			// This second commit covers whatever pmodificaavaluos left pending.
+			// This second commit covers whatever amodificaavaluos left pending.
 			context.CommitDataStores("PActualizaDatosPrediosSolidaridad");
 			CloseOpenCursors();
 			// Connections are closed only when this instance created its own context. A caller's
