@@ -802,10 +802,6 @@ namespace GeneXus.Programs
             {
                // With nRadioColumns of 1 or less, nCol stays 0, so each option gets its own row
                // opened and closed around it.
-               if ( nRadioColumns > 1 )
-               {
-                  nCol = (short)((nCol+1)%nRadioColumns);
-               }
                if ( nCol == 0 )
                {
                   WriteHtmlText( "<tr>") ;
@@ -833,6 +829,10 @@ namespace GeneXus.Programs
             if ( nOrientation == 1 )
             {
                WriteHtmlText( "</td>") ;
+               if ( nRadioColumns > 1 )
+               {
+                  nCol = (short)((nCol+1)%nRadioColumns);
+               }
                if ( nCol == 0 )
                {
                   WriteHtmlText( "</tr>") ;

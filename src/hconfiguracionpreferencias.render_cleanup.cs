@@ -101,13 +101,9 @@ namespace GeneXus.Programs
          {
             if ( nOrientation == 1 )
             {
-               // With nRadioColumns = 3 the counter runs 1, 2, 0, 1, 2, 0 and so on. That means
-               // "<tr>" and "</tr>" are written only around every third item. With 1 or fewer
-               // columns the counter stays 0, so every item is wrapped in its own row.
-               if ( nRadioColumns > 1 )
-               {
-                  nCols = ((nCols)+1)%(nRadioColumns);
-               }
+               // A row opens before the first item of each group of nRadioColumns and closes
+               // after its last one. With 1 or fewer columns the counter stays 0, so every item
+               // is wrapped in its own row.
                if ( nCols == 0 )
                {
                   WriteHtmlText( "<tr>") ;
@@ -138,6 +134,10 @@ namespace GeneXus.Programs
             if ( nOrientation == 1 )
             {
                WriteHtmlText( "</td>") ;
+               if ( nRadioColumns > 1 )
+               {
+                  nCols = ((nCols)+1)%(nRadioColumns);
+               }
                if ( nCols == 0 )
                {
                   WriteHtmlText( "</tr>") ;
