@@ -598,6 +598,7 @@ namespace GeneXus.Programs
             {
                AV83Peri = StringUtil.Str( (decimal)(AV88Fecha), 4, 0)+" "+StringUtil.Trim( StringUtil.Str( (decimal)(AV81NodoC.gxTpr_Periodoinicialrezago), 2, 0))+" al "+StringUtil.Trim( StringUtil.Str( (decimal)(AV81NodoC.gxTpr_Periodofinalrezago), 2, 0));
             }
+            AV86Impo = AV81NodoC.gxTpr_Importerezago;
             AV85Impo = AV81NodoC.gxTpr_Importecorriente;
             if ( AV81NodoC.gxTpr_Periodofinalcorriente != 0 )
             {

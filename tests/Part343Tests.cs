@@ -45,6 +45,13 @@ public class Part343Tests : IClassFixture<RalvavanChargeData>
    }
 
    [Fact]
+   public void ThisYearsOverduePeriodShowsItsRezagoAmount( )
+   {
+      string html = Charges( 34301);
+      Assert.Contains( "name=\"_IMPORTEREZAGO_0001\" value=\"200.00\"", html);
+   }
+
+   [Fact]
    public void UnknownParcelLoadsNoConceptAndATotalOfZero( )
    {
       string html = Charges( 34399);
