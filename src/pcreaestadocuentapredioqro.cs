@@ -424,9 +424,19 @@ namespace GeneXus.Programs
 				GXt_decimal10 = AV16Tasa;
 				new robtienetasapredial2(context ).execute(  A42CveFteM,  AV10Ejerci,  AV21TipoPr,  AV22Catast,  AV23Estado, out  GXt_decimal10) ;
 				AV16Tasa = GXt_decimal10;
+				// Tariff and prior-amount lookups in S12165 use the year being charged here.
+				// Before the loop they used the final fiscal year.
+				AV55TasaEj = AV10Ejerci;
+				// Runs before AV20Period is set, so the annual amount it leaves in AV49APagar is
+				// the one of the year this period belongs to.
+				S12165 ();
+				if ( returnInSub )
+				{
+					this.cleanup();
+					return;
+				}
 				// Under the tariff scheme, the period charge is one sixth of the annual amount
-				// already in AV49APagar. On the first pass that is the final fiscal year's amount,
-				// computed before the loop.
+				// just left in AV49APagar for this period's year.
 				if ( ( Convert.ToDecimal(AV9Ejercic) >= AV39INDEJE ) && ( AV39INDEJE != 0 ) )
 				{
 					AV40Impues = AV49APagar;
@@ -438,18 +448,7 @@ namespace GeneXus.Programs
 					// 0.002 / 6 = 200.
 					AV20Period = AV54Avaluo*AV16Tasa/ (decimal)(6);
 				}
-				// Tariff and prior-amount lookups in S12165 use the year being charged here.
-				// Before the loop they used the final fiscal year.
-				AV55TasaEj = AV10Ejerci;
 				S11155 ();
-				if ( returnInSub )
-				{
-					this.cleanup();
-					return;
-				}
-				// Runs after AV20Period has been set. The annual amount it leaves in AV49APagar is
-				// therefore read by the next period's step, not by this one.
-				S12165 ();
 				if ( returnInSub )
 				{
 					this.cleanup();

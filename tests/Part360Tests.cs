@@ -46,6 +46,26 @@ public class Part360Tests
    }
 
    [Fact]
+   public void TariffSchemeChargesEachYearItsOwnAnnualAmount( )
+   {
+      Clean();
+      Site.Exec( "DELETE FROM tltablavaltrasladodominiovalores WHERE CveFteMT = 'P360';" +
+         "INSERT INTO alpredio (CveFteMT, PredioId, PredioCveCatastral) VALUES ('P360', 3606, '360-006');" +
+         "INSERT INTO xi000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValNumPref) VALUES ('P360', " + y + ", 'COATL', 'EJEINITAPR', " + (y - 1) + "), ('P360', " + y + ", 'COATL', 'TOPETAPROG', 1);" +
+         "INSERT INTO tltablavaltrasladodominiovalores (CveFteMT, TablaValTrasladoDominioEjercicio, TablaValTrasladoDominioTipoCobro, TablaValTrasladoDominioId, TablaValTrasladoDominioIniImporte, TablaValTrasladoDominioFinImporte, TablaValTrasladoDominioImporte, TablaValTrasladoDominioCifraMillar)" +
+         " VALUES ('P360', " + (y - 1) + ", 'NOR', 1, 0, 1000000, 1200, 0), ('P360', " + y + ", 'NOR', 1, 0, 1000000, 2400, 0);");
+      string source = "P360", type = "Urbano", user = "admin";
+      long parcel = 3606;
+      DateTime valued = new DateTime( y - 1, 11, 10);
+      decimal amount = 600000m;
+      int town = 1, state = 1;
+      short last = (short)y;
+      new pcreaestadocuentapredioqro().execute( ref source, ref parcel, ref valued, ref amount, ref type, ref town, ref state, ref user, ref last);
+      Assert.Equal( (y - 1) + "-6 200.00|" + y + "-1 400.00|" + y + "-2 400.00|" + y + "-3 400.00|" + y + "-4 400.00|" + y + "-5 400.00|" + y + "-6 400.00",
+         Site.Scalar( "SELECT string_agg(PredioEdoCuentaEjercicio || '-' || PredioEdoCuentaPeriodo || ' ' || PredioEdoCuentaImporte, '|' ORDER BY PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo) FROM almovedopre WHERE CveFteMT = 'P360'"));
+   }
+
+   [Fact]
    public void BatchUpdatesAddsAndRemovesParcelsAndIsMarkedApplied( )
    {
       Clean();
