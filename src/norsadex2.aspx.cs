@@ -1270,8 +1270,8 @@ namespace GeneXus.Programs {
                            if ( AV210Venci == 1 )
                            {
                               // With exactly one overdue period in the current year, the fine is
-                              // the base plus surcharges.
-                              AV124Impor = (decimal)(AV128Impor+AV153Recar);
+                              // update plus surcharges, as for prior years.
+                              AV124Impor = (decimal)(AV35Actual+AV153Recar);
                            }
                            else
                            {

@@ -39,4 +39,15 @@ public class Part289Tests
             " PredioEdoCuentaEstatus, PredioEdoCuentaSaldo, PredioEdoCuentaVencimientoFecha) VALUES ('P289', 2891, 2026, 1, 'NVO', 500, '2027-01-31');");
       Assert.Contains( "<td BGCOLOR=\"FFFFFF\">           500.00</td></tr>", Site.Send( "norsadex2.aspx?2891,,,0,,,,,0", Site.SignedIn).Body);
    }
+
+   // One overdue period of this year with no update or surcharge rates: its fine is update plus surcharges, 0, as for an
+   // earlier year, not the tax of 500 again.
+   [Fact]
+   public void TheOneOverduePeriodOfTheYearIsFinedItsUpdateAndSurcharges( )
+   {
+      Site.Exec( "DELETE FROM almovedopre WHERE CveFteMT = 'P289'; INSERT INTO almovedopre (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo," +
+            " PredioEdoCuentaEstatus, PredioEdoCuentaSaldo, PredioEdoCuentaVencimientoFecha) VALUES ('P289', 2891, " + System.DateTime.Today.Year + ", 1, 'NVO', 500, CURRENT_DATE - 1);");
+      Assert.Contains( "<td BGCOLOR=\"FFFFFF\">             0.00</td><td BGCOLOR=\"FFFFFF\">             0.00</td><td BGCOLOR=\"FFFFFF\">           500.00</td></tr>",
+            Site.Send( "norsadex2.aspx?2891,,,0,,,,,0", Site.SignedIn).Body);
+   }
 }
