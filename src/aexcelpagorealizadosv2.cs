@@ -21,8 +21,8 @@ namespace GeneXus.Programs {
    /// Web procedure that streams an HTML table, sent with an Excel content type, listing payments
    /// per group of P012S2 rows. Each group yields one line with property data, last paid period,
    /// twelve amount buckets, 23 fixed concept columns and a row total, followed by a grand-total
-   /// line. Cursor P012S2 receives only A42CveFteM. The two dates feed the title and, through the
-   /// start date's year, the P012S6 lookup.
+   /// line. Cursor P012S2 receives A42CveFteM and the two dates, which also feed the title and,
+   /// through the start date's year, the P012S6 lookup.
    /// </summary>
    public class aexcelpagorealizadosv2 : GXWebProcedure
    {
@@ -617,8 +617,7 @@ namespace GeneXus.Programs {
             AV95CveFte = 1201040028;
             S11562 ();
             AV119DesCv = StringUtil.Trim( StringUtil.Str( (decimal)(AV95CveFte), 10, 0)) + " - " + StringUtil.Trim( AV97DesFte);
-            // The title shows both dates as entered, even though only the start year reaches a
-            // cursor.
+            // The title shows both dates as entered, the range P012S2 reads.
             AV22Titulo = "Pagos de impuesto predial realizados del  " + DateTimeUtil.DToC( AV56Inicia, 2, "/") + " al " + DateTimeUtil.DToC( AV57FinalF, 2, "/");
             // A single title cell spanning 8 columns.
             AV6xml.WriteStartElement("table");
@@ -691,7 +690,7 @@ namespace GeneXus.Programs {
             AV6xml.WriteElement("td BGCOLOR=\"99CCCC\"", "Total");
             AV6xml.WriteEndElement();
             /* Using cursor P012S2 */
-            pr_default.execute(0, new Object[] {A42CveFteM});
+            pr_default.execute(0, new Object[] {A42CveFteM, AV56Inicia, AV57FinalF});
             while ( (pr_default.getStatus(0) != 101) )
             {
                // The outer loop only positions on the first row of a group without reading past

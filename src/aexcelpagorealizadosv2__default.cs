@@ -6,9 +6,10 @@ namespace GeneXus.Programs {
    using GeneXus.Data.NTier.ADO;
    /// <summary>
    /// Cursors of the payments spreadsheet (aexcelpagorealizadosv2), written from its readers: the
-   /// collected payments of a source with their physical state's name (P012S2), the parcel and its
-   /// owner (P012S3), the income source's description (P012S4), and, as 249's auditoria copy reads
-   /// them, the payment request (P012S5) and the income-source codes of a year (P012S6).
+   /// collected payments of a source in the date range with their physical state's name (P012S2),
+   /// the parcel and its owner (P012S3), the income source's description (P012S4), and, as 249's
+   /// auditoria copy reads them, the payment request (P012S5) and the income-source codes of a year
+   /// (P012S6).
    /// </summary>
    public class aexcelpagorealizadosv2__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -31,7 +32,9 @@ namespace GeneXus.Programs {
          {
             Object[] prmP012S2;
             prmP012S2 = new Object[] {
-            new Object[] {"@CveFteMT",SqlDbType.Char,10,0}
+            new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+            new Object[] {"@AV56Inicia",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@AV57FinalF",SqlDbType.DateTime,8,0}
             };
             Object[] prmP012S3;
             prmP012S3 = new Object[] {
@@ -57,7 +60,7 @@ namespace GeneXus.Programs {
             new Object[] {"@AV28Estado",SqlDbType.Int,6,0}
             };
             def= new CursorDef[] {
-                new CursorDef("P012S2", "SELECT T1.[CveFteMT], T1.[ConcentradoCobroSolicitudId], T1.[CveFteIng], T1.[ConcentradoCobroPredialImporte], T1.[EstadoFisicoId], T1.[ConcentradoCobroPredialId], T2.[EstadoFisicoNombre], T1.[ConcentradoCobroPredialTipo], T1.[ConcentradoCobroPredialReporte] FROM ([ALCONCENTRADOCOBROPREDIAL] T1 WITH (NOLOCK) INNER JOIN [ALESTADOFISICO] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[EstadoFisicoId] = T1.[EstadoFisicoId]) WHERE T1.[CveFteMT] = @CveFteMT ORDER BY T1.[CveFteMT], T1.[ConcentradoCobroSolicitudId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP012S2,100, 0,true,false )
+                new CursorDef("P012S2", "SELECT T1.[CveFteMT], T1.[ConcentradoCobroSolicitudId], T1.[CveFteIng], T1.[ConcentradoCobroPredialImporte], T1.[EstadoFisicoId], T1.[ConcentradoCobroPredialId], T2.[EstadoFisicoNombre], T1.[ConcentradoCobroPredialTipo], T1.[ConcentradoCobroPredialReporte] FROM ([ALCONCENTRADOCOBROPREDIAL] T1 WITH (NOLOCK) INNER JOIN [ALESTADOFISICO] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[EstadoFisicoId] = T1.[EstadoFisicoId]) WHERE T1.[CveFteMT] = @CveFteMT and T1.[ConcentradoCobroPredialFecha] >= @AV56Inicia and T1.[ConcentradoCobroPredialFecha] <= @AV57FinalF ORDER BY T1.[CveFteMT], T1.[ConcentradoCobroSolicitudId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP012S2,100, 0,true,false )
                ,new CursorDef("P012S3", "SELECT TOP 1 T1.[CvePersona], T1.[CveFteMT], T1.[EstadoFisicoId], T1.[PredioId], T1.[PredioCveCatastral], T2.[NombreCompletoPersona], T1.[PredioNumInt], T1.[PredioNumExt], T1.[PredioCalle], T1.[PredioHabitacional], T1.[PredioUltimoEjericicioPagado], T1.[PredioUltimoPeriodoPagado] FROM ([ALPREDIO] T1 WITH (NOLOCK) INNER JOIN [XIPERSONAS] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[CvePersona] = T1.[CvePersona]) WHERE T1.[CveFteMT] = @CveFteMT and T1.[PredioId] = @ConcentradoCobroPredialId and T1.[EstadoFisicoId] = @EstadoFisicoId ORDER BY T1.[CveFteMT], T1.[PredioId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP012S3,1, 0,false,true )
                ,new CursorDef("P012S4", "SELECT TOP 1 [CveFteMT], [CveFteIng], [DesFteIng] FROM [COQFTEINGRESOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [CveFteIng] = @AV95CveFte ORDER BY [CveFteMT], [CveFteIng] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP012S4,1, 0,false,true )
                ,new CursorDef("P012S5", "SELECT TOP 1 [CveFteMT], [SPagoPredialId], [SPagoPredialInicialPeriodo], [SPagoPredialInicialEjercicio], [SPagoPredialFinalPeriodo], [SPagoPredialFinalEjercicio], [SPagoPredialPagoFecha], [SPagoPredialFolio], [SPagoPredialSerie] FROM [ALSPAGOPREDIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [SPagoPredialId] = @AV62Concen ORDER BY [CveFteMT], [SPagoPredialId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP012S5,1, 0,false,true )
@@ -182,6 +185,8 @@ namespace GeneXus.Programs {
          {
                case 0 :
                   stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameterDatetime(2, (DateTime)parms[1]);
+                  stmt.SetParameterDatetime(3, (DateTime)parms[2]);
                   return;
                case 1 :
                   stmt.SetParameter(1, (string)parms[0]);

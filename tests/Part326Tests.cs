@@ -32,6 +32,12 @@ public class Part326Tests
    }
 
    [Fact]
+   public void APaymentOutsideTheRangeIsNotListed( )
+   {
+      Assert.DoesNotContain( "CAT-326", Site.Send( "aexcelpagorealizadosv2.aspx?F326,20260401,20260430", "MT_User=admin; MT_Fuente=F326; MT_Ejercicio=2026; MT_Entidad=23; MT_Fecha=10/03/2026").Body);
+   }
+
+   [Fact]
    public void WithoutSignInTheReportIsRefused( )
    {
       Assert.Contains( "You are not authorized to view this report", Site.Send( Report, null).Body);
