@@ -255,6 +255,7 @@ namespace GeneXus.Programs {
 					A3559Tempo = P01392_A3559Tempo[0];
 					A3560Tempo = P01392_A3560Tempo[0];
 					n3560Tempo = P01392_n3560Tempo[0];
+					A3498Tempo = P01392_A3498Tempo[0];
 					AV9PredioI = A2356Tempo;
 					AV133Tempo = A2368Tempo;
 					AV132Tempo = A2369Tempo;
@@ -335,7 +336,7 @@ namespace GeneXus.Programs {
 					AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.Format( AV122Tempo, "ZZ,ZZZ,ZZZ,ZZ9.99"));
 					AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.RTrim( StringUtil.Format( AV64Predio, "XXXXXXXXXX")));
 					AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.Format( A3559Tempo, "ZZ,ZZZ,ZZZ,ZZ9.99"));
-					AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.RTrim( StringUtil.Format( AV64Predio, "XXXXXXXXXX")));
+					AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.RTrim( StringUtil.Format( A3498Tempo, "XXXXXXXXXXXXXXX")));
 					// The receipt date is printed through a day/month/year style picture,
 					// "99/99/9999".
 					AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.Format( A3560Tempo, "99/99/9999"));
@@ -564,6 +565,7 @@ namespace GeneXus.Programs {
 			P01392_A3559Tempo = new decimal[1] ;
 			P01392_A3560Tempo = new DateTime[] {DateTime.MinValue} ;
 			P01392_n3560Tempo = new bool[] {false} ;
+			P01392_A3498Tempo = new string[] {""} ;
 			A2356Tempo = 0;
 			A2368Tempo = 0;
 			A2369Tempo = 0;
@@ -588,6 +590,7 @@ namespace GeneXus.Programs {
 			A3559Tempo = 0;
 			A3560Tempo = (DateTime)(DateTime.MinValue);
 			n3560Tempo = false;
+			A3498Tempo = "";
 			AV9PredioI = 0;
 			AV133Tempo = 0;
 			AV132Tempo = 0;
@@ -705,7 +708,7 @@ namespace GeneXus.Programs {
 					new Object[] {
 					P01392_A2356Tempo, P01392_A2368Tempo, P01392_A2369Tempo, P01392_A4048Tempo, P01392_n4048Tempo, P01392_A4049Tempo, P01392_n4049Tempo, P01392_A3605Tempo, P01392_A2370Tempo, P01392_A2372Tempo,
 					P01392_A4039Tempo, P01392_n4039Tempo, P01392_A2373Tempo, P01392_A2374Tempo, P01392_A2377Tempo, P01392_A2378Tempo, P01392_A2381Tempo, P01392_A4047Tempo, P01392_n4047Tempo, P01392_A3558Tempo,
-					P01392_A3557Tempo, P01392_A3559Tempo, P01392_A3560Tempo, P01392_n3560Tempo
+					P01392_A3557Tempo, P01392_A3559Tempo, P01392_A3560Tempo, P01392_n3560Tempo, P01392_A3498Tempo
 					}
 					, new Object[] {
 					P01393_A3PredioId, P01393_A1240CvePe, P01393_A1106Predi, P01393_A1696Calif, P01393_n1696Calif, P01393_A2080Predi, P01393_A2093Predi, P01393_A2085Predi, P01393_n2085Predi, P01393_A2087Predi,
@@ -816,6 +819,7 @@ namespace GeneXus.Programs {
 		private string AV114ValOp ;
 		private string AV115ExiPr ;
 		private DateTime A3560Tempo ;
+		private string A3498Tempo ;
 		private DateTime A1554Predi ;
 		private DateTime AV48Predio ;
 		private bool returnInSub ;
@@ -872,6 +876,7 @@ namespace GeneXus.Programs {
 		private decimal[] P01392_A3559Tempo ;
 		private DateTime[] P01392_A3560Tempo ;
 		private bool[] P01392_n3560Tempo ;
+		private string[] P01392_A3498Tempo ;
 		private IDataReader P01393 ;
 		private long[] P01393_A3PredioId ;
 		private int[] P01393_A1240CvePe ;

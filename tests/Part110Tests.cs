@@ -21,7 +21,7 @@ public class NoDebtParcelsData
             " ('P110', 11003, 11003, '0110003', NULL, 'beto al corriente', 'calle tres', '', '', '', '', 0, 0, 0, 0, 0, 'Rural', 1, 'A')," +
             " ('P110', 11002, 11002, '0110002', NULL, 'con impuesto', '', '', '', '', '', 0, 0, 0, 0, 0, 'Rural', 1, 'A')," +
             " ('P110', 11004, 11004, '0110004', NULL, 'con rezago', '', '', '', '', '', 0, 0, 0, 0, 0, 'Rural', 1, 'A');" +
-            "UPDATE altemporaladeudopredial SET TemporalAdeudoPredialRezagoDeEjerciciosAnteriores = 45.6, TemporalAdeudoPredialRezagoDelEjercicioActual = 7 WHERE TemporalAdeudoPredialId = 11001;" +
+            "UPDATE altemporaladeudopredial SET TemporalAdeudoPredialRezagoDeEjerciciosAnteriores = 45.6, TemporalAdeudoPredialRezagoDelEjercicioActual = 7, TemporalAdeudoPredialRecibo = 'R-110' WHERE TemporalAdeudoPredialId = 11001;" +
             "INSERT INTO xipersonas (CveFteMT, CvePersona, TipoPersona) VALUES ('P110', 11001, 'M'), ('P110', 11003, 'F'), ('P110', 11002, 'F'), ('P110', 11004, 'F');");
    }
 }
@@ -44,7 +44,7 @@ public class Part110Tests : IClassFixture<NoDebtParcelsData>
             "         1,234.5000", "             80.00", "     1,234,567.50", "         2,000.00", "     1,236,567.50", "2026-1", "2026-6"));
       int second = xls.IndexOf( Cells( "Rural", "'0110003", "", "", "Persona Fisica", "BETO AL CORRIENTE"));
       Assert.True( first > 0 && first < second);
-      Assert.Contains( Cells( "         1,234.50", "Urbano", "15/03/2026", "A"), xls);
+      Assert.Contains( Cells( "         1,234.50", "R-110", "15/03/2026", "A"), xls);
       Assert.DoesNotContain( "0110002", xls);
       Assert.DoesNotContain( "0110004", xls);
    }
@@ -53,6 +53,12 @@ public class Part110Tests : IClassFixture<NoDebtParcelsData>
    public void TheChargeColumnsShowTheAmountsPaid( )
    {
       Assert.Contains( Cells( "2026-6", "            45.60", "             7.00"), Site.Send( Url, Site.SignedIn).Body);
+   }
+
+   [Fact]
+   public void TheReceiptColumnShowsTheReceiptNumber( )
+   {
+      Assert.Contains( Cells( "         1,234.50", "R-110"), Site.Send( Url, Site.SignedIn).Body);
    }
 
    [Fact]
