@@ -256,6 +256,8 @@ namespace GeneXus.Programs {
 					A3560Tempo = P01392_A3560Tempo[0];
 					n3560Tempo = P01392_n3560Tempo[0];
 					A3498Tempo = P01392_A3498Tempo[0];
+					A2375Tempo = P01392_A2375Tempo[0];
+					A2380Tempo = P01392_A2380Tempo[0];
 					AV9PredioI = A2356Tempo;
 					AV133Tempo = A2368Tempo;
 					AV132Tempo = A2369Tempo;
@@ -328,9 +330,9 @@ namespace GeneXus.Programs {
 					AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.Format( AV121Tempo, "ZZ,ZZZ,ZZZ,ZZ9.99"));
 					AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.Format( AV127Tempo, "ZZ,ZZZ,ZZZ,ZZ9.99"));
 					AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.Format( AV134Tempo, "ZZ,ZZZ,ZZZ,ZZ9.99"));
-					AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.RTrim( StringUtil.Format( AV64Predio, "XXXXXXXXXX")));
+					AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.Format( A2375Tempo, "ZZ,ZZZ,ZZZ,ZZ9.99"));
 					AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.Format( AV123Tempo, "ZZ,ZZZ,ZZZ,ZZ9.99"));
-					AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.RTrim( StringUtil.Format( AV64Predio, "XXXXXXXXXX")));
+					AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.Format( A2380Tempo, "ZZ,ZZZ,ZZZ,ZZ9.99"));
 					AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.Format( AV125Tempo, "ZZ,ZZZ,ZZZ,ZZ9.99"));
 					AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.Format( AV124Tempo, "ZZ,ZZZ,ZZZ,ZZ9.99"));
 					AV6xml.WriteElement("td BorderColor=\"A7A7A7\"", StringUtil.Format( AV122Tempo, "ZZ,ZZZ,ZZZ,ZZ9.99"));
@@ -566,6 +568,8 @@ namespace GeneXus.Programs {
 			P01392_A3560Tempo = new DateTime[] {DateTime.MinValue} ;
 			P01392_n3560Tempo = new bool[] {false} ;
 			P01392_A3498Tempo = new string[] {""} ;
+			P01392_A2375Tempo = new decimal[1] ;
+			P01392_A2380Tempo = new decimal[1] ;
 			A2356Tempo = 0;
 			A2368Tempo = 0;
 			A2369Tempo = 0;
@@ -591,6 +595,8 @@ namespace GeneXus.Programs {
 			A3560Tempo = (DateTime)(DateTime.MinValue);
 			n3560Tempo = false;
 			A3498Tempo = "";
+			A2375Tempo = 0;
+			A2380Tempo = 0;
 			AV9PredioI = 0;
 			AV133Tempo = 0;
 			AV132Tempo = 0;
@@ -708,7 +714,7 @@ namespace GeneXus.Programs {
 					new Object[] {
 					P01392_A2356Tempo, P01392_A2368Tempo, P01392_A2369Tempo, P01392_A4048Tempo, P01392_n4048Tempo, P01392_A4049Tempo, P01392_n4049Tempo, P01392_A3605Tempo, P01392_A2370Tempo, P01392_A2372Tempo,
 					P01392_A4039Tempo, P01392_n4039Tempo, P01392_A2373Tempo, P01392_A2374Tempo, P01392_A2377Tempo, P01392_A2378Tempo, P01392_A2381Tempo, P01392_A4047Tempo, P01392_n4047Tempo, P01392_A3558Tempo,
-					P01392_A3557Tempo, P01392_A3559Tempo, P01392_A3560Tempo, P01392_n3560Tempo, P01392_A3498Tempo
+					P01392_A3557Tempo, P01392_A3559Tempo, P01392_A3560Tempo, P01392_n3560Tempo, P01392_A3498Tempo, P01392_A2375Tempo, P01392_A2380Tempo
 					}
 					, new Object[] {
 					P01393_A3PredioId, P01393_A1240CvePe, P01393_A1106Predi, P01393_A1696Calif, P01393_n1696Calif, P01393_A2080Predi, P01393_A2093Predi, P01393_A2085Predi, P01393_n2085Predi, P01393_A2087Predi,
@@ -820,6 +826,8 @@ namespace GeneXus.Programs {
 		private string AV115ExiPr ;
 		private DateTime A3560Tempo ;
 		private string A3498Tempo ;
+		private decimal A2375Tempo ;
+		private decimal A2380Tempo ;
 		private DateTime A1554Predi ;
 		private DateTime AV48Predio ;
 		private bool returnInSub ;
@@ -877,6 +885,8 @@ namespace GeneXus.Programs {
 		private DateTime[] P01392_A3560Tempo ;
 		private bool[] P01392_n3560Tempo ;
 		private string[] P01392_A3498Tempo ;
+		private decimal[] P01392_A2375Tempo ;
+		private decimal[] P01392_A2380Tempo ;
 		private IDataReader P01393 ;
 		private long[] P01393_A3PredioId ;
 		private int[] P01393_A1240CvePe ;

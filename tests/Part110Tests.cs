@@ -21,7 +21,8 @@ public class NoDebtParcelsData
             " ('P110', 11003, 11003, '0110003', NULL, 'beto al corriente', 'calle tres', '', '', '', '', 0, 0, 0, 0, 0, 'Rural', 1, 'A')," +
             " ('P110', 11002, 11002, '0110002', NULL, 'con impuesto', '', '', '', '', '', 0, 0, 0, 0, 0, 'Rural', 1, 'A')," +
             " ('P110', 11004, 11004, '0110004', NULL, 'con rezago', '', '', '', '', '', 0, 0, 0, 0, 0, 'Rural', 1, 'A');" +
-            "UPDATE altemporaladeudopredial SET TemporalAdeudoPredialRezagoDeEjerciciosAnteriores = 45.6, TemporalAdeudoPredialRezagoDelEjercicioActual = 7, TemporalAdeudoPredialRecibo = 'R-110' WHERE TemporalAdeudoPredialId = 11001;" +
+            "UPDATE altemporaladeudopredial SET TemporalAdeudoPredialRezagoDeEjerciciosAnteriores = 45.6, TemporalAdeudoPredialRezagoDelEjercicioActual = 7, TemporalAdeudoPredialRecibo = 'R-110'," +
+            " TemporalAdeudoPredialRecargosDescuentoImporte = 3.25, TemporalAdeudoPredialMultaDescuentoImporte = 1.5 WHERE TemporalAdeudoPredialId = 11001;" +
             "INSERT INTO xipersonas (CveFteMT, CvePersona, TipoPersona) VALUES ('P110', 11001, 'M'), ('P110', 11003, 'F'), ('P110', 11002, 'F'), ('P110', 11004, 'F');");
    }
 }
@@ -59,6 +60,12 @@ public class Part110Tests : IClassFixture<NoDebtParcelsData>
    public void TheReceiptColumnShowsTheReceiptNumber( )
    {
       Assert.Contains( Cells( "         1,234.50", "R-110"), Site.Send( Url, Site.SignedIn).Body);
+   }
+
+   [Fact]
+   public void TheDiscountColumnsShowTheSurchargeAndFineDiscounts( )
+   {
+      Assert.Contains( Cells( "             0.00", "             3.25", "             0.00", "             1.50"), Site.Send( Url, Site.SignedIn).Body);
    }
 
    [Fact]
