@@ -10,7 +10,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// Reads the split-plot items from the web session, looks up the owner and place names for each,
-   /// inserts one plot row, and then opens its tax account through pcreaestadocuentaalradex.
+   /// inserts its plot row, and then opens its tax account through pcreaestadocuentaalradex.
    /// </summary>
    public class pincorporaprediodivisionpredialhgo : GXProcedure {
       public pincorporaprediodivisionpredialhgo( )
@@ -39,8 +39,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// AV12Predio is reset before the run, so the value returned is the plot id from the items
-      /// read, as later changed by the tax account call.
+      /// AV12Predio is reset before the run, so the value returned is the plot id of the last item
+      /// read, as later changed by its tax account call, or 0 when the session holds no item.
       /// </summary>
       public void execute( out long aP0_Predio )
       {
@@ -236,123 +236,123 @@ namespace GeneXus.Programs {
                if (true) break;
             }
             pr_default.close(4);
+            // Each item's row is built from AV11SDTInc, the item this pass read.
+            A42CveFteM = AV13Fuente;
+            A3PredioId = AV12Predio;
+            A90PredioL = AV11SDTInc.gxTpr_Divpredpredio;
+            // The text is parsed with "." as the decimal separator, and the cast to short drops any
+            // fraction: "12.7" becomes 12.
+            A91PredioN = (short)(NumberUtil.Val( AV11SDTInc.gxTpr_Divprededificio, "."));
+            A92PredioD = (short)(NumberUtil.Val( AV11SDTInc.gxTpr_Divpredcondominio, "."));
+            A113Estado = AV11SDTInc.gxTpr_Divpredestadofisicoid;
+            A214Predio = AV11SDTInc.gxTpr_Valorterreno;
+            A213Predio = AV11SDTInc.gxTpr_Valorconstruccion;
+            A216Predio = AV11SDTInc.gxTpr_Valorcatastral;
+            A620Predio = AV11SDTInc.gxTpr_Divprediotipopredio;
+            A73ZonaId = AV11SDTInc.gxTpr_Divpredzona;
+            A85Manzana = (short)(NumberUtil.Val( AV11SDTInc.gxTpr_Divpredmanzana, "."));
+            A805Predio = "A";
+            A1106Predi = AV40CveCat;
+            A1107Predi = AV11SDTInc.gxTpr_Superficieterreno;
+            A1108Predi = AV11SDTInc.gxTpr_Superficieconstruccion;
+            A1182Predi = AV11SDTInc.gxTpr_Divpredcalle;
+            // The exterior number is stored trimmed; the interior number is stored as given.
+            A1183Predi = StringUtil.Trim( AV11SDTInc.gxTpr_Divprednumext);
+            A1184Predi = AV11SDTInc.gxTpr_Divprednumint;
+            A1287Predi = AV11SDTInc.gxTpr_Divpredpaisid;
+            A1288Predi = AV11SDTInc.gxTpr_Divpredentidadfederativaid;
+            A1289Predi = AV11SDTInc.gxTpr_Divpredregionid;
+            A1290Predi = AV11SDTInc.gxTpr_Divpreddistritoid;
+            A1291Predi = AV11SDTInc.gxTpr_Divpredmunicipioid;
+            A1292Predi = AV11SDTInc.gxTpr_Divpredlocalidadid;
+            A1293Predi = AV11SDTInc.gxTpr_Divpredcoloniaid;
+            A1240CvePe = AV11SDTInc.gxTpr_Cvepersonadivpred;
+            A1295Predi = AV11SDTInc.gxTpr_Divpredcodigopostal;
+            // The registration date comes from the database server's clock, not the web server's, so
+            // all plots share one time source.
+            A1554Predi = DateTimeUtil.ServerDate( context, "DEFAULT");
+            A2080Predi = AV15Predio;
+            A2081Predi = AV38Nombre;
+            // Setting the n flags to false sends these columns as values rather than NULL, even when
+            // the string is empty.
+            n2081Predi = false;
+            A2082Predi = AV31Nombre;
+            n2082Predi = false;
+            A2083Predi = AV32Nombre;
+            n2083Predi = false;
+            A2084Predi = AV23Person;
+            // The second person value is trimmed before it is stored; the other two are stored as
+            // read.
+            A2085Predi = StringUtil.Trim( AV24Person);
+            n2085Predi = false;
+            A2086Predi = AV25Person;
+            n2086Predi = false;
+            A2495Predi = AV11SDTInc.gxTpr_Divpredvia;
+            n2495Predi = false;
+            A2496Predi = AV11SDTInc.gxTpr_Valorfiscal;
+            n2496Predi = false;
+            A2538Predi = AV11SDTInc.gxTpr_Divpredsuphabitacional;
+            n2538Predi = false;
+            A2537Predi = AV11SDTInc.gxTpr_Divpredsupcomercio;
+            n2537Predi = false;
+            A2536Predi = AV11SDTInc.gxTpr_Divpredsupindutrial;
+            n2536Predi = false;
+            // Values are right-trimmed before comparing, so a value of only spaces counts as empty.
+            // For example, street "Juarez", interior "2" and exterior "15" give "Juarez 2-15".
+            if ( ( StringUtil.StrCmp(StringUtil.RTrim( AV36NumExt), StringUtil.RTrim( "")) != 0 ) && ( StringUtil.StrCmp(StringUtil.RTrim( AV37NumInt), StringUtil.RTrim( "")) != 0 ) )
+            {
+               A2093Predi = StringUtil.Trim( AV39Predio) + " " + StringUtil.Trim( AV37NumInt) + "-" + StringUtil.Trim( AV36NumExt);
+            }
+            else
+            {
+               if ( ( StringUtil.StrCmp(StringUtil.RTrim( AV37NumInt), StringUtil.RTrim( "")) == 0 ) && ( StringUtil.StrCmp(StringUtil.RTrim( AV36NumExt), StringUtil.RTrim( "")) == 0 ) )
+               {
+                  A2093Predi = StringUtil.Trim( AV39Predio) + ", " + StringUtil.Trim( AV35Nombre);
+               }
+               // Any empty exterior number, with or without an interior number, gives the street, a
+               // comma and the neighbourhood name, e.g. "Juarez, Centro".
+               if ( StringUtil.StrCmp(StringUtil.RTrim( AV36NumExt), StringUtil.RTrim( "")) == 0 )
+               {
+                  A2093Predi = StringUtil.Trim( AV39Predio) + ", " + StringUtil.Trim( AV35Nombre);
+               }
+               if ( StringUtil.StrCmp(StringUtil.RTrim( AV36NumExt), StringUtil.RTrim( "")) != 0 )
+               {
+                  A2093Predi = StringUtil.Trim( AV39Predio) + " " + StringUtil.Trim( AV36NumExt);
+               }
+            }
+            A2091Predi = StringUtil.Trim( AV35Nombre);
+            n2091Predi = false;
+            A1326Catas = 1;
+            /* Using cursor P00JR7 */
+            pr_default.execute(5, new Object[] {A42CveFteM, A3PredioId, A1106Predi, A1554Predi, A805Predio, A1287Predi, A1288Predi, A1289Predi, A1290Predi, A1291Predi, A1292Predi, A1293Predi, A1182Predi, A1183Predi, A1184Predi, A1295Predi, A85Manzana, A90PredioL, A91PredioN, A92PredioD, A1240CvePe, A620Predio, A113Estado, A1107Predi, A1108Predi, A214Predio, A213Predio, A216Predio, A1326Catas, A2080Predi, n2081Predi, A2081Predi, n2082Predi, A2082Predi, n2083Predi, A2083Predi, A2084Predi, n2085Predi, A2085Predi, n2086Predi, A2086Predi, n2091Predi, A2091Predi, A2093Predi, A73ZonaId, n2495Predi, A2495Predi, n2496Predi, A2496Predi, n2536Predi, A2536Predi, n2537Predi, A2537Predi, n2538Predi, A2538Predi});
+            pr_default.close(5);
+            // After the insert, status 1 means the row was not stored. The error code and message are
+            // recorded in the context, but processing goes on to the tax account call.
+            if ( (pr_default.getStatus(5) == 1) )
+            {
+               context.Gx_err = 1;
+               Gx_emsg = (String)(GXResourceManager.GetMessage("noupdate"));
+            }
+            else
+            {
+               context.Gx_err = 0;
+               Gx_emsg = "";
+            }
+            AV44FecAva = DateTimeUtil.ServerDate( context, "DEFAULT");
+            // GXt_int1 is passed by ref, so it is set to 1 before every call.
+            GXt_int1 = 1;
+            // The arguments are passed by ref, so the callee can change them; whatever it leaves in
+            // AV12Predio is what execute hands back to its caller.
+            new pcreaestadocuentaalradex(context ).execute(  ref AV13Fuente,  ref AV12Predio,  ref AV44FecAva,  ref AV41ValFis,  ref AV42TipoPr,  ref GXt_int1, ref  AV43Estado) ;
             AV47GXV1 = (int)(AV47GXV1+1);
          }
-         // The row is built from AV11SDTInc, which holds the item the loop read last.
-         A42CveFteM = AV13Fuente;
-         A3PredioId = AV12Predio;
-         A90PredioL = AV11SDTInc.gxTpr_Divpredpredio;
-         // The text is parsed with "." as the decimal separator, and the cast to short drops any
-         // fraction: "12.7" becomes 12.
-         A91PredioN = (short)(NumberUtil.Val( AV11SDTInc.gxTpr_Divprededificio, "."));
-         A92PredioD = (short)(NumberUtil.Val( AV11SDTInc.gxTpr_Divpredcondominio, "."));
-         A113Estado = AV11SDTInc.gxTpr_Divpredestadofisicoid;
-         A214Predio = AV11SDTInc.gxTpr_Valorterreno;
-         A213Predio = AV11SDTInc.gxTpr_Valorconstruccion;
-         A216Predio = AV11SDTInc.gxTpr_Valorcatastral;
-         A620Predio = AV11SDTInc.gxTpr_Divprediotipopredio;
-         A73ZonaId = AV11SDTInc.gxTpr_Divpredzona;
-         A85Manzana = (short)(NumberUtil.Val( AV11SDTInc.gxTpr_Divpredmanzana, "."));
-         A805Predio = "A";
-         A1106Predi = AV40CveCat;
-         A1107Predi = AV11SDTInc.gxTpr_Superficieterreno;
-         A1108Predi = AV11SDTInc.gxTpr_Superficieconstruccion;
-         A1182Predi = AV11SDTInc.gxTpr_Divpredcalle;
-         // The exterior number is stored trimmed; the interior number is stored as given.
-         A1183Predi = StringUtil.Trim( AV11SDTInc.gxTpr_Divprednumext);
-         A1184Predi = AV11SDTInc.gxTpr_Divprednumint;
-         A1287Predi = AV11SDTInc.gxTpr_Divpredpaisid;
-         A1288Predi = AV11SDTInc.gxTpr_Divpredentidadfederativaid;
-         A1289Predi = AV11SDTInc.gxTpr_Divpredregionid;
-         A1290Predi = AV11SDTInc.gxTpr_Divpreddistritoid;
-         A1291Predi = AV11SDTInc.gxTpr_Divpredmunicipioid;
-         A1292Predi = AV11SDTInc.gxTpr_Divpredlocalidadid;
-         A1293Predi = AV11SDTInc.gxTpr_Divpredcoloniaid;
-         A1240CvePe = AV11SDTInc.gxTpr_Cvepersonadivpred;
-         A1295Predi = AV11SDTInc.gxTpr_Divpredcodigopostal;
-         // The registration date comes from the database server's clock, not the web server's, so
-         // all plots share one time source.
-         A1554Predi = DateTimeUtil.ServerDate( context, "DEFAULT");
-         A2080Predi = AV15Predio;
-         A2081Predi = AV38Nombre;
-         // Setting the n flags to false sends these columns as values rather than NULL, even when
-         // the string is empty.
-         n2081Predi = false;
-         A2082Predi = AV31Nombre;
-         n2082Predi = false;
-         A2083Predi = AV32Nombre;
-         n2083Predi = false;
-         A2084Predi = AV23Person;
-         // The second person value is trimmed before it is stored; the other two are stored as
-         // read.
-         A2085Predi = StringUtil.Trim( AV24Person);
-         n2085Predi = false;
-         A2086Predi = AV25Person;
-         n2086Predi = false;
-         A2495Predi = AV11SDTInc.gxTpr_Divpredvia;
-         n2495Predi = false;
-         A2496Predi = AV11SDTInc.gxTpr_Valorfiscal;
-         n2496Predi = false;
-         A2538Predi = AV11SDTInc.gxTpr_Divpredsuphabitacional;
-         n2538Predi = false;
-         A2537Predi = AV11SDTInc.gxTpr_Divpredsupcomercio;
-         n2537Predi = false;
-         A2536Predi = AV11SDTInc.gxTpr_Divpredsupindutrial;
-         n2536Predi = false;
-         // Values are right-trimmed before comparing, so a value of only spaces counts as empty.
-         // For example, street "Juarez", interior "2" and exterior "15" give "Juarez 2-15".
-         if ( ( StringUtil.StrCmp(StringUtil.RTrim( AV36NumExt), StringUtil.RTrim( "")) != 0 ) && ( StringUtil.StrCmp(StringUtil.RTrim( AV37NumInt), StringUtil.RTrim( "")) != 0 ) )
-         {
-            A2093Predi = StringUtil.Trim( AV39Predio) + " " + StringUtil.Trim( AV37NumInt) + "-" + StringUtil.Trim( AV36NumExt);
-         }
-         else
-         {
-            if ( ( StringUtil.StrCmp(StringUtil.RTrim( AV37NumInt), StringUtil.RTrim( "")) == 0 ) && ( StringUtil.StrCmp(StringUtil.RTrim( AV36NumExt), StringUtil.RTrim( "")) == 0 ) )
-            {
-               A2093Predi = StringUtil.Trim( AV39Predio) + ", " + StringUtil.Trim( AV35Nombre);
-            }
-            // Any empty exterior number, with or without an interior number, gives the street, a
-            // comma and the neighbourhood name, e.g. "Juarez, Centro".
-            if ( StringUtil.StrCmp(StringUtil.RTrim( AV36NumExt), StringUtil.RTrim( "")) == 0 )
-            {
-               A2093Predi = StringUtil.Trim( AV39Predio) + ", " + StringUtil.Trim( AV35Nombre);
-            }
-            if ( StringUtil.StrCmp(StringUtil.RTrim( AV36NumExt), StringUtil.RTrim( "")) != 0 )
-            {
-               A2093Predi = StringUtil.Trim( AV39Predio) + " " + StringUtil.Trim( AV36NumExt);
-            }
-         }
-         A2091Predi = StringUtil.Trim( AV35Nombre);
-         n2091Predi = false;
-         A1326Catas = 1;
-         /* Using cursor P00JR7 */
-         pr_default.execute(5, new Object[] {A42CveFteM, A3PredioId, A1106Predi, A1554Predi, A805Predio, A1287Predi, A1288Predi, A1289Predi, A1290Predi, A1291Predi, A1292Predi, A1293Predi, A1182Predi, A1183Predi, A1184Predi, A1295Predi, A85Manzana, A90PredioL, A91PredioN, A92PredioD, A1240CvePe, A620Predio, A113Estado, A1107Predi, A1108Predi, A214Predio, A213Predio, A216Predio, A1326Catas, A2080Predi, n2081Predi, A2081Predi, n2082Predi, A2082Predi, n2083Predi, A2083Predi, A2084Predi, n2085Predi, A2085Predi, n2086Predi, A2086Predi, n2091Predi, A2091Predi, A2093Predi, A73ZonaId, n2495Predi, A2495Predi, n2496Predi, A2496Predi, n2536Predi, A2536Predi, n2537Predi, A2537Predi, n2538Predi, A2538Predi});
-         pr_default.close(5);
-         // After the insert, status 1 means the row was not stored. The error code and message are
-         // recorded in the context, but processing goes on to the tax account call.
-         if ( (pr_default.getStatus(5) == 1) )
-         {
-            context.Gx_err = 1;
-            Gx_emsg = (String)(GXResourceManager.GetMessage("noupdate"));
-         }
-         else
-         {
-            context.Gx_err = 0;
-            Gx_emsg = "";
-         }
-         AV44FecAva = DateTimeUtil.ServerDate( context, "DEFAULT");
-         // GXt_int1 is passed by ref, so it is set to 1 before every call.
-         GXt_int1 = 1;
-         // The arguments are passed by ref, so the callee can change them; whatever it leaves in
-         // AV12Predio is what execute hands back to its caller.
-         new pcreaestadocuentaalradex(context ).execute(  ref AV13Fuente,  ref AV12Predio,  ref AV44FecAva,  ref AV41ValFis,  ref AV42TipoPr,  ref GXt_int1, ref  AV43Estado) ;
          cleanup();
       }
 
       protected void cleanup( )
       {
          this.AV12Predio = (long)(AV12Predio);
-         // The commit happens only here, after both the insert and the tax account call. Both use
+         // The commit happens only here, after every item's insert and tax account call. All use
          // the same context, so they are committed together, and an exception before this point
          // skips the commit.
          context.CommitDataStores("PIncorporaPredioDivisionPredialTordaza");

@@ -68,6 +68,34 @@ public class Part254Tests
       Assert.Equal( 6L, Site.Scalar( "SELECT count(*) FROM almovedopre WHERE CveFteMT = 'P254' AND PredioId = 2545 AND PredioEdoCuentaImporte = 200"));
    }
 
+   // Each item of the session becomes a parcel of its own, not only the last one.
+   [Fact]
+   public void IncorporationAddsEveryParcelOfTheSession( )
+   {
+      Site.Exec( "DELETE FROM almovedopre WHERE CveFteMT = 'P254'; DELETE FROM alpredioedocuentamov WHERE CveFteMT = 'P254'; DELETE FROM alpredio WHERE CveFteMT = 'P254';");
+      var items = new GxObjectCollection( null, "SDTIncorporacionPredial.WWTrasladoDominioDivisonPrediosTordazaSDTItem", "Catastro", "SdtSDTIncorporacionPredial_WWTrasladoDominioDivisonPrediosTordazaSDTItem", "GeneXus.Programs");
+      foreach ( long id in new long[] { 2551, 2552 })
+      {
+         var item = new SdtSDTIncorporacionPredial_WWTrasladoDominioDivisonPrediosTordazaSDTItem();
+         item.gxTpr_Cveftemt = "P254";
+         item.gxTpr_Predioid = id;
+         item.gxTpr_Divpredcvecatastral = "254-" + id;
+         items.Add( item);
+      }
+      HttpContext.Current = new HttpContext( new HttpRequest( "", "http://127.0.0.1/renvotixdivisonpredioshgo.aspx", ""), new HttpResponse( new System.IO.StringWriter()));
+      long parcel;
+      try
+      {
+         HttpContext.Current.Items["GxWebSession.SDTIncorporacionPredial"] = items.ToXml( "SDTIncorporacionPredial", "");
+         new pincorporaprediodivisionpredialhgo().execute( out parcel);
+      }
+      finally
+      {
+         HttpContext.Current = null;
+      }
+      Assert.Equal( "254-2551|254-2552", Site.Scalar( "SELECT string_agg(PredioCveCatastral, '|' ORDER BY PredioId) FROM alpredio WHERE CveFteMT = 'P254'"));
+   }
+
    // The divided parcel keeps what the session's item says of it: its land and built areas at the block's
    // unit values give its new values, and its open periods from the working date's bimester on (with no working
    // date, all) are charged on its new fiscal value; a paid period stays.
