@@ -15,11 +15,12 @@ namespace GeneXus.Programs
    public class SdtReporteLotePaseCajaPredial_ReporteLotePaseCajaPredialItem : GxUserType
    {
       /// <summary>
-      /// This constructor leaves context unset; readxml writes its error message to context, which
-      /// only the other constructor assigns.
+      /// This constructor makes a context of its own, so that readxml has one to write its error
+      /// message to; the other constructor takes the caller's.
       /// </summary>
       public SdtReporteLotePaseCajaPredial_ReporteLotePaseCajaPredialItem( )
       {
+         context = new GxContext( );
          // Records the assembly that invoked the constructor, not this one; GetCallingAssembly
          // must be called here directly to get that.
          constructorCallingAssembly = System.Reflection.Assembly.GetCallingAssembly();
