@@ -29,37 +29,6 @@ namespace GeneXus.Programs {
 				AnyError = 1;
 			}
 			new rbuscapredioporclavecatastral(context ).execute(  AV18CveFte,  AV31CveCat, out  A3PredioId) ;
-			// This runs before cursor T009C4 reloads A4213Predi, so it reads the parcel values
-			// already held. If the flag is neither S nor N, AV38pUsuar keeps its value.
-			if ( StringUtil.StrCmp(StringUtil.RTrim( A4213Predi), "S") == 0 )
-			{
-				AV38pUsuar = "Observaciones de Bloqueo: " + StringUtil.Trim( A4214Predi);
-			}
-			else
-			{
-				if ( StringUtil.StrCmp(StringUtil.RTrim( A4213Predi), "N") == 0 )
-				{
-					AV38pUsuar = "";
-				}
-			}
-			// Contact fields typed by the user are kept; only blank ones are filled from the owner
-			// values currently held. Those values are refreshed later by cursor T009C5.
-			if ( StringUtil.StrCmp(StringUtil.RTrim( AV48Nombre), "") == 0 )
-			{
-				AV48Nombre = A4215Nombr;
-			}
-			if ( StringUtil.StrCmp(StringUtil.RTrim( AV49Telefo), "") == 0 )
-			{
-				AV49Telefo = A4216Telef;
-			}
-			if ( StringUtil.StrCmp(StringUtil.RTrim( AV50Telefo), "") == 0 )
-			{
-				AV50Telefo = A4217Telef;
-			}
-			if ( StringUtil.StrCmp(StringUtil.RTrim( AV51Correo), "") == 0 )
-			{
-				AV51Correo = A4218Corre;
-			}
 			/* Using cursor T009C4 */
 			pr_default.execute(2, new Object[] {A42CveFteM, A3PredioId});
 			// Status 101 means no row. The fields below are still copied from the cursor buffers;
@@ -111,6 +80,19 @@ namespace GeneXus.Programs {
 			A1696Calif = T009C4_A1696Calif[0] ;
 			n1696Calif = T009C4_n1696Calif[0] ;
 			pr_default.close(2);
+			// This runs after cursor T009C4 loads A4213Predi, so it reads the flag of the parcel
+			// just found. If the flag is neither S nor N, AV38pUsuar keeps its value.
+			if ( StringUtil.StrCmp(StringUtil.RTrim( A4213Predi), "S") == 0 )
+			{
+				AV38pUsuar = "Observaciones de Bloqueo: " + StringUtil.Trim( A4214Predi);
+			}
+			else
+			{
+				if ( StringUtil.StrCmp(StringUtil.RTrim( A4213Predi), "N") == 0 )
+				{
+					AV38pUsuar = "";
+				}
+			}
 			/* Using cursor T009C6 */
 			pr_default.execute(4, new Object[] {A1287Predi, A1288Predi, A1289Predi, A1290Predi, A1291Predi, A1292Predi, A1293Predi});
 			if ( (pr_default.getStatus(4) == 101) )
@@ -180,6 +162,24 @@ namespace GeneXus.Programs {
 			n4218Corre = T009C5_n4218Corre[0] ;
 			A1245RFCPe = T009C5_A1245RFCPe[0] ;
 			pr_default.close(3);
+			// Contact fields typed by the user are kept; only blank ones are filled from the owner
+			// values that cursor T009C5 has just loaded.
+			if ( StringUtil.StrCmp(StringUtil.RTrim( AV48Nombre), "") == 0 )
+			{
+				AV48Nombre = A4215Nombr;
+			}
+			if ( StringUtil.StrCmp(StringUtil.RTrim( AV49Telefo), "") == 0 )
+			{
+				AV49Telefo = A4216Telef;
+			}
+			if ( StringUtil.StrCmp(StringUtil.RTrim( AV50Telefo), "") == 0 )
+			{
+				AV50Telefo = A4217Telef;
+			}
+			if ( StringUtil.StrCmp(StringUtil.RTrim( AV51Correo), "") == 0 )
+			{
+				AV51Correo = A4218Corre;
+			}
 			// GXt_decimal7 is a shared temporary. It is seeded with the current value before each
 			// call and copied back after.
 			GXt_decimal7 = A4210SPago;
