@@ -45,6 +45,24 @@ namespace GeneXus.Programs
 					AnyError = 1;
 				}
 			}
+			// The property lookup runs only in INS mode, and exactly one branch can match. Clave
+			// predial is used when every catastral and CUP part is blank. Clave catastral is used
+			// when clave predial and every CUP part are blank. CUP is used when both keys are
+			// blank and its first part is filled.
+			if ( ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV42Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV47Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV46Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV48Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV49Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV50Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV43Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV44Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV45Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV34ClaveP).TrimEnd( )) != 0 ) && ( StringUtil.StrCmp(Gx_mode.TrimEnd( ), "INS") == 0 ) )
+			{
+				// The id found here is the one that the property, owner and charge loads below read
+				// during this pass.
+				new rbuscapredioporclavepredial(context).execute(  AV18CveFte,  AV34ClaveP, out  A3PredioId) ;
+			}
+			if ( ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV34ClaveP).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV47Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV46Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV48Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV49Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV50Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV43Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV44Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV45Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV42Predio).TrimEnd( )) != 0 ) && ( StringUtil.StrCmp(Gx_mode.TrimEnd( ), "INS") == 0 ) )
+			{
+				new rbuscapredioporclavecatastral(context).execute(  A42CveFteM,  AV42Predio, out  A3PredioId) ;
+			}
+			if ( ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV42Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV34ClaveP).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV47Predio).TrimEnd( )) != 0 ) && ( StringUtil.StrCmp(Gx_mode.TrimEnd( ), "INS") == 0 ) )
+			{
+				new rbuscapredioporcup(context).execute(  AV18CveFte,  AV47Predio,  AV46Predio,  AV48Predio,  AV49Predio,  AV50Predio,  AV43Predio,  AV44Predio,  AV45Predio, out  A3PredioId) ;
+			}
 			/* Using cursor T00694 */
 			pr_default.execute(2, new Object[] {A42CveFteM, A3PredioId});
 			// Status 101 means no row was found. The error is recorded, and the fields below are
@@ -627,24 +645,6 @@ namespace GeneXus.Programs
 			{
 				GX_msglist.addItem("El descuento excede al cobro de multas, favor de verificarlo", 1);
 				AnyError = 1;
-			}
-			// The property lookup runs only in INS mode, and exactly one branch can match. Clave
-			// predial is used when every catastral and CUP part is blank. Clave catastral is used
-			// when clave predial and every CUP part are blank. CUP is used when both keys are
-			// blank and its first part is filled.
-			if ( ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV42Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV47Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV46Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV48Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV49Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV50Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV43Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV44Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV45Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV34ClaveP).TrimEnd( )) != 0 ) && ( StringUtil.StrCmp(Gx_mode.TrimEnd( ), "INS") == 0 ) )
-			{
-				// The id found here comes after the property, owner and charge loads above. Those
-				// loads used the previous A3PredioId during this pass.
-				new rbuscapredioporclavepredial(context).execute(  AV18CveFte,  AV34ClaveP, out  A3PredioId) ;
-			}
-			if ( ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV34ClaveP).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV47Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV46Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV48Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV49Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV50Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV43Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV44Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV45Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV42Predio).TrimEnd( )) != 0 ) && ( StringUtil.StrCmp(Gx_mode.TrimEnd( ), "INS") == 0 ) )
-			{
-				new rbuscapredioporclavecatastral(context).execute(  A42CveFteM,  AV42Predio, out  A3PredioId) ;
-			}
-			if ( ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV42Predio).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV34ClaveP).TrimEnd( )) == 0 ) && ( StringUtil.StrCmp("".TrimEnd( ), StringUtil.RTrim( AV47Predio).TrimEnd( )) != 0 ) && ( StringUtil.StrCmp(Gx_mode.TrimEnd( ), "INS") == 0 ) )
-			{
-				new rbuscapredioporcup(context).execute(  AV18CveFte,  AV47Predio,  AV46Predio,  AV48Predio,  AV49Predio,  AV50Predio,  AV43Predio,  AV44Predio,  AV45Predio, out  A3PredioId) ;
 			}
 			if ( 0 == A951SPagoP )
 			{
