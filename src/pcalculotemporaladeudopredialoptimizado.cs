@@ -80,10 +80,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // The exception is written to the "Catastro" event log before it is rethrown, so the
-            // failure is recorded even when nobody observes the pool thread.
+            // The exception is written to the "Catastro" event log and not rethrown: nobody observes
+            // the pool thread, and an exception left unhandled there would end the whole process.
             GXUtil.SaveToEventLog("Catastro", e);
-            throw;
          }
       }
 
