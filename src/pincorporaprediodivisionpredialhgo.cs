@@ -70,10 +70,10 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // Exceptions are written to the event log under "Catastro" before being rethrown, so a
-            // failure on the worker thread still leaves a trace.
+            // Exceptions are written to the event log under "Catastro" and not rethrown: no caller
+            // waits on the worker thread, and an exception left unhandled there would end the whole
+            // process.
             GXUtil.SaveToEventLog( "Catastro", e);
-            throw e ;
          }
       }
 
