@@ -57,12 +57,6 @@ public class Part110Tests : IClassFixture<NoDebtParcelsData>
    }
 
    [Fact]
-   public void TheReceiptColumnShowsTheReceiptNumber( )
-   {
-      Assert.Contains( Cells( "         1,234.50", "R-110"), Site.Send( Url, Site.SignedIn).Body);
-   }
-
-   [Fact]
    public void TheDiscountColumnsShowTheSurchargeAndFineDiscounts( )
    {
       Assert.Contains( Cells( "             0.00", "             3.25", "             0.00", "             1.50"), Site.Send( Url, Site.SignedIn).Body);

@@ -1,8 +1,4 @@
 using System;
-using System.IO;
-using System.Threading;
-using System.Web;
-using System.Web.Hosting;
 using GeneXus.Programs;
 using Xunit;
 
@@ -93,18 +89,6 @@ public class Part132Tests : IClassFixture<ParcelGeneralData>
    [Fact]
    public void ASubmittedRunThatFailsLeavesTheProcessRunning( )
    {
-      // The caller's response has already gone out, so the queued run fails when it sets its headers.
-      var http = new HttpContext( new SimpleWorkerRequest( "/", AppDomain.CurrentDomain.BaseDirectory, "aexcelprediogeneral.aspx", "", new StringWriter()));
-      http.Response.Flush();
-      HttpContext.Current = http;
-      try
-      {
-         new aexcelprediogeneral().executeSubmit( "P132", 13201);
-      }
-      finally
-      {
-         HttpContext.Current = null;
-      }
-      Thread.Sleep( 3000);
+      Site.SubmitAfterTheResponse( "aexcelprediogeneral.aspx", () => new aexcelprediogeneral().executeSubmit( "P132", 13201));
    }
 }

@@ -1,8 +1,3 @@
-using System;
-using System.IO;
-using System.Threading;
-using System.Web;
-using System.Web.Hosting;
 using GeneXus.Programs;
 using Xunit;
 
@@ -43,20 +38,8 @@ public class Part255Tests
    [Fact]
    public void ASubmittedRunThatFailsLeavesTheProcessRunning( )
    {
-      // The caller's response has already gone out, so the queued run fails when it sets its headers.
-      var http = new HttpContext( new SimpleWorkerRequest( "/", AppDomain.CurrentDomain.BaseDirectory, "apadronfacturadetalladoexcel.aspx", "", new StringWriter()));
-      http.Response.Flush();
-      HttpContext.Current = http;
       string source = "P255", title = "X";
       short year = 2026, first = 2025, last = 2026;
-      try
-      {
-         new apadronfacturadetalladoexcel().executeSubmit( ref source, ref year, ref first, ref last, ref title);
-      }
-      finally
-      {
-         HttpContext.Current = null;
-      }
-      Thread.Sleep( 3000);
+      Site.SubmitAfterTheResponse( "apadronfacturadetalladoexcel.aspx", () => new apadronfacturadetalladoexcel().executeSubmit( ref source, ref year, ref first, ref last, ref title));
    }
 }

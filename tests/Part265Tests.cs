@@ -1,7 +1,5 @@
 using System;
-using System.Threading;
 using GeneXus.Programs;
-using Npgsql;
 using Xunit;
 
 // Part 265's capture lines of the banks: ralgoritmobanamexreferencia (called by 333's
@@ -39,18 +37,7 @@ public class Part265Tests
    [Fact]
    public void ASubmittedRunThatFailsLeavesTheProcessRunning( )
    {
-      // The queued run finds no database, so its first statement fails on the pool thread.
-      string connection = GeneXus.Data.ADO.GxDataStore.ConnectionString;
-      Environment.SetEnvironmentVariable( "GX_CONNECTION", new NpgsqlConnectionStringBuilder( connection) { Database = "absent265" }.ToString());
-      try
-      {
-         string line;
-         new ralgoritmosantander().executeSubmit( 7, 3, 12345, new DateTime( 2015, 3, 10), 0.05m, out line);
-         Thread.Sleep( 3000);
-      }
-      finally
-      {
-         Environment.SetEnvironmentVariable( "GX_CONNECTION", connection);
-      }
+      string line;
+      Site.SubmitWithoutTheDatabase( () => new ralgoritmosantander().executeSubmit( 7, 3, 12345, new DateTime( 2015, 3, 10), 0.05m, out line));
    }
 }

@@ -1,8 +1,3 @@
-using System;
-using System.IO;
-using System.Threading;
-using System.Web;
-using System.Web.Hosting;
 using GeneXus.Programs;
 using Xunit;
 
@@ -49,20 +44,8 @@ public class Part327Tests
    [Fact]
    public void ASubmittedRunThatFailsLeavesTheProcessRunning( )
    {
-      // The caller's response has already gone out, so the queued run fails when it sets its headers.
-      var http = new HttpContext( new SimpleWorkerRequest( "/", AppDomain.CurrentDomain.BaseDirectory, "aexcelcarteravencida.aspx", "", new StringWriter()));
-      http.Response.Flush();
-      HttpContext.Current = http;
-      try
-      {
-         short period = 6, year = 2026;
-         string all = "N";
-         new aexcelcarteravencida().executeSubmit( ref period, ref year, ref all);
-      }
-      finally
-      {
-         HttpContext.Current = null;
-      }
-      Thread.Sleep( 3000);
+      short period = 6, year = 2026;
+      string all = "N";
+      Site.SubmitAfterTheResponse( "aexcelcarteravencida.aspx", () => new aexcelcarteravencida().executeSubmit( ref period, ref year, ref all));
    }
 }

@@ -1,7 +1,4 @@
-using System;
-using System.Threading;
 using GeneXus.Programs;
-using Npgsql;
 using Xunit;
 
 // The ISABI transfers of ownership spreadsheet of part 342
@@ -96,19 +93,8 @@ public class Part342Tests : IClassFixture<IsabiTransferData>
    [Fact]
    public void ASubmittedRunThatFailsLeavesTheProcessRunning( )
    {
-      // The queued run finds no database, so its first statement fails on the pool thread.
-      string connection = GeneXus.Data.ADO.GxDataStore.ConnectionString;
-      Environment.SetEnvironmentVariable( "GX_CONNECTION", new NpgsqlConnectionStringBuilder( connection) { Database = "absent342" }.ToString());
-      try
-      {
-         long request = 34203;
-         decimal total;
-         new pcalculadescuentospaseisabi().executeSubmit( "T342", "U", 2026, "TD", 1, 5, 6, ref request, out total);
-         Thread.Sleep( 3000);
-      }
-      finally
-      {
-         Environment.SetEnvironmentVariable( "GX_CONNECTION", connection);
-      }
+      long request = 34203;
+      decimal total;
+      Site.SubmitWithoutTheDatabase( () => new pcalculadescuentospaseisabi().executeSubmit( "T342", "U", 2026, "TD", 1, 5, 6, ref request, out total));
    }
 }

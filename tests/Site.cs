@@ -69,6 +69,41 @@ public static class Site
       }
    }
 
+   // A submitted (pool-thread) run started after the caller's response has gone out, so that it fails when it
+   // sets its headers; the test then waits for the run to end.
+   public static void SubmitAfterTheResponse( string page, Action submit)
+   {
+      var http = new System.Web.HttpContext( new System.Web.Hosting.SimpleWorkerRequest( "/", AppDomain.CurrentDomain.BaseDirectory, page, "", new StringWriter()));
+      http.Response.Flush();
+      System.Web.HttpContext.Current = http;
+      try
+      {
+         submit();
+      }
+      finally
+      {
+         System.Web.HttpContext.Current = null;
+      }
+      System.Threading.Thread.Sleep( 3000);
+   }
+
+   // A submitted run started while the connection setting names a database that doesn't exist, so its first
+   // statement fails on the pool thread; the setting comes back once the run has ended.
+   public static void SubmitWithoutTheDatabase( Action submit)
+   {
+      string connection = GeneXus.Data.ADO.GxDataStore.ConnectionString;
+      Environment.SetEnvironmentVariable( "GX_CONNECTION", new NpgsqlConnectionStringBuilder( connection) { Database = "absent" }.ToString());
+      try
+      {
+         submit();
+         System.Threading.Thread.Sleep( 3000);
+      }
+      finally
+      {
+         Environment.SetEnvironmentVariable( "GX_CONNECTION", connection);
+      }
+   }
+
    // A batch program run as README's start runs it: mono site/bin/GeneXus.Stubs.dll --root site
    // --run <class> [args…], in the working directory given, on the tests' database; its exit code.
    public static int Batch( string directory, string name, params string[] args)
